@@ -1,0 +1,195 @@
+using _AuRe4MVMMLiveM1_1_.Main.Models;
+using System;
+using System.Collections.Generic;
+using VL.AppServices;
+using VL.AppServices.CompilerServices;
+using VL.Core;
+using VL.Core.CompilerServices;
+
+namespace _AuRe4MVMMLiveM1_1_.Main.Models
+{
+    [Serializable]
+    [Element(TracingId = 7313u, DocumentId = "SdGl60J7EADPZlJQFKYKy5", PersistentId = "PgiD0zfAXurCjrAWNcuxPC", Name = "PDModel")]
+    [Name("PDModel")]
+    public sealed class PDModel_R : PatchedObject<PDModel_R>, IDisposable
+    {
+        [Member(TracingId = 7320u, DocumentId = "SdGl60J7EADPZlJQFKYKy5", PersistentId = "QlhTUKLTYfKN04HAjNJT6t", Name = "PDLiveMixer")]
+        public PDLiveMixerModel_R PDLiveMixer;
+        
+        [CreateNew]
+        [Element(DocumentId = "SdGl60J7EADPZlJQFKYKy5", PersistentId = "GGaA4QE4AgGPmVfiExzcDZ", Name = "Create")]
+        [ShowCategory(true)]
+        public static PDModel_R Create(NodeContext Node_Context)
+        {
+            // The context is marked immutable, matching the copy-on-change updates in __WITH__.
+            NodeContext Node_Context2 = Node_Context.WithDefinitionId("SdGl60J7EADPZlJQFKYKy5", "PgiD0zfAXurCjrAWNcuxPC").WithIsImmutable(true);
+            PDModel_R PDModel_R = new PDModel_R(Node_Context2, PatchedObject.NewIdentity());
+            return PDModel_R.__Create__(Node_Context2);
+        }
+        
+        [CreateDefault]
+        [Element(Name = "CreateDefault")]
+        [ShowCategory(true)]
+        [Smell(SymbolSmell.PlainOrInternalCreate)]
+        public static PDModel_R CreateDefault()
+        {
+            // A non-null marker means CreateDefault was re-entered while a default of this type
+            // was still being built, for example through a member's own default chain, so the
+            // recursion is reported instead of looping.
+            if (__instanceBeingConstructed__ != null)
+            {
+                return CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
+            }
+            // The cached default is built once and then shared; later calls return the same
+            // instance rather than a fresh one.
+            return __DEFAULT__ ?? (__DEFAULT__ = __COMPUTE__());
+            PDModel_R __COMPUTE__()
+            {
+                PDModel_R result;
+                try
+                {
+                    PDModel_R __instanceBeingConstructed__ = new PDModel_R(NodeContext.CurrentRoot.WithDefinitionId("SdGl60J7EADPZlJQFKYKy5", "PgiD0zfAXurCjrAWNcuxPC").WithIsImmutable(true), PatchedObject.NewIdentity());
+                    _AuRe4MVMMLiveM1_1_.Main.Models.PDModel_R.__instanceBeingConstructed__ = __instanceBeingConstructed__;
+                    result = __instanceBeingConstructed__.__CreateDefault__();
+                }
+                finally
+                {
+                    // Clearing in finally ensures a throwing member default cannot leave the
+                    // marker set, which would make every later CreateDefault on this thread report
+                    // recursion.
+                    _AuRe4MVMMLiveM1_1_.Main.Models.PDModel_R.__instanceBeingConstructed__ = null;
+                }
+                return result;
+            }
+        }
+        
+        [Element(DocumentId = "SdGl60J7EADPZlJQFKYKy5", PersistentId = "F6g4m76NMkHOt7DqJcm8PY", Name = "get")]
+        [ShowCategory(true)]
+        public PDModel_R get(out PDLiveMixerModel_R PDLiveMixer_Out)
+        {
+            PDLiveMixerModel_R PDLiveMixer = this.PDLiveMixer;
+            PDLiveMixer_Out = PDLiveMixer;
+            return this;
+        }
+        
+        public PDModel_R __Create__(NodeContext Node_Context)
+        {
+            NodeContext nodeContext = Node_Context;
+            // Throws before the stack overflows if nested Create calls go too deep.
+            global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+            // The mixer receives its own sub-context derived from this node's context, not the
+            // context itself.
+            PDLiveMixerModel_R PDLiveMixer = PDLiveMixerModel_R.Create(nodeContext.CreateSubContext("SdGl60J7EADPZlJQFKYKy5", "V6eQ3Fe2lRrIEVUosh3oAp"));
+            PDModel_R PDModel_R = this;
+            PDModel_R.PDLiveMixer = PDLiveMixer;
+            return PDModel_R;
+        }
+
+        [Smell(SymbolSmell.PlainOrInternalCreate)]
+        public PDModel_R __CreateDefault__()
+        {
+            PDModel_R PDModel_R = this;
+            PDModel_R.PDLiveMixer = PDLiveMixerModel_R.CreateDefault();
+            return PDModel_R;
+        }
+
+        public void Dispose()
+        {
+        }
+        
+        void IDisposable.Dispose()
+        {
+            // The explicit interface Dispose makes the app host current when none is, so disposal
+            // runs with a host available.
+            using (base.__GetAppHost__().MakeCurrentIfNone())
+            {
+                this.Dispose();
+            }
+        }
+
+        #region VL Inserted Code
+        [Element(IsAutoGenerated = true)]
+        public static PDModel_R __DEFAULT__;
+        
+        public PDModel_R()
+        {
+        }
+
+        public PDModel_R(NodeContext context, uint identity)
+            : base(context, identity)
+        {
+        }
+
+        public PDModel_R(PDModel_R other)
+            : base(other)
+        {
+            this.PDLiveMixer = other.PDLiveMixer;
+        }
+
+        /// <summary>
+        /// ThreadStatic keeps the recursion marker per thread, so a default being built on one
+        /// thread does not trip the check on another.
+        /// </summary>
+        [Element(IsAutoGenerated = true)]
+        [ThreadStatic]
+        public static PDModel_R __instanceBeingConstructed__;
+
+        /// <summary>
+        /// A key that is missing from the dictionary keeps the existing mixer, so an empty
+        /// dictionary yields this same instance through the equality check.
+        /// </summary>
+        protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
+        {
+            return __WITH__(CompilationHelper.GetValueOrExisting<PDLiveMixerModel_R>(values, "PDLiveMixer", ref this.PDLiveMixer));
+        }
+        
+        internal PDModel_R __WITH__(PDLiveMixerModel_R PDLiveMixer)
+        {
+            PDModel_R PDModel_R = this;
+            PDModel_R result;
+            // If the mixer is equal to the current one, the same instance is returned, so callers
+            // can detect "no change" by reference.
+            if (global::System.Collections.Generic.EqualityComparer<PDLiveMixerModel_R>.Default.Equals(PDLiveMixer, this.PDLiveMixer))
+            {
+                result = PDModel_R;
+            }
+            else
+            {
+                // Copy-on-change: the copy constructor carries over identity and the other fields,
+                // and only the mixer is replaced, leaving this instance untouched.
+                PDModel_R PDModel_2 = new PDModel_R(this);
+                PDModel_2.PDLiveMixer = PDLiveMixer;
+                result = PDModel_2;
+            }
+            return result;
+        }
+
+        protected override object __ReadProperty__(string key)
+        {
+            if (key == "PDLiveMixer")
+            {
+                return this.PDLiveMixer;
+            }
+            // Any key other than "PDLiveMixer" reads as null, so callers cannot tell an unknown
+            // key from an unset mixer.
+            return null;
+        }
+        
+        internal static PDModel_R ConstructDefault()
+        {
+            PDModel_R result;
+            try
+            {
+                PDModel_R __instanceBeingConstructed__ = new PDModel_R(NodeContext.CurrentRoot.WithDefinitionId("SdGl60J7EADPZlJQFKYKy5", "PgiD0zfAXurCjrAWNcuxPC").WithIsImmutable(true), PatchedObject.NewIdentity());
+                PDModel_R.__instanceBeingConstructed__ = __instanceBeingConstructed__;
+                result = __instanceBeingConstructed__.__CreateDefault__();
+            }
+            finally
+            {
+                PDModel_R.__instanceBeingConstructed__ = null;
+            }
+            return result;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,3 @@
+namespace _VL_Elementa_Component_Common_.Elementa.Component
+{
+}

@@ -1,0 +1,286 @@
+namespace _VL_Elementa_Component_Taskable_
+{
+  using System;
+  using System.Collections.Immutable;
+  using VL.Lib.Basics.Resources;
+  using VL.Lib.Collections;
+  using VL.Core;
+  using VL.Core.CompilerServices;
+  using VL.Core.Utils;
+  using VL.Lib.IO;
+  using VL.Lib.IO.Notifications;
+  using VL.CoreLib;
+  using VL.CoreLib.Basics;
+  using _CoreLibBasics_.Primitive;
+  using VL.CoreLib.Rendering;
+  using _VL_CoreLib_Rendering_;
+  using VL.CoreLib.Rendering.Primitives;
+  using _VL_CoreLib_Rendering_.Primitives;
+  using VL.CoreLib.Scene;
+  using _VL_CoreLib_Rendering_.Scene;
+  using VL.Lib.Collections;
+  using _VL_Collections_.Collections.Spread;
+  using VL.Lib.Collections.Queue;
+  using _VL_Collections_.Collections.Queue;
+  using VL.Lib.Basics.Imaging;
+  using _VL_Basics_.Imaging;
+  using VL.CoreLib.Primitive;
+  using _VL_CoreLib_Primitive;
+  using VL.CoreLib.Logic;
+  using _VL_CoreLib_Logic;
+  using VL.Lib.Animation;
+  using VL.Lib.Basics.Directory;
+  using VL.Lib.Basics.Memory;
+  using VL.Lib.Basics.Video;
+  using VL.Lib.Choreography;
+  using VL.Lib.Colors;
+  using VL.Lib.Control;
+  using VL.Lib.Control.Http;
+  using VL.Lib.Mathematics;
+  using VL.Lib.Models;
+  using VL.Lib.Mutation;
+  using VL.Lib.Reactive;
+  using _VL_Reactive_.Rx.Observable;
+  using VL.Lib.Text;
+  using VL.Lib.Text.IO;
+  using VL.Lib.Texture;
+  using VL.Lib.Web;
+  using VL.Lib.Globalization;
+  using Stride.Core.Mathematics;
+  using _VL_Basics_;
+  using _VL_Choreography_;
+  using _VL_Collections_;
+  using _VL_Colors_;
+  using _VL_Control_;
+  using _VL_Control_.Http;
+  using _VL_CoreLib_Animation;
+  using _VL_CoreLib_Experimental_;
+  using _VL_CoreLib_Windows_;
+  using _VL_Elementa_Component_Draggable_;
+  using _VL_Elementa_Component_Hittable_;
+  using _VL_Elementa_Component_Layout_;
+  using _VL_IO_;
+  using _VL_Model_;
+  using _VL_Mutation_;
+  using _VL_Web_;
+  using _VL_Choreography_.Mathematics;
+  using _VL_Collections_.Collections;
+  using _VL_Collections_.Collections.Queue;
+  using _VL_Collections_.Queue;
+  using _VL_CoreLib_;
+  using _VL_Globalization_;
+  using _VL_IO_.Notifications;
+  using _VL_Lib_;
+  using _VL_Mutation_.Model;
+  using _VL_Reactive_;
+  using _VL_Texture_;
+  using _VL_Basics_.Directory;
+  using _VL_Basics_.Memory;
+  using _VL_Basics_.Resources;
+  using _VL_Basics_.Video;
+  using _VL_Control_.Http.Message;
+  using _VL_CoreLib_.Primitive;
+  using _VL_CoreLib_.Windows;
+  using _VL_Elementa_Component_.Applications;
+  using _VL_Elementa_Component_.Figure;
+  using _VL_Elementa_Component_.Popups;
+  using _VL_Elementa_Component_.TextInput;
+  using _VL_Elementa_Component_.TransformationComponent;
+  using _VL_Elementa_Component_.Views;
+  using _VL_Elementa_Component_.Wrapped;
+  using _VL_Elementa_Component_Inputs_;
+  using _VL_Elementa_Component_Model_;
+  using _VL_Elementa_Component_Oriented_;
+  using _VL_Elementa_Component_Sizeable_;
+  using _VL_Elementa_Component_Spectral_;
+  using _VL_Elementa_Component_Text_;
+  using _VL_Mutation_.Model.Widgets;
+  using _VL_Reactive_.Rx;
+  using _VL_Text_;
+  using _VL_Text_.IO;
+  using _VL_Web_.Http;
+  using _VL_Mutation_.Model.Widgets.Update;
+  using _VL_CoreLib_.Primitive.Text;
+  using _VL_CoreLib_.Windows.Dialog;
+  using _VL_Elementa_Component_.Figure.Layout;
+  using _VL_Elementa_Component_.Popups.Layout;
+  using _VL_Elementa_Component_.TextInput.Layout;
+  using _VL_Elementa_Component_.Wrapped.Layout;
+  using _VL_Mutation_.Model.Widgets.Layout;
+  using _VL_Model_.Schema.Generation;
+  using VL.Lib.Collections.Generic;
+  
+  
+  public struct __AdaptiveImplementations__VvZhqfSzNevP8edZKzFDRF : global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<bool>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::_VL_Elementa_Component_Taskable_.Elementa.Component.Taskable_Spectral_C>
+  {
+    
+    public void CreateDefault(out bool Output_Out)
+    {
+      bool bool_2;
+      global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<bool>(out bool_2);
+      Output_Out = bool_2;
+    }
+    
+    public void CreateDefault(out global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C Output_Out)
+    {
+      global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C hoverable_C_2 = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
+      Output_Out = hoverable_C_2;
+    }
+    
+    public void CreateDefault(out global::_VL_Elementa_Component_Taskable_.Elementa.Component.Taskable_Spectral_C Output_Out)
+    {
+      global::_VL_Elementa_Component_Taskable_.Elementa.Component.Taskable_Spectral_C taskable_Spectral_C_2 = global::_VL_Elementa_Component_Taskable_.Elementa.Component.Taskable_Spectral_C.CreateDefault();
+      Output_Out = taskable_Spectral_C_2;
+    }
+  }
+  
+  
+  
+  public static class __AdaptiveNodeLookup__VvZhqfSzNevP8edZKzFDRF
+  {
+    
+    public static void CreateDefault(out global::_VL_Elementa_Component_Taskable_.Elementa.Component.Taskable_Spectral_C Output_Out)
+    {
+      global::_VL_Elementa_Component_Taskable_.Elementa.Component.Taskable_Spectral_C taskable_Spectral_C_2 = global::_VL_Elementa_Component_Taskable_.Elementa.Component.Taskable_Spectral_C.CreateDefault();
+      Output_Out = taskable_Spectral_C_2;
+    }
+    
+    public static void CreateDefault<TState>(out global::_VL_Elementa_Component_Taskable_.Elementa.Component.Task_C<TState> Output_Out) where TState : class
+    {
+      global::_VL_Elementa_Component_Taskable_.Elementa.Component.Task_C<TState> task_C_2 = global::_VL_Elementa_Component_Taskable_.Elementa.Component.Task_C<TState>.CreateDefault();
+      Output_Out = task_C_2;
+    }
+    
+    public static void CreateDefault(out global::_VL_Elementa_Component_Taskable_.Elementa.Component.ITask_I Output_Out)
+    {
+      global::_VL_Elementa_Component_Taskable_.Elementa.Component.ITask_I iTask_I;
+      global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<global::_VL_Elementa_Component_Taskable_.Elementa.Component.ITask_I>(out iTask_I);
+      Output_Out = iTask_I;
+    }
+    
+    public static void CreateDefault(out global::_VL_Elementa_Component_Taskable_.Elementa.Component.Processor.TaskableComponentProcessor_C Output_Out)
+    {
+      global::_VL_Elementa_Component_Taskable_.Elementa.Component.Processor.TaskableComponentProcessor_C taskableComponentProcessor_C_2 = global::_VL_Elementa_Component_Taskable_.Elementa.Component.Processor.TaskableComponentProcessor_C.CreateDefault();
+      Output_Out = taskableComponentProcessor_C_2;
+    }
+    
+    public static void CreateDefault(out global::_VL_Elementa_Component_Taskable_.Elementa.Component.Taskable.MergeTaskableComponents_C Output_Out)
+    {
+      global::_VL_Elementa_Component_Taskable_.Elementa.Component.Taskable.MergeTaskableComponents_C mergeTaskableComponents_C_2 = global::_VL_Elementa_Component_Taskable_.Elementa.Component.Taskable.MergeTaskableComponents_C.CreateDefault();
+      Output_Out = mergeTaskableComponents_C_2;
+    }
+  }
+  
+  namespace __auto
+  {
+    [System.Serializable()]
+    [AppServices.Element(TracingId=155118U, DocumentId="VvZhqfSzNevP8edZKzFDRF", PersistentId="OdRgGYYtILcBkNQUB0mVHN", Name="VL.Elementa.Component.TaskableApplication")]
+    [global::VL.Core.CategoryAttribute("Elementa.Component")]
+    [global::VL.Core.CompilerServices.NameAttribute("VL.Elementa.Component.TaskableApplication")]
+    [Smell(SymbolSmell.Constructor)]
+    public sealed class VL_Elementa_Component_TaskableApplication_OdUoMODbVJsLaILVL7gYJX : global::VL.Core.PatchedObject<global::_VL_Elementa_Component_Taskable_.__auto.VL_Elementa_Component_TaskableApplication_OdUoMODbVJsLaILVL7gYJX>, global::System.IDisposable
+    {
+      
+      [System.ThreadStatic()]
+      [AppServices.Element(IsAutoGenerated=true)]
+      public static global::_VL_Elementa_Component_Taskable_.__auto.VL_Elementa_Component_TaskableApplication_OdUoMODbVJsLaILVL7gYJX __instanceBeingConstructed__;
+      
+      [AppServices.Element(DocumentId="VvZhqfSzNevP8edZKzFDRF", PersistentId="MsyR3GXPNv6LGq6aVpl3QZ", Name="Create")]
+      [CreateNew]
+      [ShowCategory(true)]
+      [Smell(SymbolSmell.Constructor)]
+      public static _VL_Elementa_Component_Taskable_.__auto.VL_Elementa_Component_TaskableApplication_OdUoMODbVJsLaILVL7gYJX Create(global::VL.Core.NodeContext Node_Context)
+      {
+        Node_Context = Node_Context.WithDefinitionId("VvZhqfSzNevP8edZKzFDRF", "OdRgGYYtILcBkNQUB0mVHN");
+        _VL_Elementa_Component_Taskable_.__auto.VL_Elementa_Component_TaskableApplication_OdUoMODbVJsLaILVL7gYJX instance = new _VL_Elementa_Component_Taskable_.__auto.VL_Elementa_Component_TaskableApplication_OdUoMODbVJsLaILVL7gYJX(Node_Context, global::VL.Core.PatchedObject.NewIdentity());
+        return instance.__Create__(Node_Context);
+      }
+      
+      [AppServices.Element(Name="CreateDefault")]
+      [CreateDefault]
+      [ShowCategory(true)]
+      [Smell(SymbolSmell.Constructor)]
+      public static _VL_Elementa_Component_Taskable_.__auto.VL_Elementa_Component_TaskableApplication_OdUoMODbVJsLaILVL7gYJX CreateDefault()
+      {
+        if ((__instanceBeingConstructed__ != null))
+        {
+          return VL.AppServices.CompilationHelper.ReportRecursive<VL_Elementa_Component_TaskableApplication_OdUoMODbVJsLaILVL7gYJX>(__instanceBeingConstructed__);
+        }
+        try
+        {
+          return (__instanceBeingConstructed__ = new VL_Elementa_Component_TaskableApplication_OdUoMODbVJsLaILVL7gYJX(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("VvZhqfSzNevP8edZKzFDRF", "OdRgGYYtILcBkNQUB0mVHN"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
+        }
+        finally
+        {
+          __instanceBeingConstructed__ = null;
+        }
+      }
+      
+      [AppServices.Element(DocumentId="VvZhqfSzNevP8edZKzFDRF", PersistentId="VcjZmoZ9xstOlg83Kbnq5M", Name="Update")]
+      [ShowCategory(true)]
+      [Smell(SymbolSmell.Constructor)]
+      public _VL_Elementa_Component_Taskable_.__auto.VL_Elementa_Component_TaskableApplication_OdUoMODbVJsLaILVL7gYJX Update()
+      {
+        return this;
+      }
+      
+      [Smell(SymbolSmell.Constructor)]
+      public _VL_Elementa_Component_Taskable_.__auto.VL_Elementa_Component_TaskableApplication_OdUoMODbVJsLaILVL7gYJX __Create__(VL.Core.NodeContext Node_Context)
+      {
+        System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+        return this;
+      }
+      
+      [Smell(SymbolSmell.Constructor)]
+      public _VL_Elementa_Component_Taskable_.__auto.VL_Elementa_Component_TaskableApplication_OdUoMODbVJsLaILVL7gYJX __CreateDefault__()
+      {
+        return this;
+      }
+      
+      public void Dispose()
+      {
+      }
+      
+      void global::System.IDisposable.Dispose()
+      {
+        using (var __completionToken__ = base.__GetAppHost__().MakeCurrentIfNone())
+        {
+          this.Dispose();
+        }
+      }
+      
+      public VL_Elementa_Component_TaskableApplication_OdUoMODbVJsLaILVL7gYJX()
+        : 
+              base()
+      {
+      }
+      
+      public VL_Elementa_Component_TaskableApplication_OdUoMODbVJsLaILVL7gYJX(global::VL.Core.NodeContext context, uint identity)
+        : 
+              base(context, identity)
+      {
+      }
+      
+      public VL_Elementa_Component_TaskableApplication_OdUoMODbVJsLaILVL7gYJX(_VL_Elementa_Component_Taskable_.__auto.VL_Elementa_Component_TaskableApplication_OdUoMODbVJsLaILVL7gYJX other)
+        : 
+              base(other)
+      {
+      }
+      
+      protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
+      {
+        return this.__WITH__();
+      }
+      
+      internal _VL_Elementa_Component_Taskable_.__auto.VL_Elementa_Component_TaskableApplication_OdUoMODbVJsLaILVL7gYJX __WITH__()
+      {
+        return this;
+      }
+      
+      protected override object __ReadProperty__(string key)
+      {
+        return null;
+      }
+    }
+  }
+}

@@ -1,0 +1,3 @@
+namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Groove
+{
+}
