@@ -1,0 +1,34 @@
+// Stand-in for VL.Core.CompilerServices.CollectionExtensions: helpers the generated loops use.
+using System;
+using System.Collections.Generic;
+using VL.Lib.Collections;
+
+namespace VL.Core.CompilerServices
+{
+    public static class CollectionExtensions
+    {
+        public static ReadOnlySpan<T> AsSpan<T>(Spread<T> spread) => spread is null ? default : spread.AsSpan();
+
+        public static ReadOnlySpan<T> AsSpan<T>(IReadOnlyList<T> list)
+        {
+            if (list is null)
+                return default;
+            if (list is Spread<T> s)
+                return s.AsSpan();
+            if (list is T[] a)
+                return a;
+            var copy = new T[list.Count];
+            for (int i = 0; i < copy.Length; i++)
+                copy[i] = list[i];
+            return copy;
+        }
+
+        /// <summary>
+        /// The item at the index, or the type's default where the index lies outside the list.
+        /// </summary>
+        public static T ValueOrDefault<T>(IReadOnlyList<T> list, int index)
+            => list != null && index >= 0 && index < list.Count ? list[index] : default;
+
+        public static Spread<object> CreateSpreadOfObjects(object[] items) => Spread.Create(items);
+    }
+}
