@@ -3,20 +3,20 @@ namespace VL.Model
 {
     public enum PinVisibility
     {
-        Default,
-        Visible,
-        Show,
-        True,
-        Optional,
-        Hidden,
-        OnlyInspector,
+        Visible = 0,
+        Optional = 1,
+        Hidden = 2,
+        OnlyInspector = 3,
+        Default = Visible,
+        Show = Visible,
+        True = Visible,
     }
 
     public enum PinGroupKind
     {
-        None,
-        Normal,
-        Collection,
-        Context,
+        None = 0,
+        Collection = 1,
+        Normal = 2,
+        Context = 3,
     }
 }

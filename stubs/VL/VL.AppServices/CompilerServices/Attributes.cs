@@ -1,7 +1,6 @@
 // Stand-ins for the attributes of VL.AppServices.CompilerServices: where an element comes from in
 // its VL document, and the serialized default of a pin. Metadata only.
 using System;
-using VL.Core;
 
 namespace VL.AppServices.CompilerServices
 {
@@ -38,12 +37,5 @@ namespace VL.AppServices.CompilerServices
     {
         public IsManagedAttribute(string value) => Value = value;
         public string Value { get; }
-    }
-
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class SmellAttribute : Attribute
-    {
-        public SmellAttribute(SymbolSmell smell) => Smell = smell;
-        public SymbolSmell Smell { get; }
     }
 }

@@ -76,6 +76,15 @@ namespace VL.Core.CompilerServices
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
     public sealed class PinAttribute : Attribute
     {
+        public PinAttribute(string name = null, VL.Model.PinVisibility visibility = default, bool isState = false, VL.Model.PinGroupKind groupKind = default, int order = 0)
+        {
+            Name = name;
+            Visibility = visibility;
+            IsState = isState;
+            GroupKind = groupKind;
+            Order = order;
+        }
+
         public string Name { get; set; }
         public bool IsState { get; set; }
         public bool IsSingle { get; set; }
