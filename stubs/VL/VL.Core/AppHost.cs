@@ -13,13 +13,10 @@ namespace VL.Core
         NodeContext rootContext;
 
         /// <summary>
-        /// The host that is current on this thread, or null.
+        /// The host that is current on this thread, or the global one where none is current.
         /// </summary>
-        public static AppHost Current => s_current.Value;
+        public static AppHost Current => CurrentOrGlobal;
 
-        /// <summary>
-        /// The current host, or the global one where none is current.
-        /// </summary>
         public static AppHost CurrentOrGlobal => s_current.Value ?? s_global.Value;
 
         public static AppHost Global => s_global.Value;
