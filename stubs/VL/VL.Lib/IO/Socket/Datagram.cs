@@ -1,22 +1,21 @@
-// Stand-in for VL.Lib.IO.Socket.Datagram: one UDP packet, its payload and the remote end point it
-// came from (received) or goes to (sent).
+// Stand-in for VL.Lib.IO.Socket.Datagram (VL's CoreLib): one UDP packet, the bytes together with
+// the end point of the peer it goes to (sending) or came from (receiving).
 using System.Net;
-using VL.Lib.Collections;
 
 namespace VL.Lib.IO.Socket
 {
-    public sealed class Datagram
+    public readonly struct Datagram
     {
-        public Datagram(IPEndPoint remoteEndPoint, Spread<byte> payload)
+        public Datagram(IPEndPoint remoteEndPoint, byte[] payload)
         {
             RemoteEndPoint = remoteEndPoint;
-            Payload = payload ?? Spread<byte>.Empty;
+            Payload = payload ?? System.Array.Empty<byte>();
         }
 
         public IPEndPoint RemoteEndPoint { get; }
 
-        public Spread<byte> Payload { get; }
+        public byte[] Payload { get; }
 
-        public override string ToString() => $"Datagram {RemoteEndPoint} [{Payload.Count}]";
+        public override string ToString() => $"{RemoteEndPoint}: {Payload?.Length ?? 0} bytes";
     }
 }

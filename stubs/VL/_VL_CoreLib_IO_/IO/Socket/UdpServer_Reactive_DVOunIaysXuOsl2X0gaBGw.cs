@@ -6,7 +6,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reactive.Subjects;
 using System.Threading;
-using VL.Lib.Collections;
 using VL.Lib.IO.Socket;
 
 namespace _VL_CoreLib_IO_.IO.Socket
@@ -91,7 +90,7 @@ namespace _VL_CoreLib_IO_.IO.Socket
                 var payload = new byte[count];
                 Array.Copy(buffer, payload, count);
                 lock (gate)
-                    received.OnNext(new Datagram((IPEndPoint)from, Spread.Create(payload)));
+                    received.OnNext(new Datagram((IPEndPoint)from, payload));
             }
         }
 
