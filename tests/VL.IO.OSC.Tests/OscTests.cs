@@ -220,13 +220,19 @@ namespace VL.IO.OSC.Tests
         [Fact]
         public void ValidationReportsBadPortsAndAddresses()
         {
+            // The warning regions run under the app host that runs the frame, as in a program.
+            using var frame = AppHost.Global.MakeCurrent();
             var port = _OSCModule_.IO.OSC.Modules.ValidatePort_AC2JoyztJdXLbms6zKyq1N.Create(Context);
             port.Update(65536, out var invalid);
             Assert.True(invalid);
+            port.Update(65536, out invalid);
+            Assert.True(invalid);
+            Assert.Contains(_PublicAPI_.VL.Session.Warn_IFl2FbgDIWJOBgLJpO6n67.Active, w => w.Message == "Invalid Port: 65536");
             port.Update(-1, out invalid);
             Assert.True(invalid);
             port.Update(4444, out invalid);
             Assert.False(invalid);
+            Assert.DoesNotContain(_PublicAPI_.VL.Session.Warn_IFl2FbgDIWJOBgLJpO6n67.Active, w => w.Message.StartsWith("Invalid Port"));
             port.Dispose();
 
             var ip = _OSCModule_.IO.OSC.Modules.ValidateIPAddress_BplfwrHWVMvL7nIzI8VtDG.Create(Context);
