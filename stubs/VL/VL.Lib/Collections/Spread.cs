@@ -76,5 +76,20 @@ namespace VL.Lib.Collections
         public static Spread<T> ToSpread<T>(this IEnumerable<T> items) => Create(items);
 
         public static Spread<T> ToSpread<T>(this ImmutableArray<T> items) => Create(items);
+
+        /// <summary>Stand-in for VL.Lib.Collections.Spread.SpreadGenerators: what the spread generators share.</summary>
+        public static class SpreadGenerators
+        {
+            /// <summary>How LinearSpread places its values in [Center - Width / 2, Center + Width / 2]:
+            /// Centered in the middle of equal cells, LeftJustified at the cells' left edges,
+            /// RightJustified at their right edges, Block from one end to the other.</summary>
+            public enum LinearSpreadAlignment
+            {
+                Centered,
+                LeftJustified,
+                RightJustified,
+                Block,
+            }
+        }
     }
 }
