@@ -7,7 +7,7 @@ namespace VL.Core.CompilerServices
 {
     public static class CollectionExtensions
     {
-        public static ReadOnlySpan<T> AsSpan<T>(Spread<T> spread) => spread is null ? default : spread.AsSpan();
+        public static ReadOnlySpan<T> AsSpan<T>(this Spread<T> spread) => spread is null ? default : spread.AsSpan();
 
         public static ReadOnlySpan<T> AsSpan<T>(IReadOnlyList<T> list)
         {
@@ -26,7 +26,7 @@ namespace VL.Core.CompilerServices
         /// <summary>
         /// The item at the index, or the type's default where the index lies outside the list.
         /// </summary>
-        public static T ValueOrDefault<T>(IReadOnlyList<T> list, int index)
+        public static T ValueOrDefault<T>(this IReadOnlyList<T> list, int index)
             => list != null && index >= 0 && index < list.Count ? list[index] : default;
 
         public static Spread<object> CreateSpreadOfObjects(object[] items) => Spread.Create(items);

@@ -16,6 +16,12 @@ namespace VL.Lib.Mathematics
             To = to;
         }
 
+        public void Split(out T from, out T to)
+        {
+            from = From;
+            to = To;
+        }
+
         public bool Equals(Range<T> other) => EqualityComparer<T>.Default.Equals(From, other.From) && EqualityComparer<T>.Default.Equals(To, other.To);
 
         public override bool Equals(object obj) => obj is Range<T> other && Equals(other);

@@ -74,6 +74,9 @@ namespace _CoreLibBasics_.Primitive.Integer32
         public static void ToString_Format(int Input_In, string Format_In, out string Result_Out)
             => Result_Out = Input_In.ToString(Format_In ?? "", CultureInfo.InvariantCulture);
 
+        /// <summary>The number in hex digits (upper case unless asked for lower case).</summary>
+        public static void ToString_Hex(int Input_In, bool Lower_Case_In, out string Result_Out) => Result_Out = Input_In.ToString(Lower_Case_In ? "x" : "X", CultureInfo.InvariantCulture);
+
         public static void TryParse(string String_In, out bool Success_Out, out int Value_Out)
             => Success_Out = int.TryParse(String_In?.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out Value_Out);
     }

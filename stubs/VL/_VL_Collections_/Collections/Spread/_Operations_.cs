@@ -138,6 +138,8 @@ namespace _VL_Collections_.Collections.Spread
         public static void Flatten<TSpread, T>(TSpread Input_In, out Spread<T> Result_Out) where TSpread : IEnumerable<IEnumerable<T>>
             => Result_Out = Input_In == null ? Spread<T>.Empty : Make(Input_In.SelectMany(s => s ?? Enumerable.Empty<T>()));
 
+        public static void Flatten<T>(IEnumerable<IEnumerable<T>> Input_In, out Spread<T> Result_Out) => Flatten<IEnumerable<IEnumerable<T>>, T>(Input_In, out Result_Out);
+
         public static void Contains<T>(Spread<T> Input_In, T Item_In, out bool Result_Out) => Result_Out = Input_In != null && Input_In.Contains(Item_In);
 
         public static void IndexOf<T>(Spread<T> Input_In, T Item_In, out int Index_Out) => Index_Out = Input_In?.IndexOf(Item_In) ?? -1;
