@@ -48,6 +48,8 @@ namespace _CoreLibBasics_._3D.Vector3
 
         public static void OperatorMinus(V3 Input_In, V3 Input_2_In, out V3 Output_Out) => Output_Out = Input_In - Input_2_In;
 
+        public static void OperatorMultiply(V3 Input_In, V3 Input_2_In, out V3 Output_Out) => Output_Out = new V3(Input_In.X * Input_2_In.X, Input_In.Y * Input_2_In.Y, Input_In.Z * Input_2_In.Z);
+
         public static void OperatorMultiply_Scale(V3 Input_In, float Scalar_In, out V3 Output_Out) => Output_Out = Input_In * Scalar_In;
 
         public static void ZMOD(V3 Input_In, V3 Input_2_In, out V3 Output_Out) => Output_Out = new V3(ZMod(Input_In.X, Input_2_In.X), ZMod(Input_In.Y, Input_2_In.Y), ZMod(Input_In.Z, Input_2_In.Z));
