@@ -59,6 +59,8 @@ namespace _VL_Animation_.Animation
                 position = goal;
             else if (dt > 0)
                 position = goal + (position - goal) * (float)SMath.Exp(-Sharpness * dt / Filter_Time_In);
+            if (SMath.Abs(goal - position) < 1e-4f)
+                position = goal;
             if (Cyclic_In)
                 position -= (float)SMath.Floor(position);
             velocity = dt > 0 ? (float)((position - previousPosition) / dt) : 0f;
