@@ -72,6 +72,7 @@ namespace VL.App.WindowsForms
         public void Step()
         {
             Start();
+            VL.Lib.Animation.FrameClock.Global.NextFrame();
             using (MakeCurrent())
                 State = update(State);
             FrameCount++;
