@@ -2,7 +2,7 @@
 
 namespace _VL_IO_Xbox360Controller_
 {
-    public sealed class Xbox360ControllerInitializer : VL.Core.CompilerServices.PatchedAssemblyInitializer<Xbox360ControllerInitializer>
+    public sealed class MIqaTN6z4qXM70MJ7u49DNInitializer : VL.Core.CompilerServices.PatchedAssemblyInitializer<MIqaTN6z4qXM70MJ7u49DNInitializer>
     {
         public sealed override void CollectDependencies(VL.Core.CompilerServices.DependencyCollector collector)
         {

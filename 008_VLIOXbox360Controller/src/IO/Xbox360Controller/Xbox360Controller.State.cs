@@ -4,6 +4,7 @@ using _CoreLibBasics_.Math;
 using _CoreLibBasics_.Math.Ranges;
 using SharpDX.XInput;
 using VL.AppServices.CompilerServices;
+using AdaptiveImplementations = _VL_IO_Xbox360Controller_.__AdaptiveImplementations__MIqaTN6z4qXM70MJ7u49DN;
 
 namespace _VL_IO_Xbox360Controller_.IO.Xbox360Controller
 {
