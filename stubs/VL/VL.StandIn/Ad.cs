@@ -1,7 +1,9 @@
 // Part of the VL runtime stand-in (no type of the product): calls an operation through the
 // adaptive struct AdM when it implements the matching IAdaptive* interface for T, and falls
 // back to the built-in arithmetic (Num<T>) otherwise. This is how the CoreLib's generic nodes
-// reach the concrete T's implementation.
+// reach the concrete T's implementation. The public operation of the same name passes
+// viaStruct: false: an adaptive struct implements, say, Min by calling the generic Min with
+// itself, so dispatching back to it would never end.
 using _CoreLibBasics_.Math;
 using _CoreLibBasics_.Math.Ranges;
 using VL.Lib.Mathematics;
@@ -24,9 +26,9 @@ namespace VL.StandIn
             return N<T>().One;
         }
 
-        public static T Half<T, AdM>() where AdM : struct
+        public static T Half<T, AdM>(bool viaStruct = true) where AdM : struct
         {
-            if (default(AdM) is IAdaptiveHalf<T> a) { a.Half(out var r); return r; }
+            if (viaStruct && default(AdM) is IAdaptiveHalf<T> a) { a.Half(out var r); return r; }
             return N<T>().Half;
         }
 
@@ -60,21 +62,21 @@ namespace VL.StandIn
             return N<T>().Scale(x, s);
         }
 
-        public static T Min<T, AdM>(T x, T y) where AdM : struct
+        public static T Min<T, AdM>(T x, T y, bool viaStruct = true) where AdM : struct
         {
-            if (default(AdM) is IAdaptiveMin<T> a) { a.Min(x, y, out var r); return r; }
+            if (viaStruct && default(AdM) is IAdaptiveMin<T> a) { a.Min(x, y, out var r); return r; }
             return N<T>().Min(x, y);
         }
 
-        public static T Max<T, AdM>(T x, T y) where AdM : struct
+        public static T Max<T, AdM>(T x, T y, bool viaStruct = true) where AdM : struct
         {
-            if (default(AdM) is IAdaptiveMax<T> a) { a.Max(x, y, out var r); return r; }
+            if (viaStruct && default(AdM) is IAdaptiveMax<T> a) { a.Max(x, y, out var r); return r; }
             return N<T>().Max(x, y);
         }
 
-        public static T Abs<T, AdM>(T x) where AdM : struct
+        public static T Abs<T, AdM>(T x, bool viaStruct = true) where AdM : struct
         {
-            if (default(AdM) is IAdaptiveAbs<T> a) { a.Abs(x, out var r); return r; }
+            if (viaStruct && default(AdM) is IAdaptiveAbs<T> a) { a.Abs(x, out var r); return r; }
             return N<T>().Abs(x);
         }
 
@@ -90,9 +92,9 @@ namespace VL.StandIn
             return N<T>().Less(x, y);
         }
 
-        public static bool NotEqual<T, AdM>(T x, T y) where AdM : struct
+        public static bool NotEqual<T, AdM>(T x, T y, bool viaStruct = true) where AdM : struct
         {
-            if (default(AdM) is IAdaptiveNE<T> a) { a.NE(x, y, out var r); return r; }
+            if (viaStruct && default(AdM) is IAdaptiveNE<T> a) { a.NE(x, y, out var r); return r; }
             return !N<T>().Equal(x, y);
         }
 
@@ -102,9 +104,9 @@ namespace VL.StandIn
             return N<T>().Length(x);
         }
 
-        public static bool IsNaN<T, AdM>(T x) where AdM : struct
+        public static bool IsNaN<T, AdM>(T x, bool viaStruct = true) where AdM : struct
         {
-            if (default(AdM) is IAdaptiveIsNaN<T> a) { a.IsNaN(x, out var r); return r; }
+            if (viaStruct && default(AdM) is IAdaptiveIsNaN<T> a) { a.IsNaN(x, out var r); return r; }
             return N<T>().IsNaN(x);
         }
 
@@ -114,21 +116,21 @@ namespace VL.StandIn
             return Plus<T, AdM>(x, Scale<T, AdM>(Minus<T, AdM>(y, x), s));
         }
 
-        public static T Clamp<T, AdM>(T x, T min, T max) where AdM : struct
+        public static T Clamp<T, AdM>(T x, T min, T max, bool viaStruct = true) where AdM : struct
         {
-            if (default(AdM) is IAdaptiveClamp<T> a) { a.Clamp(x, min, max, out var r); return r; }
+            if (viaStruct && default(AdM) is IAdaptiveClamp<T> a) { a.Clamp(x, min, max, out var r); return r; }
             return Min<T, AdM>(Max<T, AdM>(x, min), max);
         }
 
-        public static T Wrap<T, AdM>(T x, T min, T max) where AdM : struct
+        public static T Wrap<T, AdM>(T x, T min, T max, bool viaStruct = true) where AdM : struct
         {
-            if (default(AdM) is IAdaptiveWrap<T> a) { a.Wrap(x, min, max, out var r); return r; }
+            if (viaStruct && default(AdM) is IAdaptiveWrap<T> a) { a.Wrap(x, min, max, out var r); return r; }
             return Plus<T, AdM>(min, ZMod<T, AdM>(Minus<T, AdM>(x, min), Minus<T, AdM>(max, min)));
         }
 
-        public static Range<T> UnitRange<T, AdM>() where AdM : struct
+        public static Range<T> UnitRange<T, AdM>(bool viaStruct = true) where AdM : struct
         {
-            if (default(AdM) is IAdaptiveUnitRange<T> a) { a.UnitRange(out var r); return r; }
+            if (viaStruct && default(AdM) is IAdaptiveUnitRange<T> a) { a.UnitRange(out var r); return r; }
             return new Range<T>(Zero<T, AdM>(), One<T, AdM>());
         }
 

@@ -7,17 +7,17 @@ namespace _CoreLibBasics_.Math.Generic
 {
     public static partial class _Operations_
     {
-        public static void Abs<T, AdM>(T Input_In, out T Output_Out) where AdM : struct => Output_Out = Ad.Abs<T, AdM>(Input_In);
+        public static void Abs<T, AdM>(T Input_In, out T Output_Out) where AdM : struct => Output_Out = Ad.Abs<T, AdM>(Input_In, viaStruct: false);
 
         /// <summary>The input, or the alternative where the input is not a number.</summary>
         public static void AvoidNaN<T, AdM>(T Input_In, T Alternative_In, out T Output_Out) where AdM : struct
             => Output_Out = Ad.IsNaN<T, AdM>(Input_In) ? Alternative_In : Input_In;
 
-        public static void IsNaN<T, AdM>(T Input_In, out bool Result_Out) where AdM : struct => Result_Out = Ad.IsNaN<T, AdM>(Input_In);
+        public static void IsNaN<T, AdM>(T Input_In, out bool Result_Out) where AdM : struct => Result_Out = Ad.IsNaN<T, AdM>(Input_In, viaStruct: false);
 
-        public static void NE<T, AdM>(T Input_In, T Input_2_In, out bool Result_Out) where AdM : struct => Result_Out = Ad.NotEqual<T, AdM>(Input_In, Input_2_In);
+        public static void NE<T, AdM>(T Input_In, T Input_2_In, out bool Result_Out) where AdM : struct => Result_Out = Ad.NotEqual<T, AdM>(Input_In, Input_2_In, viaStruct: false);
 
-        public static void Half<T, AdM>(out T Half_Out) where AdM : struct => Half_Out = Ad.Half<T, AdM>();
+        public static void Half<T, AdM>(out T Half_Out) where AdM : struct => Half_Out = Ad.Half<T, AdM>(viaStruct: false);
 
         public static void ByHalf<T, AdM>(T Input_In, out T Output_Out) where AdM : struct => Output_Out = Ad.Scale<T, AdM>(Input_In, 0.5f);
 

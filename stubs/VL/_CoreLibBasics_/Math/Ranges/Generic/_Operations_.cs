@@ -28,33 +28,31 @@ namespace _CoreLibBasics_.Math.Ranges.Generic
         }
 
         public static void Clamp<T, AdM>(T Input_In, T Minimum_In, T Maximum_In, out T Output_Out) where AdM : struct
-            => Output_Out = Ad.Clamp<T, AdM>(Input_In, Minimum_In, Maximum_In);
+            => Output_Out = Ad.Clamp<T, AdM>(Input_In, Minimum_In, Maximum_In, viaStruct: false);
 
         public static void Clamp_Range<T, AdM>(T Input_In, VL.Lib.Mathematics.Range<T> Range_In, out T Output_Out) where AdM : struct
         {
-            if (default(AdM) is IAdaptiveClamp_Range<T> a) { a.Clamp_Range(Input_In, Range_In, out Output_Out); return; }
             Output_Out = Ad.Clamp<T, AdM>(Input_In, Range_In.From, Range_In.To);
         }
 
         /// <summary>Clamps into [0, 1] (component-wise for vectors).</summary>
         public static void Clamp_UnitRange<T, AdM>(T Input_In, out T Output_Out) where AdM : struct
         {
-            if (default(AdM) is IAdaptiveClamp_UnitRange<T> a) { a.Clamp_UnitRange(Input_In, out Output_Out); return; }
             var unit = Ad.UnitRange<T, AdM>();
             Output_Out = Ad.Clamp<T, AdM>(Input_In, unit.From, unit.To);
         }
 
         /// <summary>Wraps into [Minimum, Maximum): Wrap(1.25, 0, 1) = 0.25.</summary>
         public static void Wrap<T, AdM>(T Input_In, T Minimum_In, T Maximum_In, out T Output_Out) where AdM : struct
-            => Output_Out = Ad.Wrap<T, AdM>(Input_In, Minimum_In, Maximum_In);
+            => Output_Out = Ad.Wrap<T, AdM>(Input_In, Minimum_In, Maximum_In, viaStruct: false);
 
         public static void Min<T, AdM>(T Input_In, T Input_2_In, out T Output_Out) where AdM : struct
-            => Output_Out = Ad.Min<T, AdM>(Input_In, Input_2_In);
+            => Output_Out = Ad.Min<T, AdM>(Input_In, Input_2_In, viaStruct: false);
 
         public static void Max<T, AdM>(T Input_In, T Input_2_In, out T Output_Out) where AdM : struct
-            => Output_Out = Ad.Max<T, AdM>(Input_In, Input_2_In);
+            => Output_Out = Ad.Max<T, AdM>(Input_In, Input_2_In, viaStruct: false);
 
         public static void UnitRange<T, AdM>(out VL.Lib.Mathematics.Range<T> Range_Out) where AdM : struct
-            => Range_Out = Ad.UnitRange<T, AdM>();
+            => Range_Out = Ad.UnitRange<T, AdM>(viaStruct: false);
     }
 }
