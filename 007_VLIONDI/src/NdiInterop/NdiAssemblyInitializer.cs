@@ -1,4 +1,4 @@
-namespace NdiInterop
+namespace _VL_IO_NDI_
 {
     /// <summary>
     /// Node helpers that let the patch compare, combine and default the receive bandwidth and color
@@ -45,7 +45,7 @@ namespace NdiInterop
         public static void CreateDefault(out NewTek.NDIlib.recv_color_format_e Output_Out) => _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<NewTek.NDIlib.recv_color_format_e>(out Output_Out);
     }
 
-    public sealed class NdiAssemblyInitializer : VL.Core.CompilerServices.PatchedAssemblyInitializer<NdiAssemblyInitializer>
+    public sealed class Cj0Zq5GjQw4Qay7PkQAX1SInitializer : VL.Core.CompilerServices.PatchedAssemblyInitializer<Cj0Zq5GjQw4Qay7PkQAX1SInitializer>
     {
         public sealed override void CollectDependencies(VL.Core.CompilerServices.DependencyCollector collector)
         {
