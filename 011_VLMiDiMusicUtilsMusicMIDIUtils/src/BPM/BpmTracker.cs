@@ -44,7 +44,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.BPM
         public _CoreLibBasics_.Animation.Stopwatch_Oy2h30sR8ODMEFMvzPCidW TapStopwatch;
         public Queue_LxPjsNOu0I5M4djWbJIMXS<float> BpmHistory;
         public IncDec_KjzHCoFELgyNikT1O5ysYM BpmStepper;
-        public PlusMinus_NdflqsN2FKvNTzfO4zA5bD AdjustPlusMinus;
+        public PlusMinus AdjustPlusMinus;
         public AverageBpm Averager;
 
         [CreateNew]
@@ -198,7 +198,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.BPM
                 // and Enable come out unchanged. Otherwise it returns a copy holding the new
                 // states. Enable is compared with hasBpm, so Enable always holds whether this
                 // frame's BPM was above zero.
-                if (EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(tapEdge, TapEdge) && EqualityComparer<_CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT>.Default.Equals(beatCounter, BeatCounter) && EqualityComparer<_CoreLibBasics_.Control.MonoFlop_GeOV3KtNF5BPYMkYFPPAst>.Default.Equals(pulseFlop, PulseFlop) && EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(pulseEdge, PulseEdge) && EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(zeroCountEdge, ZeroCountEdge) && EqualityComparer<_CoreLibBasics_.Animation.Stopwatch_Oy2h30sR8ODMEFMvzPCidW>.Default.Equals(tapStopwatch, TapStopwatch) && EqualityComparer<Queue_LxPjsNOu0I5M4djWbJIMXS<float>>.Default.Equals(bpmHistory, BpmHistory) && EqualityComparer<IncDec_KjzHCoFELgyNikT1O5ysYM>.Default.Equals(bpmStepper, BpmStepper) && EqualityComparer<PlusMinus_NdflqsN2FKvNTzfO4zA5bD>.Default.Equals(adjustPlusMinus, AdjustPlusMinus) && EqualityComparer<AverageBpm>.Default.Equals(averager, Averager) && hasBpm == Enable)
+                if (EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(tapEdge, TapEdge) && EqualityComparer<_CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT>.Default.Equals(beatCounter, BeatCounter) && EqualityComparer<_CoreLibBasics_.Control.MonoFlop_GeOV3KtNF5BPYMkYFPPAst>.Default.Equals(pulseFlop, PulseFlop) && EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(pulseEdge, PulseEdge) && EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(zeroCountEdge, ZeroCountEdge) && EqualityComparer<_CoreLibBasics_.Animation.Stopwatch_Oy2h30sR8ODMEFMvzPCidW>.Default.Equals(tapStopwatch, TapStopwatch) && EqualityComparer<Queue_LxPjsNOu0I5M4djWbJIMXS<float>>.Default.Equals(bpmHistory, BpmHistory) && EqualityComparer<IncDec_KjzHCoFELgyNikT1O5ysYM>.Default.Equals(bpmStepper, BpmStepper) && EqualityComparer<PlusMinus>.Default.Equals(adjustPlusMinus, AdjustPlusMinus) && EqualityComparer<AverageBpm>.Default.Equals(averager, Averager) && hasBpm == Enable)
                 {
                     result = this;
                 }
@@ -250,7 +250,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.BPM
             var bpmStepper = IncDec_KjzHCoFELgyNikT1O5ysYM.Create(Node_Context.CreateSubContext("IcpYXjJZOH7LA7S3sTbR8U", "L5VdLfUvyYINIMxclhdsvB"));
             var bpmHistory = Queue_LxPjsNOu0I5M4djWbJIMXS<float>.Create(Node_Context.CreateSubContext("IcpYXjJZOH7LA7S3sTbR8U", "B3iIbIbUNpbDTqVFk3IEAr"));
             var averager = AverageBpm.Create(Node_Context.CreateSubContext("IcpYXjJZOH7LA7S3sTbR8U", "LFfdMPoomuzZyOGvAU78Jr"));
-            var adjustPlusMinus = PlusMinus_NdflqsN2FKvNTzfO4zA5bD.Create(Node_Context.CreateSubContext("IcpYXjJZOH7LA7S3sTbR8U", "BhI6YiJBXlVLrHjZhi4Nn6"));
+            var adjustPlusMinus = PlusMinus.Create(Node_Context.CreateSubContext("IcpYXjJZOH7LA7S3sTbR8U", "BhI6YiJBXlVLrHjZhi4Nn6"));
 
             // Create fills this instance in place and returns it. Enable starts false, so
             // adjustments stay gated until a BPM is produced.
@@ -286,7 +286,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.BPM
             TapStopwatch = _CoreLibBasics_.Animation.Stopwatch_Oy2h30sR8ODMEFMvzPCidW.CreateDefault();
             BpmHistory = Queue_LxPjsNOu0I5M4djWbJIMXS<float>.CreateDefault();
             BpmStepper = IncDec_KjzHCoFELgyNikT1O5ysYM.CreateDefault();
-            AdjustPlusMinus = PlusMinus_NdflqsN2FKvNTzfO4zA5bD.CreateDefault();
+            AdjustPlusMinus = PlusMinus.CreateDefault();
             Averager = AverageBpm.CreateDefault();
             return result;
         }
@@ -357,14 +357,14 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.BPM
             return __WITH__(
                 CompilationHelper.GetValueOrExisting(values, "Enable", ref Enable), CompilationHelper.GetValueOrExisting(values, "__p_O1NsTgStGwUH6KiEMMFk7d", ref TapEdge), CompilationHelper.GetValueOrExisting(values, "__p_MbmBRyme8TkLL0kZPjHhCc", ref BeatCounter), CompilationHelper.GetValueOrExisting(values, "__p_JarWA3kPu4cNgVDm0nZL52", ref PulseFlop), CompilationHelper.GetValueOrExisting(values, "__p_Ome99BtnxP8SpXEqDl8Dxu", ref PulseEdge), CompilationHelper.GetValueOrExisting(values, "__p_H5itnSHvBsoDgnKfVYX4Hp", ref ZeroCountEdge), CompilationHelper.GetValueOrExisting(values, "__p_R5eXZLgK21gANnZZLnasYP", ref TapStopwatch), CompilationHelper.GetValueOrExisting(values, "__p_B3iIbIbUNpbDTqVFk3IEAr", ref BpmHistory), CompilationHelper.GetValueOrExisting(values, "__p_L5VdLfUvyYINIMxclhdsvB", ref BpmStepper), CompilationHelper.GetValueOrExisting(values, "__p_BhI6YiJBXlVLrHjZhi4Nn6", ref AdjustPlusMinus), CompilationHelper.GetValueOrExisting(values, "__p_LFfdMPoomuzZyOGvAU78Jr", ref Averager));
         }
-        internal BpmTracker __WITH__(bool enable, _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr tapEdge, _CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT beatCounter, _CoreLibBasics_.Control.MonoFlop_GeOV3KtNF5BPYMkYFPPAst pulseFlop, _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr pulseEdge, _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr zeroCountEdge, _CoreLibBasics_.Animation.Stopwatch_Oy2h30sR8ODMEFMvzPCidW tapStopwatch, Queue_LxPjsNOu0I5M4djWbJIMXS<float> bpmHistory, IncDec_KjzHCoFELgyNikT1O5ysYM bpmStepper, PlusMinus_NdflqsN2FKvNTzfO4zA5bD adjustPlusMinus, AverageBpm averager)
+        internal BpmTracker __WITH__(bool enable, _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr tapEdge, _CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT beatCounter, _CoreLibBasics_.Control.MonoFlop_GeOV3KtNF5BPYMkYFPPAst pulseFlop, _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr pulseEdge, _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr zeroCountEdge, _CoreLibBasics_.Animation.Stopwatch_Oy2h30sR8ODMEFMvzPCidW tapStopwatch, Queue_LxPjsNOu0I5M4djWbJIMXS<float> bpmHistory, IncDec_KjzHCoFELgyNikT1O5ysYM bpmStepper, PlusMinus adjustPlusMinus, AverageBpm averager)
         {
             var @this = this;
             // __WITH__ follows the same rule as Update: in an immutable context it copies only on
             // change, otherwise it writes in place and returns this.
             if (__GetContext__().IsImmutable)
             {
-                if (enable == this.Enable && EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(tapEdge, this.TapEdge) && EqualityComparer<_CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT>.Default.Equals(beatCounter, this.BeatCounter) && EqualityComparer<_CoreLibBasics_.Control.MonoFlop_GeOV3KtNF5BPYMkYFPPAst>.Default.Equals(pulseFlop, this.PulseFlop) && EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(pulseEdge, this.PulseEdge) && EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(zeroCountEdge, this.ZeroCountEdge) && EqualityComparer<_CoreLibBasics_.Animation.Stopwatch_Oy2h30sR8ODMEFMvzPCidW>.Default.Equals(tapStopwatch, this.TapStopwatch) && EqualityComparer<Queue_LxPjsNOu0I5M4djWbJIMXS<float>>.Default.Equals(bpmHistory, this.BpmHistory) && EqualityComparer<IncDec_KjzHCoFELgyNikT1O5ysYM>.Default.Equals(bpmStepper, this.BpmStepper) && EqualityComparer<PlusMinus_NdflqsN2FKvNTzfO4zA5bD>.Default.Equals(adjustPlusMinus, this.AdjustPlusMinus) && EqualityComparer<AverageBpm>.Default.Equals(averager, this.Averager))
+                if (enable == this.Enable && EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(tapEdge, this.TapEdge) && EqualityComparer<_CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT>.Default.Equals(beatCounter, this.BeatCounter) && EqualityComparer<_CoreLibBasics_.Control.MonoFlop_GeOV3KtNF5BPYMkYFPPAst>.Default.Equals(pulseFlop, this.PulseFlop) && EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(pulseEdge, this.PulseEdge) && EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(zeroCountEdge, this.ZeroCountEdge) && EqualityComparer<_CoreLibBasics_.Animation.Stopwatch_Oy2h30sR8ODMEFMvzPCidW>.Default.Equals(tapStopwatch, this.TapStopwatch) && EqualityComparer<Queue_LxPjsNOu0I5M4djWbJIMXS<float>>.Default.Equals(bpmHistory, this.BpmHistory) && EqualityComparer<IncDec_KjzHCoFELgyNikT1O5ysYM>.Default.Equals(bpmStepper, this.BpmStepper) && EqualityComparer<PlusMinus>.Default.Equals(adjustPlusMinus, this.AdjustPlusMinus) && EqualityComparer<AverageBpm>.Default.Equals(averager, this.Averager))
                 {
                     @this = this;
                 }

@@ -123,10 +123,10 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations
                         // Channel_In, so every pass uses the same input channel. True picks the
                         // loop index, so the passes cover channels 0 through 15.
                         _Operations_.SetBank(channel, bank, MSBMLSB_In, out ChannelMessage bankMessage);
-                        // The program message is written into programMessage by reference and then
+                        // The program message is written into programMessage and then
                         // copied into the pair. Its final value after the loop belongs to the last
                         // channel.
-                        _VL_IO_Midi_.IO.Midi.Messages._Operations_.ProgramChange(channel, program, ref programMessage);
+                        _VL_IO_Midi_.IO.Midi.Messages._Operations_.ProgramChange(channel, program, out programMessage);
                         var messageBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<ChannelMessage>(channelState.Messages, 2);
                         messageBuilder.Add(bankMessage);
                         messageBuilder.Add(programMessage);

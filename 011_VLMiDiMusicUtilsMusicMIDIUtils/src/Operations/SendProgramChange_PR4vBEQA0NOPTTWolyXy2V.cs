@@ -12,7 +12,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations
 	[global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 424163u, DocumentId = "IcpYXjJZOH7LA7S3sTbR8U", PersistentId = "PR0gRLOZ7YTZQLZqciGg0F", Name = "SendProgramChange")]
 	[global::VL.Core.CompilerServices.NameAttribute("SendProgramChange")]
 	[global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Hidden)]
-	public sealed class SendProgramChange_PR4vBEQA0NOPTTWolyXy2V : global::VL.Core.PatchedObject<@global::_VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations.SendProgramChange_PR4vBEQA0NOPTTWolyXy2V>, global::System.IDisposable
+	public sealed class SendProgramChange_PR4vBEQA0NOPTTWolyXy2V : global::VL.Core.PatchedObject<global::_VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations.SendProgramChange_PR4vBEQA0NOPTTWolyXy2V>, global::System.IDisposable
 	{
 		
 		
@@ -41,7 +41,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations
 			public SpreadLoopState()
 			{
 			}
-			public SpreadLoopState(@global::_VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations.SendProgramChange_PR4vBEQA0NOPTTWolyXy2V.SpreadLoopState other)
+			public SpreadLoopState(global::_VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations.SendProgramChange_PR4vBEQA0NOPTTWolyXy2V.SpreadLoopState other)
 			{
 				CountOptions = other.CountOptions;
 				Lifetime = other.Lifetime;
@@ -62,7 +62,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations
 			public LoopItemState()
 			{
 			}
-			public LoopItemState(@global::_VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations.SendProgramChange_PR4vBEQA0NOPTTWolyXy2V.LoopItemState other)
+			public LoopItemState(global::_VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations.SendProgramChange_PR4vBEQA0NOPTTWolyXy2V.LoopItemState other)
 			{
 				ChannelOptions = other.ChannelOptions;
 			}
@@ -205,7 +205,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations
 						// through 15 in order. For example, omni on with program 5 yields sixteen
 						// program-change messages, channel 0 first and channel 15 last.
 						global::_CoreLibBasics_.Control._Operations_.Switch<int, __AdaptiveImplementations__IcpYXjJZOH7LA7S3sTbR8U>(channelOmniIndex, channelOptions, out var selectedChannel);
-						global::_VL_IO_Midi_.IO.Midi.Messages._Operations_.ProgramChange(selectedChannel, program, ref message);
+						global::_VL_IO_Midi_.IO.Midi.Messages._Operations_.ProgramChange(selectedChannel, program, out message);
 						// In an immutable context the item state is copied before it is changed,
 						// so earlier snapshots keep their old options. A new copy is made only
 						// when the options actually differ.
@@ -373,7 +373,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations
 		/// This is a shallow copy. The new instance shares the Changed, loop state and observable
 		/// objects with the original.
 		/// </summary>
-		public SendProgramChange_PR4vBEQA0NOPTTWolyXy2V(@global::_VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations.SendProgramChange_PR4vBEQA0NOPTTWolyXy2V other) : base(other)
+		public SendProgramChange_PR4vBEQA0NOPTTWolyXy2V(global::_VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations.SendProgramChange_PR4vBEQA0NOPTTWolyXy2V other) : base(other)
 		{
 			Changed = other.Changed;
 			LoopState = other.LoopState;
@@ -390,7 +390,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations
 				global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_LY47FHZD4dHN2WCKAjIrkn), ref __p_LY47FHZD4dHN2WCKAjIrkn));
 		}
 
-		internal @global::_VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations.SendProgramChange_PR4vBEQA0NOPTTWolyXy2V __WITH__(global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int> changed, object loopState, global::VL.Lib.Reactive.ToObservableSequence<global::Sanford.Multimedia.Midi.ChannelMessage> observableSequence)
+		internal global::_VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations.SendProgramChange_PR4vBEQA0NOPTTWolyXy2V __WITH__(global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int> changed, object loopState, global::VL.Lib.Reactive.ToObservableSequence<global::Sanford.Multimedia.Midi.ChannelMessage> observableSequence)
 		{
 			var __this__ = this;
 			if (base.__GetContext__().IsImmutable)
@@ -399,7 +399,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations
 					&& global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(loopState, LoopState)
 					&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Reactive.ToObservableSequence<global::Sanford.Multimedia.Midi.ChannelMessage>>.Default.Equals(observableSequence, __p_LY47FHZD4dHN2WCKAjIrkn)))
 				{
-					__this__ = new @global::_VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations.SendProgramChange_PR4vBEQA0NOPTTWolyXy2V(this);
+					__this__ = new global::_VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations.SendProgramChange_PR4vBEQA0NOPTTWolyXy2V(this);
 					__this__.Changed = changed;
 					__this__.LoopState = loopState;
 					__this__.__p_LY47FHZD4dHN2WCKAjIrkn = observableSequence;

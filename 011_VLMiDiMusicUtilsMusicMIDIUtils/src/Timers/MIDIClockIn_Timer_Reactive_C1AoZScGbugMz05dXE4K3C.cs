@@ -112,7 +112,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Timers
             // Restore turns the untyped object stored by ForEach back into the typed state for
             // this context.
             stepState = global::VL.AppServices.CompilationHelper.Restore<ClockStepState>(state, context);
-            clockState.Split(ref splitPosition, ref splitStep, ref splitTime, ref splitTransport);
+            clockState.Split(out splitPosition, out splitStep, out splitTime, out splitTransport);
             global::System.Int64 tick;
             // Emits the clock step minus one, so a step count of 1 becomes tick 0 and the output
             // sequence starts at zero. A step of 0 gives tick -1.
