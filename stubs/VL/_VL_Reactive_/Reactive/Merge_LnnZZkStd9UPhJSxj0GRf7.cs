@@ -9,7 +9,7 @@ namespace _VL_Reactive_.Reactive
     public sealed class Merge_LnnZZkStd9UPhJSxj0GRf7<TInput, T, TInput2> where TInput : IObservable<T> where TInput2 : IObservable<T>
     {
         object input, input2;
-        IObservable<T> output = Observable.Empty<T>();
+        IObservable<T> output = System.Reactive.Linq.Observable.Empty<T>();
 
         public static Merge_LnnZZkStd9UPhJSxj0GRf7<TInput, T, TInput2> Create<AdM>(NodeContext Node_Context) where AdM : struct => new Merge_LnnZZkStd9UPhJSxj0GRf7<TInput, T, TInput2>();
 
@@ -22,7 +22,7 @@ namespace _VL_Reactive_.Reactive
             {
                 input = Input_In;
                 input2 = Input_2_In;
-                output = Observable.Merge((IObservable<T>)Input_In ?? Observable.Empty<T>(), (IObservable<T>)Input_2_In ?? Observable.Empty<T>());
+                output = System.Reactive.Linq.Observable.Merge((IObservable<T>)Input_In ?? System.Reactive.Linq.Observable.Empty<T>(), (IObservable<T>)Input_2_In ?? System.Reactive.Linq.Observable.Empty<T>());
             }
             Result_Out = output;
             return this;

@@ -11,7 +11,7 @@ namespace _VL_Reactive_.Reactive
     public sealed class Merge_Spectral_RTNrLc5G9FBOoD4FfaDw7M<T, TInputs> where TInputs : IEnumerable<IObservable<T>>
     {
         object inputs;
-        IObservable<T> output = Observable.Empty<T>();
+        IObservable<T> output = System.Reactive.Linq.Observable.Empty<T>();
 
         public static Merge_Spectral_RTNrLc5G9FBOoD4FfaDw7M<T, TInputs> Create<AdM>(NodeContext Node_Context) where AdM : struct => new Merge_Spectral_RTNrLc5G9FBOoD4FfaDw7M<T, TInputs>();
 

@@ -10,7 +10,7 @@ namespace _VL_Reactive_.Reactive
     public sealed class OfType_ETN9yfSVnttO7fKOEDrW3o<TInput, T> where TInput : IObservable<object>
     {
         object input;
-        IObservable<T> output = Observable.Empty<T>();
+        IObservable<T> output = System.Reactive.Linq.Observable.Empty<T>();
 
         public static OfType_ETN9yfSVnttO7fKOEDrW3o<TInput, T> Create<AdM>(NodeContext Node_Context) where AdM : struct => new OfType_ETN9yfSVnttO7fKOEDrW3o<TInput, T>();
 
@@ -22,7 +22,7 @@ namespace _VL_Reactive_.Reactive
             if (Changed_Out)
             {
                 input = Input_In;
-                output = Input_In == null ? Observable.Empty<T>() : Input_In.OfType<T>();
+                output = Input_In == null ? System.Reactive.Linq.Observable.Empty<T>() : Input_In.OfType<T>();
             }
             Result_Out = output;
             return this;

@@ -10,7 +10,7 @@ namespace _VL_Reactive_.Reactive
     {
         object input;
         Func<T, int, TResult> selector;
-        IObservable<TResult> output = Observable.Empty<TResult>();
+        IObservable<TResult> output = System.Reactive.Linq.Observable.Empty<TResult>();
 
         public static Select_IShm0SBzszCN5V5IleChXI<TInput, T, TResult> Create<AdM>(NodeContext Node_Context) where AdM : struct => new Select_IShm0SBzszCN5V5IleChXI<TInput, T, TResult>();
 
@@ -23,7 +23,7 @@ namespace _VL_Reactive_.Reactive
             if (Changed_Out)
             {
                 input = Input_In;
-                output = Input_In == null ? Observable.Empty<TResult>() : Input_In.Select((item, index) => selector(item, index));
+                output = Input_In == null ? System.Reactive.Linq.Observable.Empty<TResult>() : Input_In.Select((item, index) => selector(item, index));
             }
             Result_Out = output;
             return this;

@@ -10,7 +10,7 @@ namespace _VL_Reactive_.Reactive
     {
         object input;
         Func<T, bool> predicate;
-        IObservable<T> output = Observable.Empty<T>();
+        IObservable<T> output = System.Reactive.Linq.Observable.Empty<T>();
 
         public static Where_EkOSuQ2SNXuLp8x04fZw4t<TInput, T> Create<AdM>(NodeContext Node_Context) where AdM : struct => new Where_EkOSuQ2SNXuLp8x04fZw4t<TInput, T>();
 
@@ -23,7 +23,7 @@ namespace _VL_Reactive_.Reactive
             if (Changed_Out)
             {
                 input = Input_In;
-                output = Input_In == null ? Observable.Empty<T>() : Input_In.Where(item => predicate == null || predicate(item));
+                output = Input_In == null ? System.Reactive.Linq.Observable.Empty<T>() : Input_In.Where(item => predicate == null || predicate(item));
             }
             Result_Out = output;
             return this;
