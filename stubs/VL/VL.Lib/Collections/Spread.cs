@@ -76,5 +76,17 @@ namespace VL.Lib.Collections
         public static Spread<T> ToSpread<T>(this IEnumerable<T> items) => Create(items);
 
         public static Spread<T> ToSpread<T>(this ImmutableArray<T> items) => Create(items);
+
+        /// <summary>The options of the spread generators (LinearSpread, GridSpread...).</summary>
+        public static class SpreadGenerators
+        {
+            public enum LinearSpreadAlignment
+            {
+                Centered,
+                LeftJustified,
+                RightJustified,
+                Block
+            }
+        }
     }
 }
