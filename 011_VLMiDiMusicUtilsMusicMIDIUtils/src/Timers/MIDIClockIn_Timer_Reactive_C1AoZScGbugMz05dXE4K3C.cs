@@ -338,7 +338,7 @@ Matches = null, Label = @""
             // recursion is reported rather than entered.
             if (__instanceBeingConstructed__ != null)
             {
-                return @global::VL.AppServices.CompilationHelper.ReportRecursive<MIDIClockIn_Timer_Reactive_C1AoZScGbugMz05dXE4K3C>(__instanceBeingConstructed__);
+                return global::VL.AppServices.CompilationHelper.ReportRecursive<MIDIClockIn_Timer_Reactive_C1AoZScGbugMz05dXE4K3C>(__instanceBeingConstructed__);
             }
             try
             {

@@ -84,13 +84,13 @@ namespace _VL_MiDi_Music_Utils_
 
                 // 0 or 1, used as an index into the two-element channel selectors below.
                 int conv_omni = Convert.ToInt32(Omni_In);
-                int clamped_data1 = Math.Clamp(Data_1_In, 0, 127);
+                int clamped_data1 = Math.Min(Math.Max(Data_1_In, 0), 127);
 
                 
                 // Only ChannelPressure carries its value in data 1, so it tracks data 1 for
                 // changes; every other command tracks data 2 instead.
                 bool comp_commandPressure = Command_In == ChannelCommandSlot;
-                int clamped_data2 = Math.Clamp(Data_2_In, 0, 127);
+                int clamped_data2 = Math.Min(Math.Max(Data_2_In, 0), 127);
                 bool comp_commandOther = !comp_commandPressure;
 
 
@@ -148,7 +148,7 @@ namespace _VL_MiDi_Music_Utils_
                     var switchChannel = spread_cha[conv_omni];
                     // Channels are zero-based here, 0 to 15, unlike the 1 to 16 often shown to
                     // users.
-                    var clampedChannel = Math.Clamp(Channel_In, 0, 15);
+                    var clampedChannel = Math.Min(Math.Max(Channel_In, 0), 15);
 
 
                     for (int i = 0; i < switchChannel; i++)

@@ -11,14 +11,14 @@ namespace _CoreLibBasics_.Animation
         double elapsed;
         double? last;
 
-        Stopwatch_Oy2h30sR8ODMEFMvzPCidW(VL.Lib.Animation.IClock clock, Time initial)
+        Stopwatch_Oy2h30sR8ODMEFMvzPCidW(VL.Lib.Animation.IClock clock, VL.Lib.Animation.Time initial)
         {
             this.clock = clock ?? FrameClock.Global;
             this.initial = initial.Seconds;
             elapsed = this.initial;
         }
 
-        public static Stopwatch_Oy2h30sR8ODMEFMvzPCidW Create(NodeContext Node_Context, VL.Lib.Animation.IClock Clock_In, Time Initial_Time_In) => new Stopwatch_Oy2h30sR8ODMEFMvzPCidW(Clock_In, Initial_Time_In);
+        public static Stopwatch_Oy2h30sR8ODMEFMvzPCidW Create(NodeContext Node_Context, VL.Lib.Animation.IClock Clock_In, VL.Lib.Animation.Time Initial_Time_In) => new Stopwatch_Oy2h30sR8ODMEFMvzPCidW(Clock_In, Initial_Time_In);
 
         public static Stopwatch_Oy2h30sR8ODMEFMvzPCidW CreateDefault() => new Stopwatch_Oy2h30sR8ODMEFMvzPCidW(FrameClock.Global, default);
 
