@@ -244,9 +244,5 @@ namespace _VL_Collections_.Collections.Spread
             output = builder.ToSpread();
             remainder = Make(input.Skip(groups * length));
         }
-
-        /// <summary>Flatten called without type arguments: the element type comes from the nested spread.</summary>
-        public static void Flatten<T>(Spread<Spread<T>> Input_In, out Spread<T> Result_Out)
-            => Flatten<Spread<Spread<T>>, T>(Input_In, out Result_Out);
     }
 }
