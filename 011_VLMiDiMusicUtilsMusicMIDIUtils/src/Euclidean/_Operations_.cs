@@ -34,9 +34,8 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Euclidean
             var __local8__ = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>(), 16);
             try 
             {
-                // Iterates Resolution_In times, not once per pulse. Repeated steps are removed by
-                // Distinct afterwards.
-                for (int index = 0, __local9__ = Resolution_In; index < __local9__; index++) 
+                // Iterates once per (clamped) pulse.
+                for (int index = 0, __local9__ = __local5__; index < __local9__; index++) 
                 {
                     var __local10__ = default(float);
                     // Position of this hit as a float. With a spacing of 2.667, index 0, 1 and 2
@@ -61,8 +60,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Euclidean
                 __local0__ = __local8__.Commit();
             }
             var __local15__ = default(Spread<int>);
-            // Drops the repeated steps that the loop produces, because it runs past the pulse
-            // count.
+            // Drops repeated steps, should any occur.
             _VL_Collections_.Collections.Spread._Operations_.Distinct<int>(__local0__, out __local15__);
             var __local16__ = default(Spread<int>);
             if (SnapToOrigin_In) 
