@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Sanford.Multimedia.Midi;
+using VL.Core;
 
 namespace VL.MiDi.Music.Utils.Tests
 {
@@ -23,6 +24,16 @@ namespace VL.MiDi.Music.Utils.Tests
         public void Clear() { lock (items) items.Clear(); }
 
         public void Dispose() => subscription.Dispose();
+    }
+
+    /// <summary>Runs each test with an app host current, as the patches run inside a running app.</summary>
+    public abstract class AppTest : IDisposable
+    {
+        readonly AppHost.Frame frame = AppHost.Global.MakeCurrent();
+
+        protected static NodeContext Context => NodeContext.CurrentRoot;
+
+        public void Dispose() => frame.Dispose();
     }
 
     static class Midi

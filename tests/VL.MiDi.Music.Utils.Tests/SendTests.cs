@@ -7,10 +7,8 @@ using Xunit;
 namespace VL.MiDi.Music.Utils.Tests
 {
     /// <summary>The send builders as a program drives them: one Update a frame, messages on the result stream.</summary>
-    public class SendTests
+    public class SendTests : AppTest
     {
-        static NodeContext Context => NodeContext.CurrentRoot;
-
         [Fact]
         public void SendNoteOnOffSendsNoteOnWhilePlayingAndNoteOffWhenStopped()
         {
