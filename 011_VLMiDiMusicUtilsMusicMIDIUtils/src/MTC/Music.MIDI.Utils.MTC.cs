@@ -170,8 +170,8 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.MTC
             _VL_IO_Midi_.IO.Midi.Messages.SysCommonMessage._Operations_.Create_SysCommonType_Int32_Int32(timeCode, hoursLowData, hoursLowData2, out hoursLowMessage);
             int rateOffset = 112;
             int rateData;
-            // 112 is piece 7. Its data byte carries the rate code.
-            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(rateBits, rateOffset, out rateData);
+            // 112 is piece 7. Its data byte carries the rate code and the hours' upper bit.
+            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(rateBits + hoursHigh, rateOffset, out rateData);
             int rateData2 = 0;
             SysCommonMessage rateMessage;
             _VL_IO_Midi_.IO.Midi.Messages.SysCommonMessage._Operations_.Create_SysCommonType_Int32_Int32(timeCode, rateData, rateData2, out rateMessage);
