@@ -33,5 +33,32 @@ namespace VL.MiDi.Music.Utils.Tests
             Assert.Equal((1, 2, 5, 15), (h, m, s, f));
             Assert.Equal("01:02:05:15", text);
         }
+            [Fact]
+        public void MtcGeneratorSendsQuarterFramesWhileEnabled()
+        {
+            var generator = MTCGenerator_C.Create(Context);
+            try
+            {
+                generator.Update(1, false, false, 0, 0, 0, 0, out var subject, out _, out var fps);
+                Assert.Equal(25, fps);
+                using var sent = new Collected<SysCommonMessage>(subject);
+                var until = System.DateTime.UtcNow.AddMilliseconds(600);
+                while (System.DateTime.UtcNow < until)
+                {
+                    generator.Update(1, true, false, 0, 0, 0, 0, out _, out _, out _);
+                    System.Threading.Thread.Sleep(15);
+                }
+                generator.Update(1, false, false, 0, 0, 0, 0, out _, out _, out _);
+                var messages = sent.Items;
+                // One frame every 40 ms gives eight quarter frames each: several frames in 0.6 s.
+                Assert.InRange(messages.Count / 8, 5, 16);
+                Assert.All(messages, m => Assert.Equal(SysCommonType.MidiTimeCode, m.SysCommonType));
+                Assert.Equal(0x70 | (1 << 1), messages[7].Data1);
+            }
+            finally
+            {
+                generator.Dispose();
+            }
+        }
     }
 }
