@@ -10,8 +10,10 @@ namespace VL.Lib.Reactive
     public sealed class ToObservableSequence<T> : IDisposable
     {
         readonly Subject<T> subject = new Subject<T>();
+        IObservable<T> output;
 
-        public IObservable<T> Output => subject.AsObservable();
+        /// <summary>The same observable on every call, so that nodes downstream see no change.</summary>
+        public IObservable<T> Output => output ??= subject.AsObservable();
 
         public void Send(IEnumerable<T> items)
         {

@@ -10,6 +10,7 @@ namespace VL.Lib.IO.Midi
     public sealed class MidiIn : IDisposable
     {
         readonly Subject<IMidiMessage> output = new Subject<IMidiMessage>();
+        IObservable<IMidiMessage> messages;
         IDisposable subscription;
 
         public MidiInputDevice Device { get; private set; }
@@ -17,7 +18,7 @@ namespace VL.Lib.IO.Midi
         public bool IsOpen => subscription != null;
 
         /// <summary>All messages of the open port; stays the same observable when the device changes.</summary>
-        public IObservable<IMidiMessage> Messages => output.AsObservable();
+        public IObservable<IMidiMessage> Messages => messages ??= output.AsObservable();
 
         /// <summary>
         /// Opens the given device's port, closing the one opened before where the device changed.
