@@ -91,7 +91,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Monitors
         /// </summary>
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "IcpYXjJZOH7LA7S3sTbR8U", PersistentId = "FL6D6RAXh4KPPhb8jke8ZB", Name = "MiDiClockToString")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
-        public static void MiDiClockToString(global::System.Int32 Position_In_Bar_In, global::System.Int32 Measure_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("4", false)] global::System.Int32 Upper_Time_Signature_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("96", false)] global::System.Single PPQN_In, out global::System.String Output_Out, out global::System.Int32 Bar_Division_Out, out global::System.Int32 Frame_Out)
+        public static void MiDiClockToString(global::System.Single Position_In_Bar_In, global::System.Int32 Measure_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("4", false)] global::System.Int32 Upper_Time_Signature_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("96", false)] global::System.Single PPQN_In, out global::System.String Output_Out, out global::System.Int32 Bar_Division_Out, out global::System.Int32 Frame_Out)
         {
 
             var separator = __slot_Lczvza4NW5RO9BhfvFQewc;
@@ -100,7 +100,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Monitors
             var outputMinimum = 0;
             // Scales position in the bar from 0..1 to 0..Upper_Time_Signature_In beats; with 4/4,
             // 0.375 becomes 1.5.
-            global::_VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations._Operations_.Map(
+            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__IcpYXjJZOH7LA7S3sTbR8U>(
                 Position_In_Bar_In, 
                 inputMinimum, 
                 inputMaximum, 
