@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reactive.Subjects;
 using _VL_MiDi_Music_Utils_.Music.MIDI.Utils.MiDiClock;
 using Sanford.Multimedia.Midi;
@@ -52,9 +53,8 @@ namespace VL.MiDi.Music.Utils.Tests
                     Assert.Equal(240000.0 / bpm / 96, stepTime, 3);
                 }
                 Assert.Equal(new[] { "Start", "Stop" }, seenTransport);
-                Assert.Equal(48, seenTicks.Count);
-                Assert.Equal(3, seenTicks[0]);
-                Assert.Equal(48 * 4 - 1, seenTicks[47]);
+                // PPQN 96 counts a 4/4 bar: one step per clock pulse, the first pulse giving tick 0.
+                Assert.Equal(Enumerable.Range(0, 48).Select(i => (long)i), seenTicks);
             }
             finally
             {

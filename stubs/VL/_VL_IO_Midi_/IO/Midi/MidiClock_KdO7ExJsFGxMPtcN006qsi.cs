@@ -14,6 +14,7 @@ namespace _VL_IO_Midi_.IO.Midi
     public sealed class MidiClock_KdO7ExJsFGxMPtcN006qsi : IDisposable
     {
         const int PulsesPerQuarter = 24;
+        const int PulsesPerBar = 4 * PulsesPerQuarter;
 
         readonly object gate = new object();
         readonly Subject<MidiClockState_C> states = new Subject<MidiClockState_C>();
@@ -25,7 +26,7 @@ namespace _VL_IO_Midi_.IO.Midi
         bool running;
         double startTime;
         double lastPulseTime = double.NaN;
-        int division = 1, stepResolution = PulsesPerQuarter, averaging = PulsesPerQuarter;
+        int division = 1, stepResolution = PulsesPerBar, averaging = PulsesPerQuarter;
         float bpm;
         SysRealtimeType transport = SysRealtimeType.Stop;
         MidiClockState_C state = new MidiClockState_C(0, 0, 0, SysRealtimeType.Stop);
@@ -35,8 +36,9 @@ namespace _VL_IO_Midi_.IO.Midi
         public static MidiClock_KdO7ExJsFGxMPtcN006qsi CreateDefault() => new MidiClock_KdO7ExJsFGxMPtcN006qsi();
 
         /// <summary>
-        /// Division: a state is emitted every Division-th step. Step resolution: steps per quarter
-        /// note. BPM averaging: how many pulse intervals the tempo is averaged over.
+        /// Division: a state is emitted every Division-th step. Step resolution: steps per 4/4 bar
+        /// (96 gives one step per clock pulse). BPM averaging: how many pulse intervals the tempo
+        /// is averaged over.
         /// </summary>
         public MidiClock_KdO7ExJsFGxMPtcN006qsi Update(IObservable<IMidiMessage> Input_In, int Division_In, int Step_Resolution_In, int BPM_Averaging_In,
             out float Position_Out, out int Step_Out, out float BPM_Out, out SysRealtimeType Transport_Out, out IObservable<MidiClockState_C> States_Out)
@@ -107,9 +109,9 @@ namespace _VL_IO_Midi_.IO.Midi
                         lastPulseTime = now;
                         if (!running)
                             break;
-                        var stepBefore = pulses * stepResolution / PulsesPerQuarter;
+                        var stepBefore = pulses * stepResolution / PulsesPerBar;
                         pulses++;
-                        var step = pulses * stepResolution / PulsesPerQuarter;
+                        var step = pulses * stepResolution / PulsesPerBar;
                         state = new MidiClockState_C(pulses / (float)PulsesPerQuarter, (int)step, (float)(now - startTime), transport);
                         // Emit when the pulse reached a new multiple of Division steps.
                         if (step / division != stepBefore / division)
