@@ -1,20 +1,25 @@
-// Stand-in for VL.AppServices.CompilerServices.CustomRegion.CustomRegion: what a patch hands to a
-// region node (ManageProcess, Try, ...): the region's inputs, incoming links and outputs with
-// their current values, and the delegates that create, update and dispose the patch inside.
-// The region node calls the delegates and stores the patch's outputs in OutputValues.
+// Stand-in for VL.AppServices.CompilerServices.CustomRegion.CustomRegion: the inner patch of a
+// region as generated code declares it each frame (its inputs, links, outputs and the delegates
+// that create, update and dispose it). The region node that owns it runs it, either through
+// Update or by calling the delegates with InputValues/IncomingLinkValues itself. Until the patch
+// has given outputs, OutputValues hold the defaults of the declared output types.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using VL.Core.PublicAPI;
 using VL.Lib.Collections;
 
 namespace VL.AppServices.CompilerServices.CustomRegion
 {
-    public class CustomRegion
+    public sealed class CustomRegion : ICustomRegion, IDisposable
     {
-        public int newPatchSymbol;
+        readonly SortedDictionary<int, Type> outputTypes = new SortedDictionary<int, Type>();
+        object state;
+        bool created;
+        int createdSymbol;
+        Spread<object> outputValues;
 
-        readonly List<(string Name, Type Type, int Index)> inputs = new List<(string, Type, int)>();
-        readonly List<(Type Type, int Index)> incomingLinks = new List<(Type, int)>();
-        readonly List<(string Name, Type Type, int Index)> outputs = new List<(string, Type, int)>();
+        public int newPatchSymbol;
 
         public RegionPatchCreator PatchCreator { get; set; }
 
@@ -26,27 +31,25 @@ namespace VL.AppServices.CompilerServices.CustomRegion
 
         public IReadOnlyList<object> IncomingLinkValues { get; private set; } = Array.Empty<object>();
 
-        public Spread<object> OutputValues { get; set; } = Spread<object>.Empty;
+        IReadOnlyList<object> ICustomRegion.OutputValues => OutputValues;
 
-        public IReadOnlyList<(string Name, Type Type, int Index)> Inputs => inputs;
-
-        public IReadOnlyList<(Type Type, int Index)> IncomingLinks => incomingLinks;
-
-        public IReadOnlyList<(string Name, Type Type, int Index)> Outputs => outputs;
-
-        /// <summary>Starts describing the region anew (the patch describes it every frame).</summary>
-        public void BeginChanges()
+        public Spread<object> OutputValues
         {
-            inputs.Clear();
-            incomingLinks.Clear();
-            outputs.Clear();
+            get => outputValues ?? (outputValues = Spread.Create(outputTypes.Values.Select(DefaultOf).ToArray()));
+            set => outputValues = value;
         }
 
-        public void AddInput(string name, Type type, int index) => inputs.Add((name, type, index));
+        public void BeginChanges() => outputTypes.Clear();
 
-        public void AddIncomingLink(Type type, int index) => incomingLinks.Add((type, index));
+        public void AddInput(string name, Type type, int index)
+        {
+        }
 
-        public void AddOutput(string name, Type type, int index) => outputs.Add((name, type, index));
+        public void AddIncomingLink(Type type, int index)
+        {
+        }
+
+        public void AddOutput(string name, Type type, int index) => outputTypes[index] = type;
 
         public void SetInputValues(object[] values) => InputValues = values ?? Array.Empty<object>();
 
@@ -54,6 +57,39 @@ namespace VL.AppServices.CompilerServices.CustomRegion
 
         public void EndChanges()
         {
+            if (created && createdSymbol != newPatchSymbol)
+                DisposePatch();
         }
+
+        public void Update()
+        {
+            if (!created)
+            {
+                created = true;
+                createdSymbol = newPatchSymbol;
+                if (PatchCreator != null)
+                {
+                    PatchCreator(InputValues, out state, out var initialOutputs);
+                    outputValues = initialOutputs;
+                }
+            }
+            if (PatchUpdator != null)
+            {
+                PatchUpdator(state, InputValues, IncomingLinkValues, out state, out var outputs);
+                outputValues = outputs;
+            }
+        }
+
+        void DisposePatch()
+        {
+            if (created)
+                PatchDisposer?.Invoke(state, InputValues);
+            created = false;
+            state = null;
+        }
+
+        public void Dispose() => DisposePatch();
+
+        static object DefaultOf(Type type) => type != null && type.IsValueType ? Activator.CreateInstance(type) : null;
     }
 }

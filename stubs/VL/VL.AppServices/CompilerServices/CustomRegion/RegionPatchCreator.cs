@@ -1,5 +1,5 @@
-// Stand-in for VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator: creates the patch
-// inside a region from its first input values; gives its state and first outputs.
+// Stand-in for VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator: makes the state of a
+// region's inner patch and its first output values.
 using System.Collections.Generic;
 using VL.Lib.Collections;
 

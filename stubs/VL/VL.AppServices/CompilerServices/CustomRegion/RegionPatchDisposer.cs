@@ -1,5 +1,5 @@
-// Stand-in for VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer: disposes the
-// state of the patch inside a region.
+// Stand-in for VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer: ends the state of a
+// region's inner patch.
 using System.Collections.Generic;
 
 namespace VL.AppServices.CompilerServices.CustomRegion

@@ -1,5 +1,5 @@
-// Stand-in for VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator: runs the patch
-// inside a region once, from its state, inputs and incoming links; gives the new state and outputs.
+// Stand-in for VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator: one update of a
+// region's inner patch, from its state, inputs and incoming links to its new state and outputs.
 using System.Collections.Generic;
 using VL.Lib.Collections;
 
