@@ -13,7 +13,7 @@ namespace _VL_PTZ_
         /// (sometimes with a fixed "00" before it), a highest index, the "FF" string, and free-text
         /// notes.
         /// </summary>
-        public static class _Operations_
+        public static partial class _Operations_
         {
             /// <summary>
             /// Start of the first group of hex command strings. Unlike later groups, these are not

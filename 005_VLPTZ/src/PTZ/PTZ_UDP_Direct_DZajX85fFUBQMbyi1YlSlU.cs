@@ -206,7 +206,7 @@ namespace _VL_PTZ_.PTZ
             return __WITH__(
                 CompilationHelper.GetValueOrExisting(values, nameof(__p_KPanbuWvYOcQMNJYQRsDag), ref this.__p_KPanbuWvYOcQMNJYQRsDag),
                 CompilationHelper.GetValueOrExisting(values, nameof(__p_GsMUsbtaeJIOJ0twab31yY), ref this.__p_GsMUsbtaeJIOJ0twab31yY),
-                CompilationHelper.GetValueOrExisting(values, nameof(__p_DUEDlDgK7mQPYSyGYBFbWk), ref this.__p_DUEDlDgK7mQPYSyGYBFbWk)
+                CompilationHelper.GetValueOrExisting(values, "__p_DUNMeVfK0yCUJYrKCJFiIl", ref this.__p_DUEDlDgK7mQPYSyGYBFbWk)
                 );
         }
 

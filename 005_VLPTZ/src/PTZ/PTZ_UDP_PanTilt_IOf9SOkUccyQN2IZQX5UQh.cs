@@ -209,7 +209,7 @@ namespace _VL_PTZ_.PTZ
         {
             // Any child missing from values keeps its current reference, and __WITH__ then decides
             // between reuse and copy.
-            return this.__WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_VhAdevZLWbIPtzFFvqx7mC), ref this.__p_VhAdevZLWbIPtzFFvqx7mC), VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_FK5ab1Qcj3nMwWcjk6iFPR), ref this.__p_FK5ab1Qcj3nMwWcjk6iFPR), VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_C9pG6PzKELJOu6UMY2hYYu), ref this.__p_C9pG6PzKELJOu6UMY2hYYu));
+            return this.__WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_VhDozhVVDoKUaoVFmia7wZ", ref this.__p_VhAdevZLWbIPtzFFvqx7mC), VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_FK4vz6Yjq4nUqRbun4sGEQ", ref this.__p_FK5ab1Qcj3nMwWcjk6iFPR), VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_C9uS6PbPWDCCe5FUX9vBGy", ref this.__p_C9pG6PzKELJOu6UMY2hYYu));
         }
 
         internal PTZ_UDP_PanTilt_IOf9SOkUccyQN2IZQX5UQh __WITH__(PTZ_PanTilt_LyquNGl3RclNOzHoyqaIt7 __p_VhAdevZLWbIPtzFFvqx7mC, _VL_CoreLib_IO_.IO.Socket.ToDatagrams_NqOArIZnZHfQJCMXWLcZF9 __p_FK5ab1Qcj3nMwWcjk6iFPR, _VL_CoreLib_IO_.IO.Socket.UdpClient_Reactive_BOd1NI2Q70rNLdxNE7z8jj __p_C9pG6PzKELJOu6UMY2hYYu)

@@ -192,7 +192,7 @@ namespace _VL_PTZ_.PTZ
             
             // Merges all command streams into one observable of byte spreads, so datagrams from
             // the four builders share one send path. The changed output is not used here.
-            var input5 = __p_P6fStjmuoHoNo4lOuA10Mi.Update<_VL_PTZ_.PTZ.__AdaptiveImplementations__FHTjnYhjivrLxEFi02OGxP>(merge_b, out var @out, out var changed);
+            var input5 = __p_P6fStjmuoHoNo4lOuA10Mi.Update<_VL_PTZ_.__AdaptiveImplementations__FHTjnYhjivrLxEFi02OGxP>(merge_b, out var @out, out var changed);
             
             var input7 = __p_NqOsJEXBvJvMPPMkdNqs3e.Update(@out, Remote_Address_In, Remote_Port_In, out var datagram_Out);
             
@@ -218,7 +218,7 @@ namespace _VL_PTZ_.PTZ
             // stays stable across recompiles.
             input = _VL_CoreLib_IO_.IO.Socket.ToDatagrams_NqOArIZnZHfQJCMXWLcZF9.Create(Node_Context1.CreateSubContext("FHTjnYhjivrLxEFi02OGxP", "NqMoHNGQyXeMXPPnoGif6k"));
             var input1 = __p_P6fStjmuoHoNo4lOuA10Mi;
-            input1 = _VL_Reactive_.Reactive.Merge_Spectral_RTNrLc5G9FBOoD4FfaDw7M<VL.Lib.Collections.Spread<byte>, VL.Lib.Collections.Spread<System.IObservable<VL.Lib.Collections.Spread<byte>>>>.Create<_VL_PTZ_.PTZ.__AdaptiveImplementations__FHTjnYhjivrLxEFi02OGxP>(Node_Context1.CreateSubContext("FHTjnYhjivrLxEFi02OGxP", "P6zTbwzfcZxYb4sPnL97Sl"));
+            input1 = _VL_Reactive_.Reactive.Merge_Spectral_RTNrLc5G9FBOoD4FfaDw7M<VL.Lib.Collections.Spread<byte>, VL.Lib.Collections.Spread<System.IObservable<VL.Lib.Collections.Spread<byte>>>>.Create<_VL_PTZ_.__AdaptiveImplementations__FHTjnYhjivrLxEFi02OGxP>(Node_Context1.CreateSubContext("FHTjnYhjivrLxEFi02OGxP", "P6zTbwzfcZxYb4sPnL97Sl"));
             var input2 = __p_GnWmB4c3fSnNzg2t7dfGOX;
             input2 = _VL_PTZ_.PTZ.PTZ_PanTilt_LyquNGl3RclNOzHoyqaIt7.Create(Node_Context1.CreateSubContext("FHTjnYhjivrLxEFi02OGxP", "GnVjR5a7nErDgp0o0arLLU"));
             var input3 = __p_OcsOcKiItYmNj2bmjTx1hj;
@@ -255,7 +255,7 @@ namespace _VL_PTZ_.PTZ
             __p_OcsOcKiItYmNj2bmjTx1hj = _VL_PTZ_.PTZ.PTZ_ZoomFocus_KrKHEON7TyuMYUjAjJxUmP.CreateDefault();
             __p_DIdFcqhdeeiMn6va4pEAIW = _VL_PTZ_.PTZ.PTZ_Preset_B2AXXpyrHJVOvN1IlmdPTh.CreateDefault();
             __p_CnvIfHi2jaZMaAL19PlHd9 = _VL_PTZ_.PTZ.PTZ_Extras_SuYYGDPrBa4LLVE3iEh5XD.CreateDefault();
-            __p_P6fStjmuoHoNo4lOuA10Mi = _VL_Reactive_.Reactive.Merge_Spectral_RTNrLc5G9FBOoD4FfaDw7M<VL.Lib.Collections.Spread<byte>, VL.Lib.Collections.Spread<System.IObservable<VL.Lib.Collections.Spread<byte>>>>.CreateDefault<_VL_PTZ_.PTZ.__AdaptiveImplementations__FHTjnYhjivrLxEFi02OGxP>();
+            __p_P6fStjmuoHoNo4lOuA10Mi = _VL_Reactive_.Reactive.Merge_Spectral_RTNrLc5G9FBOoD4FfaDw7M<VL.Lib.Collections.Spread<byte>, VL.Lib.Collections.Spread<System.IObservable<VL.Lib.Collections.Spread<byte>>>>.CreateDefault<_VL_PTZ_.__AdaptiveImplementations__FHTjnYhjivrLxEFi02OGxP>();
             __p_NqOsJEXBvJvMPPMkdNqs3e = _VL_CoreLib_IO_.IO.Socket.ToDatagrams_NqOArIZnZHfQJCMXWLcZF9.CreateDefault();
             __p_TYNDUtoacaAP5CV1rzMJo5 = _VL_CoreLib_IO_.IO.Socket.UdpClient_Reactive_BOd1NI2Q70rNLdxNE7z8jj.CreateDefault();
             return instance;
