@@ -14,7 +14,7 @@ namespace _VL_Reactive_.Reactive
     {
         // The output stays one and the same observable; a new set of inputs is switched in
         // behind it, so subscribers downstream keep their subscription.
-        readonly BehaviorSubject<IObservable<T>> sources = new BehaviorSubject<IObservable<T>>(Observable.Empty<T>());
+        readonly BehaviorSubject<IObservable<T>> sources = new BehaviorSubject<IObservable<T>>(System.Reactive.Linq.Observable.Empty<T>());
         readonly IObservable<T> output;
         IObservable<T>[] inputs = Array.Empty<IObservable<T>>();
         bool first = true;
@@ -44,7 +44,7 @@ namespace _VL_Reactive_.Reactive
             if (!next.SequenceEqual(inputs, ReferenceComparer.Instance))
             {
                 inputs = next;
-                sources.OnNext(next.Length == 0 ? Observable.Empty<T>() : next.Merge());
+                sources.OnNext(next.Length == 0 ? System.Reactive.Linq.Observable.Empty<T>() : next.Merge());
             }
             Changed_Out = first;
             first = false;
@@ -54,7 +54,7 @@ namespace _VL_Reactive_.Reactive
 
         public void Dispose()
         {
-            sources.OnNext(Observable.Empty<T>());
+            sources.OnNext(System.Reactive.Linq.Observable.Empty<T>());
             inputs = Array.Empty<IObservable<T>>();
         }
 
