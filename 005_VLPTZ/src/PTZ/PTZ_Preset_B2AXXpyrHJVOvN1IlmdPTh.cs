@@ -8,6 +8,7 @@ using VL.Core.CompilerServices;
 using VL.Core.Utils;
 using VL.Lib.Collections;
 using VL.Lib.Reactive;
+using Intrinsics = VL.AppServices.CompilerServices.Intrinsics;
 
 namespace _VL_PTZ_.PTZ;
 
