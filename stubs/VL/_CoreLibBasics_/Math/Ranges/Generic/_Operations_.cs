@@ -28,7 +28,7 @@ namespace _CoreLibBasics_.Math.Ranges.Generic
         }
 
         public static void Clamp<T, AdM>(T Input_In, T Minimum_In, T Maximum_In, out T Output_Out) where AdM : struct
-            => Output_Out = Ad.Clamp<T, AdM>(Input_In, Minimum_In, Maximum_In);
+            => Output_Out = ClampByOrder<T, AdM>(Input_In, Minimum_In, Maximum_In);
 
         public static void Clamp_Range<T, AdM>(T Input_In, VL.Lib.Mathematics.Range<T> Range_In, out T Output_Out) where AdM : struct
         {
@@ -39,9 +39,8 @@ namespace _CoreLibBasics_.Math.Ranges.Generic
         /// <summary>Clamps into [0, 1] (component-wise for vectors).</summary>
         public static void Clamp_UnitRange<T, AdM>(T Input_In, out T Output_Out) where AdM : struct
         {
-            if (default(AdM) is IAdaptiveClamp_UnitRange<T> a) { a.Clamp_UnitRange(Input_In, out Output_Out); return; }
             var unit = Ad.UnitRange<T, AdM>();
-            Output_Out = Ad.Clamp<T, AdM>(Input_In, unit.From, unit.To);
+            Output_Out = ClampByOrder<T, AdM>(Input_In, unit.From, unit.To);
         }
 
         /// <summary>Wraps into [Minimum, Maximum): Wrap(1.25, 0, 1) = 0.25.</summary>
@@ -49,12 +48,38 @@ namespace _CoreLibBasics_.Math.Ranges.Generic
             => Output_Out = Ad.Wrap<T, AdM>(Input_In, Minimum_In, Maximum_In);
 
         public static void Min<T, AdM>(T Input_In, T Input_2_In, out T Output_Out) where AdM : struct
-            => Output_Out = Ad.Min<T, AdM>(Input_In, Input_2_In);
+            => Output_Out = MinByOrder<T, AdM>(Input_In, Input_2_In);
 
         public static void Max<T, AdM>(T Input_In, T Input_2_In, out T Output_Out) where AdM : struct
-            => Output_Out = Ad.Max<T, AdM>(Input_In, Input_2_In);
+            => Output_Out = MaxByOrder<T, AdM>(Input_In, Input_2_In);
 
         public static void UnitRange<T, AdM>(out VL.Lib.Mathematics.Range<T> Range_Out) where AdM : struct
             => Range_Out = Ad.UnitRange<T, AdM>();
+
+        // Adaptive structs implement their own Min, Max, Clamp and Clamp (UnitRange) by calling the
+        // generic nodes here, which the CoreLib builds from the comparison operators (and Zero, One).
+        // So these compute through OperatorGreater/OperatorLess and never call back into the
+        // struct's Min/Max/Clamp members, which would recurse without end.
+        static T MaxByOrder<T, AdM>(T x, T y) where AdM : struct
+        {
+            if (default(AdM) is IAdaptiveOperatorGreater<T> g) { g.OperatorGreater(x, y, out var greater); return greater ? x : y; }
+            if (default(AdM) is IAdaptiveOperatorLess<T> l) { l.OperatorLess(x, y, out var less); return less ? y : x; }
+            return Ad.Max<T, BuiltIn>(x, y);
+        }
+
+        static T MinByOrder<T, AdM>(T x, T y) where AdM : struct
+        {
+            if (default(AdM) is IAdaptiveOperatorLess<T> l) { l.OperatorLess(x, y, out var less); return less ? x : y; }
+            if (default(AdM) is IAdaptiveOperatorGreater<T> g) { g.OperatorGreater(x, y, out var greater); return greater ? y : x; }
+            return Ad.Min<T, BuiltIn>(x, y);
+        }
+
+        static T ClampByOrder<T, AdM>(T x, T min, T max) where AdM : struct
+            => MinByOrder<T, AdM>(MaxByOrder<T, AdM>(x, min), max);
+
+        /// <summary>No adaptive members: the built-in arithmetic of scalars and vectors.</summary>
+        struct BuiltIn
+        {
+        }
     }
 }
