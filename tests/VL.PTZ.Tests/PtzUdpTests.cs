@@ -51,5 +51,51 @@ namespace VL.PTZ.Tests
                 node.Dispose();
             }
         }
+
+        [Fact]
+        public void PtzUdpDirectSendsAbsolutePanTiltZoomAndFocus()
+        {
+            using var camera = new Camera();
+            var node = PTZ_UDP_Direct_DZajX85fFUBQMbyi1YlSlU.Create(Context);
+            try
+            {
+                node = node.Update(false, 0.5f, 0.19f, 0f, 0.54f, "127.0.0.1", camera.Port, true, out var isOpen);
+                Assert.True(isOpen);
+                node = node.Update(true, 0.5f, 0.19f, 0f, 0.54f, "127.0.0.1", camera.Port, true, out _);
+                Assert.Equal(new[]
+                {
+                    "81 01 06 02 18 14 00 00 00 00 00 00 02 04 FF",
+                    "81 01 04 47 00 00 00 00 FF",
+                    "81 01 04 48 00 05 0E 01 FF",
+                }, camera.Received());
+            }
+            finally
+            {
+                node.Dispose();
+            }
+        }
+
+        [Fact]
+        public void PtzUdpAbsSendsAChangedPictureSettingAndPowerOff()
+        {
+            using var camera = new Camera();
+            var node = PTZ_UDP_ABS_HiLS9zlvpMLOmFU2bBj6Xr.Create(Context);
+            PTZ_UDP_ABS_HiLS9zlvpMLOmFU2bBj6Xr Frame(int brightness, bool off, out bool isOpen)
+                => node.Update(false, 0.5f, 0.19f, 0f, 0.54f, false, true, 0, false, 2, 1, 12, 0, brightness, 7, 4, 5, 7,
+                    false, false, false, false, off, "127.0.0.1", camera.Port, true, out isOpen);
+            try
+            {
+                node = Frame(7, false, out var isOpen);
+                Assert.True(isOpen);
+                node = Frame(9, false, out _);
+                Assert.Equal(new[] { "81 01 04 A1 00 00 00 09 FF" }, camera.Received());
+                node = Frame(9, true, out _);
+                Assert.Equal(new[] { "81 01 04 00 03 FF" }, camera.Received());
+            }
+            finally
+            {
+                node.Dispose();
+            }
+        }
     }
 }
