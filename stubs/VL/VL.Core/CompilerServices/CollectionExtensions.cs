@@ -30,8 +30,5 @@ namespace VL.Core.CompilerServices
             => list != null && index >= 0 && index < list.Count ? list[index] : default;
 
         public static Spread<object> CreateSpreadOfObjects(object[] items) => Spread.Create(items);
-
-        /// <summary>ValueOrDefault called as an extension method on a spread.</summary>
-        public static T ValueOrDefault<T>(this Spread<T> spread, int index) => ValueOrDefault((IReadOnlyList<T>)spread, index);
     }
 }

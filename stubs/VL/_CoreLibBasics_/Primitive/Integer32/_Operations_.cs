@@ -79,9 +79,5 @@ namespace _CoreLibBasics_.Primitive.Integer32
 
         public static void TryParse(string String_In, out bool Success_Out, out int Value_Out)
             => Success_Out = int.TryParse(String_In?.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out Value_Out);
-
-        /// <summary>The number in hex digits, no prefix (negative numbers in two's complement).</summary>
-        public static void ToString_Hex(int Input_In, bool Upper_Case_In, out string Result_Out)
-            => Result_Out = Input_In.ToString(Upper_Case_In ? "X" : "x", CultureInfo.InvariantCulture);
     }
 }
