@@ -2,7 +2,6 @@ using System;
 using VL.AppServices.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
 using VL.Model;
 
 namespace _VL_Audio_.Audio

@@ -10,7 +10,6 @@ namespace _VL_Audio_.Audio
     using VL.Audio;
     using VL.Core;
     using VL.Core.CompilerServices;
-    using VL.Core.Import;
     
     [System.SerializableAttribute()]
     [Element(DocumentId="HTX4axw4uH5NDghqAqpe1F", PersistentId="C57AHAofMK0Gq3bwlvtfWR")]

@@ -7,7 +7,6 @@ using VL.AppServices.CompilerServices.Intrinsics;
 using VL.Audio;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
 using VL.Lang;
 using VL.Model;
 

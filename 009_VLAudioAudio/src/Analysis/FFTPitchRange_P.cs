@@ -5,7 +5,6 @@ using VL.Lib.Collections;
 using VL.Lib.Mathematics;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
 using VL.Core.Utils;
 using VL.Model;
 using VL.AppServices;

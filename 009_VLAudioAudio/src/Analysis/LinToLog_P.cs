@@ -13,7 +13,6 @@ namespace _VL_Audio_.Audio.Analysis {
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Core.Diagnostics;
-    using VL.Core.Import;
     using VL.Core.Utils;
     using VL.Model;
     using VL.Lib.Animation;

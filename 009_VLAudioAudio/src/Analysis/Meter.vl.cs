@@ -4,6 +4,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Model;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
 using VL.AppServices.CompilerServices.Intrinsics;

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using VL.AppServices.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
 using VL.Lib.Collections;
 using VL.Model;
 

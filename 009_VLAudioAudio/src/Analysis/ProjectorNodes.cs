@@ -9,7 +9,6 @@ using VL.Lib.Collections;
 using VL.Core;
 using VL.Model;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
 using VL.Core.Utils;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;

@@ -2,7 +2,6 @@ namespace _VL_Audio_.Audio.Analysis
 {
     using System;
     using System.Collections.Generic;
-    using VL.Core.Import;
     using VL.Core;
     using VL.Model;
     using VL.Core.CompilerServices;

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Model;
 using VL.Lib.Animation;
 using VL.Audio;
 namespace _VL_Audio_.Audio.AudioBufferLoop

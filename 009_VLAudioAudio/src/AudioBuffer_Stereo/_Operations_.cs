@@ -1,6 +1,7 @@
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Model;
 using VL.Lib.Animation;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;

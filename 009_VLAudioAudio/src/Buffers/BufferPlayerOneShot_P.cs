@@ -6,7 +6,6 @@ using VL.AppServices.CompilerServices.Intrinsics;
 using VL.Audio;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
 using VL.Model;
 
 namespace _VL_Audio_.Audio.Buffers

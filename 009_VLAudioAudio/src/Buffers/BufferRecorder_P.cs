@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using VL.Audio;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
 using VL.AppServices.CompilerServices.Intrinsics;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using VL.Audio;
 using VL.Core;
-using VL.Core.Import;
 using VL.Core.CompilerServices;
 using VL.Lib.Collections;
 using VL.AppServices;

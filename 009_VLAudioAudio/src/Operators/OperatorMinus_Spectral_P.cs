@@ -2,7 +2,6 @@ using System;
 using VL.Audio;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
 using VL.Model;
 using System.Collections.Generic;
 using VL.AppServices;

@@ -28,7 +28,7 @@ namespace _VL_Audio_.Audio.SettingsUI
         [CreateNew]
         [VL.AppServices.CompilerServices.Element(DocumentId = "HTX4axw4uH5NDghqAqpe1F", PersistentId = "GcJi1UAk01BPFKUYjLJQXk", Name = "Create")]
         [return: Pin(Name = "Output")]
-        public static SettingsUI Create([Pin(Name = "Node Context", Visibility = PinVisibility.OnlyInspektor)]NodeContext Node_Context)
+        public static SettingsUI Create([Pin(Name = "Node Context", Visibility = PinVisibility.OnlyInspector)]NodeContext Node_Context)
         {
             var instance = new SettingsUI(Node_Context, NewIdentity());
             return instance.__Create__(Node_Context);
@@ -84,7 +84,7 @@ namespace _VL_Audio_.Audio.SettingsUI
         }
         
         [return: Pin(Name = "Output")]
-        public SettingsUI __Create__([Pin(Name = "Node Context", Visibility = PinVisibility.OnlyInspektor)]NodeContext Node_Context)
+        public SettingsUI __Create__([Pin(Name = "Node Context", Visibility = PinVisibility.OnlyInspector)]NodeContext Node_Context)
         {
             RuntimeHelpers.EnsureSufficientExecutionStack();
             var context = Node_Context;

@@ -4,7 +4,6 @@ using VL.Core;
 using VL.Model;
 using VL.Core.CompilerServices;
 using VL.Lib.Basics.Resources;
-using VL.Core.Import;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
 using VL.Audio;

@@ -4,7 +4,6 @@ using VL.AppServices;
 using VL.AppServices.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
 using VL.Lib.Collections;
 using VL.Model;
 

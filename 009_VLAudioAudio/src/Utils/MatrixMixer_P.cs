@@ -7,7 +7,6 @@ using System.IO;
 using NAudio.Wave;
 using NAudio.Wave.SampleProviders;
 using Stride.Core.Mathematics;
-using VL.Core.Import;
 using Microsoft.Extensions.Logging;
 using VL.Audio;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using VL.Core;
-using VL.Core.Import;
 using VL.Core.CompilerServices;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;

@@ -8,7 +8,6 @@ using global::VL.AppServices.CompilerServices;
 using global::VL.Audio;
 using global::VL.Core;
 using global::VL.Core.CompilerServices;
-using global::VL.Core.Import;
 using global::VL.Core.Utils;
 using global::VL.Lib.Collections;
 using global::VL.Model;

@@ -29,7 +29,7 @@ namespace _VL_Audio_.__auto
         [VL.Core.CompilerServices.CreateNewAttribute]
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         [return: VL.Core.CompilerServices.PinAttribute("Output", VL.Model.PinVisibility.Visible, true)]
-        public static VL_AudioApplication_PdVPaVQqp0AOkoByszgZNs Create([VL.Core.CompilerServices.PinAttribute("Node Context", VL.Model.PinVisibility.OnlyInspektor)] VL.Core.NodeContext Node_Context)
+        public static VL_AudioApplication_PdVPaVQqp0AOkoByszgZNs Create([VL.Core.CompilerServices.PinAttribute("Node Context", VL.Model.PinVisibility.OnlyInspector)] VL.Core.NodeContext Node_Context)
         {
             // Every node created this way gets a fresh identity, so no two created nodes share
             // one.
@@ -76,7 +76,7 @@ namespace _VL_Audio_.__auto
         /// <returns>The newly allocated node</returns>
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         [return: VL.Core.CompilerServices.PinAttribute("Output", VL.Model.PinVisibility.Visible, true)]
-        public VL_AudioApplication_PdVPaVQqp0AOkoByszgZNs __Create__([VL.Core.CompilerServices.PinAttribute("Node Context", VL.Model.PinVisibility.OnlyInspektor)] VL.Core.NodeContext Node_Context)
+        public VL_AudioApplication_PdVPaVQqp0AOkoByszgZNs __Create__([VL.Core.CompilerServices.PinAttribute("Node Context", VL.Model.PinVisibility.OnlyInspector)] VL.Core.NodeContext Node_Context)
         {
             // Throws InsufficientExecutionStackException when the stack is nearly exhausted,
             // rather than allowing a stack overflow deeper in the call chain.

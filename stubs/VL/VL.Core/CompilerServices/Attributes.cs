@@ -9,7 +9,9 @@ namespace VL.Core.CompilerServices
     public sealed class NameAttribute : Attribute
     {
         public NameAttribute(string name) => Name = name;
-        public string Name { get; }
+        public string Name { get; set; }
+
+        public NameAttribute() { }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
@@ -98,6 +100,27 @@ namespace VL.Core.CompilerServices
         public VL.Model.PinGroupKind PinGroupKind { get; set; }
         public int PinGroupDefaultCount { get; set; }
         public PinBoxingType BoxingType { get; set; }
+
+        public PinAttribute(VL.Model.PinGroupKind groupKind, VL.Model.PinVisibility visibility = default)
+        {
+            GroupKind = groupKind;
+            Visibility = visibility;
+        }
+
+        // Named constructor arguments some generated files pass (isIOBox:, position:, defaultVisibleCount:).
+        public PinAttribute(bool isIOBox, string name = null, VL.Model.PinVisibility visibility = default, VL.Model.PinGroupKind groupKind = default, int position = 0, int defaultVisibleCount = 0)
+        {
+            Name = name;
+            Visibility = visibility;
+            IsIOBox = isIOBox;
+            GroupKind = groupKind;
+            Order = position;
+            PinGroupDefaultCount = defaultVisibleCount;
+        }
+
+        public bool IsIOBox { get; set; }
+        public bool IsHidden { get; set; }
+        public string DefaultValue { get; set; }
     }
 }
 
@@ -109,6 +132,8 @@ namespace VL.Core.Import
         public string Name { get; set; }
         public bool IsState { get; set; }
         public VL.Model.PinVisibility Visibility { get; set; }
+        public VL.Model.PinGroupKind PinGroupKind { get; set; }
+        public int PinGroupDefaultCount { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
