@@ -7,7 +7,7 @@ using System.Threading;
 namespace _VL_Audio_.Audio.Buffers
 {
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Implementation detail of generic types")]
-    class __AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F
+    struct __AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F
     {
     }
 

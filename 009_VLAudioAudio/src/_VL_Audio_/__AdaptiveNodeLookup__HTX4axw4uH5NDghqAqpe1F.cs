@@ -527,12 +527,12 @@ namespace _VL_Audio_
             Output_Out = output;
         }
         
-        public static void CreateDefault(out _VL_Audio_.Audio.Buffers.IAudioBuffer_I Output_Out)
+        public static void CreateDefault(out _VL_Audio_.Audio.IAudioBuffer_I Output_Out)
         {
-            _VL_Audio_.Audio.Buffers.IAudioBuffer_I output = default;
+            _VL_Audio_.Audio.IAudioBuffer_I output = default;
             // An interface has no constructor of its own, so the generic helper alone decides what
             // default instance is produced.
-            _Operations_.CreateDefault_Generic<_VL_Audio_.Audio.Buffers.IAudioBuffer_I>(out output);
+            _Operations_.CreateDefault_Generic<_VL_Audio_.Audio.IAudioBuffer_I>(out output);
             Output_Out = output;
         }
         

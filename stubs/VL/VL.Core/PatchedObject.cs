@@ -62,6 +62,8 @@ namespace VL.Core
             value = defaultValue;
             return false;
         }
+
+        public ServiceRegistry __GetServiceRegistry__() => __GetAppHost__().ServiceRegistry;
     }
 
     [Serializable]
