@@ -80,7 +80,7 @@ namespace _VL_Audio_.Audio.Analysis
 
                 // The linear level is the raw peak, converted without the floor, so silence still
                 // reports 0 here.
-                _CoreLibBasics_.Primitive.Float32._Operations_.ToFloat32(_max, out Level_Out);
+                _CoreLibBasics_.Primitive.Float64._Operations_.ToFloat32(_max, out Level_Out);
                 // Clamping the linear peak to the floor first keeps the logarithm finite: a silent
                 // input with a peak of 0 reports -150 dBFS instead of negative infinity.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<Double, __AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>(_max, Decibels.DecibelsToLinear(_minimumDecibels), out var _clamped);
