@@ -136,7 +136,7 @@ namespace _VL_Audio_.Audio
             EngineProvider_P result = this;
             // Defaults hold a placeholder provider and an unstarted Using process; no engine is
             // acquired until __Create__ runs.
-            this.__slot_TyMlhG5ShXtNADobjYyaL2 = Provider._Operations_.CreateDefault<VL.Audio.GlobalEngine, __AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>();
+            this.__slot_TyMlhG5ShXtNADobjYyaL2 = _CoreLibBasics_.System.Resources.Provider._Operations_.CreateDefault<VL.Audio.GlobalEngine, __AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>();
             this.__p_KKDFmPqRGpNQG4cLRE2UdN = Using_Process_MCPOIRh2AQkOT4VzsU5rcr<VL.Audio.GlobalEngine>.CreateDefault();
             return result;
         }

@@ -95,5 +95,11 @@ namespace VL.AppServices
             monad.SetValue(value);
             return monad;
         }
+
+        /// <summary>
+        /// The value stored under the key, or the existing one where the key is missing.
+        /// </summary>
+        public static T GetValueOrExisting<T>(IReadOnlyDictionary<string, object> values, string key, T existing)
+            => GetValueOrExisting(values, key, ref existing);
     }
 }
