@@ -81,7 +81,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout
 				using (var f = __fallback.MakeCurrentIfNone())
 				{
 					{
-						global::_VL_Elementa_Component_Layout_.Elementa.Component.Layout.ILayoutComponent_I __local__LayoutComponent_Out;
+						global::_VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent_I __local__LayoutComponent_Out;
 						bool __local__Success;
 						global::_VL_Elementa_Component_Layout_.Elementa.Component.Layoutable._Operations_.GetLayoutComponent_IElementum(Input_1_In, out __local__LayoutComponent_Out, out __local__Success);
 						{
@@ -170,7 +170,7 @@ global::Stride.Core.Mathematics.RectangleF __local__1486575109_Outputs;
 					using (var f = __fallback.MakeCurrentIfNone())
 					{
 						{
-							global::_VL_Elementa_Component_Layout_.Elementa.Component.Layout.ILayoutComponent_I __local__LayoutComponent_Out;
+							global::_VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent_I __local__LayoutComponent_Out;
 							bool __local__Success;
 							global::_VL_Elementa_Component_Layout_.Elementa.Component.Layoutable._Operations_.GetLayoutComponent_IElementum(Input_1_In, out __local__LayoutComponent_Out, out __local__Success);
 							{

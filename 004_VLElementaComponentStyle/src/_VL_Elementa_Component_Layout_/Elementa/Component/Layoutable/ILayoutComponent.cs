@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using VL.Core;
 using Stride.Core.Mathematics;
-using LayoutComponentCache = VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Core_.Elementa.Component.IComponent_I>>, System.ValueTuple<_VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.ILayoutComponent_I, bool>>;
+using LayoutComponentCache = VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Core_.Elementa.Component.IComponent_I>>, System.ValueTuple<_VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent_I, bool>>;
 
 namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable
 {

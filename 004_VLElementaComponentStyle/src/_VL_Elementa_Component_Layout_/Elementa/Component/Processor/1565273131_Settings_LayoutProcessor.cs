@@ -230,18 +230,18 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "RMTR8CMlYASLcOSoOqZ9td", PersistentId = "EP52wtX5Gp5PmMVuvxDw9U", Name = "CreateDefault")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         [VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)(4u))]
-        public static global::_VL_Elementa_Core_.Elementa.Core.ILayoutComponent_I CreateDefault()
+        public static global::_VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent_I CreateDefault()
         {
             {
                 VL.Core.NodeContext nc_4 = VL.Core.NodeContext.CurrentRoot;
                 bool __fallback_;
                 VL.Core.SingleInstanceBehaviorOnStop __fallback_0;
                 VL.Core.AppHost __fallback___2 = global::VL.Core.AppHost.Current;
-                _VL_Elementa_Core_.Elementa.Core.ILayoutComponent_I newInstance;
+                _VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent_I newInstance;
                 __fallback_ = false;
                 __fallback_0 = _VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent._Operations_.__v_EWeASM8rniNMEniFnq2Qnv;
                 
-                _VL_CoreLib_Experimental_.Primitive._Operations_.SingleInstance<_VL_Elementa_Core_.Elementa.Core.ILayoutComponent_I>(__fallback_, delegate(){using(global::VL.Core.AppHost.Frame __ = __fallback___2.MakeCurrentIfNone()){return global::_VL_Elementa_Core_.Elementa.Core.LayoutableLeaf_C.Create(nc_4.CreateSubContext("RMTR8CMlYASLcOSoOqZ9td" , "B1KvNV5KooLPsgvI5mM7ki"), _VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent._Operations_.__v_AiHozgtrF1rNICP6VKKG8u);}}, __fallback_0, out newInstance);
+                _VL_CoreLib_Experimental_.Primitive._Operations_.SingleInstance<_VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent_I>(__fallback_, delegate(){using(global::VL.Core.AppHost.Frame __ = __fallback___2.MakeCurrentIfNone()){return global::_VL_Elementa_Core_.Elementa.Core.LayoutableLeaf_C.Create(nc_4.CreateSubContext("RMTR8CMlYASLcOSoOqZ9td" , "B1KvNV5KooLPsgvI5mM7ki"), _VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent._Operations_.__v_AiHozgtrF1rNICP6VKKG8u);}}, __fallback_0, out newInstance);
                 return newInstance;
             }
         }

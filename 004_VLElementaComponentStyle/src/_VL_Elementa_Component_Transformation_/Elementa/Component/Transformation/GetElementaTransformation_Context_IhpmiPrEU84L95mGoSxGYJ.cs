@@ -53,7 +53,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Transformati
 
         [Element(DocumentId = "Ghs4TvOSLMELMlUPeJII2H", PersistentId = "IXKtXfCX0G3LmSO9i1MqkE", Name = "Update")]
         [ShowCategory(true)]
-        public GetElementaTransformation_Context_IhpmiPrEU84L95mGoSxGYJ Update(_VL_Elementa_Core_.Elementa.Core.Context_C Input_In, out Spread<IElementum_I> Elementa_Out, out Spread<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Transformation_C> Transformable_Component_Out, out Spread<bool> Is_Transforming_Out)
+        public GetElementaTransformation_Context_IhpmiPrEU84L95mGoSxGYJ Update(_VL_Elementa_Core_.Elementa.Core.Context_C Input_In, out Spread<IElementum_I> Elementa_Out, out Spread<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C> Transformable_Component_Out, out Spread<bool> Is_Transforming_Out)
         {
             var RuntimeContext = __GetContext__();
             var Manager = default(_VL_Elementa_Core_.Elementa.Core.Manager_C);
@@ -115,7 +115,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Transformati
                 else
                 {
                     Elementa_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<IElementum_I>();
-                    Transformable_Component_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Transformation_C>();
+                    Transformable_Component_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C>();
                     Is_Transforming_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>();
                 }
 
@@ -134,7 +134,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Transformati
             else
             {
                 Elementa_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<IElementum_I>();
-                Transformable_Component_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Transformation_C>();
+                Transformable_Component_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C>();
                 Is_Transforming_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>();
             }
 

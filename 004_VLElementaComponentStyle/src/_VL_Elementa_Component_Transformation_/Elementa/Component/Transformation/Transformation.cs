@@ -12,14 +12,14 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Transformati
     /// </summary>
     [Serializable]
     [VL.Core.CompilerServices.Name("TransformationData")]
-    public sealed class TransformationData : PatchedObject<TransformationData>, IDisposable
+    public sealed class TransformationData_C : PatchedObject<TransformationData_C>, IDisposable
     {
         /// <summary>
         /// One slot per thread, so a default construction on one thread cannot be mistaken for
         /// recursion on another.
         /// </summary>
         [ThreadStatic]
-        public static TransformationData __instanceBeingConstructed__;
+        public static TransformationData_C __instanceBeingConstructed__;
 
         /// <summary>
         /// Current rectangle. Original_Rectangle and Virtual_Rectangle are stored beside it and are
@@ -34,27 +34,27 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Transformati
         public bool TranslatingDScaling;
 
         [VL.Core.CompilerServices.CreateNew]
-        public static TransformationData Create(NodeContext Node_Context)
+        public static TransformationData_C Create(NodeContext Node_Context)
         {
             // The context is marked mutable here, so every instance made by Create is edited in
             // place.
             Node_Context = Node_Context.WithDefinitionId("Ghs4TvOSLMELMlUPeJII2H", "OdVZjQvW3czO9cW9Z7zwhF").WithIsImmutable(false);
-            var instance = new TransformationData(Node_Context, PatchedObject.NewIdentity());
+            var instance = new TransformationData_C(Node_Context, PatchedObject.NewIdentity());
             return instance.__Create__(Node_Context);
         }
 
         [VL.Core.CompilerServices.CreateDefault]
-        public static TransformationData CreateDefault()
+        public static TransformationData_C CreateDefault()
         {
             // A non-null slot means CreateDefault was re-entered while building this type. The
             // recursion is reported instead of looping without end.
             if (__instanceBeingConstructed__ is not null)
-                return VL.AppServices.CompilationHelper.ReportRecursive<TransformationData>(__instanceBeingConstructed__);
+                return VL.AppServices.CompilationHelper.ReportRecursive<TransformationData_C>(__instanceBeingConstructed__);
             // The finally block clears the slot even when __CreateDefault__ throws, so later calls
             // on this thread are not reported as recursive.
             try
             {
-                __instanceBeingConstructed__ = new TransformationData(
+                __instanceBeingConstructed__ = new TransformationData_C(
                     NodeContext.CurrentRoot.WithDefinitionId("Ghs4TvOSLMELMlUPeJII2H", "OdVZjQvW3czO9cW9Z7zwhF").WithIsImmutable(false),
                     PatchedObject.NewIdentity());
                 return __instanceBeingConstructed__.__CreateDefault__();
@@ -69,7 +69,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Transformati
         /// Active_Translation_Out is read from the Translation_Mult field, so the pin names and
         /// field names differ on purpose. Returns this, so Split does not copy.
         /// </summary>
-        public TransformationData Split(out bool TranslatingDScaling_Out, out RectangleF Original_Rectangle_Out, out RectangleF Virtual_Rectangle_Out, out RectangleF Rectangle_Out, out bool Interaction_Start_Out, 
+        public TransformationData_C Split(out bool TranslatingDScaling_Out, out RectangleF Original_Rectangle_Out, out RectangleF Virtual_Rectangle_Out, out RectangleF Rectangle_Out, out bool Interaction_Start_Out, 
             out Vector2 Active_Translation_Out,out Spread<bool> Active_Handlers_Out)
         {
             TranslatingDScaling_Out = TranslatingDScaling;
@@ -86,7 +86,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Transformati
         /// Sets every field and returns the same instance. Callers holding the old reference see
         /// the new values.
         /// </summary>
-        public TransformationData Join(
+        public TransformationData_C Join(
                             bool TranslatingDScaling_In, 
                             RectangleF Original_Rectangle_In, 
                             RectangleF Virtual_Rectangle_In, 
@@ -106,7 +106,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Transformati
             return this;
         }
 
-        public TransformationData __Create__(NodeContext Node_Context)
+        public TransformationData_C __Create__(NodeContext Node_Context)
         {
             // Throws InsufficientExecutionStackException instead of overflowing the stack when
             // creation nests too deeply.
@@ -114,7 +114,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Transformati
             return __CreateDefault__();
         }
 
-        public TransformationData __CreateDefault__()
+        public TransformationData_C __CreateDefault__()
         {
             Rectangle = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
             Interaction_Start = false;
@@ -144,18 +144,18 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Transformati
             }
         }
 
-        public TransformationData()
+        public TransformationData_C()
         {
         }
 
-        public TransformationData(NodeContext context, uint identity) : base(context, identity)
+        public TransformationData_C(NodeContext context, uint identity) : base(context, identity)
         {
         }
 
         /// <summary>
         /// Field-wise copy. Active_Handlers is shared with the source, not cloned.
         /// </summary>
-        public TransformationData(TransformationData other) : base(other)
+        public TransformationData_C(TransformationData_C other) : base(other)
         {
             Rectangle = other.Rectangle;
             Interaction_Start = other.Interaction_Start;
@@ -184,7 +184,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Transformati
         /// Always writes in place and returns this, unlike the reference type below, which copies
         /// when its context is immutable.
         /// </summary>
-        internal TransformationData __WITH__(RectangleF Rectangle, bool Interaction_Start, RectangleF Original_Rectangle, Spread<bool> Active_Handlers, Vector2 Translation_Mult, RectangleF Virtual_Rectangle, bool TranslatingDScaling)
+        internal TransformationData_C __WITH__(RectangleF Rectangle, bool Interaction_Start, RectangleF Original_Rectangle, Spread<bool> Active_Handlers, Vector2 Translation_Mult, RectangleF Virtual_Rectangle, bool TranslatingDScaling)
         {
             this.Rectangle = Rectangle;
             this.Interaction_Start = Interaction_Start;

@@ -11,11 +11,11 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Transformati
     {
         [Element(DocumentId = "Ghs4TvOSLMELMlUPeJII2H", PersistentId = "BVCD4j4sM9ZNrKtiQY01zY", Name = "GetTransformationComponent")]
         [ShowCategory(false)]
-        public static void GetTransformationComponent(ImmutableDictionary<string, _VL_Elementa_Core_.Elementa.Component.IComponent_I> Input_In, out _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Transformation_C Output_Out, out bool Found_Out)
+        public static void GetTransformationComponent(ImmutableDictionary<string, _VL_Elementa_Core_.Elementa.Component.IComponent_I> Input_In, out _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C Output_Out, out bool Found_Out)
         {
-            var Component = default(_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Transformation_C);
+            var Component = default(_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C);
             var Found = default(bool);
-            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Transformation_C, __AdaptiveImplementations__Ghs4TvOSLMELMlUPeJII2H>(Input_In, out Component, out Found);
+            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C, __AdaptiveImplementations__Ghs4TvOSLMELMlUPeJII2H>(Input_In, out Component, out Found);
             Output_Out = Component;
             Found_Out = Found;
 
@@ -27,11 +27,11 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Transformati
         [Element(DocumentId = "Ghs4TvOSLMELMlUPeJII2H", PersistentId = "FzaB1XO8qoVPKRUFANNKOp", Name = "GetTransformationComponent (IElementum)")]
         [ShowCategory(false)]
         [Name("GetTransformationComponent (IElementum)")]
-        public static void GetTransformationComponent_IElementum(_VL_Elementa_Core_.Elementa.Core.IElementum_I Input_In, out _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Transformation_C Output_Out, out bool Found_Out)
+        public static void GetTransformationComponent_IElementum(_VL_Elementa_Core_.Elementa.Core.IElementum_I Input_In, out _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C Output_Out, out bool Found_Out)
         {
-            var Component = default(_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Transformation_C);
+            var Component = default(_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C);
             var Found = default(bool);
-            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent_Elementum<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.Transformation_C, __AdaptiveImplementations__Ghs4TvOSLMELMlUPeJII2H>(Input_In, out Component, out Found);
+            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent_Elementum<_VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C, __AdaptiveImplementations__Ghs4TvOSLMELMlUPeJII2H>(Input_In, out Component, out Found);
             Output_Out = Component;
             Found_Out = Found;
 

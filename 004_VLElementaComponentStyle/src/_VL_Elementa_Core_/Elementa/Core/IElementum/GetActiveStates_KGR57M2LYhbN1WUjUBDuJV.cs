@@ -56,7 +56,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.IElementum
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "TUt8c8ITGwgMcdDB3xWdFa", PersistentId = "P780enPMChMLb3SVu0V2UG", Name = "Update")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)12)]
-        public GetActiveStates_KGR57M2LYhbN1WUjUBDuJV Update(_VL_Elementa_Core_.Elementa.Core.IElementum.IElementum_I Input_In, out System.Collections.Immutable.ImmutableHashSet<string> Output_Out)
+        public GetActiveStates_KGR57M2LYhbN1WUjUBDuJV Update(_VL_Elementa_Core_.Elementa.Core.IElementum_I Input_In, out System.Collections.Immutable.ImmutableHashSet<string> Output_Out)
         {
             var node__context__ = __GetContext__();
             var @by = this.Active_States;

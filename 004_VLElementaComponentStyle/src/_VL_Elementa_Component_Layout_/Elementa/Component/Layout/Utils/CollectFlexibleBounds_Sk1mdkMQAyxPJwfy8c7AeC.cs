@@ -57,12 +57,12 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils
 	    [VL.AppServices.CompilerServices.Element(DocumentId = "RMTR8CMlYASLcOSoOqZ9td", PersistentId = "PuFJUPNeUe1N0AraaNYQeC", Name = "Update")]
 	    [ShowCategory(true)]
 	    [Smell((VL.Core.SymbolSmell)12)]
-	    public _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.CollectFlexibleBounds_Sk1mdkMQAyxPJwfy8c7AeC Update(IEnumerable<_VL_Elementa_Core_.Elementa.Core.IElementum_I> @Elementa_In, out VL.Lib.Collections.SpreadBuilder<_VL_Elementa_Core_.Elementa.Core.IElementum_I> @Rigid_Elementa_Out, out VL.Lib.Collections.SpreadBuilder<_VL_Elementa_Core_.Elementa.Core.IElementum_I> @Flexible_Elementa_Out, out VL.Lib.Collections.SpreadBuilder<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Flexible_C> @Flexible_Components_Out, out VL.Lib.Collections.SpreadBuilder<int> @Flexible_Elementa_Indices_Out)
+	    public _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.CollectFlexibleBounds_Sk1mdkMQAyxPJwfy8c7AeC Update(IEnumerable<_VL_Elementa_Core_.Elementa.Core.IElementum_I> @Elementa_In, out VL.Lib.Collections.SpreadBuilder<_VL_Elementa_Core_.Elementa.Core.IElementum_I> @Rigid_Elementa_Out, out VL.Lib.Collections.SpreadBuilder<_VL_Elementa_Core_.Elementa.Core.IElementum_I> @Flexible_Elementa_Out, out VL.Lib.Collections.SpreadBuilder<_VL_Elementa_Component_Layout_.Elementa.Component.Flexible_C> @Flexible_Components_Out, out VL.Lib.Collections.SpreadBuilder<int> @Flexible_Elementa_Indices_Out)
 	    {
 	        var app = __GetContext__();
 	        var @rigidelementaout = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I>();
 	        var @flexibleelementaout = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I>();
-	        var @flexiblecomponentsout = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Flexible_C>();
+	        var @flexiblecomponentsout = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<_VL_Elementa_Component_Layout_.Elementa.Component.Flexible_C>();
 	        var @flexibleelementaindicesout = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<int>();
 	        var @state = __loop_Mq9aT84ujenM0aBTkfYWEu ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(VL.Lib.Collections.Spread<object>));
 	        int @MoveNextIndexElementa_In_9q2DDczxBm3 = 0;
@@ -77,12 +77,12 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils
 	        	    {
 	        	    	element = new CollectFlexibleBounds_Sk1mdkMQAyxPJwfy8c7AeC.__PmQ2beHyzfhOGsQORTrT8E
 	        	    	{
-	        	    		__slot_CJgsxnlJhqpMMwCQ1Y3Mtr = _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Flexible_C.CreateDefault()
+	        	    		__slot_CJgsxnlJhqpMMwCQ1Y3Mtr = _VL_Elementa_Component_Layout_.Elementa.Component.Flexible_C.CreateDefault()
 	        	    	};
 	        	    	iterator.Add(element);
 	        	    	var @newState = element.__p_INmYRdNGe4COYOcZvKlESO;
 	        	    	{
-	        	    	    @newState = _VL_Elementa_Core_.Elementa.Component.GetComponent_AvvbiS0nnUHPNyqLJCsC50<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Flexible_C>.Create<_VL_Elementa_Component_Layout_.__AdaptiveImplementations__RMTR8CMlYASLcOSoOqZ9td>(app.CreateSubContext("RMTR8CMlYASLcOSoOqZ9td", "INkJFuPCj6UXJDfLjLuYJI"));
+	        	    	    @newState = _VL_Elementa_Core_.Elementa.Component.GetComponent_AvvbiS0nnUHPNyqLJCsC50<_VL_Elementa_Component_Layout_.Elementa.Component.Flexible_C>.Create<_VL_Elementa_Component_Layout_.__AdaptiveImplementations__RMTR8CMlYASLcOSoOqZ9td>(app.CreateSubContext("RMTR8CMlYASLcOSoOqZ9td", "INkJFuPCj6UXJDfLjLuYJI"));
 	        	    	    element.__p_INmYRdNGe4COYOcZvKlESO = @newState;
 	        	    	}
 	        	    }
@@ -115,7 +115,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils
 	        	    if (__GetContext__().IsImmutable)
 	        	    {
 	        	    	var @updatedElement = element;
-	        	    	if (!(System.Collections.Generic.EqualityComparer<_VL_Elementa_Core_.Elementa.Component.GetComponent_AvvbiS0nnUHPNyqLJCsC50<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Flexible_C>>.Default.Equals(@state1, element.__p_INmYRdNGe4COYOcZvKlESO) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Flexible_C>.Default.Equals(@flexible_cOut, element.__slot_CJgsxnlJhqpMMwCQ1Y3Mtr)))
+	        	    	if (!(System.Collections.Generic.EqualityComparer<_VL_Elementa_Core_.Elementa.Component.GetComponent_AvvbiS0nnUHPNyqLJCsC50<_VL_Elementa_Component_Layout_.Elementa.Component.Flexible_C>>.Default.Equals(@state1, element.__p_INmYRdNGe4COYOcZvKlESO) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Layout_.Elementa.Component.Flexible_C>.Default.Equals(@flexible_cOut, element.__slot_CJgsxnlJhqpMMwCQ1Y3Mtr)))
 	        	    	{
 	        	    		@updatedElement = new CollectFlexibleBounds_Sk1mdkMQAyxPJwfy8c7AeC.__PmQ2beHyzfhOGsQORTrT8E(element);
 	        	    		@updatedElement.__p_INmYRdNGe4COYOcZvKlESO = @state1;
@@ -255,9 +255,9 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils
 	    private sealed class __PmQ2beHyzfhOGsQORTrT8E : System.IDisposable
 	    {
 	        [VL.AppServices.CompilerServices.Element(TracingId = 162740u, DocumentId = "RMTR8CMlYASLcOSoOqZ9td", PersistentId = "INkJFuPCj6UXJDfLjLuYJI", Name = "GetComponent", IsManaged = true, IsAutoGenerated = true)]
-	        public _VL_Elementa_Core_.Elementa.Component.GetComponent_AvvbiS0nnUHPNyqLJCsC50<_VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Flexible_C> __p_INmYRdNGe4COYOcZvKlESO;
+	        public _VL_Elementa_Core_.Elementa.Component.GetComponent_AvvbiS0nnUHPNyqLJCsC50<_VL_Elementa_Component_Layout_.Elementa.Component.Flexible_C> __p_INmYRdNGe4COYOcZvKlESO;
 	        [VL.AppServices.CompilerServices.Element(TracingId = 162765u, DocumentId = "RMTR8CMlYASLcOSoOqZ9td", PersistentId = "CJgsxnlJhqpMMwCQ1Y3Mtr", Name = "__slot_CJgsxnlJhqpMMwCQ1Y3Mtr", IsAutoGenerated = true)]
-	        public _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils.Flexible_C __slot_CJgsxnlJhqpMMwCQ1Y3Mtr;
+	        public _VL_Elementa_Component_Layout_.Elementa.Component.Flexible_C __slot_CJgsxnlJhqpMMwCQ1Y3Mtr;
 	        
 	        public __PmQ2beHyzfhOGsQORTrT8E()
 	        {

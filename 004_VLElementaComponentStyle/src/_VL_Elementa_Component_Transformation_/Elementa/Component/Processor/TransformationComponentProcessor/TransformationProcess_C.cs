@@ -65,7 +65,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Tr
         public _VL_Elementa_Core_.Elementa.Core.IElementum_I IElementum;
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Ghs4TvOSLMELMlUPeJII2H", Name = "Transformation Component", PersistentId = "LE75IbELyKGMyZjTKOaePV")]
-        public _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.TransformationComponentProcessor.Transformation_C Transformation_Component;
+        public _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C Transformation_Component;
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Ghs4TvOSLMELMlUPeJII2H", Name = "Is Transforming", PersistentId = "A4ISojl1UC1MisIGb2cut5")]
         public bool Is_Transforming;
@@ -292,7 +292,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Tr
             Scale_Enable = false;
             Translate_Enable = false;
             IElementum = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
-            Transformation_Component = _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.TransformationComponentProcessor.Transformation_C.CreateDefault();
+            Transformation_Component = _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C.CreateDefault();
             Is_Transforming = false;
             return this;
         }
@@ -309,7 +309,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Tr
             Scale_Enable = false;
             Translate_Enable = false;
             IElementum = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
-            Transformation_Component = _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.TransformationComponentProcessor.Transformation_C.CreateDefault();
+            Transformation_Component = _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C.CreateDefault();
             Is_Transforming = false;
             __p_Ccue4Oq7nTPQZsfiLLYUzX = _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.TransformationComponentProcessor.ScaleProcess_C.CreateDefault();
             __p_EaNpQwQ26W3PX5erAMGrry = _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.TransformationComponentProcessor.TranslationProcess_C.CreateDefault();
@@ -385,7 +385,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Tr
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__if_RFkCNqDsftWNPhgW9oHtaa", ref __if_RFkCNqDsftWNPhgW9oHtaa));
         }
 
-        internal TransformationProcess_C __WITH__(bool __slot_VYinafFdxEGQLFL3McYA28, bool __slot_E4RJWwHntSAN72oTp15XJ5, bool __slot_LLXYSrC4rdQOXMjqjYWCN2, bool __slot_TpVpSBPCHzZMfrmYqwajSk, _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.TransformationData_C Transformation_Data, bool Scale_Enable, bool Translate_Enable, _VL_Elementa_Core_.Elementa.Core.IElementum_I IElementum, _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.TransformationComponentProcessor.Transformation_C Transformation_Component, bool Is_Transforming, _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.TransformationComponentProcessor.ScaleProcess_C __p_Ccue4Oq7nTPQZsfiLLYUzX, _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.TransformationComponentProcessor.TranslationProcess_C __p_EaNpQwQ26W3PX5erAMGrry, object __if_F9bFuCVB7FdLNudEYl58DQ, _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy __p_AwiqrHgJrY4PwFFTlw2teS, VL.Lib.Collections.Spread<VL.Skia.ILayer> __pin_group_Input_In_AwiqrHgJrY4PwFFTlw2teS, object __if_RFkCNqDsftWNPhgW9oHtaa)
+        internal TransformationProcess_C __WITH__(bool __slot_VYinafFdxEGQLFL3McYA28, bool __slot_E4RJWwHntSAN72oTp15XJ5, bool __slot_LLXYSrC4rdQOXMjqjYWCN2, bool __slot_TpVpSBPCHzZMfrmYqwajSk, _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.TransformationData_C Transformation_Data, bool Scale_Enable, bool Translate_Enable, _VL_Elementa_Core_.Elementa.Core.IElementum_I IElementum, _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation_C Transformation_Component, bool Is_Transforming, _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.TransformationComponentProcessor.ScaleProcess_C __p_Ccue4Oq7nTPQZsfiLLYUzX, _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.TransformationComponentProcessor.TranslationProcess_C __p_EaNpQwQ26W3PX5erAMGrry, object __if_F9bFuCVB7FdLNudEYl58DQ, _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy __p_AwiqrHgJrY4PwFFTlw2teS, VL.Lib.Collections.Spread<VL.Skia.ILayer> __pin_group_Input_In_AwiqrHgJrY4PwFFTlw2teS, object __if_RFkCNqDsftWNPhgW9oHtaa)
         {
             var result = this;
             result.__slot_VYinafFdxEGQLFL3McYA28 = __slot_VYinafFdxEGQLFL3McYA28;
