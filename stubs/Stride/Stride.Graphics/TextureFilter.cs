@@ -1,0 +1,10 @@
+// Stand-in for Stride.Graphics.TextureFilter.
+namespace Stride.Graphics
+{
+    public enum TextureFilter
+    {
+        Point,
+        Linear,
+        Anisotropic,
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for Stride.Rendering.ClearRendererFlags.
+namespace Stride.Rendering
+{
+    public enum ClearRendererFlags
+    {
+        ColorAndDepth,
+        ColorOnly,
+        DepthOnly,
+    }
+}

@@ -1,0 +1,21 @@
+// Stand-in for the VL.Stride node TextureVar (_VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.Texture.TextureVar_BckNr9qSGKVPeeUwIe249Z): a texture as a shader graph value.
+using System;
+using VL.Core;
+
+namespace _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.Texture
+{
+    public sealed class TextureVar_BckNr9qSGKVPeeUwIe249Z<T> : PatchedObject<TextureVar_BckNr9qSGKVPeeUwIe249Z<T>>, IDisposable
+    {
+        public TextureVar_BckNr9qSGKVPeeUwIe249Z(NodeContext context, uint identity) : base(context, identity)
+        {
+        }
+
+        public static TextureVar_BckNr9qSGKVPeeUwIe249Z<T> Create(NodeContext context) => new TextureVar_BckNr9qSGKVPeeUwIe249Z<T>(context, NewIdentity());
+
+        public static TextureVar_BckNr9qSGKVPeeUwIe249Z<T> CreateDefault() => new TextureVar_BckNr9qSGKVPeeUwIe249Z<T>(NodeContext.CurrentRoot, NewIdentity());
+
+        public void Dispose()
+        {
+        }
+    }
+}
