@@ -4,7 +4,6 @@ using VL.Core.CompilerServices;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using CoreLibBadMapper;
 using _CoreLibBasics_;
 using _System_;
 using _VL_BadMapper_.Mapping;

@@ -1,6 +1,13 @@
 // Stand-in for the VL.Stride node SceneTexture (_VL_Stride_Engine_.Stride.SceneTexture_RGBu8fwahWlPxApKEZ7jTp): draws a scene seen by a camera into a texture.
 using System;
+using Stride.Core.Mathematics;
+using Stride.Engine;
+using Stride.Graphics;
+using Stride.Rendering.Images;
+using Stride.Rendering;
+using VL.Core.Commands;
 using VL.Core;
+using VL.Lib.Collections;
 
 namespace _VL_Stride_Engine_.Stride
 {
@@ -13,6 +20,31 @@ namespace _VL_Stride_Engine_.Stride
         public static SceneTexture_RGBu8fwahWlPxApKEZ7jTp Create(NodeContext context) => new SceneTexture_RGBu8fwahWlPxApKEZ7jTp(context, NewIdentity());
 
         public static SceneTexture_RGBu8fwahWlPxApKEZ7jTp CreateDefault() => new SceneTexture_RGBu8fwahWlPxApKEZ7jTp(NodeContext.CurrentRoot, NewIdentity());
+
+
+        Texture texture, depthTexture;
+
+        public SceneInstance Scene { get; private set; }
+
+        public Entity Camera { get; private set; }
+
+        /// <summary>
+        /// A texture of the size and format asked for (made anew when they change) that stands for
+        /// the scene seen by the camera.
+        /// </summary>
+        public SceneTexture_RGBu8fwahWlPxApKEZ7jTp Update(SceneInstance scene, Int2 size, Entity camera, Color4 clearColor, bool clear, IPostProcessingEffects postEffects, bool usePostEffects, PixelFormat format, PixelFormat depthFormat, RenderGroupMask renderGroupMask, ICommandList commandList, string effectName, Spread<_VL_Stride_Engine_.Stride.Rendering.IAdditionalSceneRenderer_I> additionalRenderers, bool enabled, out Texture output, out Texture depthOutput)
+        {
+            Scene = scene;
+            Camera = camera;
+            if (texture == null || texture.Width != size.X || texture.Height != size.Y || texture.Format != format)
+            {
+                texture = new Texture(size.X, size.Y, format);
+                depthTexture = depthFormat == PixelFormat.None ? null : new Texture(size.X, size.Y, depthFormat);
+            }
+            output = texture;
+            depthOutput = depthTexture;
+            return this;
+        }
 
         public void Dispose()
         {

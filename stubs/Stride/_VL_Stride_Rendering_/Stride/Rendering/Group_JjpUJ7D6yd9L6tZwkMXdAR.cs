@@ -1,6 +1,9 @@
 // Stand-in for the VL.Stride node Group (_VL_Stride_Rendering_.Stride.Rendering.Group_JjpUJ7D6yd9L6tZwkMXdAR): renderers drawn one after the other.
 using System;
+using Stride.Rendering;
 using VL.Core;
+using VL.Lib.Collections;
+using VL.Stride.Rendering;
 
 namespace _VL_Stride_Rendering_.Stride.Rendering
 {
@@ -13,6 +16,16 @@ namespace _VL_Stride_Rendering_.Stride.Rendering
         public static Group_JjpUJ7D6yd9L6tZwkMXdAR Create(NodeContext context) => new Group_JjpUJ7D6yd9L6tZwkMXdAR(context, NewIdentity());
 
         public static Group_JjpUJ7D6yd9L6tZwkMXdAR CreateDefault() => new Group_JjpUJ7D6yd9L6tZwkMXdAR(NodeContext.CurrentRoot, NewIdentity());
+
+
+        readonly GraphicsRendererGroup group = new GraphicsRendererGroup();
+
+        public Group_JjpUJ7D6yd9L6tZwkMXdAR Update(Spread<IGraphicsRendererBase> input, out GraphicsRendererGroup output)
+        {
+            group.Children = input ?? Spread<IGraphicsRendererBase>.Empty;
+            output = group;
+            return this;
+        }
 
         public void Dispose()
         {

@@ -1,0 +1,21 @@
+// Stand-in for the VL.Stride node CustomEffect (_VL_Stride_Rendering_ShaderFX_.Stride.Rendering.CustomEffect_C): an effect made of shader graphs.
+using System;
+using VL.Core;
+
+namespace _VL_Stride_Rendering_ShaderFX_.Stride.Rendering
+{
+    public sealed class CustomEffect_C : PatchedObject<CustomEffect_C>, IDisposable
+    {
+        public CustomEffect_C(NodeContext context, uint identity) : base(context, identity)
+        {
+        }
+
+        public static CustomEffect_C Create(NodeContext context) => new CustomEffect_C(context, NewIdentity());
+
+        public static CustomEffect_C CreateDefault() => new CustomEffect_C(NodeContext.CurrentRoot, NewIdentity());
+
+        public void Dispose()
+        {
+        }
+    }
+}
