@@ -14,7 +14,7 @@ using VL.Lib.Collections;
 using VL.Lib.Basics.Resources;
 using _CoreLibBasics_;
 
-namespace _LorroZa4MPDMPlayerM1_4_
+namespace _AuRe4MPDMPlayerM1_4_
 {
     namespace Main
     {
