@@ -226,6 +226,11 @@ namespace VL.Core
             return create.Invoke(null, new object[] { typed });
         }
 
-        internal static object DefaultOf(Type type) => type.IsValueType ? Activator.CreateInstance(type) : null;
+        /// <summary>
+        /// The value VL gives a type that holds nothing: "" for a string, the empty spread, ...
+        /// </summary>
+        internal static object DefaultOf(Type type)
+            => typeof(VL.StandIn.Defaults).GetMethods().First(m => m.Name == nameof(VL.StandIn.Defaults.Of) && m.GetGenericArguments().Length == 1)
+                .MakeGenericMethod(type).Invoke(null, null);
     }
 }

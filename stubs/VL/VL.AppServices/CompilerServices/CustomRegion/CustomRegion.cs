@@ -8,7 +8,7 @@ using VL.Lib.Collections;
 
 namespace VL.AppServices.CompilerServices.CustomRegion
 {
-    public class CustomRegion
+    public class CustomRegion : VL.Core.PublicAPI.ICustomRegion
     {
         public int newPatchSymbol;
 
