@@ -11,11 +11,6 @@ using VL.Core.Diagnostics;
 using VL.Core.Reactive;
 using VL.Lib.Basics.Resources;
 using ObjectIdentity = VL.Core.ObjectIdentity;
-using _VL_Collections_ = global::VL.Lib.Collections;
-using _VL_IO_OSC_ = global::VL.IO.OSC;
-using _VL_IO_NDI_ = global::VL.IO.NDI;
-using _VL_Stride_Graphics_Windows_ = global::Stride.Graphics.Windows;
-using _CoreLibBasics_ = global::VL.CoreLib.Basics;
 namespace _AuRe4MPDMPlayerM1_4_.Main
 {
     #pragma warning disable 612
