@@ -1,7 +1,8 @@
 // Stand-in for VL.Stride.Rendering.WithinVirtualScreenSpace: draws its input inside a virtual
-// screen rectangle.
+// screen rectangle (bounds, size mode, anchor).
 using Stride.Core.Mathematics;
 using Stride.Rendering;
+using VL.Lib.Mathematics;
 
 namespace VL.Stride.Rendering
 {
@@ -10,6 +11,10 @@ namespace VL.Stride.Rendering
         public IGraphicsRendererBase Input { get; set; }
 
         public RectangleF Bounds { get; set; } = new RectangleF(-1f, 1f, 2f, -2f);
+
+        public SizeMode SizeMode { get; set; }
+
+        public RectangleAnchor Anchor { get; set; }
 
         public void Draw(RenderDrawContext context)
         {

@@ -1,5 +1,7 @@
 // Stand-in for the VL.Stride node TextureMaterial (_VL_Stride_Rendering_ShaderFX_.Stride.Materials.TextureMaterial_GcrZaZrLZ4ULleUejNKyEc): a material that shows a texture.
 using System;
+using Stride.Graphics;
+using Stride.Rendering;
 using VL.Core;
 
 namespace _VL_Stride_Rendering_ShaderFX_.Stride.Materials
@@ -13,6 +15,21 @@ namespace _VL_Stride_Rendering_ShaderFX_.Stride.Materials
         public static TextureMaterial_GcrZaZrLZ4ULleUejNKyEc Create(NodeContext context) => new TextureMaterial_GcrZaZrLZ4ULleUejNKyEc(context, NewIdentity());
 
         public static TextureMaterial_GcrZaZrLZ4ULleUejNKyEc CreateDefault() => new TextureMaterial_GcrZaZrLZ4ULleUejNKyEc(NodeContext.CurrentRoot, NewIdentity());
+
+
+        readonly Material material = new Material("TextureMaterial");
+
+        public TextureMaterial_GcrZaZrLZ4ULleUejNKyEc SetTexture(Texture texture)
+        {
+            material.Parameters["Texture"] = texture;
+            return this;
+        }
+
+        public TextureMaterial_GcrZaZrLZ4ULleUejNKyEc Update(out Material output)
+        {
+            output = material;
+            return this;
+        }
 
         public void Dispose()
         {
