@@ -71,7 +71,7 @@ namespace VL.Stride.StandIn
 
         /// <summary>
         /// The transformation with a unit quad scaled to the texture's aspect ratio (AutoWidth keeps
-        /// the height, AutoHeight the width, FitIn/FitOut stay inside/cover the unit square).
+        /// the height, FitIn stays inside the unit square).
         /// </summary>
         public static Matrix AspectRatio(Texture texture, Matrix transformation, SizeMode sizeMode, RectangleAnchor anchor)
         {
@@ -82,9 +82,7 @@ namespace VL.Stride.StandIn
             switch (sizeMode)
             {
                 case SizeMode.AutoWidth: sx = aspect; break;
-                case SizeMode.AutoHeight: sy = 1f / aspect; break;
                 case SizeMode.FitIn: if (aspect > 1f) sy = 1f / aspect; else sx = aspect; break;
-                case SizeMode.FitOut: if (aspect > 1f) sx = aspect; else sy = 1f / aspect; break;
             }
             return Matrix.Scaling(sx, sy, 1f) * transformation;
         }

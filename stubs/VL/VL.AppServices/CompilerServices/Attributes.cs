@@ -22,10 +22,10 @@ namespace VL.AppServices.CompilerServices
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
     public sealed class SerializedDefaultValueAttribute : Attribute
     {
-        public SerializedDefaultValueAttribute(string value, bool isXml)
+        public SerializedDefaultValueAttribute(string value, bool serializeAsString)
         {
             Value = value;
-            IsXml = isXml;
+            IsXml = serializeAsString;
         }
 
         public string Value { get; }

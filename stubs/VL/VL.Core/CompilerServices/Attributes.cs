@@ -31,6 +31,7 @@ namespace VL.Core.CompilerServices
     {
         public ShowCategoryAttribute(bool show) => Show = show;
         public bool Show { get; }
+        public ShowCategoryAttribute() : this(true) { }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
