@@ -8,7 +8,5 @@ namespace VL.Lib.Mathematics
         Size,
         FitIn,
         AutoWidth,
-        AutoHeight,
-        FitOut,
     }
 }
