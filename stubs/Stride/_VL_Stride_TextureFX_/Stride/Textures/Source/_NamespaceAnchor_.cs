@@ -1,0 +1,7 @@
+// Makes the namespace _VL_Stride_TextureFX_.Stride.Textures.Source exist: generated code imports it, but uses none of its types here.
+namespace _VL_Stride_TextureFX_.Stride.Textures.Source
+{
+    internal static class _NamespaceAnchor_
+    {
+    }
+}
