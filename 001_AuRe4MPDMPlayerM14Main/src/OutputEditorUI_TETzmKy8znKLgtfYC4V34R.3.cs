@@ -172,7 +172,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             __p_U3zYkU9labvOkUL3T4QWKJ = global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.CreateDefault();
             // The delay on a bool is built with this document's adaptive implementations as its
             // type argument, so the operations it uses on bool come from that set.
-            __p_Oh5Bt2c7FNhNBBu6TNxyvk = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<global::System.Boolean>.CreateDefault<global::_AuRe4MPDMPlayerM1_4_.Main.__AdaptiveImplementations__G5UJdbDg747Mp6AAmjFdxS>();
+            __p_Oh5Bt2c7FNhNBBu6TNxyvk = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<global::System.Boolean>.CreateDefault<global::_AuRe4MPDMPlayerM1_4_.__AdaptiveImplementations__G5UJdbDg747Mp6AAmjFdxS>();
             __cache_BOJiiU7RQxHN9k2iDq3Xxo = null;
             return c;
         }

@@ -42,36 +42,36 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             // SpoutTextures near the end of this method. The outputs and the send list therefore
             // trail the receivers by one frame.
             var spoutTexturesForSend = this.SpoutTextures;
-            var texturesChannel = this.__slot_LwcHm07qXAIMLfAlqT812t;
+            var texturesChannel = __slot_LwcHm07qXAIMLfAlqT812t;
             var spoutTextures = this.SpoutTextures;
             var savedSpoutString = this.SavedSpoutString;
             // Read from a slot and passed to the spout creator unchanged; this method never writes
             // it.
-            var spoutCreatorCount = this.__slot_NpVnMuMBhqaM6IZPL7iJ9z;
-            var sourceNamesChannel = this.__slot_IvIe9MoeuymLlXy9V8zpzn;
+            var spoutCreatorCount = __slot_NpVnMuMBhqaM6IZPL7iJ9z;
+            var sourceNamesChannel = __slot_IvIe9MoeuymLlXy9V8zpzn;
             var spoutFallbackTexture = this.Checkerboardtexture;
             // The NDI sources found on the previous call. Further down they are indexed by
             // positions found in this call's source names, so the two lists only line up while the
             // discovered sources keep their order.
             var previousNdiSources = this.NDISourcesSpread;
-            var ndiRefresh = this.__slot_RWl8bPq2n1BOdHbv2X7mbj;
-            var ndiSearchFilters = this.__slot_E10fRkAwpxNNCyaqJ0qDF6;
-            var ndiExtraIps = this.__slot_Gv4iwxrlTfPM0WQrjYaBtH;
-            var ndiShowLocal = this.__slot_Pfaew4Fh5tuNqUoqtzrdpF;
-            var outputNamesChannel = this.__slot_DkmehF7YkNIMxhTe4j7VJP;
-            var oscSharePort = this.__slot_U1pojySymO0PVyILkgeubL;
-            var oscServerAddress = this.__slot_NYBhzfWf84BMiJ6KQWSIj0;
-            var oscShareTopic = this.__slot_GrlLp0iD4IyN6atYVUjDtO;
-            var oscShareActive = this.__slot_N9BmCK5q3k1M92Xoai5UUV;
-            var tcSharePort = this.__slot_A4K66fVFSd1Nm5q3uUqj2K;
-            var tcShareTopic = this.__slot_OcOKm9t9osyOh7xTLfO14n;
-            var tcShareActive = this.__slot_JwhNlPoOqXeMZScuSSdhjD;
-            var isSharePort = this.__slot_SaRedvzkJfxLxDqu2T3hP5;
-            var isShareTopic = this.__slot_LQGzv6eT4EhOV2ZjTWpua5;
-            var isShareActive = this.__slot_D68S9o2yGuBPOFNG6p4Zq3;
-            var vmSharePort = this.__slot_PPRfpbLkWc2OMahuwXFrD0;
-            var vmShareTopic = this.__slot_SGaoWW4ksziNGuyzP1Zj2n;
-            var vmShareActive = this.__slot_KXnANhO7CpmOVRtUfXOROd;
+            var ndiRefresh = __slot_RWl8bPq2n1BOdHbv2X7mbj;
+            var ndiSearchFilters = __slot_E10fRkAwpxNNCyaqJ0qDF6;
+            var ndiExtraIps = __slot_Gv4iwxrlTfPM0WQrjYaBtH;
+            var ndiShowLocal = __slot_Pfaew4Fh5tuNqUoqtzrdpF;
+            var outputNamesChannel = __slot_DkmehF7YkNIMxhTe4j7VJP;
+            var oscSharePort = __slot_U1pojySymO0PVyILkgeubL;
+            var oscServerAddress = __slot_NYBhzfWf84BMiJ6KQWSIj0;
+            var oscShareTopic = __slot_GrlLp0iD4IyN6atYVUjDtO;
+            var oscShareActive = __slot_N9BmCK5q3k1M92Xoai5UUV;
+            var tcSharePort = __slot_A4K66fVFSd1Nm5q3uUqj2K;
+            var tcShareTopic = __slot_OcOKm9t9osyOh7xTLfO14n;
+            var tcShareActive = __slot_JwhNlPoOqXeMZScuSSdhjD;
+            var isSharePort = __slot_SaRedvzkJfxLxDqu2T3hP5;
+            var isShareTopic = __slot_LQGzv6eT4EhOV2ZjTWpua5;
+            var isShareActive = __slot_D68S9o2yGuBPOFNG6p4Zq3;
+            var vmSharePort = __slot_PPRfpbLkWc2OMahuwXFrD0;
+            var vmShareTopic = __slot_SGaoWW4ksziNGuyzP1Zj2n;
+            var vmShareActive = __slot_KXnANhO7CpmOVRtUfXOROd;
             var loadSpout = LoadSpout_In;
             var refresh = Refresh_In;
             
@@ -447,21 +447,21 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             #region Slice (Spreads): Spread Order of System.Boolean
             // Each flag takes a fixed index from its own stored list, with false as the default
             // passed for a missing slice.
-            var flags0 = this.__v_JpxNfwyw5vlPXXoN2uKO6P;
+            var flags0 = __v_JpxNfwyw5vlPXXoN2uKO6P;
             var flag0Default = false;
             var flag0Index = 0;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(flags0, flag0Default, flag0Index, out var flag0);
             #endregion
             
             #region Slice (Spreads): Spread Order of System.Boolean
-            var flags1 = this.__v_PhqlW4v4dLALXyJJcr2UCl;
+            var flags1 = __v_PhqlW4v4dLALXyJJcr2UCl;
             var flag1Default = false;
             var flag1Index = 1;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(flags1, flag1Default, flag1Index, out var flag1);
             #endregion
             
             #region Slice (Spreads): Spread Order of System.Boolean
-            var flags2 = this.__v_PuO15epzaYVNKYutGusTrk;
+            var flags2 = __v_PuO15epzaYVNKYutGusTrk;
             var flag2Default = false;
             var flag2Index = 2;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(flags2, flag2Default, flag2Index, out var flag2);
@@ -503,7 +503,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
                 for (int i = 0; i < spoutSourceSpan.Length; i++)
                 {
                     var sourceName = spoutSourceSpan[i];
-                    var splitOptions = this.__v_M4ZUf7gbKjeL330ohvEXA6;
+                    var splitOptions = __v_M4ZUf7gbKjeL330ohvEXA6;
                     // The sender name is the second space-separated part. "Spout Cam1" gives
                     // "Cam1", but "Spout My Cam" gives only "My". A name with no space gets the
                     // empty string default.
@@ -557,7 +557,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
                     global::_CoreLibBasics_.Primitive.String._Operations_.IsNullOrEmpty(receivedText, out var isMissing);
                     int selectIndex = System.Convert.ToInt32(isMissing);
                     var checkerboard = state.__p_AuQEXIDuETfLHcGPQ4lUmA;
-                    var checkerboardInput = this.__v_RbA5TzMFGLLMqHCFtaQOM2;
+                    var checkerboardInput = __v_RbA5TzMFGLLMqHCFtaQOM2;
                     // The checkerboard input is written every frame before its output is read, so
                     // the texture always reflects the current value of that input.
                     VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>>(checkerboard.Inputs[0], ref checkerboardInput);
@@ -689,7 +689,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
                 for (int i = 0; i < requestedSpan.Length; i++)
                 {
                     var requestedName = requestedSpan[i];
-                    var splitOptions = this.__v_SOw2nZCbWtoO7tBwV0SScR;
+                    var splitOptions = __v_SOw2nZCbWtoO7tBwV0SScR;
                     // The stripped name is computed but not used. Both the lookup and the stored
                     // name use the full saved text.
                     global::_CoreLibBasics_.Primitive.String._Operations_.Split_String(requestedName, "NDI ", splitOptions, out var parts);
@@ -718,7 +718,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
                 {
                     // The position of the saved name among the currently discovered sources.
                     global::_VL_Collections_.Collections.Spread._Operations_.IndexOf<string>(ndiSourceNames, selectedNameSpan[i], out var foundIndex);
-                    var defaultSource = this.__v_GQaxOrLRTuRQcvYraJnkGm;
+                    var defaultSource = __v_GQaxOrLRTuRQcvYraJnkGm;
                     // The position found in this frame's discovery names is used to index the
                     // previous frame's source list. A name that has not been discovered yet gets
                     // the default source value passed in here.
@@ -742,7 +742,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             {
                 for (int i = 0; i < ndiSelectedCount; i++)
                 {
-                    ndiReceiverFlagsBuilder.Add(this.__slot_OlmMd6cEzHpLi0JvUXeQDr);
+                    ndiReceiverFlagsBuilder.Add(__slot_OlmMd6cEzHpLi0JvUXeQDr);
                 }
             }
             finally
@@ -787,8 +787,8 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
                         subscriptionName, 
                         false, 
                         false, 
-                        this.__v_ORttjqhSbN0Poc2z7CrYti, 
-                        this.__v_E9kprAvrm5NLo8CgR2udY5, 
+                        __v_ORttjqhSbN0Poc2z7CrYti, 
+                        __v_E9kprAvrm5NLo8CgR2udY5, 
                         false, 
                         receiverFlag, 
                         out var receiver, 
@@ -800,7 +800,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
                     videoToTexture = videoToTexture.Update(videoStream, out var videoTexture);
                     var passThrough = state.__p_PoHFX9UAicRNiFUb9wjeo2;
                     VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(passThrough.Inputs[0], ref videoTexture);
-                    var pixelFormat = this.__v_PtYrusaKpkfMz6wiRh7zZW;
+                    var pixelFormat = __v_PtYrusaKpkfMz6wiRh7zZW;
                     // The pass-through node is given the stored pixel format on input 3 before its
                     // output is read, so NDI textures leave in that format.
                     VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.PixelFormat>(passThrough.Inputs[3], ref pixelFormat);

@@ -40,7 +40,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 
             // Get the state of all stateful nodes in this scope from previous run
-            var __slot_C8RjakpFRVBPd3Ekt7uISH = this.__slot_C8RjakpFRVBPd3Ekt7uISH;
+            var __slot_C8RjakpFRVBPd3Ekt7uISH = textureReceiver_TBB5Jlujhs7O3BPy84Xr3a.__slot_C8RjakpFRVBPd3Ekt7uISH;
             // The earlier node is read from the field only to be replaced on the next line, so its
             // previous value is dropped rather than reused.
             var __p_HTNfRzq8EQyOSh6idiWPvj = this.__p_HTNfRzq8EQyOSh6idiWPvj;
@@ -86,7 +86,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             // fields below start out empty to receive.
             __p_VEEyTfKXSuWOWPESnov8ft = global::_VL_Stride_Graphics_Windows_.Stride.Textures.Spout.SenderNames_DE1TLLzzndoM8ZsJ6Wsir9.Create(_nodeContext.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "VETlTyWBBbBAGAZYeiq7cz"));
             var __p_BoUcXasrKZsNkyWOAtNYgH = this.__p_BoUcXasrKZsNkyWOAtNYgH;
-            __p_BoUcXasrKZsNkyWOAtNYgH = global::spoutcreator_HNnaDZWv5P2NtViGTz1lXB.Create(_nodeContext.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "BoUcXasrKZsNkyWOAtNYgH"));
+            __p_BoUcXasrKZsNkyWOAtNYgH = global::_AuRe4MPDMPlayerM1_4_.Main.spoutcreator_HNnaDZWv5P2NtViGTz1lXB.Create(_nodeContext.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "BoUcXasrKZsNkyWOAtNYgH"));
             var __p_SQZdWVthhwAPD9cP1tTzl6 = this.__p_SQZdWVthhwAPD9cP1tTzl6;
             __p_SQZdWVthhwAPD9cP1tTzl6 = global::_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(_nodeContext.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "SQGqNLykcuYHT3nE1iApu6"));
             var __p_LSZiWQNhLLnPnLPvTEYSYS = this.__p_LSZiWQNhLLnPnLPvTEYSYS;
@@ -102,7 +102,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             var __p_ODSv6SGLooxLXehkrCXTyn = this.__p_ODSv6SGLooxLXehkrCXTyn;
             __p_ODSv6SGLooxLXehkrCXTyn = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(_nodeContext.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "ODSv6SGLooxLXehkrCXTyn"));
             var __p_Sn2WVoIzY82N54p09D5hLs = this.__p_Sn2WVoIzY82N54p09D5hLs;
-            __p_Sn2WVoIzY82N54p09D5hLs = global::internalTextures_KuDuxmb2wQlOFW8ztTjwjS.Create(_nodeContext.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "Sn2LPnBeM72Y94z27F2lLd"));
+            __p_Sn2WVoIzY82N54p09D5hLs = global::_AuRe4MPDMPlayerM1_4_.Main.internalTextures_KuDuxmb2wQlOFW8ztTjwjS.Create(_nodeContext.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "Sn2LPnBeM72Y94z27F2lLd"));
             var __p_Nk8GrBtYe6ULNGqa7yNzPv = this.__p_Nk8GrBtYe6ULNGqa7yNzPv;
             __p_Nk8GrBtYe6ULNGqa7yNzPv = global::_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(_nodeContext.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "Nk3NqUgNa6WMSFxw2hPlBj"));
             var __p_BdQIWOzbEREMDJLu3UHPoU = this.__p_BdQIWOzbEREMDJLu3UHPoU;

@@ -25,7 +25,6 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
     [global::VL.Core.CompilerServices.NameAttribute(@"textureReceiver")]
     [global::VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 266072U, PersistentId = @"TBB5Jlujhs7O3BPy84Xr3a", DocumentId = @"G5UJdbDg747Mp6AAmjFdxS", Name = @"textureReceiver")]
-    [global::System.Serializable]
     public sealed partial class textureReceiver_TBB5Jlujhs7O3BPy84Xr3a : global::VL.Core.PatchedObject<textureReceiver_TBB5Jlujhs7O3BPy84Xr3a>, global::System.IDisposable
     {
         [global::VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
@@ -75,7 +74,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
                 Checkerboardtexture = default;
                 // The live mixer controls form a five-item tuple of int, bool, int, float and int.
                 // CreateDefault fills each item with its own default.
-                LiveMixerControls = global::_CoreLibBasics_.Primitive.Tuple__5_Items._Operations_.CreateDefault<int, bool, int, float, int, global::_AuRe4MPDMPlayerM1_4_.Main.__AdaptiveImplementations__G5UJdbDg747Mp6AAmjFdxS>();
+                LiveMixerControls = global::_CoreLibBasics_.Primitive.Tuple__5_Items._Operations_.CreateDefault<int, bool, int, float, int, global::_AuRe4MPDMPlayerM1_4_.__AdaptiveImplementations__G5UJdbDg747Mp6AAmjFdxS>();
                 ProjectsPath = global::_CoreLibBasics_.IO.Path._Operations_.CreateDefault();
                 // ParametersSpread holds one spread of strings per element, and SavedMixerParams
                 // holds one spread of ints per element. Both start from their CreateDefault

@@ -15,7 +15,6 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 266072u, PersistentId = "TBB5Jlujhs7O3BPy84Xr3a", DocumentId = "G5UJdbDg747Mp6AAmjFdxS", Name = "textureReceiver")]
     [VL.Core.CompilerServices.NameAttribute("textureReceiver")]
-    [System.Serializable()]
     public sealed partial class textureReceiver_TBB5Jlujhs7O3BPy84Xr3a : VL.Core.PatchedObject<textureReceiver_TBB5Jlujhs7O3BPy84Xr3a>, System.IDisposable
     {
         /// <summary>

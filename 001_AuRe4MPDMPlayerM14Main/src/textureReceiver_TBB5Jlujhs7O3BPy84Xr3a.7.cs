@@ -9,7 +9,6 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId=(ulong)266072, DocumentId="G5UJdbDg747Mp6AAmjFdxS", PersistentId="TBB5Jlujhs7O3BPy84Xr3a", Name="textureReceiver")]
     [global::VL.Core.CompilerServices.NameAttribute("textureReceiver")]
     [global::VL.Core.CompilerServices.SmellAttribute(((global::VL.Core.SymbolSmell)(8)))]
-    [System.SerializableAttribute()]
     public sealed partial class textureReceiver_TBB5Jlujhs7O3BPy84Xr3a : global::VL.Core.PatchedObject<textureReceiver_TBB5Jlujhs7O3BPy84Xr3a>, System.IDisposable
     {
         /// <summary>
