@@ -1,6 +1,7 @@
 namespace _AuRe4MPDMPlayerM1_4_.Main;
 using VL.Lib.Basics.Resources;
 using VL.Core;
+using VL.Core.CompilerServices;
 using VL.Core.Import;
 using VL.Lang;
 using Utils = VL.Core.Utils;

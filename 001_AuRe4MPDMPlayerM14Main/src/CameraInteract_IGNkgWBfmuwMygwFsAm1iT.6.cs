@@ -2,7 +2,6 @@ using System;
 using VL.Core;
 namespace _AuRe4MPDMPlayerM1_4_.Main
 {
-    [Serializable]
     [VL.Core.CompilerServices.NameAttribute("CameraInteract")]
     [VL.Core.CompilerServices.IdAttribute("IGNkgWBfmuwMygwFsAm1iT")]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Persistent)]

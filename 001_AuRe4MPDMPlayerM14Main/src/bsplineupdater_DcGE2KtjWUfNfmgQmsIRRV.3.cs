@@ -9,7 +9,6 @@ using VL.Core.CompilerServices;
 
 namespace _AuRe4MPDMPlayerM1_4_.Main
 {
-    using __AdaptiveImplementations__G5UJdbDg747Mp6AAmjFdxS = _System_.Numerics.Vector2AdaptiveImplementations;
     public sealed partial class bsplineupdater_DcGE2KtjWUfNfmgQmsIRRV : VL.Core.PatchedObject<bsplineupdater_DcGE2KtjWUfNfmgQmsIRRV>, IDisposable
     {
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]

@@ -22,7 +22,6 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
     [VL.AppServices.CompilerServices.ElementAttribute(Name = "bsplineupdater", DocumentId = "G5UJdbDg747Mp6AAmjFdxS", TracingId = 261787u, PersistentId = "DcGE2KtjWUfNfmgQmsIRRV")]
     [VL.Core.CompilerServices.NameAttribute("bsplineupdater")]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
-    [System.SerializableAttribute()]
     public sealed partial class bsplineupdater_DcGE2KtjWUfNfmgQmsIRRV : VL.Core.PatchedObject<bsplineupdater_DcGE2KtjWUfNfmgQmsIRRV>, IDisposable
     {
         /// <summary>

@@ -14,7 +14,6 @@ using System.Reactive.Disposables;
 using VL.Lib.Basics.Resources;
 using VL.Lib.IO.Notifications;
 using VL.Core.Diagnostics;
-using VL.Core.Import;
 
 #pragma warning disable 219, 162
 

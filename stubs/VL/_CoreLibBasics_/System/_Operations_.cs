@@ -1,0 +1,32 @@
+// Stand-in for the CoreLib's System operations (_CoreLibBasics_.System._Operations_).
+using System.Diagnostics;
+
+namespace _CoreLibBasics_.System
+{
+    public static partial class _Operations_
+    {
+        /// <summary>
+        /// Ends the process with the id while Kill is true (this process too, when it is its own id).
+        /// </summary>
+        public static void Kill(int PID_In, bool Kill_In)
+        {
+            if (!Kill_In)
+                return;
+            if (PID_In == Process.GetCurrentProcess().Id)
+            {
+                // The application's windows and state go with the process; flush what was traced.
+                Trace.Flush();
+                global::System.Environment.Exit(0);
+            }
+            try
+            {
+                using (var process = Process.GetProcessById(PID_In))
+                    process.Kill();
+            }
+            catch (global::System.ArgumentException)
+            {
+                // No process with that id (any more).
+            }
+        }
+    }
+}
