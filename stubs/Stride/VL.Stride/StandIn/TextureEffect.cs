@@ -14,7 +14,7 @@ namespace VL.Stride.StandIn
 
         public string Effect { get; }
 
-        public object[] Inputs { get; internal set; } = new object[0];
+        public object[] Inputs { get; set; } = new object[0];
 
         public override string ToString() => $"{Effect} {Width}x{Height}";
     }
