@@ -195,12 +195,12 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
 
     [Serializable]
     [ElementAttribute(TracingId = 258356U, DocumentId = "G5UJdbDg747Mp6AAmjFdxS", PersistentId = "E8UTtGKzjclJLRqS7gS9Ht", Name = "DisplaysOut")]
-    [NameAttribute(value="DisplaysOut")]
+    [NameAttribute("DisplaysOut")]
     public sealed class DisplaysOut_C : PatchedObject<DisplaysOut_C>, IDisposable
     {
         [CreateNewAttribute()]
         [ElementAttribute(DocumentId = "G5UJdbDg747Mp6AAmjFdxS", PersistentId = "Cq3O8tW317dOxXbk2E84vt", Name = "Create")]
-        [ShowCategoryAttribute(value=true)]
+        [ShowCategoryAttribute(true)]
         public static DisplaysOut_C Create(NodeContext Node_Context)
         {
             // The context is tagged with this definition's ids and marked mutable before the
@@ -230,7 +230,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
 
         [CreateDefaultAttribute()]
         [ElementAttribute(Name = "CreateDefault")]
-        [ShowCategoryAttribute(value=true)]
+        [ShowCategoryAttribute(true)]
         [SmellAttribute(VL.Core.SymbolSmell.ContextSensitive)]
         public static DisplaysOut_C CreateDefault()
         {

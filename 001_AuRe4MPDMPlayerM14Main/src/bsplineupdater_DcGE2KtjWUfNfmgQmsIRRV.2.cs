@@ -29,7 +29,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             int rowCount = this.Ycount;
             global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> selectedSliceToMod = this.SelectedSliceTomod;
             int columnCount = this.XCount;
-            bool hitSearchValue = this.__slot_BQlND3rAPhFNfDINqtgtIh;
+            bool hitSearchValue = __slot_BQlND3rAPhFNfDINqtgtIh;
             global::Stride.Rendering.Material highlightMaterial = this.__slot_RrihEDECr20OsGz3kXMI9I;
             bool leftPressed = this.Left_Pressed;
             global::Stride.Core.Mathematics.Ray ray = this.Ray;
@@ -38,32 +38,32 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             bool leftPressedForEdit = this.Left_Pressed;
             global::Stride.Core.Mathematics.Vector2 positionInWorld = this.Position_in_World;
             global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> keyPoseForGrouping = this.KeyPose;
-            global::Stride.Core.Mathematics.Vector3 cornerDefault0 = this.__v_D4hNABKB73MNNZz0oyeXFF;
+            global::Stride.Core.Mathematics.Vector3 cornerDefault0 = __v_D4hNABKB73MNNZz0oyeXFF;
             int cornerIndex0 = 0;
             global::Stride.Core.Mathematics.Vector3 corner0;
             // Corners 0 to 3 are read by index from the selected slice. GetSlice wraps or falls
             // back to the given default, so a slice with fewer than four points still yields four
             // corners.
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(selectedSliceToMod, cornerDefault0, cornerIndex0, out corner0);
-            global::Stride.Core.Mathematics.Vector3 cornerDefault3 = this.__v_CdbJ3GHMNGSO3UMTWwW2Eo;
+            global::Stride.Core.Mathematics.Vector3 cornerDefault3 = __v_CdbJ3GHMNGSO3UMTWwW2Eo;
             int cornerIndex3 = 3;
             global::Stride.Core.Mathematics.Vector3 corner3;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(selectedSliceToMod, cornerDefault3, cornerIndex3, out corner3);
             _VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V rowSpread = this.__p_FKFTTVQL1VPQDbfrQ6Vp77;
             float rowCenter = 0.5F;
             float rowWidth = 1F;
-            global::VL.Lib.Collections.Spread.SpreadGenerators.LinearSpreadAlignment rowAlignment = this.__v_MZSHcyrYa4ZQKTsSeMLLet;
+            global::VL.Lib.Collections.Spread.SpreadGenerators.LinearSpreadAlignment rowAlignment = __v_MZSHcyrYa4ZQKTsSeMLLet;
             float rowPhase = 0F;
             global::VL.Lib.Collections.Spread<float> rowFactors;
             // Produces Ycount factors spread evenly across 0..1 (centre 0.5, width 1). They are
             // the row positions down the left and right edges. A count of zero gives no factors
             // and therefore no rows.
             rowSpread = rowSpread.Update(rowCenter, rowWidth, rowAlignment, rowPhase, rowCount, out rowFactors);
-            global::Stride.Core.Mathematics.Vector3 cornerDefault1 = this.__v_HV1r2CtcftzPpsBJgaFoQX;
+            global::Stride.Core.Mathematics.Vector3 cornerDefault1 = __v_HV1r2CtcftzPpsBJgaFoQX;
             int cornerIndex1 = 1;
             global::Stride.Core.Mathematics.Vector3 corner1;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(selectedSliceToMod, cornerDefault1, cornerIndex1, out corner1);
-            global::Stride.Core.Mathematics.Vector3 cornerDefault2 = this.__v_FsBThdRwL7nMttzCHFgAQ1;
+            global::Stride.Core.Mathematics.Vector3 cornerDefault2 = __v_FsBThdRwL7nMttzCHFgAQ1;
             int cornerIndex2 = 2;
             global::Stride.Core.Mathematics.Vector3 corner2;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(selectedSliceToMod, cornerDefault2, cornerIndex2, out corner2);
@@ -465,14 +465,14 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
                                 // Each box owns a frame delay of its own size. The delay starts
                                 // from a stored default until the first size has been written.
                                 global::VL.Core.NodeContext delayContext = nodeContext.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "UEr9AH52zpcJ0ubu34CLQm");
-                                delayDefault = this.__v_Ol8OgY5v5NgNIZbGYoADTy;
+                                delayDefault = __v_Ol8OgY5v5NgNIZbGYoADTy;
                                 newDelay = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::Stride.Core.Mathematics.Vector3>.Create(delayContext, delayDefault);
                                 boxState.__p_UEa4SE17xxwP4rwj56KWEf = newDelay;
                                 newBox = global::_VL_Stride_Engine_.Stride.Models.Box_C.Create(nodeContext.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "PdsYAF1kx1GY5hNh1FFaqQ"));
                                 boxState.__p_PdbLQJ6ab0RK9nXc5INcrS = newBox;
                             }
-                            firstSize = this.__slot_GJoX8JxJwSJOLpWAtJjtkT;
-                            secondSize = this.__slot_Ta0hRoRxhrXMvw8uvBay3I;
+                            firstSize = __slot_GJoX8JxJwSJOLpWAtJjtkT;
+                            secondSize = __slot_Ta0hRoRxhrXMvw8uvBay3I;
                             _CoreLibBasics_._3D.Matrix._Operations_.Translation(boxPosition, out boxTransform);
                             box = boxState.__p_PdbLQJ6ab0RK9nXc5INcrS;
                             box = box.SetTransformation(boxTransform);
@@ -587,7 +587,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             hitIndexHolder = hitIndexHolder.SetValue(hitIndex, editingDelayed);
             int heldHitIndex;
             hitIndexHolder = hitIndexHolder.GetValue(out heldHitIndex);
-            global::Stride.Core.Mathematics.Vector3 keyPoseDefault = this.__v_B5Rd7hKsTKyQVyrlruy4ls;
+            global::Stride.Core.Mathematics.Vector3 keyPoseDefault = __v_B5Rd7hKsTKyQVyrlruy4ls;
             global::Stride.Core.Mathematics.Vector3 heldKeyPoint;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(keyPose, keyPoseDefault, heldHitIndex, out heldKeyPoint);
             global::_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<global::Stride.Core.Mathematics.Vector2> positionDifference = this.__p_IjNVUGxitPvNYtHlnJWcR3;
@@ -666,7 +666,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             }
             global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> keyPoseOut = keyPoseNew;
             int xCountForGrouping = xCount;
-            global::VL.Lib.Collections.Spread<float> quadDefault = this.__v_LCalvgL9WMCPDFhz1F3WaN;
+            global::VL.Lib.Collections.Spread<float> quadDefault = __v_LCalvgL9WMCPDFhz1F3WaN;
             global::VL.Lib.Collections.Spread<float> quadSlice;
             // The quad parameters of the selected slice hold the grid size at entries 10 and 11,
             // and the saved points from entry 12 on.
@@ -734,7 +734,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V columnSpread = this.__p_Q1rOObHm553OYWBehhYZ57;
             float columnCenter = 0.5f;
             float columnWidth = 1f;
-            global::VL.Lib.Collections.Spread.SpreadGenerators.LinearSpreadAlignment columnAlignment = this.__v_Mwmx9PlP5fmM97uBuzZ1S9;
+            global::VL.Lib.Collections.Spread.SpreadGenerators.LinearSpreadAlignment columnAlignment = __v_Mwmx9PlP5fmM97uBuzZ1S9;
             float columnPhase = 0f;
             global::VL.Lib.Collections.Spread<float> columnFactors;
             // Column factors are spread over XCount points, the same way the rows use Ycount.
@@ -888,7 +888,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
                             float controlX, controlY, controlZ;
                             // The column blend comes from a stored constant vector. Only its y is
                             // used.
-                            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(this.__v_S8UzOqeY9SaNIqzKzlnHMi, out controlX, out controlY, out controlZ);
+                            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(__v_S8UzOqeY9SaNIqzKzlnHMi, out controlX, out controlY, out controlZ);
                             float controlInMin = -1f;
                             float controlInMax = 1f;
                             float controlOutMin = 1f;

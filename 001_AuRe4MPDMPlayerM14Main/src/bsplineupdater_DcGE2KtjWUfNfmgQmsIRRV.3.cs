@@ -21,7 +21,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             // The colour is read from the slot before anything else, so the slot must already hold
             // the wanted colour when __Create__ runs; it seeds the colour value the material is
             // built from.
-            global::Stride.Core.Mathematics.Color4 __slot_FTJ3Sv51nG3NtFNchsJpcp = this.__slot_FTJ3Sv51nG3NtFNchsJpcp;
+            global::Stride.Core.Mathematics.Color4 __slot_FTJ3Sv51nG3NtFNchsJpcp = bsplineupdater_DcGE2KtjWUfNfmgQmsIRRV.__slot_FTJ3Sv51nG3NtFNchsJpcp;
             VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4> __monadicValue_OZMxqoTECVeMeqeuwNDqID = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "OZMxqoTECVeMeqeuwNDqID")), __slot_FTJ3Sv51nG3NtFNchsJpcp);
             global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.ColorMaterial_ACO3Uqp9Yc6MtJchUA03i9 __p_Bgod6TBRj8GPd3xF5cDtJO;
             __p_Bgod6TBRj8GPd3xF5cDtJO = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.ColorMaterial_ACO3Uqp9Yc6MtJchUA03i9.Create(c.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "Bgof8UHHc5HEr0vD7aJsRU"));
@@ -60,7 +60,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             // returned value and never a second object.
             bsplineupdater_DcGE2KtjWUfNfmgQmsIRRV __result__ = this;
             // No group entity is connected yet, so the input stays null until one arrives.
-            __pin_group_Input_In_TGbMIB7PT5cO0qp0FLEA3K = ((global::Stride.Engine.Entity)(null));
+            __pin_group_Input_In_TGbMIB7PT5cO0qp0FLEA3K = ((VL.Lib.Collections.Spread<bool>)(null));
             // The field receives a freshly created colour value under the same sub-context ids,
             // while the material above keeps the local one that was already set to the stored
             // colour.
@@ -111,28 +111,28 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             __cp_Dq2moFeg12mPgaJOYeZ2tp = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector3>();
             // Loop and cache fields stay null here and get their values only when first used;
             // Dispose passes them to the helper even if they are still null.
-            __loop_AFmesr4pJBVLgjPcaGtw9b = ((global::VL.Lang.Loop)(null));
+            __loop_AFmesr4pJBVLgjPcaGtw9b = ((global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager)(null));
             __cp_IqlDn6grFjROPk9QB4oTnY = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>();
             __cp_DlX6RIbnjc9MkGNWSWQnlk = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>();
-            __cache_EKlRhognkyaMlVhBK9IlD0 = ((global::VL.Core.Cache)(null));
-            __loop_FuLaUetnTdZQQf7dPQUae9 = ((global::VL.Lang.Loop)(null));
+            __cache_EKlRhognkyaMlVhBK9IlD0 = ((global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>>>)(null));
+            __loop_FuLaUetnTdZQQf7dPQUae9 = ((global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager)(null));
             __cp_RbdW20xXEswNXnIek3OngE = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>();
             __cp_EijDXOHanvjPAG9sS0UvWh = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<float>>();
-            __loop_GJ3W2jKDKKHN4H42cvYTYz = ((global::VL.Lang.Loop)(null));
+            __loop_GJ3W2jKDKKHN4H42cvYTYz = ((global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager)(null));
             __cp_Et45BuUIUcuQalijtcSapr = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Engine.Entity>();
             __cp_M5GyYKolI6APjRXKRAFWfB = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<bool>>();
             __cp_MDiBUDURaAOQHWIdCeXbJ8 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector3>();
             __cp_Dl3K9wC23bsNHFjagYMIhn = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector3>();
             __cp_A73Wee16BAALepB8HVNvoA = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector3>();
-            __loop_BmG3jT10b2wOgMsd9d2VLW = ((global::VL.Lang.Loop)(null));
+            __loop_BmG3jT10b2wOgMsd9d2VLW = ((global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager)(null));
             __cp_NEcsoUz6yTMNDkdfTPx7cK = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>();
             __cp_UvynZVEh1M4OI3lyxgvqOf = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>();
-            __loop_Jt6TXqhQihyP229cOKMXts = ((global::VL.Lang.Loop)(null));
+            __loop_Jt6TXqhQihyP229cOKMXts = ((global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager)(null));
             __cp_JHn3y1h1dplNVO0duNEW0c = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>();
             __cp_Ep4oQaXimjQM0Pumw8KUwE = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<float>>();
-            __loop_Ra6GGBXlduGNyue7y3innZ = ((global::VL.Lang.Loop)(null));
+            __loop_Ra6GGBXlduGNyue7y3innZ = ((global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager)(null));
             __cp_P4s56eJSEUZQNRYVpwFhfN = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>();
-            __cache_Pah5AnWmqLiLa2FJxy99Pc = ((global::VL.Core.Cache)(null));
+            __cache_Pah5AnWmqLiLa2FJxy99Pc = ((global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>>>)(null));
             return __result__;
             
         }
@@ -148,7 +148,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             // context.
             VL.Core.NodeContext c = VL.Core.NodeContext.CurrentRoot;
             bsplineupdater_DcGE2KtjWUfNfmgQmsIRRV __result__ = this;
-            __pin_group_Input_In_TGbMIB7PT5cO0qp0FLEA3K = ((global::Stride.Engine.Entity)(null));
+            __pin_group_Input_In_TGbMIB7PT5cO0qp0FLEA3K = ((VL.Lib.Collections.Spread<bool>)(null));
             __monadicValue_OZMxqoTECVeMeqeuwNDqID = (VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(c.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "OZMxqoTECVeMeqeuwNDqID")));
             __slot_MomxNWh02xfQGt9OrRq6ZD = 0;
             __slot_Vx7YCpTzmXnPMvi6yhqWXT = 0;
@@ -180,14 +180,14 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             __p_FKFTTVQL1VPQDbfrQ6Vp77 = _VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.CreateDefault();
             __cp_IXy9ssMVwWWPt05lMGE6k0 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector3>();
             __cp_Dq2moFeg12mPgaJOYeZ2tp = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector3>();
-            __loop_AFmesr4pJBVLgjPcaGtw9b = ((global::VL.Lang.Loop)(null));
+            __loop_AFmesr4pJBVLgjPcaGtw9b = ((global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager)(null));
             __cp_IqlDn6grFjROPk9QB4oTnY = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>();
             __cp_DlX6RIbnjc9MkGNWSWQnlk = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>();
-            __cache_EKlRhognkyaMlVhBK9IlD0 = ((global::VL.Core.Cache)(null));
-            __loop_FuLaUetnTdZQQf7dPQUae9 = ((global::VL.Lang.Loop)(null));
+            __cache_EKlRhognkyaMlVhBK9IlD0 = ((global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>>>)(null));
+            __loop_FuLaUetnTdZQQf7dPQUae9 = ((global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager)(null));
             __cp_RbdW20xXEswNXnIek3OngE = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>();
             __cp_EijDXOHanvjPAG9sS0UvWh = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<float>>();
-            __loop_GJ3W2jKDKKHN4H42cvYTYz = ((global::VL.Lang.Loop)(null));
+            __loop_GJ3W2jKDKKHN4H42cvYTYz = ((global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager)(null));
             __cp_Et45BuUIUcuQalijtcSapr = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Engine.Entity>();
             __cp_M5GyYKolI6APjRXKRAFWfB = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<bool>>();
             __p_GQ1FrJnLbTFNKFS73Kme7Q = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
@@ -201,15 +201,15 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             __p_Q1rOObHm553OYWBehhYZ57 = _VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.CreateDefault();
             __cp_Dl3K9wC23bsNHFjagYMIhn = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector3>();
             __cp_A73Wee16BAALepB8HVNvoA = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector3>();
-            __loop_BmG3jT10b2wOgMsd9d2VLW = ((global::VL.Lang.Loop)(null));
+            __loop_BmG3jT10b2wOgMsd9d2VLW = ((global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager)(null));
             __cp_NEcsoUz6yTMNDkdfTPx7cK = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>();
             __cp_UvynZVEh1M4OI3lyxgvqOf = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>();
-            __loop_Jt6TXqhQihyP229cOKMXts = ((global::VL.Lang.Loop)(null));
+            __loop_Jt6TXqhQihyP229cOKMXts = ((global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager)(null));
             __cp_JHn3y1h1dplNVO0duNEW0c = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>();
             __cp_Ep4oQaXimjQM0Pumw8KUwE = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<float>>();
-            __loop_Ra6GGBXlduGNyue7y3innZ = ((global::VL.Lang.Loop)(null));
+            __loop_Ra6GGBXlduGNyue7y3innZ = ((global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager)(null));
             __cp_P4s56eJSEUZQNRYVpwFhfN = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>();
-            __cache_Pah5AnWmqLiLa2FJxy99Pc = ((global::VL.Core.Cache)(null));
+            __cache_Pah5AnWmqLiLa2FJxy99Pc = ((global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>>>)(null));
             // The colour material helper is created without a colour, so in this state it is never
             // linked to the colour value above.
             __p_Bgod6TBRj8GPd3xF5cDtJO = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.ColorMaterial_ACO3Uqp9Yc6MtJchUA03i9.CreateDefault();

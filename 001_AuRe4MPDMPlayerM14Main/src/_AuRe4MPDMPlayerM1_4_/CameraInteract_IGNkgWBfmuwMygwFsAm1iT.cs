@@ -22,7 +22,6 @@ namespace _AuRe4MPDMPlayerM1_4_
     {
            #region PatchGraph
            
-           [System.Serializable]
            [VL.Core.CompilerServices.Name("CameraInteract")]
            [VL.Core.CompilerServices.Smell(SymbolSmell.Internal)]
            [CompilerServices.Element(TracingId = 256469, DocumentId = "G5UJdbDg747Mp6AAmjFdxS", PersistentId = "IGNkgWBfmuwMygwFsAm1iT", Name = "CameraInteract")]

@@ -36,5 +36,16 @@ namespace _VL_Stride_Engine_.Stride
         public void Dispose()
         {
         }
+
+        /// <summary>
+        /// Whether the group (and so its children) is shown.
+        /// </summary>
+        public bool Enabled { get; private set; } = true;
+
+        public Group_Spectral_OrFKGqkce2jOmqneI85BeX SetEnabled(bool enabled)
+        {
+            Enabled = enabled;
+            return this;
+        }
     }
 }

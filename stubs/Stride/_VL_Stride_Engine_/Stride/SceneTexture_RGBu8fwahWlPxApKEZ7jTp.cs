@@ -49,5 +49,11 @@ namespace _VL_Stride_Engine_.Stride
         public void Dispose()
         {
         }
+
+        /// <summary>
+        /// The same, with the edit mode of the scene's input in place of a command list.
+        /// </summary>
+        public SceneTexture_RGBu8fwahWlPxApKEZ7jTp Update(SceneInstance scene, Int2 size, Entity camera, Color4 clearColor, bool clear, IPostProcessingEffects postEffects, bool usePostEffects, PixelFormat format, PixelFormat depthFormat, RenderGroupMask renderGroupMask, _VL_Stride_Engine_.Stride.Input.EditMode_C editMode, string effectName, Spread<_VL_Stride_Engine_.Stride.Rendering.IAdditionalSceneRenderer_I> additionalRenderers, bool enabled, out Texture output, out Texture depthOutput)
+            => Update(scene, size, camera, clearColor, clear, postEffects, usePostEffects, format, depthFormat, renderGroupMask, (ICommandList)null, effectName, additionalRenderers, enabled, out output, out depthOutput);
     }
 }
