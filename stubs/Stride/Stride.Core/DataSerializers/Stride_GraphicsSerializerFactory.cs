@@ -1,0 +1,8 @@
+// Stand-in for the serializer factory of Stride.Graphics (Stride.Core.DataSerializers.Stride_GraphicsSerializerFactory):
+// the programs' serializer registrations name it to add that module to their serializers.
+namespace Stride.Core.DataSerializers
+{
+    public static class Stride_GraphicsSerializerFactory
+    {
+    }
+}
