@@ -55,5 +55,16 @@ namespace _VL_Stride_Engine_.Stride
         /// </summary>
         public SceneTexture_RGBu8fwahWlPxApKEZ7jTp Update(SceneInstance scene, Int2 size, Entity camera, Color4 clearColor, bool clear, IPostProcessingEffects postEffects, bool usePostEffects, PixelFormat format, PixelFormat depthFormat, RenderGroupMask renderGroupMask, _VL_Stride_Engine_.Stride.Input.EditMode_C editMode, string effectName, Spread<_VL_Stride_Engine_.Stride.Rendering.IAdditionalSceneRenderer_I> additionalRenderers, bool enabled, out Texture output, out Texture depthOutput)
             => Update(scene, size, camera, clearColor, clear, postEffects, usePostEffects, format, depthFormat, renderGroupMask, (ICommandList)null, effectName, additionalRenderers, enabled, out output, out depthOutput);
+
+        /// <summary>
+        /// How the texture is split into viewports (a camera each), where it is.
+        /// </summary>
+        public VL.Stride.Rendering.ViewportSettings ViewportSettings { get; private set; }
+
+        public SceneTexture_RGBu8fwahWlPxApKEZ7jTp SetViewportSettings(VL.Stride.Rendering.ViewportSettings viewportSettings)
+        {
+            ViewportSettings = viewportSettings;
+            return this;
+        }
     }
 }

@@ -4,7 +4,6 @@
 using System;
 using Stride.Graphics;
 using VL.Core;
-using VL.Stride.Rendering;
 using VL.Stride.Shaders.ShaderFX;
 using VL.Stride.StandIn;
 
