@@ -23,14 +23,14 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             // The shape cascade below tests this stored value, not Selector_In. Selector_In is
             // written to the field only at the end of the call.
             var selector = this.Selector;
-            var circleCenter = this.__slot_GjnI0dJvo6dMSOJNOzgs89;
+            var circleCenter = __slot_GjnI0dJvo6dMSOJNOzgs89;
             var texture = this.Texture;
             var yResolution = this.YResolution;
             var controlPoints = this.ControlPoints;
             var xResolution = this.XResolution;
             var rotation = this.Rotation;
             var resolution = this.Resolution;
-            var blendOperator = this.__slot_F6hntwy1kvdNQP8qhZfRPQ;
+            var blendOperator = __slot_F6hntwy1kvdNQP8qhZfRPQ;
 
             // This test uses Selector_In directly. The cascade further down uses the stored
             // selector, so the two can disagree for one call after the selector changes.
@@ -64,7 +64,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             global::Stride.Graphics.Texture noTexture = null;
             // Show_Calibration_In is passed on so the projection source's calibration view follows
             // the same switch as the renderer.
-            projectionSource = projectionSource.Update(noTexture, gridSize, false, Show_Calibration_In, false, this.__v_GAaE5zLU5zaQSXR8BjM94Q, this.__v_KsdOHSIlm1EOgW6Cp8oGvM, this.__v_CrQ6S9CDO2QPKUt0HFdiHE, this.__v_CtLV9664ezTPv6Mhc0zmWC);
+            projectionSource = projectionSource.Update(noTexture, gridSize, false, Show_Calibration_In, false, __v_GAaE5zLU5zaQSXR8BjM94Q, __v_KsdOHSIlm1EOgW6Cp8oGvM, __v_CrQ6S9CDO2QPKUt0HFdiHE, __v_CtLV9664ezTPv6Mhc0zmWC);
             global::_VL_BadMapper_.Mapping.IProjectionSource_I projection = projectionSource;
 
             // The builder reuses the previous mapped-points collection when the same points come
@@ -103,7 +103,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             var meshMapping = this.__p_KOTpshdvTJQPzgg1ZCraoy;
             // The mesh mapping takes the name, the stored mesh and the camera from this call. Its
             // result is handed out through MeshMappingOut_Out.
-            meshMapping = meshMapping.Update(projection, cropTransformation, true, this.__v_IodSwxEMvwtMBlSrg3BH2S, name, theMesh, cameraProvider);
+            meshMapping = meshMapping.Update(projection, cropTransformation, true, __v_IodSwxEMvwtMBlSrg3BH2S, name, theMesh, cameraProvider);
 
             // These two tests use the stored selector, not Selector_In.
             global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(selector, 1, out var isFirstDiscSelected);
@@ -125,13 +125,13 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             var rectangleMask = this.__p_F6U2H8907gpOoOFR56fYwz;
             // Both mask sources are updated on every call, even though only one is selected. Their
             // textures stay current when the selector switches.
-            rectangleMask = rectangleMask.Update(this.__v_MDIwrlHcL7fLLpHNOz5LUt, rectangleSize, this.__v_C6LQKlIjji9Ly8jPZpWszD, this.__v_C09AoJGt4roQKz84mh5O51, this.__v_H1ecnxCYWpHQOK69nyATU6, maskColor, true, this.__v_CuqwC7VkFkkPdr0sPRRh5q, 0.02f, this.__v_UiCzBaaJlgiMStbUhVTA4m, 1.5f, this.__v_U3uDDGFe6GOO2B9O6MYm0K, false, this.__v_QVpmG2ykVA7MQtPUL8ShYp, this.__v_QlbcPgTmngkOeHBe2LdM7a, out var rectangleTexture);
+            rectangleMask = rectangleMask.Update(__v_MDIwrlHcL7fLLpHNOz5LUt, rectangleSize, __v_C6LQKlIjji9Ly8jPZpWszD, __v_C09AoJGt4roQKz84mh5O51, __v_H1ecnxCYWpHQOK69nyATU6, maskColor, true, __v_CuqwC7VkFkkPdr0sPRRh5q, 0.02f, __v_UiCzBaaJlgiMStbUhVTA4m, 1.5f, __v_U3uDDGFe6GOO2B9O6MYm0K, false, __v_QVpmG2ykVA7MQtPUL8ShYp, __v_QlbcPgTmngkOeHBe2LdM7a, out var rectangleTexture);
 
             // Pillow is remapped linearly from 0..2 to 1..0.55. This source range differs from the
             // rectangle's 0..1. For example, Pillow 1 gives a radius of 0.775.
             global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__G5UJdbDg747Mp6AAmjFdxS>(Pillow_In, 0f, 2f, 1f, 0.55f, out var circleRadius);
             var circleMask = this.__p_Ut7XhGhGyO7OYrrxB67eaE;
-            circleMask = circleMask.Update(circleCenter, circleRadius, this.__v_HzsN4MeZrnKPFKleHTvhkK, this.__v_BDaRKUW7NxuOQggpibBH9j, maskColor, true, this.__v_H7Pk0eRJq4GOQ4VwBRVV2v, 0.02f, 0f, false, this.__v_HByPAO6W0woOsCQsYYmuwY, this.__v_DbDcZHCsqe1N28FAQAt48d, out var circleTexture);
+            circleMask = circleMask.Update(circleCenter, circleRadius, __v_HzsN4MeZrnKPFKleHTvhkK, __v_BDaRKUW7NxuOQggpibBH9j, maskColor, true, __v_H7Pk0eRJq4GOQ4VwBRVV2v, 0.02f, 0f, false, __v_HByPAO6W0woOsCQsYYmuwY, __v_DbDcZHCsqe1N28FAQAt48d, out var circleTexture);
 
             // The order matters: index 0 is the rectangle and index 1 is the circle, matching
             // maskIndex above.
@@ -153,9 +153,9 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             var blend = this.__p_QyedCcZZMgXOvd2ZmaT7QN;
             // The source texture is the stored one from the previous call, blended with the
             // softened mask using the stored blend operator.
-            blend = blend.SetInput(texture, this.__v_JV5xzPVOzh5PsHCgDI8Zn9, softMask, this.__v_CQ2ZaDxShn3MFwyxwt338B, blendOperator);
-            blend = blend.SetFader(this.__v_VwmwDdHapQEPY4HnjDh6xR);
-            blend = blend.SetOutputFormat(this.__v_TPkXcZHScruLfpTtCvHs3r);
+            blend = blend.SetInput(texture, __v_JV5xzPVOzh5PsHCgDI8Zn9, softMask, __v_CQ2ZaDxShn3MFwyxwt338B, blendOperator);
+            blend = blend.SetFader(__v_VwmwDdHapQEPY4HnjDh6xR);
+            blend = blend.SetOutputFormat(__v_TPkXcZHScruLfpTtCvHs3r);
             // The blended texture is the surface that the mesh renderer draws.
             blend = blend.GetOutput(out var blendedTexture);
 
@@ -187,13 +187,13 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
                 if (planeScope == null)
                 {
                     planeScope = new global::_AuRe4MPDMPlayerM1_4_.Main.MappingShapeSelector_QpuMCaQhAtoLyPlrJv0so6.__TKb8F45VXoaMpMEVp9EGgM();
-                    var planeInput0 = this.__slot_RewjIVgnKjFLY8QU1s9xiX;
-                    var planeInput1 = this.__slot_RYe4X3TeT9bNoQc4vVoUP2;
-                    var planeInput2 = this.__slot_MhGZUTBnUlHOyQcczGMj32;
-                    var planeInput3 = this.__slot_S90gX6BxrGmP6du1klIdEj;
-                    var planeInput4 = this.__slot_C2hA3jMDPESPWbJRYDgOZY;
-                    var planeInput6 = this.__slot_T8060GBkX4mQH6XWB88f8G;
-                    var planeInput7 = this.__slot_Dm2iXmM66rMO1jHInshaEo;
+                    var planeInput0 = __slot_RewjIVgnKjFLY8QU1s9xiX;
+                    var planeInput1 = __slot_RYe4X3TeT9bNoQc4vVoUP2;
+                    var planeInput2 = __slot_MhGZUTBnUlHOyQcczGMj32;
+                    var planeInput3 = __slot_S90gX6BxrGmP6du1klIdEj;
+                    var planeInput4 = __slot_C2hA3jMDPESPWbJRYDgOZY;
+                    var planeInput6 = __slot_T8060GBkX4mQH6XWB88f8G;
+                    var planeInput7 = __slot_Dm2iXmM66rMO1jHInshaEo;
                     var newPlaneNode = global::VL.AppServices.CompilationHelper.CreateNodeById(context, "PlaneMesh", "Stride.Models.Meshes");
                     planeScope.__p_UBEaumiE8rtMuRbmQrQRYn = newPlaneNode;
                     global::VL.AppServices.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Vector2>(newPlaneNode.Inputs[0], ref planeInput0);
@@ -249,13 +249,13 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
                 if (discScope == null)
                 {
                     discScope = new global::_AuRe4MPDMPlayerM1_4_.Main.MappingShapeSelector_QpuMCaQhAtoLyPlrJv0so6.__GhgXE6zwl0rNE3uFnslG39();
-                    var discInput0 = this.__slot_PsuMBGVCPRsOJomnPB03yZ;
-                    var discInput1 = this.__slot_QVncq8gPWvDOtYSu7uT60c;
-                    var discInput5 = this.__slot_JYrnTICI2uuLee1gxGf3EL;
-                    var discInput6 = this.__slot_IPneVAva7pLNYSeDfN5A2q;
-                    var discInput8 = this.__slot_HeEMrDW25y5P6IuIWL9dzs;
-                    var discInput10 = this.__slot_GVKwHAE3nm1NDnttxtlfvU;
-                    var discInput11 = this.__slot_GvoCVTe9oX4MEdeGoUKtjH;
+                    var discInput0 = __slot_PsuMBGVCPRsOJomnPB03yZ;
+                    var discInput1 = __slot_QVncq8gPWvDOtYSu7uT60c;
+                    var discInput5 = __slot_JYrnTICI2uuLee1gxGf3EL;
+                    var discInput6 = __slot_IPneVAva7pLNYSeDfN5A2q;
+                    var discInput8 = __slot_HeEMrDW25y5P6IuIWL9dzs;
+                    var discInput10 = __slot_GVKwHAE3nm1NDnttxtlfvU;
+                    var discInput11 = __slot_GvoCVTe9oX4MEdeGoUKtjH;
                     var newDiscNode = global::VL.AppServices.CompilationHelper.CreateNodeById(context, "DiscMesh", "Stride.Models.Meshes");
                     discScope.__p_HJi7FUA6WzhP8td1o8cIKI = newDiscNode;
                     global::VL.AppServices.CompilationHelper.WritePin<float>(newDiscNode.Inputs[0], ref discInput0);
@@ -310,16 +310,16 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
                 if (secondDiscScope == null)
                 {
                     secondDiscScope = new global::_AuRe4MPDMPlayerM1_4_.Main.MappingShapeSelector_QpuMCaQhAtoLyPlrJv0so6.__ViLuC20BwbKN6IiEaA9MRW();
-                    var secondDiscInput0 = this.__slot_OhdUiY1qSGML0eWcDzaxZN;
-                    var secondDiscInput11 = this.__slot_EScpkBlSgPJLW5SLRkpSZi;
-                    var secondDiscInput10 = this.__slot_USaVPkVC7ifNPDVkjCD1lm;
-                    var secondDiscInput8 = this.__slot_AVxccJgEPmTLRJI2t1FEV4;
-                    var secondDiscInput1 = this.__slot_IqWsAxryYYcORUSrKeVjS6;
-                    var secondDiscInput6 = this.__slot_GuDgeYdi4REOGshTYGnRrw;
-                    var secondDiscInput5 = this.__slot_VHkKNrJwyroQcAOysYCW3f;
+                    var secondDiscInput0 = __slot_OhdUiY1qSGML0eWcDzaxZN;
+                    var secondDiscInput11 = __slot_EScpkBlSgPJLW5SLRkpSZi;
+                    var secondDiscInput10 = __slot_USaVPkVC7ifNPDVkjCD1lm;
+                    var secondDiscInput8 = __slot_AVxccJgEPmTLRJI2t1FEV4;
+                    var secondDiscInput1 = __slot_IqWsAxryYYcORUSrKeVjS6;
+                    var secondDiscInput6 = __slot_GuDgeYdi4REOGshTYGnRrw;
+                    var secondDiscInput5 = __slot_VHkKNrJwyroQcAOysYCW3f;
                     // Here the resolution comes from a slot and is written only at creation. It is
                     // not taken from Resolution on each call as in the first disc.
-                    var secondDiscInput4 = this.__slot_M6SEL3GbyZHNyQMmlTHYT6;
+                    var secondDiscInput4 = __slot_M6SEL3GbyZHNyQMmlTHYT6;
                     var newSecondDiscNode = global::VL.AppServices.CompilationHelper.CreateNodeById(context, "DiscMesh", "Stride.Models.Meshes");
                     secondDiscScope.__p_KbKC5py6JG8OMGysLVkSOj = newSecondDiscNode;
                     global::VL.AppServices.CompilationHelper.WritePin<float>(newSecondDiscNode.Inputs[0], ref secondDiscInput0);
@@ -373,11 +373,11 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
                 if (sphereScope == null)
                 {
                     sphereScope = new global::_AuRe4MPDMPlayerM1_4_.Main.MappingShapeSelector_QpuMCaQhAtoLyPlrJv0so6.__LaOAOKlMJxXOKPVCS2uIRW();
-                    var sphereInput2 = this.__slot_BLVbIGuSdgLM4nlDtZdAcS;
-                    var sphereInput0 = this.__slot_CZxB5ykvc4APxPJxxhrX0P;
-                    var sphereInput3 = this.__slot_T8OQzefa5Z1PjAxb726HIP;
-                    var sphereInput4 = this.__slot_N0Ifr9tVAjHQSgclEjq6Vt;
-                    var sphereInput5 = this.__slot_J94SZS5U5ajM1quy0mFQel;
+                    var sphereInput2 = __slot_BLVbIGuSdgLM4nlDtZdAcS;
+                    var sphereInput0 = __slot_CZxB5ykvc4APxPJxxhrX0P;
+                    var sphereInput3 = __slot_T8OQzefa5Z1PjAxb726HIP;
+                    var sphereInput4 = __slot_N0Ifr9tVAjHQSgclEjq6Vt;
+                    var sphereInput5 = __slot_J94SZS5U5ajM1quy0mFQel;
                     var newSphereNode = global::VL.AppServices.CompilationHelper.CreateNodeById(context, "GeoSphereMesh", "Stride.Models.Meshes");
                     sphereScope.__p_GWSihHNEySONgRJ1lGtdqc = newSphereNode;
                     global::VL.AppServices.CompilationHelper.WritePin<float>(newSphereNode.Inputs[0], ref sphereInput0);
@@ -429,17 +429,17 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
                 if (coneScope == null)
                 {
                     coneScope = new global::_AuRe4MPDMPlayerM1_4_.Main.MappingShapeSelector_QpuMCaQhAtoLyPlrJv0so6.__O9UYV1HIqwxL5AXyaNKO1R();
-                    var coneInput13 = this.__slot_ICjIiixeIHUNIDHY2ZUeGB;
-                    var coneInput12 = this.__slot_KgnwC62MwZ1PpqffCUx7Q8;
-                    var coneInput11 = this.__slot_PTao7Z3papqMWXt2rbcDJ9;
-                    var coneInput10 = this.__slot_VquAzRfy8WCObIBzbDtjlV;
-                    var coneInput8 = this.__slot_LQ4CTsMc6d7NIkC6E6saFE;
-                    var coneInput7 = this.__slot_NaltLkoeKkXPNnP7Njnt5Y;
-                    var coneInput6 = this.__slot_KoeikhNUZ9NNvBq3D3kc6d;
-                    var coneInput5 = this.__slot_NIg8nCB1unvNlUqJrc4cVb;
-                    var coneInput0 = this.__slot_NMN740PiTx6PlSeTmouyJS;
-                    var coneInput1 = this.__slot_H9K011bT9XDNd5S0UAbWDL;
-                    var coneInput4 = this.__slot_NWH1B06vXSrLGoJ8Be8TvO;
+                    var coneInput13 = __slot_ICjIiixeIHUNIDHY2ZUeGB;
+                    var coneInput12 = __slot_KgnwC62MwZ1PpqffCUx7Q8;
+                    var coneInput11 = __slot_PTao7Z3papqMWXt2rbcDJ9;
+                    var coneInput10 = __slot_VquAzRfy8WCObIBzbDtjlV;
+                    var coneInput8 = __slot_LQ4CTsMc6d7NIkC6E6saFE;
+                    var coneInput7 = __slot_NaltLkoeKkXPNnP7Njnt5Y;
+                    var coneInput6 = __slot_KoeikhNUZ9NNvBq3D3kc6d;
+                    var coneInput5 = __slot_NIg8nCB1unvNlUqJrc4cVb;
+                    var coneInput0 = __slot_NMN740PiTx6PlSeTmouyJS;
+                    var coneInput1 = __slot_H9K011bT9XDNd5S0UAbWDL;
+                    var coneInput4 = __slot_NWH1B06vXSrLGoJ8Be8TvO;
                     var newConeNode = global::VL.AppServices.CompilationHelper.CreateNodeById(context, "ConeMesh", "Stride.Models.Meshes");
                     coneScope.__p_A0EmkhErgMeLuS3ken1WF5 = newConeNode;
                     global::VL.AppServices.CompilationHelper.WritePin<float>(newConeNode.Inputs[0], ref coneInput0);
@@ -497,16 +497,16 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
                 if (cylinderScope == null)
                 {
                     cylinderScope = new global::_AuRe4MPDMPlayerM1_4_.Main.MappingShapeSelector_QpuMCaQhAtoLyPlrJv0so6.__QFwJQkC6iq8PEBZ2ipUAsk();
-                    var cylinderInput13 = this.__slot_RWaP2KZl1NgMisAb9wAF5X;
-                    var cylinderInput0 = this.__slot_O4ZMNcB5rrkOqAF85xC5vX;
-                    var cylinderInput1 = this.__slot_H536KzsJuIMPGltvgLPWBV;
-                    var cylinderInput2 = this.__slot_DnG1J1SvURMLY8Wu7LEG2d;
-                    var cylinderInput5 = this.__slot_U6teAT338YqPs1olGL2N5h;
-                    var cylinderInput6 = this.__slot_HMa2xBN1n3MP8QuROts2lz;
-                    var cylinderInput7 = this.__slot_Ihn3jTlyspGOxq5Cr2EYhh;
-                    var cylinderInput8 = this.__slot_MuTbjARP0bbMzxo4U8mY70;
-                    var cylinderInput10 = this.__slot_MnbSxCtEnMUMwNPvAvzova;
-                    var cylinderInput12 = this.__slot_FAH68w3CJcDQKb4pbCvm6F;
+                    var cylinderInput13 = __slot_RWaP2KZl1NgMisAb9wAF5X;
+                    var cylinderInput0 = __slot_O4ZMNcB5rrkOqAF85xC5vX;
+                    var cylinderInput1 = __slot_H536KzsJuIMPGltvgLPWBV;
+                    var cylinderInput2 = __slot_DnG1J1SvURMLY8Wu7LEG2d;
+                    var cylinderInput5 = __slot_U6teAT338YqPs1olGL2N5h;
+                    var cylinderInput6 = __slot_HMa2xBN1n3MP8QuROts2lz;
+                    var cylinderInput7 = __slot_Ihn3jTlyspGOxq5Cr2EYhh;
+                    var cylinderInput8 = __slot_MuTbjARP0bbMzxo4U8mY70;
+                    var cylinderInput10 = __slot_MnbSxCtEnMUMwNPvAvzova;
+                    var cylinderInput12 = __slot_FAH68w3CJcDQKb4pbCvm6F;
                     var newCylinderNode = global::VL.AppServices.CompilationHelper.CreateNodeById(context, "CylinderMesh", "Stride.Models.Meshes");
                     cylinderScope.__p_BErqxZLpFC2My5UBSrDthc = newCylinderNode;
                     global::VL.AppServices.CompilationHelper.WritePin<float>(newCylinderNode.Inputs[0], ref cylinderInput0);
@@ -603,9 +603,9 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
                     splineScope = new global::_AuRe4MPDMPlayerM1_4_.Main.MappingShapeSelector_QpuMCaQhAtoLyPlrJv0so6.__QpOMSiDenJEMbLW8BLT60q();
                     splineScope.__p_LS4udLBqKSePuyzPoRCatM = global::_VallaTix_.Mapping.VallaTix.VallaTixSurfaceMesh_Flat_C2CwxKkXox8PtjnxUdD4Ei.Create(context.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "LS7uvGViUZxVqwzNjUKuoO"));
                 }
-                var splineInput3 = this.__slot_RE7lAm81zn2M0BFyuyHULx;
-                var splineInput4 = this.__slot_V2WdHkoiqJ6LAvl5acfoaD;
-                var splineInput5 = this.__slot_KaGT2Nko0AZLlXvaoecvic;
+                var splineInput3 = __slot_RE7lAm81zn2M0BFyuyHULx;
+                var splineInput4 = __slot_V2WdHkoiqJ6LAvl5acfoaD;
+                var splineInput5 = __slot_KaGT2Nko0AZLlXvaoecvic;
                 var splineMesh = splineScope.__p_LS4udLBqKSePuyzPoRCatM;
                 // The spline update runs only while selector 6 is selected. At other times the
                 // grouped rows are built but not used here.
@@ -639,7 +639,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
 
             global::_VL_Collections_.Collections.Spread._Operations_.Count<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>>(controlPointRows, out var rowCount);
             global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(yResolution, rowCount, out var rowCountMatches);
-            var emptyRow = this.__v_KlJd2psaFFuMAM9a99pPWy;
+            var emptyRow = __v_KlJd2psaFFuMAM9a99pPWy;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>>(controlPointRows, emptyRow, 0, out var firstRow);
             global::_VL_Collections_.Collections.Spread._Operations_.Count<global::Stride.Core.Mathematics.Vector3>(firstRow, out var firstRowCount);
             global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(firstRowCount, xResolution, out var columnCountMatches);

@@ -319,31 +319,31 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
 			__pin_group_Input_In_G0u59a8GENJLmUTgKYg7c6 = default;
 			
 			__pin_group_Input_In_Tgzoow2fxInLit5pyW96Yc = default;
-			var @__p_VkFEHqqZbzuN1lhmwqfZmw = __p_VkFEHqqZbzuN1lhmwqfZmw;
+			var @__p_VkFEHqqZbzuN1lhmwqfZmw = this.__p_VkFEHqqZbzuN1lhmwqfZmw;
 			// Each child node gets its own sub-context keyed by its persistent id, so the nodes
 			// are told apart for tracing and state.
 			@__p_VkFEHqqZbzuN1lhmwqfZmw = _VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C.Create(@__Node_Context__.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "VkCLZnqMqkrY3uppafgVwo"));
-			__p_VkFEHqqZbzuN1lhmwqfZmw = @__p_VkFEHqqZbzuN1lhmwqfZmw;
-			var @__p_Lbbo3mDovTJOBSznOBuKUO = __p_Lbbo3mDovTJOBSznOBuKUO;
+			this.__p_VkFEHqqZbzuN1lhmwqfZmw = @__p_VkFEHqqZbzuN1lhmwqfZmw;
+			var @__p_Lbbo3mDovTJOBSznOBuKUO = this.__p_Lbbo3mDovTJOBSznOBuKUO;
 			@__p_Lbbo3mDovTJOBSznOBuKUO = VL.AppServices.CompilationHelper.CreateNodeById(@__Node_Context__, "MappingShader", "Stride.Rendering.DrawShaders");
-			__p_Lbbo3mDovTJOBSznOBuKUO = @__p_Lbbo3mDovTJOBSznOBuKUO;
-			var @__p_DGLi43lZjptOnYaSHhSeSY = __p_DGLi43lZjptOnYaSHhSeSY;
+			this.__p_Lbbo3mDovTJOBSznOBuKUO = @__p_Lbbo3mDovTJOBSznOBuKUO;
+			var @__p_DGLi43lZjptOnYaSHhSeSY = this.__p_DGLi43lZjptOnYaSHhSeSY;
 			@__p_DGLi43lZjptOnYaSHhSeSY = VL.AppServices.CompilationHelper.CreateNodeById(@__Node_Context__, "MappingProjectedShader", "Stride.Rendering.DrawShaders");
-			__p_DGLi43lZjptOnYaSHhSeSY = @__p_DGLi43lZjptOnYaSHhSeSY;
+			this.__p_DGLi43lZjptOnYaSHhSeSY = @__p_DGLi43lZjptOnYaSHhSeSY;
 			
-			var @__p_S7AagSikZpxNO9MnbCdQYJ = __p_S7AagSikZpxNO9MnbCdQYJ;
+			var @__p_S7AagSikZpxNO9MnbCdQYJ = this.__p_S7AagSikZpxNO9MnbCdQYJ;
 			@__p_S7AagSikZpxNO9MnbCdQYJ = VL.AppServices.CompilationHelper.CreateNodeById(@__Node_Context__, "RasterizerStateDescription", "Stride.Graphics.Advanced");
-			__p_S7AagSikZpxNO9MnbCdQYJ = @__p_S7AagSikZpxNO9MnbCdQYJ;
-			var @__p_Rc80nB12F9sMaHTMdlwpS4 = __p_Rc80nB12F9sMaHTMdlwpS4;
+			this.__p_S7AagSikZpxNO9MnbCdQYJ = @__p_S7AagSikZpxNO9MnbCdQYJ;
+			var @__p_Rc80nB12F9sMaHTMdlwpS4 = this.__p_Rc80nB12F9sMaHTMdlwpS4;
 			@__p_Rc80nB12F9sMaHTMdlwpS4 = VL.AppServices.CompilationHelper.CreateNodeById(@__Node_Context__, "DepthStencilStateDescription", "Stride.Graphics.Advanced");
-			__p_Rc80nB12F9sMaHTMdlwpS4 = @__p_Rc80nB12F9sMaHTMdlwpS4;
+			this.__p_Rc80nB12F9sMaHTMdlwpS4 = @__p_Rc80nB12F9sMaHTMdlwpS4;
 			
-			var @__p_BctuCwtOAadMXJxwZ2A2Bn = __p_BctuCwtOAadMXJxwZ2A2Bn;
+			var @__p_BctuCwtOAadMXJxwZ2A2Bn = this.__p_BctuCwtOAadMXJxwZ2A2Bn;
 			@__p_BctuCwtOAadMXJxwZ2A2Bn = VL.AppServices.CompilationHelper.CreateNodeById(@__Node_Context__, "PlaneMesh", "Stride.Models.Meshes");
-			__p_BctuCwtOAadMXJxwZ2A2Bn = @__p_BctuCwtOAadMXJxwZ2A2Bn;
-			var @__p_L9FjN4HcXnmPu8odPFgDDK = __p_L9FjN4HcXnmPu8odPFgDDK;
+			this.__p_BctuCwtOAadMXJxwZ2A2Bn = @__p_BctuCwtOAadMXJxwZ2A2Bn;
+			var @__p_L9FjN4HcXnmPu8odPFgDDK = this.__p_L9FjN4HcXnmPu8odPFgDDK;
 			@__p_L9FjN4HcXnmPu8odPFgDDK = _VL_BadMapper_.Mapping.TextureCroppingRenderer_C.Create(@__Node_Context__.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "L9RoN1ClWmtWf4uwSJtVID"));
-			__p_L9FjN4HcXnmPu8odPFgDDK = @__p_L9FjN4HcXnmPu8odPFgDDK;
+			this.__p_L9FjN4HcXnmPu8odPFgDDK = @__p_L9FjN4HcXnmPu8odPFgDDK;
 			Texture = default(Stride.Graphics.Texture);
 			// Source starts from a default projection source rather than null, so calls that read
 			// Source before the first Update receive a value.
@@ -365,29 +365,29 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
 			Source = _VL_BadMapper_.Mapping.IProjectionSource._Operations_.CreateDefault();
 			Camera = default(_VL_BadMapper_.Mapping.ICameraProvider_I);
 			Output = _VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C.CreateDefault();
-			var @__p_L9FjN4HcXnmPu8odPFgDDK = __p_L9FjN4HcXnmPu8odPFgDDK;
+			var @__p_L9FjN4HcXnmPu8odPFgDDK = this.__p_L9FjN4HcXnmPu8odPFgDDK;
 			@__p_L9FjN4HcXnmPu8odPFgDDK = _VL_BadMapper_.Mapping.TextureCroppingRenderer_C.CreateDefault();
-			__p_L9FjN4HcXnmPu8odPFgDDK = @__p_L9FjN4HcXnmPu8odPFgDDK;
-			var @__p_Lbbo3mDovTJOBSznOBuKUO = __p_Lbbo3mDovTJOBSznOBuKUO;
+			this.__p_L9FjN4HcXnmPu8odPFgDDK = @__p_L9FjN4HcXnmPu8odPFgDDK;
+			var @__p_Lbbo3mDovTJOBSznOBuKUO = this.__p_Lbbo3mDovTJOBSznOBuKUO;
 			@__p_Lbbo3mDovTJOBSznOBuKUO = default(VL.Core.IVLNode);
-			__p_Lbbo3mDovTJOBSznOBuKUO = @__p_Lbbo3mDovTJOBSznOBuKUO;
-			var @__p_DGLi43lZjptOnYaSHhSeSY = __p_DGLi43lZjptOnYaSHhSeSY;
+			this.__p_Lbbo3mDovTJOBSznOBuKUO = @__p_Lbbo3mDovTJOBSznOBuKUO;
+			var @__p_DGLi43lZjptOnYaSHhSeSY = this.__p_DGLi43lZjptOnYaSHhSeSY;
 			@__p_DGLi43lZjptOnYaSHhSeSY = default(VL.Core.IVLNode);
-			__p_DGLi43lZjptOnYaSHhSeSY = @__p_DGLi43lZjptOnYaSHhSeSY;
+			this.__p_DGLi43lZjptOnYaSHhSeSY = @__p_DGLi43lZjptOnYaSHhSeSY;
 			
-			var @__p_VkFEHqqZbzuN1lhmwqfZmw = __p_VkFEHqqZbzuN1lhmwqfZmw;
+			var @__p_VkFEHqqZbzuN1lhmwqfZmw = this.__p_VkFEHqqZbzuN1lhmwqfZmw;
 			@__p_VkFEHqqZbzuN1lhmwqfZmw = _VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C.CreateDefault();
-			__p_VkFEHqqZbzuN1lhmwqfZmw = @__p_VkFEHqqZbzuN1lhmwqfZmw;
-			var @__p_S7AagSikZpxNO9MnbCdQYJ = __p_S7AagSikZpxNO9MnbCdQYJ;
+			this.__p_VkFEHqqZbzuN1lhmwqfZmw = @__p_VkFEHqqZbzuN1lhmwqfZmw;
+			var @__p_S7AagSikZpxNO9MnbCdQYJ = this.__p_S7AagSikZpxNO9MnbCdQYJ;
 			@__p_S7AagSikZpxNO9MnbCdQYJ = default(VL.Core.IVLNode);
-			__p_S7AagSikZpxNO9MnbCdQYJ = @__p_S7AagSikZpxNO9MnbCdQYJ;
-			var @__p_Rc80nB12F9sMaHTMdlwpS4 = __p_Rc80nB12F9sMaHTMdlwpS4;
+			this.__p_S7AagSikZpxNO9MnbCdQYJ = @__p_S7AagSikZpxNO9MnbCdQYJ;
+			var @__p_Rc80nB12F9sMaHTMdlwpS4 = this.__p_Rc80nB12F9sMaHTMdlwpS4;
 			@__p_Rc80nB12F9sMaHTMdlwpS4 = default(VL.Core.IVLNode);
-			__p_Rc80nB12F9sMaHTMdlwpS4 = @__p_Rc80nB12F9sMaHTMdlwpS4;
+			this.__p_Rc80nB12F9sMaHTMdlwpS4 = @__p_Rc80nB12F9sMaHTMdlwpS4;
 			
-			var @__p_BctuCwtOAadMXJxwZ2A2Bn = __p_BctuCwtOAadMXJxwZ2A2Bn;
+			var @__p_BctuCwtOAadMXJxwZ2A2Bn = this.__p_BctuCwtOAadMXJxwZ2A2Bn;
 			@__p_BctuCwtOAadMXJxwZ2A2Bn = default(VL.Core.IVLNode);
-			__p_BctuCwtOAadMXJxwZ2A2Bn = @__p_BctuCwtOAadMXJxwZ2A2Bn;
+			this.__p_BctuCwtOAadMXJxwZ2A2Bn = @__p_BctuCwtOAadMXJxwZ2A2Bn;
 			
 			return this;
 		}

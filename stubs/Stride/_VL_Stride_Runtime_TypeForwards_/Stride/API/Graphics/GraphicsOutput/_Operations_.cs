@@ -6,17 +6,17 @@ namespace _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.GraphicsOutput
     public static partial class _Operations_
     {
         /// <summary>
-        /// Where the display lies on the desktop, its name, whether it is the primary one, and
-        /// its rotation (always 0 here) and index in the adapter.
+        /// Where the display lies on the desktop, its size in pixels and aspect ratio, its refresh
+        /// rate (a nominal 60 Hz here) and the format of its back buffer.
         /// </summary>
-        public static void Split(global::Stride.Graphics.GraphicsOutput Input_In, out RectangleF Desktop_Bounds_Out, out string Device_Name_Out, out bool Is_Primary_Out, out float Rotation_Out, out int Index_Out, out bool Attached_To_Desktop_Out)
+        public static void Split(global::Stride.Graphics.GraphicsOutput Input_In, out RectangleF Desktop_Bounds_Out, out int Width_Out, out int Height_Out, out float Aspect_Ratio_Out, out float Refresh_Rate_Out, out global::Stride.Graphics.PixelFormat Format_Out)
         {
             Desktop_Bounds_Out = Input_In?.DesktopBounds ?? default;
-            Device_Name_Out = Input_In?.DeviceName ?? "";
-            Is_Primary_Out = Input_In?.IsPrimary ?? false;
-            Rotation_Out = 0f;
-            Index_Out = Input_In == null ? -1 : System.Array.FindIndex(System.Windows.Forms.Screen.AllScreens, s => s.DeviceName == Input_In.DeviceName);
-            Attached_To_Desktop_Out = Input_In != null;
+            Width_Out = (int)Desktop_Bounds_Out.Width;
+            Height_Out = (int)Desktop_Bounds_Out.Height;
+            Aspect_Ratio_Out = Height_Out > 0 ? Width_Out / (float)Height_Out : 0f;
+            Refresh_Rate_Out = Input_In == null ? 0f : 60f;
+            Format_Out = Input_In == null ? global::Stride.Graphics.PixelFormat.None : global::Stride.Graphics.PixelFormat.B8G8R8A8_UNorm;
         }
     }
 }
