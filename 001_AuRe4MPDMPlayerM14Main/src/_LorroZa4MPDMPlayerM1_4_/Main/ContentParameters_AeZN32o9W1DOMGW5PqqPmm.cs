@@ -5,7 +5,7 @@ using VL.Core.CompilerServices;
 
 #pragma warning disable
 
-namespace _LorroZa4MPDMPlayerM1_4_.Main
+namespace _AuRe4MPDMPlayerM1_4_.Main
 {
     public sealed partial class ContentParameters_AeZN32o9W1DOMGW5PqqPmm : VL.Core.PatchedObject<ContentParameters_AeZN32o9W1DOMGW5PqqPmm>, System.IDisposable
     {
