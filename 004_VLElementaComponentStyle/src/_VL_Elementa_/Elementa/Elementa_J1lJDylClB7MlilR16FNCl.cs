@@ -376,7 +376,7 @@ namespace _VL_Elementa_.Elementa
             Manager_C __p_Q6qdXonbBSUN1fPqGhWC30 = this.__p_Q6qdXonbBSUN1fPqGhWC30;
             __p_Q6qdXonbBSUN1fPqGhWC30 = Manager_C.Create(__node_context_p.CreateSubContext("RFpVcPNN2izOKCgwQWWU6Q", "Q6osFocxOIYG9tApNwMF31"));
             RootElementum_C __p_KSLF9SaKadMMkyw3v55KZi = this.__p_KSLF9SaKadMMkyw3v55KZi;
-            __p_KSLF9SaKadMMkyw3v55KZi = RootElementum_C.Create(__node_context_p.CreateSubContext("RFpVcPNN2izOKCgwQWWU6Q", "KSIR6HjFyhGBbbp0d64HBm"), Sequence._Operations_.CreateDefault<IComponent_I>(), false, true);
+            __p_KSLF9SaKadMMkyw3v55KZi = RootElementum_C.Create(__node_context_p.CreateSubContext("RFpVcPNN2izOKCgwQWWU6Q", "KSIR6HjFyhGBbbp0d64HBm"), _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<IComponent_I>(), false, true);
             IElementum_I rootElementum_p = __p_KSLF9SaKadMMkyw3v55KZi;
             __p_Q6qdXonbBSUN1fPqGhWC30 = __p_Q6qdXonbBSUN1fPqGhWC30.SetRootElementum(rootElementum_p);
             Manager_C managerNew_p = __p_Q6qdXonbBSUN1fPqGhWC30.SetMe(__p_Q6qdXonbBSUN1fPqGhWC30);

@@ -24,6 +24,10 @@ namespace VL.Core.CompilerServices
     {
         public SmellAttribute(SymbolSmell smell) => Smell = smell;
         public SymbolSmell Smell { get; }
+        public SmellAttribute()
+        {
+        }
+        public SymbolSmell Value { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
@@ -31,6 +35,10 @@ namespace VL.Core.CompilerServices
     {
         public ShowCategoryAttribute(bool show) => Show = show;
         public bool Show { get; }
+        public ShowCategoryAttribute()
+        {
+        }
+        public bool Value { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
