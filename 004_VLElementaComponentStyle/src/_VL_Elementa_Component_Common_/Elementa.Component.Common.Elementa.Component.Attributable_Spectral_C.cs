@@ -5,7 +5,6 @@ using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 
 using _CoreLibBasics_.Primitive;
-using _CoreLibBasics_.Spectral;
 
 namespace _VL_Elementa_Component_Common_
 {

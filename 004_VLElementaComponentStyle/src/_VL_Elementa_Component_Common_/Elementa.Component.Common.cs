@@ -17,7 +17,6 @@ using Stride.Core.Mathematics;
 using VL.Lib.Animation;
 using ExCSS;
 using SkiaSharp;
-using SkiaSharp.Extended.Svg;
 using VL.Skia;
 #endregion Usings
 namespace _VL_Elementa_Component_Common_

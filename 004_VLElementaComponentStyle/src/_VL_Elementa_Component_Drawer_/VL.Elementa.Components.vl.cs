@@ -9,10 +9,7 @@ namespace _VL_Elementa_Component_Drawer_
 	using global::VL.Core.Diagnostics;
 	using global::VL.Model;
 	using global::VL.Core;
-	using global::VL.Lib.IO.Serialization;
-	using global::VL.IO;
 	using global::VL.Lib.Reactive;
-	using global::VL.IO.OpenSoundControl;
 	using global::VL.Core.Import;
 	using global::VL.Core.CompilerServices;
 	using global::VL.AppServices.CompilerServices;

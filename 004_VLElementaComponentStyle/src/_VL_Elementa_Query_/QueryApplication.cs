@@ -2,10 +2,8 @@ using System;
 
 using VL.Lib.Animation;
 using VL.Lib.Basics;
-using VL.Lib.Basics.Intrinsics;
 using VL.Lib.Collections;
 using VL.Core;
-using VL.Core.CompilerServices.Resources;
 using _VL_Elementa_Core_.Elementa.Core;
 using _VL_Elementa_Query_.Elementa.Query.Validation;
 

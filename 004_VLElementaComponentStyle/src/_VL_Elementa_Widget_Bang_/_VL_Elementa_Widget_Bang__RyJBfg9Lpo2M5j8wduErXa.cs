@@ -9,10 +9,7 @@ using _VL_Elementa_Layout_;
 using _CoreLibBasics_.Primitive;
 using _CoreLibBasics_.Math;
 using _VL_Elementa_Component_Hoverable_;
-using _VL_Elementa_Provider_;
-using _VL_Elementa_Component_Window_;
 using _VL_Elementa_Component_Common_;
-using _VL_Elementa_Widget_;
 
 namespace _VL_Elementa_Widget_Bang_
 {

@@ -11,7 +11,6 @@ using VL.Lib.Collections;
 
 using _CoreLibBasics_ = global::VL.Core.Lib.Basics;
 
-using System.Text.Json.Serialization;
 using VL.Core.Import;
 
 #pragma warning disable 108 // Hides inherited member.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Details;
 using VL.Core.Import;
 using VL.Core.Reactive;
 using VL.Lib.Basics.Resources;

@@ -4,10 +4,7 @@ namespace Stride.Core.DataSerializers
     using System.Runtime.CompilerServices;
     using System.Reflection;
     using Stride.Core;
-    using Stride.Core.Storage;
     using Stride.Core.Reflection;
-    using Stride.Core.Annotations;
-    using Stride.Core.IO;
     using Stride.Core.Serialization;
     using global::System.Runtime.CompilerServices;
 

@@ -8,7 +8,6 @@ using _CoreLibBasics_.Primitive;
 using _CoreLibBasics_.Primitive.Object;
 using _CoreLibBasics_.System;
 using _CoreLibBasics_.Text;
-using _VL_CoreLib_IO_.IO;
 using _VL_Elementa_Component_Style_.Elementa.Component.Processor;
 using _VL_Elementa_Core_.Elementa.Core;
 using _VL_Reactive_.Reactive;

@@ -2,7 +2,6 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component
 {
     using System;
     using System.Collections.Immutable;
-    using System.Text.Json.Nodes;
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Lib.IO.Notifications;

@@ -5,19 +5,13 @@ using VL.Lib;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Animation;
-using VL.Lib.Basics.Fenceable;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Video;
 using VL.Lib.Basics.Resources;
 using VL.Lib.IO.Notifications;
-using VL.Lib.Model;
-using VL.Lib.ModelReduction;
-using VL.Lib.Mutables;
 using VL.Lib.Reactive;
 using VL.Lib.Serialization;
-using VL.Lib.Texts;
 using VL.Lib.Collections;
-using VL.Lib.Collections.Dataflow;
 namespace _VL_Elementa_Component_Drawer_.Elementa.Component
 {
 	[Serializable]

@@ -14,7 +14,6 @@ using VL.Core.CompilerServices;
 using VL.Core.Reactive;
 using VL.Lib.Animation;
 using VL.Lib.Basics.Imaging;
-using VL.Lib.Collections.TensorOperators;
 using VL.Lib.Mathematics;
 using VL.Lib.Reactive;
 using VL.Lib.IO;

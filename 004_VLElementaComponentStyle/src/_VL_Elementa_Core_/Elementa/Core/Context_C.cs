@@ -23,8 +23,6 @@ using VL.Core.Diagnostics;
 using VL.Core.Import;
 using VL.Core.Reactive;
 using VL.Core.Serialization;
-using VL.Core.IO;
-using VL.Core.Live;
 using VL.Core.Utils;
 using VL.Lib.Animation;
 using VL.Lib.Basics.Resources;
@@ -34,7 +32,6 @@ using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
 using VL.Lib.Mathematics;
 using VL.Lib.Reactive;
-using VL.Lib.Skia;
 using VL.Lib.Text;
 
 #pragma warning restore
@@ -49,7 +46,6 @@ namespace _VL_Elementa_Core_.Elementa.Core
     using KeyboardState_C = _VL_Elementa_Core_.Elementa.Core.Device.KeyboardState_C;
     using CommandSubject = System.Reactive.Subjects.Subject<string>;
     using VL.Skia;
-    using SkiaSharp.Extended.Svg;
     using OverlayManager_C = _VL_Elementa_Core_.Elementa.Overlay.OverlayManager_C;
     
     /// <summary>

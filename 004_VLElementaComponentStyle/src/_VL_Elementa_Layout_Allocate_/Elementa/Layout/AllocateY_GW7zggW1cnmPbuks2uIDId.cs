@@ -6,7 +6,6 @@ namespace _VL_Elementa_Layout_Allocate_.Elementa.Layout
     using global::System.Runtime.CompilerServices;
     using global::VL.AppServices;
     using global::VL.Core;
-    using global::VL.Core.Collections;
     using global::VL.Core.CompilerServices;
     using global::VL.Lang;
     using global::VL.Lib.Animation;
@@ -15,7 +14,6 @@ namespace _VL_Elementa_Layout_Allocate_.Elementa.Layout
     using global::VL.Lib.Control;
     using global::VL.Lib.Mathematics;
     using global::VL.Lib.Reactive;
-    using global::VL.Lib.Rendering;
     using global::VL.Lib.Text;
     using global::VL.Model;
     using global::VL.Skia;

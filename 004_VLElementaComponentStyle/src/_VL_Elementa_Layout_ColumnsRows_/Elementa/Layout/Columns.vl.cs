@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Logging;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Collections;
 

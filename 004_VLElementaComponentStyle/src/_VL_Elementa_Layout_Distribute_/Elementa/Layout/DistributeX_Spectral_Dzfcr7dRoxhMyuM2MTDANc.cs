@@ -7,7 +7,6 @@ using ObjectTable = System.Runtime.CompilerServices.ConditionalWeakTable<VL.Core
 using VL.Lib.Mathematics;
 using System.Collections.Generic;
 using VL.Core.CompilerServices;
-using VL.Lib._2D;
 using Elementa;
 
 namespace _VL_Elementa_Layout_Distribute_.Elementa.Layout

@@ -12,16 +12,11 @@ using global::VL.Core.Utils;
 using global::VL.Lib.Basics.Imaging; 
 using global::VL.Lib.Basics.Resources; 
 using global::VL.Lib.Collections; 
-using global::VL.Lib.Commands; 
 using global::VL.Lib.Control; 
-using global::VL.Lib.Devices; 
 using global::VL.Lib.IO; 
 using global::VL.Lib.IO.Notifications; 
 using global::VL.Lib.Mathematics; 
-using global::VL.Lib.OS; 
-using global::VL.Lib.Raw; 
 using global::VL.Lib.Text; 
-using global::VL.Serialization.Raw; 
 using global::VL.Skia; 
 using global::Stride.Core.Mathematics; 
 

@@ -21,7 +21,6 @@ using Elementa;
 using _VL_Elementa_Component_Layout_.Elementa.Component.Layout;
 using _VL_Elementa_Layout_.Elementa.Layout;
 using _VL_Elementa_Component_Common_.Elementa.Component;
-using _VL_Elementa_Component_Common_.Elementa.Component.CommonTrait;
 using _VL_Elementa_Core_.Elementa.Core;
 using _CoreLibBasics_.Primitive;
 using System.Collections.Immutable;

@@ -19,9 +19,7 @@ namespace _VL_Elementa_Layout_Group_.Elementa.Layout
     using global::System.Runtime.InteropServices;
     using VL.Lib.Animation;
     using VL.Lib.Basics.Video;
-    using VL.Lib.Basics.Audio;
     using global::System.Reactive.Linq;
-    using VL.Lib.Audio;
     
     
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=137815u, DocumentId="OmrNZeDWrZLMQzCD9WFoyP", PersistentId="RNb9XVoskguAvDCdtp2OVt", Name="Group")]

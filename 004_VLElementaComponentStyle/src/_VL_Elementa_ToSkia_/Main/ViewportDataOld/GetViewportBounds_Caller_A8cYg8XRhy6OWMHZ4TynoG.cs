@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using VL.Lib.Animation;
 using VL.Lib.Basics;
-using VL.Lib.Basics.Intrinsics;
 using VL.Lib.Collections;
 using VL.Core;
 using SkiaSharp;

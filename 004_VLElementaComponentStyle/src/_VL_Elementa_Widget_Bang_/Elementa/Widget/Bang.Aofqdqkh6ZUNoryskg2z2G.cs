@@ -4,7 +4,6 @@ namespace _VL_Elementa_Widget_Bang_.Elementa.Widget
     using VL.Lib.Animation;
     using VL.Lib.Basics.Resources;
     using VL.Lib.Collections;
-    using VL.Lib.Collections.Observable;
     using VL.Lib.Mathematics;
     using System;
     using Stride.Core.Mathematics;

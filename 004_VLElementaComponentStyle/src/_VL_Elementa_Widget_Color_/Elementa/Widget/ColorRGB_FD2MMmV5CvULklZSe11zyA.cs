@@ -19,7 +19,6 @@ using VL.Lib.Mathematics;
 using VL.Lib.Reactive;
 using VL.Lib.Animation;
 using VL.Lib.IO;
-using VL.Lib.IO.OSC;
 using Elementa;
 using Stride.Core.Mathematics;
 using VL.Lib.Basics.Imaging;

@@ -29,7 +29,6 @@ namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
     using _VL_Skia_.Graphics.Skia.Layers;
     using _VL_Elementa_Component_Common_.Elementa.Component;
     using _VL_Elementa_Component_Common_.Elementa.Component.ValueProperty;
-    using _VL_Collections_.Collections.Generic.IReadOnlyDictionary;
     using _CoreLibBasics_._2D.Rectangle;
     using _CoreLibBasics_._2D.Vector2;
     using _VL_Elementa_Component_Style_.Elementa.Component;

@@ -2,7 +2,6 @@ using _VL_Collections_;
 using _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable;
 using _VL_Elementa_Component_Style_.Elementa.Component.Property;
 using _VL_Elementa_Component_Style_.Elementa.Component.Utils;
-using _VL_Elementa_Component_Style_.Elementa.Style;
 using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Core;
 using _VL_Elementa_Utils_.Elementa.Utils;

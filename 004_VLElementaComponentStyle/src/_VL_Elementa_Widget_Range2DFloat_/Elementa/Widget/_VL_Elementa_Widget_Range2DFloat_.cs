@@ -11,7 +11,6 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Collections;
 using VL.Lib.Mathematics;
-using _VL_Elementa_Framework_.Elementa.Spectral;
 
 #pragma warning disable VL1105 // Missing [SelectionParameter] attribute for input pin
 #pragma warning disable VL2003 // Not all code paths return a value

@@ -9,7 +9,6 @@ using VL.AppServices;
 using VL.AppServices.CompilerServices;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
-using VL.Lib.Animations;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Video;

@@ -10,7 +10,6 @@ using VL.Core.CompilerServices;
 using VL.Lib.Mathematics;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
-using _VL_Elementa_Component_Style_.Elementa.Component.Drawer;
 using _VL_Elementa_Widget_Slider2D_.Elementa.Widget.Slider2D_Spectral;
 
 #pragma warning disable 1591

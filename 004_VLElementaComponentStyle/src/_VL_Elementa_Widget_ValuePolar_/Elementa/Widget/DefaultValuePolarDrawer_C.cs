@@ -4,7 +4,6 @@ using System.Collections.Immutable;
 using System.Linq;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lib.Basics.Runtime;
 using VL.Lib.Collections;
 using Stride.Core.Mathematics;
 using VL.Lib.Mathematics;

@@ -13,8 +13,6 @@ using SkiaSharp;
 using Elementa;
 using _VL_Elementa_Core_.Elementa.Core;
 using _VL_Elementa_Core_.Elementa.Component;
-using _VL_Elementa_Widget_Spectral_C_._VL_Elementa_Widget_Spectral_;
-using _VL_Elementa_Widget_Spectral_.Elementa.Widget;
 
 namespace _VL_Elementa_Widget_Value_.Elementa.Widget
 {

@@ -87,6 +87,19 @@ namespace VL.AppServices.CompilerServices.Intrinsics
                         CompilationHelper.ShieldedDisposeForManagedFields(previous[i]);
                 return new ImmutableLifetimeManager(Spread.Create(current.ToArray()));
             }
+
+            /// <summary>
+            /// Drops the state of the iteration that was handed out or added last: it is not kept
+            /// for the next frame, and it is disposed.
+            /// </summary>
+            public void Remove()
+            {
+                if (current.Count == 0)
+                    return;
+                var state = current[current.Count - 1];
+                current.RemoveAt(current.Count - 1);
+                CompilationHelper.ShieldedDisposeForManagedFields(state);
+            }
         }
     }
 }

@@ -1,13 +1,10 @@
 namespace VL.Elementa.Component.Utils
 {
     using System;
-    using VL.Elementa.Core;
-    using VL.Elementa.Query.Validation;
     using global::VL.Core;
     using global::VL.Core.CompilerServices;
     using global::VL.AppServices;
     using global::VL.AppServices.CompilerServices;
-    using VL.Elementa.Component.Property;
 
     /// <summary>
     /// Utility patch with setters for a standard set of 'Background' properties that can be combined under a single node and a single selector.

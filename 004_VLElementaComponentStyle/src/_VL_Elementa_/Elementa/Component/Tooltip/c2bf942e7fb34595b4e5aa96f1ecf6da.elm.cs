@@ -1,7 +1,6 @@
 using _VL_Elementa_.Elementa.Overlay;
 using _VL_Elementa_Component_Hoverable_.Elementa.Component;
 using _VL_Elementa_Component_Layout_.Elementa.Component;
-using _VL_Elementa_Component_State_.Elementa.Component;
 using _VL_Elementa_Component_Taskable_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Core;
 using _VL_Elementa_Core_.Elementa.Core.Device;
@@ -33,18 +32,12 @@ using VL.Lib.Animation;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using VL.Lib.Collections.Dynamic;
 using VL.Lib.Control;
-using VL.Lib.Devices.HID;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
-using VL.Lib.IO.OSC;
-using VL.Lib.IO.Serialization;
 using VL.Lib.Mathematics;
 using VL.Lib.Reflection;
-using VL.Lib.Reflection.Infos;
 using VL.Lib.Text;
-using VL.Lib.Text.Json;
 using VL.Skia;
 namespace _VL_Elementa_.Elementa.Component.Tooltip
 {

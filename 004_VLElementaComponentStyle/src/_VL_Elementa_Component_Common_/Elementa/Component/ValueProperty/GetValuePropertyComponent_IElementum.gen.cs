@@ -8,17 +8,13 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component.ValueProperty
     using VL.Core.CompilerServices;
     using VL.AppServices.CompilerServices;
     using VL.Lib.Collections;
-    using VL.Lib.Collections.Reactive;
     using CoreLibBasics;
     using CoreLibBasics.Choose;
     #region PinDirection.FromNode
     using _VL_Elementa_Core_.Elementa.Core;
     #endregion PinDirection.FromNode
-    using _Components_;
     #region PinDirection.FromNode
     using _CoreLibBasics_.Primitive;
-    using _CoreLibBasics_.Binding;
-    using _CoreLibBasics_.Choose.Choose;
     #endregion PinDirection.FromNode
     using _VL_Elementa_Core_.Elementa.Component;
 

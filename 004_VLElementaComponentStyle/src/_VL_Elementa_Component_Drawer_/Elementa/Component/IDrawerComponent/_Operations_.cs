@@ -3,7 +3,6 @@ using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 
 using _CoreLibBasics_.Primitive;
-using _CoreLibBasics_.Spectral;
 
 using VL.Core.CompilerServices;
 using _VL_Skia_.Graphics.Skia.Layer;

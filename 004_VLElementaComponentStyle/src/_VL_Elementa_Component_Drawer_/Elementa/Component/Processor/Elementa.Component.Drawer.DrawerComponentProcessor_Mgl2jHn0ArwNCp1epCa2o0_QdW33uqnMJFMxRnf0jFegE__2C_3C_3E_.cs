@@ -6,7 +6,6 @@ using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 
 using _CoreLibBasics_.Primitive;
-using _CoreLibBasics_.Spectral;
 
 namespace _VL_Elementa_Component_Drawer_.Elementa.Component.Processor
 {

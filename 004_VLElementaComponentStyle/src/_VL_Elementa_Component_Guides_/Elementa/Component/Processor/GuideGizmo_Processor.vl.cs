@@ -1,7 +1,6 @@
 using ExCSS;
 using Stride.Core.Mathematics;
 using SkiaSharp;
-using SkiaSharp.Extended.Svg;
 using System;
 using System.Buffers;
 using System.Collections.Concurrent;
@@ -14,7 +13,6 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Runtime.CompilerServices;
-using System.Threading.Channels;
 using System.Windows.Forms;
 using VL.Core;
 using VL.Core.CompilerServices;

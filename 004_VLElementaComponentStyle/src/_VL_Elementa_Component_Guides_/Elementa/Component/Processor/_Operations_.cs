@@ -20,7 +20,6 @@ namespace _VL_Elementa_Component_Guides_.Elementa.Component.Processor
   using global::VL.Lib.Basics.Resources;
   using global::VL.Lib.Collections;
   using global::VL.Lib.Control;
-  using global::VL.Lib.Digest;
   using global::VL.Lib.IO;
   using global::VL.Lib.IO.Notifications;
   using global::VL.Lib.Reactive;
@@ -31,9 +30,7 @@ namespace _VL_Elementa_Component_Guides_.Elementa.Component.Processor
   using _CoreLibBasics_._2D.Vector2;
   using _VL_Collections_.Collections.Builder.SpreadBuilder;
   using _VL_Elementa_Core_.Elementa.Core;
-  using _VL_Elementa_Displays_Panels_.Elementa.Displays.Panels;
   using _VL_Elementa_Layout_.Elementa.Layout;
-  using _VL_Elementa_Graphics_Shaders_.Elementa.Graphics.Shaders;
 
   public static class _Operations_
   {

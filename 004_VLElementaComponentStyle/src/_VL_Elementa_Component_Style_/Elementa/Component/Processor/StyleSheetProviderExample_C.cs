@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using VL.Core;
 using VL.Lib.Basics.Resources;
-using Elementa.Core;
-using Elementa.Visual;
-using Elementa.Visual.Core;
 
 namespace _VL_Elementa_Component_Style_.Elementa.Component.Processor
 {

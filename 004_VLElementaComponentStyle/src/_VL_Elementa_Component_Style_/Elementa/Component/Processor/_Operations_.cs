@@ -1,8 +1,5 @@
 using VL.Core;
 using VL.Lib.Basics.Resources;
-using Elementa.Core;
-using Elementa.Visual;
-using Elementa.Visual.Core;
 
 namespace _VL_Elementa_Component_Style_.Elementa.Component.Processor
 {

@@ -8,7 +8,6 @@ using VL.Core.Utils;
 using VL.AppServices.CompilerServices;
 using Stride.Core.Mathematics;
 using VL.Core.Commands;
-using VL.IO.OSC;
 using VL.Skia;
 using _VL_Elementa_Core_.Elementa.Core;
 using QueryValidation = _VL_Elementa_Query_.Elementa.Query.Validation;

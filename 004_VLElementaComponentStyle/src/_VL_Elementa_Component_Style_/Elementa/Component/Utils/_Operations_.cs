@@ -9,7 +9,6 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
     using System.Reactive.Subjects;
     using VL.Core;
     using VL.Lang;
-    using VL.Lang.PlatformInterop;
     using global::Elementa;
     
     /// <summary>

@@ -13,9 +13,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using VL.AppServices;
-using VL.AppServices.Commands;
 using VL.Core;
-using VL.Core.ComponentModel;
 using VL.Core.Diagnostics;
 using VL.Core.Import;
 using VL.Core.Reflection;
@@ -26,7 +24,6 @@ using VL.Lib.Collections;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
 using VL.Lib.Mathematics;
-using VL.Lib.Model;
 using VL.Lib.Text;
 using VL.Skia;
 

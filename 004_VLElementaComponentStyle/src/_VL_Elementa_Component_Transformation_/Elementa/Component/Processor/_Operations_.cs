@@ -11,7 +11,6 @@ using VL.Core.CompilerServices;
 using VL.Lib.Collections;
 using VL.Skia;
 using _CoreLibBasics_;
-using _VL_Elementa_Component_Base_;
 using _VL_Elementa_Component_Layout_;
 using _VL_Elementa_Component_Transformation_;
 using _VL_Elementa_Core_;

@@ -164,7 +164,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Device
             __p_VAyLaUj7lgfL6JscfJFrh7 = other.__p_VAyLaUj7lgfL6JscfJFrh7;
         }
 
-        protected override IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
+        protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
             return __WITH__(
                         CompilationHelper.GetValueOrExisting(values, nameof(__p_EM2bVriZvP4PPsilKHzD3B), ref __p_EM2bVriZvP4PPsilKHzD3B),

@@ -5,7 +5,6 @@
 #nullable enable
 using global::System;
 using global::System.Collections.Generic;
-using global::System.Text.Json.Serialization;
 using global::VL.Core;
 using global::VL.Core.CompilerServices;
 using global::VL.Core.Commands;

@@ -183,7 +183,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.IElementum
         {
         }
         
-        protected override IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values)
+        protected override VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
             return __WITH__();
         }

@@ -173,7 +173,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.IElementum
             this.__cache_FrlliSCjC70O8ZdgXOLkUk = other.__cache_FrlliSCjC70O8ZdgXOLkUk;
         }
         
-        protected override IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values)
+        protected override VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
             return __WITH__(CompilationHelper.GetValueOrExisting(values, "Active_States", ref Active_States), CompilationHelper.GetValueOrExisting(values, "__cache_FrlliSCjC70O8ZdgXOLkUk", ref __cache_FrlliSCjC70O8ZdgXOLkUk));
         }

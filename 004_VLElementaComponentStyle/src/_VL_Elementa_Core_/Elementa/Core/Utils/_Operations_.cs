@@ -1,6 +1,5 @@
 using Stride.Core.Mathematics;
 using VL.Core;
-using VL.Lang.PublicAPI;
 using VL.Model;
 using _VL_Elementa_Core_.Elementa.Core.Device;
 

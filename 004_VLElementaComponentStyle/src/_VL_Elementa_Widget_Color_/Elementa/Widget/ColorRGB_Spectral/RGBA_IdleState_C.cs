@@ -17,7 +17,6 @@ using VL.Core.Import;
 using VL.Lib.Collections;
 using Stride.Core;
 using System.Runtime.CompilerServices;
-using VL.Serialization;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
 

@@ -13,7 +13,6 @@ namespace _VL_Elementa_Widget_IntegerPolarUpDown_.Elementa.Widget.IntegerPolarUp
     using global::System.Windows.Forms;
     using global::Stride.Core.Mathematics;
     using global::SkiaSharp;
-    using global::SkiaSharp.Extended.Svg;
     using global::VL.Core;
     using global::VL.Core.CompilerServices;
     using global::VL.Core.Commands;
@@ -26,7 +25,6 @@ namespace _VL_Elementa_Widget_IntegerPolarUpDown_.Elementa.Widget.IntegerPolarUp
     using global::VL.Lib.Basics.Resources;
     using global::VL.Lib.Basics.Video;
     using global::VL.Lib.Basics.Imaging;
-    using global::VL.CoreLib;
     using global::VL.Skia;
     using global::VL.Skia.Egl;
     using global::_CoreLibBasics_.Primitive;

@@ -15,8 +15,6 @@ namespace _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_Spectra
     using _VL_Elementa_Component_Common_;
     using _CoreLibBasics_.Primitive;
     using _CoreLibBasics_;
-    using _VL_Elementa_Component_Numeric_.Elementa.Component;
-    using _VL_Elementa_Component_Numeric_;
     using _CoreLibBasics_.Control;
     using _VL_Skia_.Graphics.Skia;
     using _VL_Skia_;

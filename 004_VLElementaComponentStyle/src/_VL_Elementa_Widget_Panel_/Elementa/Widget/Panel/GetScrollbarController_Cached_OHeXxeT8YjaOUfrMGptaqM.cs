@@ -10,13 +10,10 @@ using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.Control;
-using VL.Lib.Devices;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
-using VL.Lib.IO.Video;
 using VL.Lib.Mathematics;
 using VL.Lib.Reactive;
-using VL.Lib.Mathematics.Primitives;
 using VL.Core.CompilerServices;
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reactive.Linq;
-using VL.Lib.Basics.Collections;
 
 namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel
 {

@@ -23,7 +23,6 @@ using VL.Lib.IO.Notifications;
 using VL.Skia;
 using System.Collections.Concurrent;
 using _VL_Skia_;
-using _VL_Elementa_Component_Path_;
 using _VL_Elementa_Component_Common_;
 using _VL_Elementa_Component_Common_.Elementa.Component;
 using _VL_Elementa_Component_Focus_;

@@ -20,7 +20,6 @@ using _VL_Skia_.Graphics.Skia;
 using _CoreLibBasics_._2D;
 using _CoreLibBasics_.Math.Ranges;
 using _VL_Elementa_Component_Common_.Elementa.Component;
-using _VL_Elementa_Component_Common_.Elementa.Component.TraversableProperty;
 using _CoreLibBasics_.Animation.FrameBased;
 using _CoreLibBasics_.Control;
 

@@ -15,7 +15,6 @@ using _CoreLibBasics_.Animation.FrameBased;
 using _CoreLibBasics_.Control;
 using _VL_Elementa_Core_.Elementa.Core;
 using _VL_Elementa_Component_Common_.Elementa.Component;
-using _VL_Elementa_Component_Input_.Elementa.Component;
 using _VL_Elementa_Component_Layout_.Elementa.Component;
 
 namespace _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget.Range2D_Spectral {

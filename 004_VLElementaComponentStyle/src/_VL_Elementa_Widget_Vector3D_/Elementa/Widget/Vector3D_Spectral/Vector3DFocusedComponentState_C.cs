@@ -2,7 +2,6 @@ using System;
 using System.Collections.Immutable;
 using VL.Lib.Basics.Resources;
 using VL.Core;
-using VL.Lib.Basics.Dispatching;
 using _CoreLibBasics_ = VL.Stride.Lib.Basics;
 using _VL_Serialization_Raw_ = VL.Lib.Serialization.Raw;
 using _VL_Serialization_FSPickler_ = VL.Lib.Serialization.FSPickler;

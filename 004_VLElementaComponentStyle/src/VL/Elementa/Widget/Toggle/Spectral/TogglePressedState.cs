@@ -2,10 +2,6 @@ using System;
 
 namespace VL.Elementa.Widget.Toggle.Spectral
 {
-    using global::Elementa.Core;
-    using global::Elementa.Core.Device;
-    using global::Elementa.Core.Helper;
-    using global::Primitive;
     using VL.Core;
     using VL.Lib.IO.Notifications;
     using VL.Skia;

@@ -20,7 +20,6 @@ namespace _VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesProc
   using global::VL.Lib.Basics.Resources;
   using global::VL.Lib.Collections;
   using global::VL.Lib.Control;
-  using global::VL.Lib.Digest;
   using global::VL.Lib.IO;
   using global::VL.Lib.IO.Notifications;
   using global::VL.Lib.Reactive;

@@ -7,7 +7,6 @@ using VL.Core.CompilerServices;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Mathematics;
-using VL.Core.DependencyInjection;
 using VL.Core.Reactive;
 using _CoreLibBasics_ = global::VL.CoreLib.Basics;
 using _VL_Elementa_Core_ = global::VL.Elementa.Core;

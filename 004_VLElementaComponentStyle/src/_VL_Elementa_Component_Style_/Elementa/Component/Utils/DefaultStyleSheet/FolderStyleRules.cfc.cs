@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using VL.Lib.Basics.Resources;
 using VL.Core;
 using _VL_Elementa_Component_Style_.Elementa.Component.Property;
-using _VL_Elementa_Comp_HG5KFkkGxFOHTJgxCmiExS.Elementa.Component.Style.Node;
 
 
 namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleSheet

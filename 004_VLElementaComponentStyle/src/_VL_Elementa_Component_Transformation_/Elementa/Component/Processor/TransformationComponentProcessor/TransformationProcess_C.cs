@@ -16,7 +16,6 @@ using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.Reactive;
 using VL.Lib.Animation;
-using VL.Lib.Animation.Spring;
 
 using Stride.Core.Mathematics;
 using SkiaSharp;

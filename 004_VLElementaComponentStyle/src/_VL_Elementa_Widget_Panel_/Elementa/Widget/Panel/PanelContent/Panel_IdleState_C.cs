@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using _VL_Elementa_Core_.Elementa.Core;
-using VL.Lib.Animations;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;

@@ -12,7 +12,6 @@ using VL.Core.CompilerServices;
 using VL.Lib.Animation;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using VL.Lib.Devices;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
 using VL.Lib.Mathematics;
