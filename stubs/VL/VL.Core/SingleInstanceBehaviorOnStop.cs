@@ -1,5 +1,5 @@
-// Stand-in for VL.Core.SingleInstanceBehaviorOnStop: what the SingleInstance node does with the
-// instance it holds when a new one replaces it: dispose it, or keep it alive (leave it be).
+// Stand-in for VL.Core.SingleInstanceBehaviorOnStop: what happens to a single instance when the
+// app that made it stops: it is disposed, or kept for the next start.
 namespace VL.Core
 {
     public enum SingleInstanceBehaviorOnStop

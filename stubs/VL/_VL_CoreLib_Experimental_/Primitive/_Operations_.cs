@@ -1,9 +1,8 @@
-// Stand-in for _VL_CoreLib_Experimental_.Primitive._Operations_ (the SingleInstance node): one
-// value per call site (the factory delegate's method) and app host. The factory runs on the first
-// call and again whenever Update is true; in between the held value is handed out.
+// Stand-in for the CoreLib's experimental SingleInstance node
+// (_VL_CoreLib_Experimental_.Primitive._Operations_): one instance of a type per app host, made
+// by the first caller and shared by all; force new replaces it.
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Runtime.CompilerServices;
 using VL.Core;
 
@@ -11,25 +10,26 @@ namespace _VL_CoreLib_Experimental_.Primitive
 {
     public static partial class _Operations_
     {
-        static readonly ConditionalWeakTable<AppHost, Dictionary<MethodInfo, object>> s_instances = new ConditionalWeakTable<AppHost, Dictionary<MethodInfo, object>>();
+        static readonly ConditionalWeakTable<AppHost, Dictionary<Type, object>> s_instances = new ConditionalWeakTable<AppHost, Dictionary<Type, object>>();
 
-        public static void SingleInstance<T>(bool Update_In, Func<T> Create_In, SingleInstanceBehaviorOnStop OnStop_In, out T Output_Out)
+        public static void SingleInstance<T>(bool Force_New_Instance_In, Func<T> Create_In, SingleInstanceBehaviorOnStop On_Stop_In, out T Output_Out)
         {
-            var instances = s_instances.GetOrCreateValue(AppHost.CurrentOrGlobal);
+            var instances = s_instances.GetValue(AppHost.CurrentOrGlobal, _ => new Dictionary<Type, object>());
             lock (instances)
             {
-                var held = instances.TryGetValue(Create_In.Method, out var value);
-                if (held && !Update_In)
+                if (!Force_New_Instance_In && instances.TryGetValue(typeof(T), out var existing) && existing is T t)
                 {
-                    Output_Out = (T)value;
+                    Output_Out = t;
                     return;
                 }
-                var created = Create_In();
-                if (held && OnStop_In == SingleInstanceBehaviorOnStop.Dispose && !ReferenceEquals(value, created))
-                    (value as IDisposable)?.Dispose();
-                instances[Create_In.Method] = created;
-                Output_Out = created;
+                if (Force_New_Instance_In && instances.TryGetValue(typeof(T), out var old) && On_Stop_In == SingleInstanceBehaviorOnStop.Dispose)
+                    (old as IDisposable)?.Dispose();
+                Output_Out = Create_In != null ? Create_In() : default;
+                instances[typeof(T)] = Output_Out;
             }
         }
+
+        public static void SingleInstance<T>(bool Force_New_Instance_In, Func<T> Create_In, out T Output_Out)
+            => SingleInstance(Force_New_Instance_In, Create_In, SingleInstanceBehaviorOnStop.Keep, out Output_Out);
     }
 }
