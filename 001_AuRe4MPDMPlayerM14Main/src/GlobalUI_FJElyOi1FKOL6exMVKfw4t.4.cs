@@ -23,7 +23,6 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 251104, DocumentId = "G5UJdbDg747Mp6AAmjFdxS", PersistentId = "FJElyOi1FKOL6exMVKfw4t", Name="GlobalUI")]
     [VL.Core.CompilerServices.Name("GlobalUI")]
     [VL.Core.CompilerServices.Smell(VL.Core.SymbolSmell.Container)]
-    [global::System.Serializable]
     public sealed partial class GlobalUI_FJElyOi1FKOL6exMVKfw4t : VL.Core.PatchedObject<GlobalUI_FJElyOi1FKOL6exMVKfw4t>, System.IDisposable
     {
         [VL.Core.CompilerServices.Smell(VL.Core.SymbolSmell.Container)]

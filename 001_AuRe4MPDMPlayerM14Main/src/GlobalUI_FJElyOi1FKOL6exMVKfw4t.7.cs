@@ -6,7 +6,6 @@ using VL.Core.CompilerServices;
 
 namespace _AuRe4MPDMPlayerM1_4_.Main
 {
-    [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 251104u, DocumentId = "G5UJdbDg747Mp6AAmjFdxS", PersistentId = "FJElyOi1FKOL6exMVKfw4t", Name = "GlobalUI")]
     [VL.Core.CompilerServices.NameAttribute("GlobalUI")]
     [VL.Core.CompilerServices.SmellAttribute(SymbolSmell.Internal)]

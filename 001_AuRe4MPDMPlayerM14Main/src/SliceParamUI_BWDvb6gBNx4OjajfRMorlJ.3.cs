@@ -1,6 +1,5 @@
 namespace _AuRe4MPDMPlayerM1_4_.Main
 {
-    [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 258467u, DocumentId = "G5UJdbDg747Mp6AAmjFdxS", PersistentId = "BWDvb6gBNx4OjajfRMorlJ", Name = "SliceParamUI")]
     [VL.Core.CompilerServices.NameAttribute("SliceParamUI")]
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]

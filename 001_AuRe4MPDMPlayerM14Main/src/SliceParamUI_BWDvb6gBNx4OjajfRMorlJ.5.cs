@@ -41,7 +41,6 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 258467u, DocumentId = "G5UJdbDg747Mp6AAmjFdxS", PersistentId = "BWDvb6gBNx4OjajfRMorlJ", Name = "SliceParamUI")]
     [VL.Core.CompilerServices.NameAttribute("SliceParamUI")]
     [VL.Core.CompilerServices.Smell(VL.Core.SymbolSmell.Internal)]
-    [global::System.Serializable]
     public sealed partial class SliceParamUI_BWDvb6gBNx4OjajfRMorlJ : global::VL.Core.PatchedObject<_AuRe4MPDMPlayerM1_4_.Main.SliceParamUI_BWDvb6gBNx4OjajfRMorlJ>, global::System.IDisposable
     {
         /// <summary>
