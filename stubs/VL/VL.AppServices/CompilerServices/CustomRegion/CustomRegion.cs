@@ -31,8 +31,6 @@ namespace VL.AppServices.CompilerServices.CustomRegion
 
         public IReadOnlyList<object> IncomingLinkValues { get; private set; } = Array.Empty<object>();
 
-        IReadOnlyList<object> ICustomRegion.OutputValues => OutputValues;
-
         public Spread<object> OutputValues
         {
             get => outputValues ?? (outputValues = Spread.Create(outputTypes.Values.Select(DefaultOf).ToArray()));
