@@ -1,14 +1,18 @@
 // Stand-in for VL.AppServices.CompilerServices.CustomRegion.CustomRegion: what a patch hands to a
 // region node (ManageProcess, Try, ...): the region's inputs, incoming links and outputs with
 // their current values, and the delegates that create, update and dispose the patch inside.
-// The region node calls the delegates and stores the patch's outputs in OutputValues.
+// The region node calls the delegates and stores the patch's outputs in OutputValues, or runs
+// the patch through Update (ICustomRegion: Try...). Until the patch has given outputs,
+// OutputValues hold the defaults of the declared output types.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using VL.Core.PublicAPI;
 using VL.Lib.Collections;
 
 namespace VL.AppServices.CompilerServices.CustomRegion
 {
-    public class CustomRegion
+    public class CustomRegion : ICustomRegion, IDisposable
     {
         public int newPatchSymbol;
 
@@ -26,7 +30,13 @@ namespace VL.AppServices.CompilerServices.CustomRegion
 
         public IReadOnlyList<object> IncomingLinkValues { get; private set; } = Array.Empty<object>();
 
-        public Spread<object> OutputValues { get; set; } = Spread<object>.Empty;
+        public Spread<object> OutputValues
+        {
+            get => outputValues ?? Spread.Create(outputs.OrderBy(o => o.Index).Select(o => DefaultOf(o.Type)).ToArray());
+            set => outputValues = value;
+        }
+
+        Spread<object> outputValues;
 
         public IReadOnlyList<(string Name, Type Type, int Index)> Inputs => inputs;
 
@@ -55,5 +65,48 @@ namespace VL.AppServices.CompilerServices.CustomRegion
         public void EndChanges()
         {
         }
+    
+
+        object state;
+        bool created;
+        int createdSymbol;
+
+        IReadOnlyList<object> ICustomRegion.OutputValues => OutputValues;
+
+        /// <summary>Creates the patch inside where needed (anew for a new patch symbol) and updates it once.</summary>
+        public void Update()
+        {
+            if (created && createdSymbol != newPatchSymbol)
+                DisposePatch();
+            if (!created)
+            {
+                created = true;
+                createdSymbol = newPatchSymbol;
+                if (PatchCreator != null)
+                {
+                    PatchCreator(InputValues, out state, out var initialOutputs);
+                    if (initialOutputs != null)
+                        outputValues = initialOutputs;
+                }
+            }
+            if (PatchUpdator != null)
+            {
+                PatchUpdator(state, InputValues, IncomingLinkValues, out state, out var updated);
+                if (updated != null)
+                    outputValues = updated;
+            }
+        }
+
+        void DisposePatch()
+        {
+            if (created)
+                PatchDisposer?.Invoke(state, InputValues);
+            created = false;
+            state = null;
+        }
+
+        public void Dispose() => DisposePatch();
+
+        static object DefaultOf(Type type) => type != null && type.IsValueType ? Activator.CreateInstance(type) : null;
     }
 }
