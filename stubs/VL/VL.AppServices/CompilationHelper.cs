@@ -87,8 +87,11 @@ namespace VL.AppServices
             return max;
         }
 
-        public static TMonad CreateMonadicValue<TMonad, T>(NodeContext context) where TMonad : IMonadicValue<T>, new()
-            => new TMonad();
+        /// <summary>
+        /// A new monadic value: a channel where the patch asks for an IChannel, else a new TMonad.
+        /// </summary>
+        public static TMonad CreateMonadicValue<TMonad, T>(NodeContext context) where TMonad : IMonadicValue<T>
+            => typeof(TMonad) == typeof(VL.Lib.Reactive.IChannel<T>) ? (TMonad)(object)new VL.Lib.Reactive.Channel<T>() : System.Activator.CreateInstance<TMonad>();
 
         public static TMonad SetAndReturn<TMonad, T>(TMonad monad, T value) where TMonad : IMonadicValue<T>
         {

@@ -33,6 +33,9 @@ namespace VL.Core.CompilerServices
     {
         public ShowCategoryAttribute(bool show) => Show = show;
         public bool Show { get; }
+
+        /// <summary>The form generated code writes as ShowCategory(showCategory: ...).</summary>
+        public ShowCategoryAttribute(bool showCategory, bool inherited = false) : this(showCategory) { }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
