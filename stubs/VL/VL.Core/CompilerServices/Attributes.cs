@@ -36,6 +36,7 @@ namespace VL.Core.CompilerServices
 
         /// <summary>The form generated code writes as ShowCategory(showCategory: ...).</summary>
         public ShowCategoryAttribute(bool showCategory, bool inherited = false) : this(showCategory) { }
+        public ShowCategoryAttribute() : this(true) { }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]

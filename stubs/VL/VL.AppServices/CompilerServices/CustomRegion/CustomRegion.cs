@@ -71,8 +71,6 @@ namespace VL.AppServices.CompilerServices.CustomRegion
         bool created;
         int createdSymbol;
 
-        IReadOnlyList<object> ICustomRegion.OutputValues => OutputValues;
-
         /// <summary>Creates the patch inside where needed (anew for a new patch symbol) and updates it once.</summary>
         public void Update()
         {
