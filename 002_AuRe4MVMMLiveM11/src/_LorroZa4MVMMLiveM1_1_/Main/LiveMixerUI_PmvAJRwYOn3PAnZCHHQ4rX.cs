@@ -21,12 +21,12 @@ using _VL_Skia_.Graphics.Skia.IO;
 using _VL_Skia_.Graphics.Skia.Paint;
 using _VL_Stride_Rendering_.Stride.Textures;
 
-namespace _LorroZa4MVMMLiveM1_1_.Main
+namespace _AuRe4MVMMLiveM1_1_.Main
 {
-    public sealed partial class LiveMixerUI_PmvAJRwYOn3PAnZCHHQ4rX : global::VL.Core.PatchedObject<_LorroZa4MVMMLiveM1_1_.Main.LiveMixerUI_PmvAJRwYOn3PAnZCHHQ4rX>, IDisposable
+    public sealed partial class LiveMixerUI_PmvAJRwYOn3PAnZCHHQ4rX : global::VL.Core.PatchedObject<_AuRe4MVMMLiveM1_1_.Main.LiveMixerUI_PmvAJRwYOn3PAnZCHHQ4rX>, IDisposable
     {
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]
-        public _LorroZa4MVMMLiveM1_1_.Main.LiveMixerUI_PmvAJRwYOn3PAnZCHHQ4rX __Create__(global::VL.Core.NodeContext Node_Context)
+        public _AuRe4MVMMLiveM1_1_.Main.LiveMixerUI_PmvAJRwYOn3PAnZCHHQ4rX __Create__(global::VL.Core.NodeContext Node_Context)
         {
             global::VL.Core.NodeContext c = Node_Context;
             // Runs before any of the many sub-nodes are built. If the patch nesting has exhausted
@@ -549,7 +549,7 @@ namespace _LorroZa4MVMMLiveM1_1_.Main
             global::VL.Lib.IO.Path ProjectFolder;
             // overrideParent decides which project path is returned. All four image paths below
             // are built from this one folder.
-            _LorroZa4MVMMLiveM1_2_.Main.GlobalSystemFolder._Operations_.GetProjectPaths(overrideParent, out ProjectFolder);
+            _AuRe4MVMMLiveM1_2_.Main.GlobalSystemFolder._Operations_.GetProjectPaths(overrideParent, out ProjectFolder);
             string projectFolderText;
             _CoreLibBasics_.IO.Path._Operations_.ToString(ProjectFolder, out projectFolderText);
 
@@ -905,7 +905,7 @@ namespace _LorroZa4MVMMLiveM1_1_.Main
             TransitionTime = 0f;
             ControlSelector = 0;
             // The control tuple defaults all five items, in the same order as its type parameters.
-            LiveMixerControls = _CoreLibBasics_.Primitive.Tuple__5_Items._Operations_.CreateDefault<int, bool, int, float, int, _LorroZa4MVMMLiveM1_2_.__AdaptiveImplementations__SdGl60J7EADPZlJQFKYKy5>();
+            LiveMixerControls = _CoreLibBasics_.Primitive.Tuple__5_Items._Operations_.CreateDefault<int, bool, int, float, int, _AuRe4MVMMLiveM1_2_.__AdaptiveImplementations__SdGl60J7EADPZlJQFKYKy5>();
             ProjectsPath = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
             trentesize = 0f;
             SeizeX = 0f;
@@ -920,7 +920,7 @@ namespace _LorroZa4MVMMLiveM1_1_.Main
             ParametersSpread = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<string>>();
             // Both the model and the saved-parameter spreads start empty here. Any previously
             // saved data has to be loaded after construction.
-            PDLiveMixer = _LorroZa4MVMMLiveM1_1_.Main.Models.PDLiveMixerModel_R.CreateDefault();
+            PDLiveMixer = _AuRe4MVMMLiveM1_1_.Main.Models.PDLiveMixerModel_R.CreateDefault();
             SavedMixerParams = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<int>>();
             SavedMixerNames = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<string>>();
             FullScreen = false;

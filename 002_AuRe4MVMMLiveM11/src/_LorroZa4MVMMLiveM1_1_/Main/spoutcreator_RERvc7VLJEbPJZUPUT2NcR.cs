@@ -1,4 +1,4 @@
-namespace _LorroZa4MVMMLiveM1_1_.Main
+namespace _AuRe4MVMMLiveM1_1_.Main
 {
     using _VL_Collections_.Collections;
     using System;
@@ -15,7 +15,7 @@ namespace _LorroZa4MVMMLiveM1_1_.Main
     /// Patch wrapper
     /// </summary>
     [Serializable]
-    [Element(Name="spoutcreator", TracingId=(ulong)17214, PersistentId="RERvc7VLJEbPJZUPUT2NcR", DocumentId="SdGl60J7EADPZlJQFKYKy5")]
+    [Element(Name="spoutcreator", TracingId=(uint)17214, PersistentId="RERvc7VLJEbPJZUPUT2NcR", DocumentId="SdGl60J7EADPZlJQFKYKy5")]
     [Name("spoutcreator")]
     [Smell(SymbolSmell.Internal)]
     public sealed class spoutcreator_RERvc7VLJEbPJZUPUT2NcR : global::VL.Core.PatchedObject<spoutcreator_RERvc7VLJEbPJZUPUT2NcR>, global::System.IDisposable
@@ -25,7 +25,7 @@ namespace _LorroZa4MVMMLiveM1_1_.Main
         [global::System.ThreadStatic()]
         public static spoutcreator_RERvc7VLJEbPJZUPUT2NcR __instanceBeingConstructed__;
         
-        [Element(Name="SpoutConfig", TracingId=(ulong)17218, PersistentId="JkXLNPYnCVFQbBnoJuIBia", DocumentId="SdGl60J7EADPZlJQFKYKy5")]
+        [Element(Name="SpoutConfig", TracingId=(uint)17218, PersistentId="JkXLNPYnCVFQbBnoJuIBia", DocumentId="SdGl60J7EADPZlJQFKYKy5")]
         public Spread<string> SpoutConfig;
         
         [CreateNew()]
@@ -94,7 +94,7 @@ namespace _LorroZa4MVMMLiveM1_1_.Main
                 Spread<string> TMP = Source;
                 if ((AddClipCall != 0))
                 {
-                    _VL_Collections_.Collections.Spread._Operations_.Add<string>(thisSpread:Source, slice:SliceToAdd_In, out TMP);
+                    _VL_Collections_.Collections.Spread._Operations_.Add<string>(Source, SliceToAdd_In, out TMP);
                 }
                 AfterAdd = TMP;
             }
@@ -108,7 +108,7 @@ namespace _LorroZa4MVMMLiveM1_1_.Main
                 Spread<string> ReMove;
                 // Runs after the add, so Index_In counts positions in the list that already holds
                 // SliceToAdd_In. With three entries plus one added, index 3 removes the new entry.
-                _VL_Collections_.Collections.Spread._Operations_.RemoveSliceAt<string>(thisSpread:AfterAdd, index:Index_In, out ReMove);
+                _VL_Collections_.Collections.Spread._Operations_.RemoveSliceAt<string>(AfterAdd, Index_In, out ReMove);
                 AfterRemove = ReMove;
             }
             else
@@ -121,7 +121,7 @@ namespace _LorroZa4MVMMLiveM1_1_.Main
                 Spread<string> SetIt;
                 // Runs after the remove, so Index_In here points into the shortened list. Removing
                 // and setting index 1 of [a, b, c] gives [a, X], where X replaces c rather than b.
-                _VL_Collections_.Collections.Spread._Operations_.SetSlice<string>(thisSpread:AfterRemove, slice:ModifiedSlice_In, index:Index_In, out SetIt);
+                _VL_Collections_.Collections.Spread._Operations_.SetSlice<string>(AfterRemove, ModifiedSlice_In, Index_In, out SetIt);
                 AfterSet = SetIt;
             }
             else
