@@ -89,7 +89,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
         [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Internal)]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "SdGl60J7EADPZlJQFKYKy5", PersistentId = "SnUy7RWR5pDOIMpmshn07P", Name = "Update")]
-        public global::_AuRe4MVMMLiveM1_1_.Main.PTZSENDER_JRY1qUE0IlLPirY4wq8NWG Update(@global::_AuRe4MVMMLiveM1_1_.Main.Models.PDPTZControls_R Input_In, out global::System.Boolean Is_Open_Out)
+        public global::_AuRe4MVMMLiveM1_1_.Main.PTZSENDER_JRY1qUE0IlLPirY4wq8NWG Update(global::_AuRe4MVMMLiveM1_1_.Main.Models.PDPTZControls_R Input_In, out global::System.Boolean Is_Open_Out)
         {
             // The static slots are copied into locals once, so a single Update call sends one
             // consistent address and flag even if the slots change meanwhile.
@@ -177,12 +177,12 @@ namespace _AuRe4MVMMLiveM1_1_.Main
             var __local_71__ = false;
             var __local_72__ = 1259;
             var __local_73__ = true;
-            // Filled through ref by PTZ_UDP.Update and returned as Is_Open_Out; the default false
+            // Filled through out by PTZ_UDP.Update and returned as Is_Open_Out; the default false
             // only lasts until that call writes it.
             var __local_74__ = default(global::System.Boolean);
             // PTZ_UDP.Update may return a different instance, so its result replaces the local
             // copy; the field itself is only written in the branch below.
-            __local_32__ = __local_32__.Update(__local_33__, __local_34__, __local_35__, __local_36__, __local_37__, __local_38__, __local_1__, __local_39__, __local_40__, __local_41__, __local_42__, __local_43__, __local_44__, __local_45__, __local_46__, __local_47__, __local_48__, __local_49__, __local_50__, __local_51__, __local_52__, __local_53__, __local_54__, __local_55__, __local_56__, __local_57__, __local_58__, __local_59__, __local_60__, __local_61__, __local_62__, __local_63__, __local_64__, __local_65__, __local_66__, __local_67__, __local_68__, __local_69__, __local_70__, __local_71__, __local_0__, __local_72__, __local_73__, ref __local_74__);
+            __local_32__ = __local_32__.Update(__local_33__, __local_34__, __local_35__, __local_36__, __local_37__, __local_38__, __local_1__, __local_39__, __local_40__, __local_41__, __local_42__, __local_43__, __local_44__, __local_45__, __local_46__, __local_47__, __local_48__, __local_49__, __local_50__, __local_51__, __local_52__, __local_53__, __local_54__, __local_55__, __local_56__, __local_57__, __local_58__, __local_59__, __local_60__, __local_61__, __local_62__, __local_63__, __local_64__, __local_65__, __local_66__, __local_67__, __local_68__, __local_69__, __local_70__, __local_71__, __local_0__, __local_72__, __local_73__, out __local_74__);
             Is_Open_Out = __local_74__;
             var __result__ = this;
             // In an immutable context this object is never changed in place: it is copied only

@@ -77,7 +77,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
         [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Internal)]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "SdGl60J7EADPZlJQFKYKy5", PersistentId = "MXtODX2BhOlNbr9HPG1YRL", Name = "Update")]
-        public global::_AuRe4MVMMLiveM1_1_.Main.SizeManager_JnqEUCh4MtjOKQi6PGg104 Update(@global::Stride.Core.Mathematics.RectangleF ClientBounds_In, out global::System.Single XSize_Out, out global::System.Single YSize_Out, out global::System.Single HalfX_Out, out global::System.Single QuarteX_Out, out global::System.Single HeightX_Out, out global::System.Single SeizeX_Out, out global::System.Single HalfY_Out, out global::System.Single QuartY_Out, out global::System.Single HeightY_Out, out global::System.Single SeizeY_Out, out global::System.Single trentesize_Out, out global::Stride.Core.Mathematics.Vector2 Size1_Out)
+        public global::_AuRe4MVMMLiveM1_1_.Main.SizeManager_JnqEUCh4MtjOKQi6PGg104 Update(global::Stride.Core.Mathematics.RectangleF ClientBounds_In, out global::System.Single XSize_Out, out global::System.Single YSize_Out, out global::System.Single HalfX_Out, out global::System.Single QuarteX_Out, out global::System.Single HeightX_Out, out global::System.Single SeizeX_Out, out global::System.Single HalfY_Out, out global::System.Single QuartY_Out, out global::System.Single HeightY_Out, out global::System.Single SeizeY_Out, out global::System.Single trentesize_Out, out global::Stride.Core.Mathematics.Vector2 Size1_Out)
         {
             var __node__ = __GetContext__();
             var __input__1__ = ClientBounds;

@@ -14,13 +14,11 @@ using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
 using _AuRe4MVMMLiveM1_1_;
-using VL.Core.Import;
 using CVX = VL.Core.CompilerServices;
 #pragma warning disable CS0219, CS0414, CS0162, CS0169, CS8632
 
 namespace _AuRe4MVMMLiveM1_1_.Main
 {
-    [Serializable]
     [VL.AppServices.CompilerServices.Element(TracingId = 6u, DocumentId="SdGl60J7EADPZlJQFKYKy5", PersistentId="QGYnzasKDgJLIcltR2rQHz", Name="textureReceiver")]
     [Name("textureReceiver")]
     [SmellAttribute((SymbolSmell)8)]

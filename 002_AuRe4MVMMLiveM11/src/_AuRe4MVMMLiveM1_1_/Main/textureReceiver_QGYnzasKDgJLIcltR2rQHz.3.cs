@@ -4,7 +4,6 @@ namespace _AuRe4MVMMLiveM1_1_.Main {
 
     [global::VL.Core.CompilerServices.NameAttribute("textureReceiver")]
     [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Constructor)]
-    [global::System.Serializable]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 6u, DocumentId = "SdGl60J7EADPZlJQFKYKy5", PersistentId = "QGYnzasKDgJLIcltR2rQHz", Name = "textureReceiver")]
     public sealed partial class textureReceiver_QGYnzasKDgJLIcltR2rQHz : global::VL.Core.PatchedObject<textureReceiver_QGYnzasKDgJLIcltR2rQHz>, global::System.IDisposable {
         /// <summary>
@@ -73,8 +72,8 @@ namespace _AuRe4MVMMLiveM1_1_.Main {
             MixerControlsLiveValues = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
             // Two separate spoutcreator instances are created here and again further below; each
             // owns its own sender and is disposed on its own.
-            __p_PgS5vbZgPTCMVx2biTn62M = new global::_AuRe4MVMMLiveM1_1_.Patches.spoutcreator_RERvc7VLJEbPJZUPUT2NcR();
-            __p_MQrr5r4n6wdL5JSEX3D33d = new global::_AuRe4MVMMLiveM1_1_.Patches.internalTextures_VyYAcDNDMDDOzOpyqNhbAm();
+            __p_PgS5vbZgPTCMVx2biTn62M = global::_AuRe4MVMMLiveM1_1_.Main.spoutcreator_RERvc7VLJEbPJZUPUT2NcR.CreateDefault();
+            __p_MQrr5r4n6wdL5JSEX3D33d = global::_AuRe4MVMMLiveM1_1_.Main.internalTextures_VyYAcDNDMDDOzOpyqNhbAm.CreateDefault();
             __p_Rmt6Djdk2eZN8gthgRnqwP = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
             __loop_HlzP5Re869BNaaVimw2WZx = default;
             __cp_R90xnssjulrPHxGWBDyZKW = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Graphics.Texture>();
@@ -84,7 +83,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main {
             __p_HYcp04aTdBIMpir0NdG4et = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
             __loop_Eq301i3OeDUP4nSjyQl6WZ = default;
             __cp_KyjLWElcuwFMjVSNvbAVKB = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Graphics.Texture>();
-            __p_NxcXhLwjknBMbJN5U2hT0h = new global::_AuRe4MVMMLiveM1_1_.Patches.spoutcreator_RERvc7VLJEbPJZUPUT2NcR();
+            __p_NxcXhLwjknBMbJN5U2hT0h = global::_AuRe4MVMMLiveM1_1_.Main.spoutcreator_RERvc7VLJEbPJZUPUT2NcR.CreateDefault();
             __cp_DceEliDRReZN8EQFSwCNGQ = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Graphics.Texture>();
             __cp_FNL9IvqduAwPwVSxVMxr1N = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>();
             __cp_PWF6VRoEhBIOjz2IUyrb1h = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
@@ -112,7 +111,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main {
             __cp_DNjM3nXLwz8M6lEJEeWV92 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Graphics.Texture>();
             __cp_ME1fPqWe7UQMaHfHJpYzZz = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
             __cp_PFTOCWuNb0NMmss0gF7Q1c = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
-            __p_PkzhfnB6i6ZNsdsF01i6PW = new global::_AuRe4MVMMLiveM1_1_.Patches.TextureMixer_LvXLOkDJ6pNODIhTuO51nO();
+            __p_PkzhfnB6i6ZNsdsF01i6PW = global::_AuRe4MVMMLiveM1_1_.Main.TextureMixer_LvXLOkDJ6pNODIhTuO51nO.CreateDefault();
             __p_PsHZCCJnHx2QO4bIfx48ZT = global::_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.CreateDefault();
             __p_Q5EghmA3zG7PGnMIJrGTeI = global::_VL_Stride_Graphics_Windows_.Stride.Textures.Spout.SenderNames_DE1TLLzzndoM8ZsJ6Wsir9.CreateDefault();
             __cp_LSfuN1YQCntOY4kRmo1X72 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();

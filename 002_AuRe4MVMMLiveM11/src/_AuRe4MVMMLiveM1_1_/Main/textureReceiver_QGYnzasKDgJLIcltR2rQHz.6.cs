@@ -7,7 +7,6 @@ using System.Reactive.Subjects;
 using System.Collections.Immutable;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections.Concurrent;
-using System.Text.Json;
 using VL.Lib.Collections;
 using VL.Core;
 using VL.Core.Diagnostics;
@@ -21,7 +20,6 @@ using VL.Lib.Basics.Imaging;
 
 namespace _AuRe4MVMMLiveM1_1_.Main
 {
-    [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 6u, DocumentId = "SdGl60J7EADPZlJQFKYKy5", PersistentId = "QGYnzasKDgJLIcltR2rQHz", Name = "textureReceiver")]
     [VL.Core.CompilerServices.NameAttribute("textureReceiver")]
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
