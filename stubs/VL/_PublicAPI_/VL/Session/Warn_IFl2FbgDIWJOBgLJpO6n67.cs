@@ -48,5 +48,8 @@ namespace _PublicAPI_.VL.Session
             lock (active)
                 active.Remove(this);
         }
+
+        /// <summary>A warning with no message that is not raised.</summary>
+        public static Warn_IFl2FbgDIWJOBgLJpO6n67 CreateDefault() => new Warn_IFl2FbgDIWJOBgLJpO6n67 { Message = "", Severity = MessageSeverity.Warning };
     }
 }
