@@ -216,8 +216,7 @@ namespace _AuRe4MVMMLiveM1_1_
             void System.IDisposable.Dispose()
             {
                 // Makes this node's app host current for the duration of Dispose when no host is
-                // current. The frame is null when one already was, which is why the disposal below
-                // uses ?.
+                // current. When one already was, the frame does nothing on disposal.
                 var frame = this.__GetAppHost__().MakeCurrentIfNone();
                 try
                 {
@@ -225,7 +224,7 @@ namespace _AuRe4MVMMLiveM1_1_
                 }
                 finally
                 {
-                    frame?.Dispose();
+                    frame.Dispose();
                 }
             }
             

@@ -395,9 +395,9 @@ namespace _AuRe4MVMMLiveM1_1_.Main
       var withSpout = PlaceAt(placeholders, spoutTextures, spoutPositions);
 
       Spread<VL.IO.NDI.Source> ndiSources = default;
-      // ndiSources is filled by the finder through the ref argument and is empty until the finder
+      // ndiSources is filled by the finder through the out argument and is empty until the finder
       // reports sources.
-      var sourceFinder = __p_TOphhUi45ToOA7k7XtP4Hw.Update(__slot_TdS4irAmBRuL3AYoyqFP1D, __slot_UWAYk5Xnxm1NkjRHh6eopU, __slot_N7aoB4I0X9MNo9nYsgnIE9, __slot_FzC0Z5SJAeJOsPO8vjX2QD, ref ndiSources);
+      var sourceFinder = __p_TOphhUi45ToOA7k7XtP4Hw.Update(__slot_TdS4irAmBRuL3AYoyqFP1D, __slot_UWAYk5Xnxm1NkjRHh6eopU, __slot_N7aoB4I0X9MNo9nYsgnIE9, __slot_FzC0Z5SJAeJOsPO8vjX2QD, out ndiSources);
       var ndiNameBuilder = CollectionBuilders.GetBuilder<string>(__cp_KzbOwnE80lEOGF7ZGDq7ao, 16);
       Spread<string> ndiNames;
       try
@@ -509,10 +509,10 @@ namespace _AuRe4MVMMLiveM1_1_.Main
           ObjectOps.ToString(source, out var sourceName);
           // The receiver name is "NDI in " followed by the source's text form.
           StringOps.OperatorPlus("NDI in ", sourceName, out var receiverName);
-          // The ref arguments are shared across iterations, so after the loop they hold the last
+          // The out arguments are shared across iterations, so after the loop they hold the last
           // receiver's streams. Each iteration consumes videoStream immediately below, before the
           // next receiver overwrites it.
-          var receiver = state.__p_SItebV1W5G1ONW9odG2TaY.Update(source, receiverName, false, false, __v_UEkOs7gzpz8LOqy4G53Qz6, __v_HUny63u7yDWNZGf6J4elcn, false, enabled, ref ndiReceiver, ref videoStream, ref audioStream, ref metadata);
+          var receiver = state.__p_SItebV1W5G1ONW9odG2TaY.Update(source, receiverName, false, false, __v_UEkOs7gzpz8LOqy4G53Qz6, __v_HUny63u7yDWNZGf6J4elcn, false, enabled, out ndiReceiver, out videoStream, out audioStream, out metadata);
           var toTexture = state.__p_Pkm4MLxXXxROHNeBQONZCL.Update(videoStream, out var frame);
           var passThrough = state.__p_SLULwkcqtRELZJ6EGw6HSG;
           // The pass-through node re-renders the frame into the configured pixel format, so every
@@ -794,7 +794,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
       int output3NdiCount = default;
       // The NDI sender for output 3 takes its name from the Spout name slot, not the stream name
       // slot. It sends the video converted from mixer output 3 together with the mixed audio.
-      var output3Ndi = __p_P38wKHAOd0KP4xigeajIx2.Update(output3SpoutName, __v_QT4e8dlELrpNztf1VcvNq3, false, false, SequenceOps.CreateDefault<string>(), output3Video, mixAudio, output3NdiEnabled, ref output3NdiStateA, ref output3NdiStateB, ref output3NdiCount);
+      var output3Ndi = __p_P38wKHAOd0KP4xigeajIx2.Update(output3SpoutName, __v_QT4e8dlELrpNztf1VcvNq3, false, false, SequenceOps.CreateDefault<string>(), output3Video, mixAudio, output3NdiEnabled, out output3NdiStateA, out output3NdiStateB, out output3NdiCount);
 
       var output1Stream = __p_DXCOE2u2oA1NWFucKiS7Mw.Update(mixerOut1, output1StreamName, out var output1Video);
       var output1NdiEnabled = (bool)((IReadOnlyList<object>)region.OutputValues)[3];
@@ -802,14 +802,14 @@ namespace _AuRe4MVMMLiveM1_1_.Main
       int output1NdiCount = default;
       // Output 1 follows the same pattern, pairing its Spout-name slot with its own converted
       // video.
-      var output1Ndi = __p_RviudFN82L3QAJVTWZll4H.Update(output1SpoutName, __v_MVF0G6km6xtNsextO3s16E, false, false, SequenceOps.CreateDefault<string>(), output1Video, mixAudio, output1NdiEnabled, ref output1NdiStateA, ref output1NdiStateB, ref output1NdiCount);
+      var output1Ndi = __p_RviudFN82L3QAJVTWZll4H.Update(output1SpoutName, __v_MVF0G6km6xtNsextO3s16E, false, false, SequenceOps.CreateDefault<string>(), output1Video, mixAudio, output1NdiEnabled, out output1NdiStateA, out output1NdiStateB, out output1NdiCount);
 
       var output2Stream = __p_DKqeKDBnZ5ZMlOSoIX9jV9.Update(mixerOut2, output2StreamName, out var output2Video);
       var output2NdiEnabled = (bool)((IReadOnlyList<object>)region.OutputValues)[5];
       bool output2NdiStateA = default, output2NdiStateB = default;
       int output2NdiCount = default;
       // Output 2 follows the same pattern.
-      var output2Ndi = __p_Uaua6pz6lQNMyI34w6tnqu.Update(output2SpoutName, __v_TKBDDXvMTMiOO68txgQbQ5, false, false, SequenceOps.CreateDefault<string>(), output2Video, mixAudio, output2NdiEnabled, ref output2NdiStateA, ref output2NdiStateB, ref output2NdiCount);
+      var output2Ndi = __p_Uaua6pz6lQNMyI34w6tnqu.Update(output2SpoutName, __v_TKBDDXvMTMiOO68txgQbQ5, false, false, SequenceOps.CreateDefault<string>(), output2Video, mixAudio, output2NdiEnabled, out output2NdiStateA, out output2NdiStateB, out output2NdiCount);
 
       var mixerOut4Sender = __p_F53is9Kwp6bL5mMZ3VVuBk.Update(mixerOut4, mixerOut4Channel, out _);
       var oscSender = __p_HXcgPoNOZTvOUpMHBMwyRn.Update(oscTextureSpread);

@@ -32,7 +32,7 @@ namespace _VL_Stride_Engine_.Stride
         /// A texture of the size and format asked for (made anew when they change) that stands for
         /// the scene seen by the camera.
         /// </summary>
-        public SceneTexture_RGBu8fwahWlPxApKEZ7jTp Update(SceneInstance scene, Int2 size, Entity camera, Color4 clearColor, bool clear, IPostProcessingEffects postEffects, bool usePostEffects, PixelFormat format, PixelFormat depthFormat, RenderGroupMask renderGroupMask, ICommandList commandList, string effectName, Spread<_VL_Stride_Engine_.Stride.Rendering.IAdditionalSceneRenderer_I> additionalRenderers, bool enabled, out Texture output, out Texture depthOutput)
+        public SceneTexture_RGBu8fwahWlPxApKEZ7jTp Update(SceneInstance scene, Int2 size, Entity camera, Color4 clearColor, bool clear, IPostProcessingEffects postEffects, bool usePostEffects, PixelFormat format, PixelFormat depthFormat, RenderGroupMask renderGroupMask, _VL_Stride_Engine_.Stride.Input.EditMode_C editMode, string effectName, Spread<_VL_Stride_Engine_.Stride.Rendering.IAdditionalSceneRenderer_I> additionalRenderers, bool enabled, out Texture output, out Texture depthOutput)
         {
             Scene = scene;
             Camera = camera;

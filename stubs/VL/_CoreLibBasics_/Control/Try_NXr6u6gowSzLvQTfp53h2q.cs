@@ -9,6 +9,7 @@ namespace _CoreLibBasics_.Control
     public sealed class Try_NXr6u6gowSzLvQTfp53h2q
     {
         Exception error;
+        readonly VL.Lib.Reactive.Channel<Exception> errorChannel = new VL.Lib.Reactive.Channel<Exception>();
 
         public static Try_NXr6u6gowSzLvQTfp53h2q Create(NodeContext Node_Context) => new Try_NXr6u6gowSzLvQTfp53h2q();
 
@@ -16,9 +17,9 @@ namespace _CoreLibBasics_.Control
 
         /// <summary>
         /// Success: the patch ran without error this frame. Has Error, Error Message and Error
-        /// describe the last error until the patch runs again without one.
+        /// describe the last error until the patch runs again without one (Error as a channel holding it).
         /// </summary>
-        public Try_NXr6u6gowSzLvQTfp53h2q Update(ICustomRegion Region_In, bool Try_Again_In, bool Retry_In, out bool Success_Out, out bool Has_Error_Out, out string Error_Message_Out, out Exception Error_Out)
+        public Try_NXr6u6gowSzLvQTfp53h2q Update(ICustomRegion Region_In, bool Try_Again_In, bool Retry_In, out bool Success_Out, out bool Has_Error_Out, out string Error_Message_Out, out VL.Lib.Reactive.IChannel<Exception> Error_Out)
         {
             Success_Out = false;
             if (Region_In != null && (error == null || Try_Again_In || Retry_In))
@@ -36,7 +37,9 @@ namespace _CoreLibBasics_.Control
             }
             Has_Error_Out = error != null;
             Error_Message_Out = error?.Message ?? "";
-            Error_Out = error;
+            if (!ReferenceEquals(errorChannel.Value, error))
+                errorChannel.Value = error;
+            Error_Out = errorChannel;
             return this;
         }
     }
