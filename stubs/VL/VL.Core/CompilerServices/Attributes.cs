@@ -26,6 +26,10 @@ namespace VL.Core.CompilerServices
     {
         public SmellAttribute(SymbolSmell smell) => Smell = smell;
         public SymbolSmell Smell { get; }
+        public SmellAttribute()
+        {
+        }
+        public SymbolSmell Value { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
@@ -33,10 +37,10 @@ namespace VL.Core.CompilerServices
     {
         public ShowCategoryAttribute(bool show) => Show = show;
         public bool Show { get; }
-
         /// <summary>The form generated code writes as ShowCategory(showCategory: ...).</summary>
         public ShowCategoryAttribute(bool showCategory, bool inherited = false) : this(showCategory) { }
         public ShowCategoryAttribute() : this(true) { }
+        public bool Value { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
