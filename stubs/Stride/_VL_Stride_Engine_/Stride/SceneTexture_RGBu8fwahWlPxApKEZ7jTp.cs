@@ -32,7 +32,7 @@ namespace _VL_Stride_Engine_.Stride
         /// A texture of the size and format asked for (made anew when they change) that stands for
         /// the scene seen by the camera.
         /// </summary>
-        public SceneTexture_RGBu8fwahWlPxApKEZ7jTp Update(SceneInstance scene, Int2 size, Entity camera, Color4 clearColor, bool clear, IPostProcessingEffects postEffects, bool usePostEffects, PixelFormat format, PixelFormat depthFormat, RenderGroupMask renderGroupMask, _VL_Stride_Engine_.Stride.Input.EditMode_C editMode, string effectName, Spread<_VL_Stride_Engine_.Stride.Rendering.IAdditionalSceneRenderer_I> additionalRenderers, bool enabled, out Texture output, out Texture depthOutput)
+        public SceneTexture_RGBu8fwahWlPxApKEZ7jTp Update(SceneInstance scene, Int2 size, Entity camera, Color4 clearColor, bool clear, IPostProcessingEffects postEffects, bool usePostEffects, PixelFormat format, PixelFormat depthFormat, RenderGroupMask renderGroupMask, ICommandList commandList, string effectName, Spread<_VL_Stride_Engine_.Stride.Rendering.IAdditionalSceneRenderer_I> additionalRenderers, bool enabled, out Texture output, out Texture depthOutput)
         {
             Scene = scene;
             Camera = camera;
@@ -48,6 +48,23 @@ namespace _VL_Stride_Engine_.Stride
 
         public void Dispose()
         {
+        }
+
+        /// <summary>
+        /// The same, with the edit mode of the scene's input in place of a command list.
+        /// </summary>
+        public SceneTexture_RGBu8fwahWlPxApKEZ7jTp Update(SceneInstance scene, Int2 size, Entity camera, Color4 clearColor, bool clear, IPostProcessingEffects postEffects, bool usePostEffects, PixelFormat format, PixelFormat depthFormat, RenderGroupMask renderGroupMask, _VL_Stride_Engine_.Stride.Input.EditMode_C editMode, string effectName, Spread<_VL_Stride_Engine_.Stride.Rendering.IAdditionalSceneRenderer_I> additionalRenderers, bool enabled, out Texture output, out Texture depthOutput)
+            => Update(scene, size, camera, clearColor, clear, postEffects, usePostEffects, format, depthFormat, renderGroupMask, (ICommandList)null, effectName, additionalRenderers, enabled, out output, out depthOutput);
+
+        /// <summary>
+        /// How the texture is split into viewports (a camera each), where it is.
+        /// </summary>
+        public VL.Stride.Rendering.ViewportSettings ViewportSettings { get; private set; }
+
+        public SceneTexture_RGBu8fwahWlPxApKEZ7jTp SetViewportSettings(VL.Stride.Rendering.ViewportSettings viewportSettings)
+        {
+            ViewportSettings = viewportSettings;
+            return this;
         }
     }
 }

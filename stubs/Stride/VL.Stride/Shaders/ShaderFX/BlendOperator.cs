@@ -1,6 +1,6 @@
-// Stand-in for VL.Stride.Shaders.ShaderFX.BlendOperator: how two layers or textures are combined
-// (Over: B on top of A, its transparent parts letting A show; In: B where A is; Average: the mean
-// of both). The members the code here names.
+// Stand-in for VL.Stride.Shaders.ShaderFX.BlendOperator: how a blend combines its second input
+// with the first (Over: on top, its transparent parts letting the first show; In: only where the
+// first is; Average: the mean of both).
 namespace VL.Stride.Shaders.ShaderFX
 {
     public enum BlendOperator

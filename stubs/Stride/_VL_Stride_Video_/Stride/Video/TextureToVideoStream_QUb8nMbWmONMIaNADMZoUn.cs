@@ -1,7 +1,6 @@
-// Stand-in for VL.Stride's TextureToVideoStream node (_VL_Stride_Video_.Stride.Video): the frames
-// of a texture as a video stream (for NDI senders). No GPU read-back here: each update with a
-// texture pushes one frame of the texture's size with its pixels as the stand-in texture has them
-// (none: all zero, BGRA). No texture, no frame.
+// Stand-in for VL.Stride's TextureToVideoStream node (_VL_Stride_Video_.Stride.Video): turns the
+// textures it is given, one a frame, into a video stream. No GPU here to read pixels back from:
+// each frame has the texture's size and black pixels.
 using System;
 using System.Reactive.Subjects;
 using VL.Core;
@@ -10,6 +9,7 @@ using StrideTexture = global::Stride.Graphics.Texture;
 
 namespace _VL_Stride_Video_.Stride.Video
 {
+    [Serializable]
     public sealed class TextureToVideoStream_QUb8nMbWmONMIaNADMZoUn : PatchedObject<TextureToVideoStream_QUb8nMbWmONMIaNADMZoUn>, IDisposable
     {
         readonly Subject<VideoFrame> frames = new Subject<VideoFrame>();
@@ -25,19 +25,23 @@ namespace _VL_Stride_Video_.Stride.Video
 
         public static TextureToVideoStream_QUb8nMbWmONMIaNADMZoUn CreateDefault() => new TextureToVideoStream_QUb8nMbWmONMIaNADMZoUn(NodeContext.CurrentRoot, NewIdentity());
 
-        public TextureToVideoStream_QUb8nMbWmONMIaNADMZoUn Update(StrideTexture Input_In, string Metadata_In, out VideoStream Output_Out)
+        public TextureToVideoStream_QUb8nMbWmONMIaNADMZoUn Update(StrideTexture Texture_In, string Metadata_In, out VideoStream Output_Out)
         {
-            if (Input_In != null && !Input_In.IsDisposed && Input_In.Width > 0 && Input_In.Height > 0)
+            if (Texture_In != null && Texture_In.Width > 0 && Texture_In.Height > 0 && !Texture_In.IsDisposed)
             {
-                var size = Input_In.Width * Input_In.Height * 4;
+                var size = Texture_In.Width * Texture_In.Height * 4;
                 if (pixels.Length != size)
                     pixels = new byte[size];
-                frames.OnNext(new VideoFrame(Input_In.Width, Input_In.Height, VideoPixelFormat.B8G8R8A8, pixels, Input_In.Width * 4, Metadata_In));
+                frames.OnNext(new VideoFrame(Texture_In.Width, Texture_In.Height, VideoPixelFormat.B8G8R8A8, pixels, Texture_In.Width * 4, string.IsNullOrEmpty(Metadata_In) ? null : Metadata_In));
             }
             Output_Out = stream;
             return this;
         }
 
-        public void Dispose() => frames.OnCompleted();
+        public void Dispose()
+        {
+            frames.OnCompleted();
+            frames.Dispose();
+        }
     }
 }
