@@ -22,7 +22,7 @@ namespace _AuRe4MVMMLiveM1_1_.Patches
         /// <summary>
         /// Only referenced here and not released on dispose.
         /// </summary>
-        public _AuRe4MVMMLiveM1_1_.Main.__AdaptiveImplementations__SdGl60J7EADPZlJQFKYKy5.LiveMixController t;
+        public _AuRe4MVMMLiveM1_2_.__AdaptiveImplementations__SdGl60J7EADPZlJQFKYKy5.LiveMixController t;
 
         /// <summary>
         /// Each field is released and then set to null, so calling Dispose again is a no-op.
