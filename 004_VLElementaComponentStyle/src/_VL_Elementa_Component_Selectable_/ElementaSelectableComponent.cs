@@ -92,7 +92,7 @@ namespace _VL_Elementa_Component_Selectable_.__auto
 	[Serializable]
 	[Element(TracingId = 152866u, DocumentId = "VqIv6EwEHLjQUmEbnfzSLF", PersistentId = "OdRgGYYtILcBkNQUB0mVHN", Name = "VL.Elementa.Component.SelectableApplication")]
 	[Name("VL.Elementa.Component.SelectableApplication")]
-	[Category("Elementa.Component")]
+	[VL.Core.CompilerServices.Category("Elementa.Component")]
 	[Smell(SymbolSmell.Internal)]
 	public sealed class VL_Elementa_Component_SelectableApplication_OdUoMODbVJsLaILVL7gYJX : PatchedObject<VL_Elementa_Component_SelectableApplication_OdUoMODbVJsLaILVL7gYJX>, IDisposable
 	{

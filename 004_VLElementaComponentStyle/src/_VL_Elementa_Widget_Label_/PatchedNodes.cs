@@ -34,7 +34,7 @@ namespace _VL_Elementa_Widget_Label_.__auto
     [global::System.Serializable]
     [Element(TracingId = 88974u, DocumentId = "N3HUlAZvzyEPx40IUZX6FH", PersistentId = "GpSIWrIeAenRFW21IaGakt", Name = "VL.Elementa.Widget.LabelApplication")]
     [Name("VL.Elementa.Widget.LabelApplication")]
-    [Category("Elementa.Widget")]
+    [VL.Core.CompilerServices.Category("Elementa.Widget")]
     [SmellAttribute(SymbolSmell.Internal)]
     public sealed class VL_Elementa_Widget_LabelApplication_GpPCQlVyVssNLE13PnKulf : PatchedObject<VL_Elementa_Widget_LabelApplication_GpPCQlVyVssNLE13PnKulf>, IDisposable
     {

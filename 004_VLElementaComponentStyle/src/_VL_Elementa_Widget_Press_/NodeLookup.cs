@@ -119,7 +119,7 @@ namespace _VL_Elementa_Widget_Press_.__auto
     
     [Element(TracingId=92037u, Name="VL.Elementa.Widget.PressApplication", DocumentId="J8QvKAlKWQSMdwMtm9TU6p", PersistentId="RbRu5UftBJpZ1jqGbbOlN4")]
     [Serializable]
-    [Category("Elementa.Widget")]
+    [VL.Core.CompilerServices.Category("Elementa.Widget")]
     [Name("VL.Elementa.Widget.PressApplication")]
     [Smell((SymbolSmell)8)]
     public sealed class VL_Elementa_Widget_PressApplication_RbUy4NvqANfO8shMtiBnD5: VL.Core.PatchedObject<VL_Elementa_Widget_PressApplication_RbUy4NvqANfO8shMtiBnD5>, IDisposable

@@ -12,7 +12,7 @@ namespace _VL_Elementa_Component_Focus_.__auto
 	[Serializable]
 	[Element(TracingId = 151199u, DocumentId = @"TVlpQSvJ5nLPjkPcuNk5Qt", PersistentId = @"OdUoMODbVJsLaILVL7gYJX", Name = @"VL.Elementa.Component.FocusApplication")]
 	[Name("VL.Elementa.Component.FocusApplication")]
-	[Category("Elementa.Component")]
+	[VL.Core.CompilerServices.Category("Elementa.Component")]
 	[Smell(VL.Core.SymbolSmell.Internal)]
 	public sealed class VL_Elementa_Component_FocusApplication_OdUoMODbVJsLaILVL7gYJX : PatchedObject<VL_Elementa_Component_FocusApplication_OdUoMODbVJsLaILVL7gYJX>, IDisposable
 	{

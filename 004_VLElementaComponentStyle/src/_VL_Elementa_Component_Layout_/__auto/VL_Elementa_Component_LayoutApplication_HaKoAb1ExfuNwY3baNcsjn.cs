@@ -10,7 +10,7 @@ namespace _VL_Elementa_Component_Layout_.__auto
     [Serializable]
     [Element(TracingId = 181797u, DocumentId = "RMTR8CMlYASLcOSoOqZ9td", PersistentId = "HaCmYv9PixbGcU4irEttum", Name = "VL.Elementa.Component.LayoutApplication")]
     [Name("VL.Elementa.Component.LayoutApplication")]
-    [Category("Elementa.Component.Layout")]
+    [VL.Core.CompilerServices.Category("Elementa.Component.Layout")]
     public sealed class VL_Elementa_Component_LayoutApplication_HaKoAb1ExfuNwY3baNcsjn : PatchedObject<VL_Elementa_Component_LayoutApplication_HaKoAb1ExfuNwY3baNcsjn>, IDisposable
     {
         /// <summary>Used internally for node construction. You must not use this.</summary>

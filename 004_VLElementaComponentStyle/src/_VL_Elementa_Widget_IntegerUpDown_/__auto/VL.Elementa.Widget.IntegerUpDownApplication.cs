@@ -8,7 +8,7 @@ namespace _VL_Elementa_Widget_IntegerUpDown_.__auto
 	[System.Serializable]
 	[VL.AppServices.CompilerServices.Element(TracingId = 109478U, DocumentId = "OHrDIOBYyOEMWtjx17Ka17", PersistentId = "A8h0WQLaztbYM58aIydOxq", Name="VL.Elementa.Widget.IntegerUpDownApplication")]
 	[NameAttribute("VL.Elementa.Widget.IntegerUpDownApplication")]
-	[CategoryAttribute("Elementa.Widget")]
+	[VL.Core.CompilerServices.CategoryAttribute("Elementa.Widget")]
 	[VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
 	public sealed class VL_Elementa_Widget_IntegerUpDownApplication_A8b4ZCNzpiuQP36hNruQsf : VL.Core.PatchedObject<VL_Elementa_Widget_IntegerUpDownApplication_A8b4ZCNzpiuQP36hNruQsf>, IDisposable
 	{

@@ -17,6 +17,9 @@ namespace VL.AppServices.CompilerServices
         public bool IsPublic { get; set; }
         public string NodeName { get; set; }
         public string NodeCategory { get; set; }
+        public string Id { get; set; }
+        public bool Hidden { get; set; }
+        public string DefaultConfigurationValue { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]

@@ -18,7 +18,7 @@ namespace _VL_Elementa_.Elementa.Overlay
     [Serializable]
     [Element(TracingId = 48098u, DocumentId = "RFpVcPNN2izOKCgwQWWU6Q", PersistentId = "VWqbNS7gQoKZfu7lYTAw4B", Name = "PushToOverlay (Elementum)")]
     [Name("PushToOverlay (Elementum)")]
-    [Category("Elementa.Widget")]
+    [VL.Core.CompilerServices.Category("Elementa.Widget")]
     public sealed class PushToOverlay_Elementum_C<TState> : PatchedObject<PushToOverlay_Elementum_C<TState>>, IElementum_I, IVLObject, IDisposable
     {
         #region CurrentRuntimeInstance

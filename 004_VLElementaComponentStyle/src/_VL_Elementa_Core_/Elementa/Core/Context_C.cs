@@ -22,7 +22,6 @@ using VL.Core.Commands;
 using VL.Core.Diagnostics;
 using VL.Core.Import;
 using VL.Core.Reactive;
-using VL.Core.Serialization;
 using VL.Core.Utils;
 using VL.Lib.Animation;
 using VL.Lib.Basics.Resources;

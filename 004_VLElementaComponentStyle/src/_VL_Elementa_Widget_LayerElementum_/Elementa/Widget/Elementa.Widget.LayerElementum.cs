@@ -11,7 +11,6 @@ using VL.Core.Reactive;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Collections;
 
-using _CoreLibBasics_ = global::VL.Core.Lib.Basics;
 
 using VL.Core.Import;
 

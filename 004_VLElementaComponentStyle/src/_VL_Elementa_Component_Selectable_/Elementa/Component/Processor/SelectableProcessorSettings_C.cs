@@ -9,7 +9,6 @@ using System.Reactive.Subjects;
 using VL.Core;
 using Stride.Core.Mathematics;
 using VL.Lib.IO.Notifications;
-using _CoreLibBasics_.Primitive.Delegates.Proxies.Proxy__2_MG_1._Operations_;
 using VL.Lib.Proxies;
 using _CoreLibBasics_.Primitive.Delegates;
 

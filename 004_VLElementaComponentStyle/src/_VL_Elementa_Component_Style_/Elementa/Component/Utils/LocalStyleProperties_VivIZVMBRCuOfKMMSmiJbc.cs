@@ -8,7 +8,6 @@ using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.Control;
 using VL.Lib.IO;
-using VL.Lib.IO.Watcher;
 using VL.Lib.Reflection;
 using VL.Lib.Text;
 using VL.Skia.Egl;

@@ -16,7 +16,7 @@ namespace _VL_Elementa_Widget_SaveDialog_.Elementa.Widget.SaveDialog_Spectral
 {
     #region Type
     [VL.Core.CompilerServices.NameAttribute("FocusedSaveDialogState")]
-    [global::VL.AppServices.CompilerServices.Element(Name = "FocusedSaveDialogState", Id = "Ob08TNGu6LsH23mu82NOm6", IsLibrary = true, IsBundled = false, Tracing = Tracing.Enabled, IsFragmented = true, HasStateOutput = false, AllowsRecursion = false, Summary = "", Remarks = "", Author = null, Tags = "", Copyright = "Copyright © Jane Roe & John Doe 2025, MIT License", Version = "0.0.0", FileExtension = ".vl", AllowThreadingBase = true, logicalName = "Elementa/AllClosed_Nodes/Widget.SaveDialog.Spectral/FocusedSaveDialogState.vl", AllowCompilerServices = null, DefinitionHandling = null, SaveDefaultsInPatchFile = null, EarlyErrorDetection = null, Smell = 20, Definition_Smell = 29)]
+    [global::VL.AppServices.CompilerServices.Element(Name = "FocusedSaveDialogState", Id = "Ob08TNGu6LsH23mu82NOm6")]
     [global::System.Serializable]
     public sealed partial class FocusedSaveDialogState_C : VL.Core.PatchedObject<FocusedSaveDialogState_C>, _VL_Elementa_Core_.Elementa.Core.IState_I, VL.Core.IVLObject, _VL_Elementa_Core_.Elementa.Core.IUpdateableState_I, global::System.IDisposable
     {

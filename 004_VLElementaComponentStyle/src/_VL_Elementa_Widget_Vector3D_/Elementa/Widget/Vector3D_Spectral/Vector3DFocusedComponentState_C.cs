@@ -2,19 +2,6 @@ using System;
 using System.Collections.Immutable;
 using VL.Lib.Basics.Resources;
 using VL.Core;
-using _CoreLibBasics_ = VL.Stride.Lib.Basics;
-using _VL_Serialization_Raw_ = VL.Lib.Serialization.Raw;
-using _VL_Serialization_FSPickler_ = VL.Lib.Serialization.FSPickler;
-using _VL_OSC_ = VL.Std.OSC;
-using _VL_Core_Commands_ = VL.CoreLib.Commands;
-using _VL_Collections_ = VL.Lib.Collections;
-using _VL_Elementa_Component_Common_ = VL._Elementa.Component.Common_vl;
-using _VL_Elementa_Component_Subdividable_ = VL._Elementa.Component.Subdividable_vl;
-using _VL_Elementa_Component_Focus_ = VL._Elementa.Component.Focus_vl;
-using _VL_Skia_ = VL.Skia;
-using _VL_Typewriter_ = Typewriter.VL.Typewriter;
-using _VL_Windows_Forms_Fragments_ = VL.Windows.Forms.Fragments;
-using _VL_Elementa_Core_ = VL.Elementa.Core;
 
 namespace _VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_Spectral
 {

@@ -8,8 +8,6 @@ using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Mathematics;
 using VL.Core.Reactive;
-using _CoreLibBasics_ = global::VL.CoreLib.Basics;
-using _VL_Elementa_Core_ = global::VL.Elementa.Core;
 
 #pragma warning disable 109
 namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils

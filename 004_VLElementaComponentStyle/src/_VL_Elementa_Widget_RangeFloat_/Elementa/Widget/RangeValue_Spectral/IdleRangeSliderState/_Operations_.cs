@@ -26,8 +26,8 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral.Id
     public static class _Operations_
     {
         [VL.AppServices.CompilerServices.Element(DocumentId="DJnoc1TkkmVMVnnHNn6T3X", PersistentId="Je0pSrYMTZvQWVqfyfrlTe", Name="CalculateRangeRectangle")]
-        [CompilerServices.ShowCategory(false)]
-        [CompilerServices.Smell((VL.Core.SymbolSmell)20)]
+        [VL.Core.CompilerServices.ShowCategory(false)]
+        [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)20)]
         public static void CalculateRangeRectangle(IElementum_I Elementum_In, out global::Stride.Core.Mathematics.RectangleF Result_Out)
         {
             global::System.Collections.Immutable.ImmutableDictionary<global::System.String, global::_VL_Elementa_Core_.Elementa.Component.IComponent_I> componentsQueryByKey;
@@ -71,8 +71,8 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral.Id
             Result_Out = __local15__unnamed_;
         }
         [VL.AppServices.CompilerServices.Element(DocumentId="DJnoc1TkkmVMVnnHNn6T3X", PersistentId="OiYBERIXU9RQMw6WRO4QTu", Name="CalculateRangeRectangleFromValueAndRect")]
-        [CompilerServices.ShowCategory(false)]
-        [CompilerServices.Smell((VL.Core.SymbolSmell)20)]
+        [VL.Core.CompilerServices.ShowCategory(false)]
+        [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)20)]
         public static void CalculateRangeRectangleFromValueAndRect(global::Stride.Core.Mathematics.RectangleF Rectangle_In, global::VL.Lib.Mathematics.Range<global::System.Single> Value_In, global::VL.Lib.Mathematics.Range<global::System.Single> Range_In, out global::Stride.Core.Mathematics.RectangleF Result_Out)
         {
             global::System.Single __local0_left;
@@ -100,8 +100,8 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral.Id
             Result_Out = __local10__unnamed_;
         }
         [VL.AppServices.CompilerServices.Element(DocumentId="DJnoc1TkkmVMVnnHNn6T3X", PersistentId="MenwIYvdOERPOJGwcHAN4Y", Name="CalculateHorizontalRangeRectangle")]
-        [CompilerServices.ShowCategory(false)]
-        [CompilerServices.Smell((VL.Core.SymbolSmell)20)]
+        [VL.Core.CompilerServices.ShowCategory(false)]
+        [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)20)]
         public static void CalculateHorizontalRangeRectangle(global::Stride.Core.Mathematics.RectangleF Rectangle_In, global::VL.Lib.Mathematics.Range<global::System.Single> Range_In, global::VL.Lib.Mathematics.Range<global::System.Single> Value_In, out global::Stride.Core.Mathematics.RectangleF Result_Out)
         {
             global::System.Single __local0_from;
@@ -129,8 +129,8 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral.Id
             Result_Out = __local10__unnamed_;
         }
         [VL.AppServices.CompilerServices.Element(DocumentId="DJnoc1TkkmVMVnnHNn6T3X", PersistentId="TeSsguRVa6vQGL2FIv3GVi", Name="CalculateVerticalRangeRectangle")]
-        [CompilerServices.ShowCategory(false)]
-        [CompilerServices.Smell((VL.Core.SymbolSmell)20)]
+        [VL.Core.CompilerServices.ShowCategory(false)]
+        [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)20)]
         public static void CalculateVerticalRangeRectangle(global::Stride.Core.Mathematics.RectangleF Rectangle_In, global::VL.Lib.Mathematics.Range<global::System.Single> Range_In, global::VL.Lib.Mathematics.Range<global::System.Single> Value_In, out global::Stride.Core.Mathematics.RectangleF Result_Out)
         {
             global::System.Single __local0_from;
@@ -164,8 +164,8 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral.Id
             Result_Out = __local10__unnamed_;
         }
         [VL.AppServices.CompilerServices.Element(DocumentId="DJnoc1TkkmVMVnnHNn6T3X", PersistentId="AmefjElHHibPifxstVf5l7", Name="GetRangeRectangleByOrientation")]
-        [CompilerServices.ShowCategory(false)]
-        [CompilerServices.Smell((VL.Core.SymbolSmell)20)]
+        [VL.Core.CompilerServices.ShowCategory(false)]
+        [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)20)]
         public static void GetRangeRectangleByOrientation(global::System.Boolean Orientation_In, global::Stride.Core.Mathematics.RectangleF Global_Bounds_In, global::VL.Lib.Mathematics.Range<global::System.Single> Value_Range_In, global::VL.Lib.Mathematics.Range<global::System.Single> Value_In, out global::Stride.Core.Mathematics.RectangleF Result_Out)
         {
             // The current host is captured before the delegates are created. Each delegate makes
@@ -200,8 +200,8 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral.Id
             Result_Out = __local5__unnamed_;
         }
         [VL.AppServices.CompilerServices.Element(DocumentId="DJnoc1TkkmVMVnnHNn6T3X", PersistentId="OolpVIckv2YLnLLgmR3l89", Name="CanDragMaxBoundByOrientation")]
-        [CompilerServices.ShowCategory(false)]
-        [CompilerServices.Smell((VL.Core.SymbolSmell)20)]
+        [VL.Core.CompilerServices.ShowCategory(false)]
+        [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)20)]
         public static void CanDragMaxBoundByOrientation(global::System.Boolean Orientation_In, global::Stride.Core.Mathematics.RectangleF Global_Bounds_In, global::VL.Lib.Mathematics.Range<global::System.Single> Value_Range_In, global::VL.Lib.Mathematics.Range<global::System.Single> Value_In, global::Stride.Core.Mathematics.Vector2 Mouse_Position_In, out global::System.Boolean Result_Out)
         {
             global::Stride.Core.Mathematics.RectangleF __local0__unnamed_;
@@ -234,8 +234,8 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral.Id
             Result_Out = __local6__unnamed_;
         }
         [VL.AppServices.CompilerServices.Element(DocumentId="DJnoc1TkkmVMVnnHNn6T3X", PersistentId="Uq7aj5duq0OPHjPi7igFmT", Name="CanDragMaxHorizontalBound")]
-        [CompilerServices.ShowCategory(false)]
-        [CompilerServices.Smell((VL.Core.SymbolSmell)20)]
+        [VL.Core.CompilerServices.ShowCategory(false)]
+        [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)20)]
         public static void CanDragMaxHorizontalBound(global::Stride.Core.Mathematics.RectangleF Range_Rectangle_In, global::Stride.Core.Mathematics.Vector2 Mouse_Position_In, out global::System.Boolean Output_Out)
         {
             global::System.Single __local0_right;
@@ -262,8 +262,8 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral.Id
             Output_Out = __local6__unnamed_;
         }
         [VL.AppServices.CompilerServices.Element(DocumentId="DJnoc1TkkmVMVnnHNn6T3X", PersistentId="QHmUnLTkwhSOOhKunTNWBw", Name="CanDragMaxVerticalBound")]
-        [CompilerServices.ShowCategory(false)]
-        [CompilerServices.Smell((VL.Core.SymbolSmell)20)]
+        [VL.Core.CompilerServices.ShowCategory(false)]
+        [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)20)]
         public static void CanDragMaxVerticalBound(global::Stride.Core.Mathematics.RectangleF Range_Rectangle_In, global::Stride.Core.Mathematics.Vector2 Mouse_Position_In, out global::System.Boolean Output_Out)
         {
             global::System.Single __local0_top;
@@ -288,8 +288,8 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral.Id
             Output_Out = __local6__unnamed_;
         }
         [VL.AppServices.CompilerServices.Element(DocumentId="DJnoc1TkkmVMVnnHNn6T3X", PersistentId="HWfqrm94IMpMjU5enCEQlv", Name="CanDragMinHorizontalBound")]
-        [CompilerServices.ShowCategory(false)]
-        [CompilerServices.Smell((VL.Core.SymbolSmell)20)]
+        [VL.Core.CompilerServices.ShowCategory(false)]
+        [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)20)]
         public static void CanDragMinHorizontalBound(global::Stride.Core.Mathematics.RectangleF Range_Rectangle_In, global::Stride.Core.Mathematics.Vector2 Mouse_Position_In, out global::System.Boolean Result_Out)
         {
             global::System.Single __local0_left;
@@ -313,8 +313,8 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral.Id
             Result_Out = __local6__unnamed_;
         }
         [VL.AppServices.CompilerServices.Element(DocumentId="DJnoc1TkkmVMVnnHNn6T3X", PersistentId="HlBfq3T9PwHPSZ6KXY6Nnq", Name="CanDragMinVerticalBound")]
-        [CompilerServices.ShowCategory(false)]
-        [CompilerServices.Smell((VL.Core.SymbolSmell)20)]
+        [VL.Core.CompilerServices.ShowCategory(false)]
+        [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)20)]
         public static void CanDragMinVerticalBound(global::Stride.Core.Mathematics.RectangleF Range_Rectangle_In, global::Stride.Core.Mathematics.Vector2 Mouse_Position_In, out global::System.Boolean Result_Out)
         {
             global::System.Single __local0_bottom;
@@ -338,8 +338,8 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral.Id
             Result_Out = __local6__unnamed_;
         }
         [VL.AppServices.CompilerServices.Element(DocumentId="DJnoc1TkkmVMVnnHNn6T3X", PersistentId="MBTzlGxO2DONHZr33gvOa4", Name="CanDragMinBoundByOrientation")]
-        [CompilerServices.ShowCategory(false)]
-        [CompilerServices.Smell((VL.Core.SymbolSmell)20)]
+        [VL.Core.CompilerServices.ShowCategory(false)]
+        [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)20)]
         public static void CanDragMinBoundByOrientation(global::System.Boolean Orientation_In, global::Stride.Core.Mathematics.RectangleF Global_Bounds_In, global::VL.Lib.Mathematics.Range<global::System.Single> Value_Range_In, global::VL.Lib.Mathematics.Range<global::System.Single> Value_In, global::Stride.Core.Mathematics.Vector2 Mouse_Position_In, out global::System.Boolean Result_Out)
         {
             global::Stride.Core.Mathematics.RectangleF __local0__unnamed_;
@@ -370,8 +370,8 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral.Id
             Result_Out = __local6__unnamed_;
         }
         [VL.AppServices.CompilerServices.Element(DocumentId="DJnoc1TkkmVMVnnHNn6T3X", PersistentId="LCXcgVWg2TPNxkdMJ5iKb7", Name="CanDragHorizontalRangeRectangle")]
-        [CompilerServices.ShowCategory(false)]
-        [CompilerServices.Smell((VL.Core.SymbolSmell)20)]
+        [VL.Core.CompilerServices.ShowCategory(false)]
+        [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)20)]
         public static void CanDragHorizontalRangeRectangle(global::Stride.Core.Mathematics.RectangleF Range_Rectangle_In, global::Stride.Core.Mathematics.Vector2 Mouse_Position_In, out global::System.Boolean Output_Out)
         {
             global::System.Single __local0_left;
@@ -406,8 +406,8 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral.Id
             Output_Out = __local10__unnamed_;
         }
         [VL.AppServices.CompilerServices.Element(DocumentId="DJnoc1TkkmVMVnnHNn6T3X", PersistentId="RqEQ9yQ9FAbLorx4xkmy0y", Name="CanDragVerticalRangeRectangle")]
-        [CompilerServices.ShowCategory(false)]
-        [CompilerServices.Smell((VL.Core.SymbolSmell)20)]
+        [VL.Core.CompilerServices.ShowCategory(false)]
+        [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)20)]
         public static void CanDragVerticalRangeRectangle(global::Stride.Core.Mathematics.RectangleF Range_Rectangle_In, global::Stride.Core.Mathematics.Vector2 Mouse_Position_In, out global::System.Boolean Output_Out)
         {
             global::System.Single __local0_top;
@@ -438,8 +438,8 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral.Id
             Output_Out = __local10__unnamed_;
         }
         [VL.AppServices.CompilerServices.Element(DocumentId="DJnoc1TkkmVMVnnHNn6T3X", PersistentId="O7uoWKvqk5QOuYPZ1fn8FY", Name="CanDragRangeRectangleByOrientation")]
-        [CompilerServices.ShowCategory(false)]
-        [CompilerServices.Smell((VL.Core.SymbolSmell)20)]
+        [VL.Core.CompilerServices.ShowCategory(false)]
+        [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)20)]
         public static void CanDragRangeRectangleByOrientation(global::System.Boolean Orientation_In, global::Stride.Core.Mathematics.RectangleF Global_Bounds_In, global::VL.Lib.Mathematics.Range<global::System.Single> Value_Range_In, global::VL.Lib.Mathematics.Range<global::System.Single> Value_In, global::Stride.Core.Mathematics.Vector2 Mouse_Position_In, out global::System.Boolean Result_Out)
         {
             global::Stride.Core.Mathematics.RectangleF __local0__unnamed_;
