@@ -11,9 +11,7 @@ using VL.Core.Reactive;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Collections;
 
-using _CoreLibBasics_ = global::VL.Core.Lib.Basics;
 
-using System.Text.Json.Serialization;
 using VL.Core.Import;
 
 #pragma warning disable 108 // Hides inherited member.

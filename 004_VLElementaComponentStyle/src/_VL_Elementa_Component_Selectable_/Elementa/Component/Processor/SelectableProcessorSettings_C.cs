@@ -3,15 +3,12 @@ using System.Collections.Generic;
 using VL.Skia;
 using VL.Lib.Collections;
 using _VL_Elementa_Core_.Elementa.Core;
-using VL.Lib.Animations;
 using System.Collections.Immutable;
 using SkiaSharp;
 using System.Reactive.Subjects;
 using VL.Core;
-using VL.IO.OSC;
 using Stride.Core.Mathematics;
 using VL.Lib.IO.Notifications;
-using _CoreLibBasics_.Primitive.Delegates.Proxies.Proxy__2_MG_1._Operations_;
 using VL.Lib.Proxies;
 using _CoreLibBasics_.Primitive.Delegates;
 
