@@ -37,6 +37,8 @@ namespace VL.Core.CompilerServices
     {
         public ShowCategoryAttribute(bool show) => Show = show;
         public bool Show { get; }
+        /// <summary>The form generated code writes as ShowCategory(showCategory: ...).</summary>
+        public ShowCategoryAttribute(bool showCategory, bool inherited = false) : this(showCategory) { }
         public ShowCategoryAttribute() : this(true) { }
         public bool Value { get; set; }
     }

@@ -8,5 +8,7 @@ namespace VL.Lib.Mathematics
         Size,
         FitIn,
         AutoWidth,
+        AutoHeight,
+        FitOut,
     }
 }
