@@ -355,7 +355,7 @@ namespace @_VL_Audio_.Audio.Analysis
 			// Energy is MeanGain of the delayed history spread with the chosen weight. If
 			// EnergyBufferCount is 0 the spread is empty, so the result depends on how MeanGain
 			// treats an empty spread.
-			global::_VL_Audio_.Audio.Utils._Operations_.MeanGain<global::VL.Lib.Collections.Spread<float>>(Peaks0, Switched, out Values1);
+			global::_VL_Audio_.Audio.Utils._Operations_.MeanGain(Peaks0, Switched, out Values1);
 			var Value6 = 
 			Values1;
 			var Value7 = offset;
@@ -572,7 +572,7 @@ namespace @_VL_Audio_.Audio.Analysis
 			var OneEuroFilter0 = __p_M5gfmxeOd3uQagKj8nFckP;
 			// Every stateful node gets its own sub-context keyed by its persistent id, so states
 			// stay tied to the right element in the patch.
-			OneEuroFilter0 = global::_CoreLibBasics_.Animation.OneEuroFilter_P<float>.Create<__AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "M5ziyqfMk4nMonRi5yRdyM"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault()) ;
+			OneEuroFilter0 = global::_CoreLibBasics_.Animation.OneEuroFilter_FvW0xl6URWWMjdPsygqbs7<float>.Create<__AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "M5ziyqfMk4nMonRi5yRdyM"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault()) ;
 			var TogEdge0 = __p_FwVqfdVMpfVOxEnQXfmRft;
 			TogEdge0 = global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "FwVqfdVMpfVOxEnQXfmRft")) ;
 			var Filter0 = __p_LUs4QiaYEGoNbwcqSaxUQY;
@@ -580,23 +580,23 @@ namespace @_VL_Audio_.Audio.Analysis
 			// jumping to the input.
 			Filter0 = Filter_P<float>.Create<__AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "LUi7CnkJRLyDduslTszPER"), (float)0, _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault()) ;
 			var Damper0 = __p_SlCCIiwFtUkP7sN9Io4ed3;
-			Damper0 = global::_VL_Animation_.Animation.Damper_P.Create(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "SlOFCwkRrXkV5pP5Vx8zf6"), _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault()) ;
+			Damper0 = global::_VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z.Create(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "SlOFCwkRrXkV5pP5Vx8zf6"), _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault()) ;
 			var Filter1 = __p_EKbhbQHJcvSPyEBLd8Sgqp;
 			Filter1 = Filter_P<float>.Create<__AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "EKdfnHRYgcBYyQJQh5Ygvc"), (float)0, _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault()) ;
 			var Toggle2 = __p_Th3EEgBhRQXLc1d7u0E2OG;
-			Toggle2 = global::_CoreLibBasics_.Control.Toggle_P.Create(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "Th3DQeDnMBBIm1l1b2R3CG")) ;
+			Toggle2 = global::_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz.Create(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "Th3DQeDnMBBIm1l1b2R3CG")) ;
 			var CounterWrap1 = __p_HA8XnYNqsLzMZPjJcWl6DP;
-			CounterWrap1 = global::_CoreLibBasics_.Animation.FrameBased.CounterWrap_P.Create(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "HA2FfWZwhZeXINhXtTb9YM")) ;
+			CounterWrap1 = global::_CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT.Create(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "HA2FfWZwhZeXINhXtTb9YM")) ;
 			var TogEdge1 = __p_SlkgyUToMRPN5wQSiiUZ9c;
 			TogEdge1 = global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "SlnwrPVpRLML0cXCjqMS6x")) ;
 			var Toggle1 = __p_OEOAbBKY4chLVo7rGf1Svo;
-			Toggle1 = global::_CoreLibBasics_.Control.Toggle_P.Create(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "OEASiJTD4kmEWh6cEz3Rxi")) ;
+			Toggle1 = global::_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz.Create(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "OEASiJTD4kmEWh6cEz3Rxi")) ;
 			var CounterWrap0 = __p_BMXk86qRxjyOjOD8m66MZZ;
-			CounterWrap0 = global::_CoreLibBasics_.Animation.FrameBased.CounterWrap_P.Create(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "BMTl44tZslzGsLH7f86ONE")) ;
+			CounterWrap0 = global::_CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT.Create(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "BMTl44tZslzGsLH7f86ONE")) ;
 			var TogEdge2 = __p_MY6BqAOGZ6rNMO4ker43LW;
 			TogEdge2 = global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "MY2VrJYDN4dOBV6ysf33ZK")) ;
 			var Toggle0 = __p_EuQH4tgSGsyNvI9E8RbvB0;
-			Toggle0 = global::_CoreLibBasics_.Control.Toggle_P.Create(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "EuBO1caVOiaArU3C9SiwB9")) ;
+			Toggle0 = global::_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz.Create(Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "EuBO1caVOiaArU3C9SiwB9")) ;
 			
 			var ____result____ = this;
 			____result____.__p_M5gfmxeOd3uQagKj8nFckP = OneEuroFilter0;
@@ -627,20 +627,20 @@ namespace @_VL_Audio_.Audio.Analysis
 			// context or clock. It is meant as a placeholder value, not as a running detector.
 			var Context = this;
 			this.A = (float)0;
-			this.__p_M5gfmxeOd3uQagKj8nFckP = _CoreLibBasics_.Animation.OneEuroFilter_P<float>.CreateDefault<__AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>() ;
+			this.__p_M5gfmxeOd3uQagKj8nFckP = _CoreLibBasics_.Animation.OneEuroFilter_FvW0xl6URWWMjdPsygqbs7<float>.CreateDefault<__AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>() ;
 			this.__p_LUs4QiaYEGoNbwcqSaxUQY = Filter_P<float>.CreateDefault<__AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>() ;
 			this.__loop_PCEbphhVfsZNwYW9LZNWrF = default;
 			this.__cp_JVkHMZpfVxiM8WwpYUksfX = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
-			this.__p_SlCCIiwFtUkP7sN9Io4ed3 = _VL_Animation_.Animation.Damper_P.CreateDefault() ;
+			this.__p_SlCCIiwFtUkP7sN9Io4ed3 = _VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z.CreateDefault() ;
 			this.__p_EKbhbQHJcvSPyEBLd8Sgqp = Filter_P<float>.CreateDefault<__AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>() ;
-			this.__p_BMXk86qRxjyOjOD8m66MZZ = _CoreLibBasics_.Animation.FrameBased.CounterWrap_P.CreateDefault() ;
-			this.__p_HA8XnYNqsLzMZPjJcWl6DP = _CoreLibBasics_.Animation.FrameBased.CounterWrap_P.CreateDefault() ;
+			this.__p_BMXk86qRxjyOjOD8m66MZZ = _CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT.CreateDefault() ;
+			this.__p_HA8XnYNqsLzMZPjJcWl6DP = _CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT.CreateDefault() ;
 			this.__p_FwVqfdVMpfVOxEnQXfmRft = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.CreateDefault() ;
 			this.__p_SlkgyUToMRPN5wQSiiUZ9c = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.CreateDefault() ;
 			this.__p_MY6BqAOGZ6rNMO4ker43LW = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.CreateDefault() ;
-			this.__p_EuQH4tgSGsyNvI9E8RbvB0 = _CoreLibBasics_.Control.Toggle_P.CreateDefault() ;
-			this.__p_OEOAbBKY4chLVo7rGf1Svo = _CoreLibBasics_.Control.Toggle_P.CreateDefault() ;
-			this.__p_Th3EEgBhRQXLc1d7u0E2OG = _CoreLibBasics_.Control.Toggle_P.CreateDefault() ;
+			this.__p_EuQH4tgSGsyNvI9E8RbvB0 = _CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz.CreateDefault() ;
+			this.__p_OEOAbBKY4chLVo7rGf1Svo = _CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz.CreateDefault() ;
+			this.__p_Th3EEgBhRQXLc1d7u0E2OG = _CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz.CreateDefault() ;
 			return Context;
 		}
 		
@@ -714,17 +714,17 @@ namespace @_VL_Audio_.Audio.Analysis
 		[global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HTX4axw4uH5NDghqAqpe1F", PersistentId = "HHKawqe3JFDQF1VV0ykKGs")]
 		public float A;
 		[global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HTX4axw4uH5NDghqAqpe1F", PersistentId = "M5ziyqfMk4nMonRi5yRdyM", IsManaged = true, IsAutoGenerated = true)]
-		public _CoreLibBasics_.Animation.OneEuroFilter_P<float> __p_M5gfmxeOd3uQagKj8nFckP;
+		public _CoreLibBasics_.Animation.OneEuroFilter_FvW0xl6URWWMjdPsygqbs7<float> __p_M5gfmxeOd3uQagKj8nFckP;
 		[global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HTX4axw4uH5NDghqAqpe1F", PersistentId = "LUi7CnkJRLyDduslTszPER", IsManaged = true, IsAutoGenerated = true)]
 		public Filter_P<float> __p_LUs4QiaYEGoNbwcqSaxUQY;
 		[global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HTX4axw4uH5NDghqAqpe1F", PersistentId = "SlOFCwkRrXkV5pP5Vx8zf6", IsManaged = true, IsAutoGenerated = true)]
-		public _VL_Animation_.Animation.Damper_P __p_SlCCIiwFtUkP7sN9Io4ed3;
+		public _VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z __p_SlCCIiwFtUkP7sN9Io4ed3;
 		[global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HTX4axw4uH5NDghqAqpe1F", PersistentId = "EKdfnHRYgcBYyQJQh5Ygvc", IsManaged = true, IsAutoGenerated = true)]
 		public Filter_P<float> __p_EKbhbQHJcvSPyEBLd8Sgqp;
 		[global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HTX4axw4uH5NDghqAqpe1F", PersistentId = "BMTl44tZslzGsLH7f86ONE", IsManaged = true, IsAutoGenerated = true)]
-		public _CoreLibBasics_.Animation.FrameBased.CounterWrap_P __p_BMXk86qRxjyOjOD8m66MZZ;
+		public _CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT __p_BMXk86qRxjyOjOD8m66MZZ;
 		[global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HTX4axw4uH5NDghqAqpe1F", PersistentId = "HA2FfWZwhZeXINhXtTb9YM", IsManaged = true, IsAutoGenerated = true)]
-		public _CoreLibBasics_.Animation.FrameBased.CounterWrap_P __p_HA8XnYNqsLzMZPjJcWl6DP;
+		public _CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT __p_HA8XnYNqsLzMZPjJcWl6DP;
 		[global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HTX4axw4uH5NDghqAqpe1F", PersistentId = "FwVqfdVMpfVOxEnQXfmRft", IsManaged = true, IsAutoGenerated = true)]
 		public _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr __p_FwVqfdVMpfVOxEnQXfmRft;
 		[global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HTX4axw4uH5NDghqAqpe1F", PersistentId = "SlnwrPVpRLML0cXCjqMS6x", IsManaged = true, IsAutoGenerated = true)]
@@ -732,11 +732,11 @@ namespace @_VL_Audio_.Audio.Analysis
 		[global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HTX4axw4uH5NDghqAqpe1F", PersistentId = "MY2VrJYDN4dOBV6ysf33ZK", IsManaged = true, IsAutoGenerated = true)]
 		public _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr __p_MY6BqAOGZ6rNMO4ker43LW;
 		[global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HTX4axw4uH5NDghqAqpe1F", PersistentId = "EuBO1caVOiaArU3C9SiwB9", IsManaged = true, IsAutoGenerated = true)]
-		public _CoreLibBasics_.Control.Toggle_P __p_EuQH4tgSGsyNvI9E8RbvB0;
+		public _CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz __p_EuQH4tgSGsyNvI9E8RbvB0;
 		[global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HTX4axw4uH5NDghqAqpe1F", PersistentId = "OEASiJTD4kmEWh6cEz3Rxi", IsManaged = true, IsAutoGenerated = true)]
-		public _CoreLibBasics_.Control.Toggle_P __p_OEOAbBKY4chLVo7rGf1Svo;
+		public _CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz __p_OEOAbBKY4chLVo7rGf1Svo;
 		[global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HTX4axw4uH5NDghqAqpe1F", PersistentId = "Th3DQeDnMBBIm1l1b2R3CG", IsManaged = true, IsAutoGenerated = true)]
-		public _CoreLibBasics_.Control.Toggle_P __p_Th3EEgBhRQXLc1d7u0E2OG;
+		public _CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz __p_Th3EEgBhRQXLc1d7u0E2OG;
 		
 		/// <summary>
 		/// Per-slice state of the history loop: holds one Delay (Linear) per slice.
@@ -767,23 +767,23 @@ namespace @_VL_Audio_.Audio.Analysis
 		{
 			return this.__WITH__(
 			VL.AppServices.CompilationHelper.GetValueOrExisting<global::System.Single>(values, "A", ref this.A),
-			VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Animation.OneEuroFilter_P<float>>(values, "__p_M5ziyqfMk4nMonRi5yRdyM", ref this.__p_M5gfmxeOd3uQagKj8nFckP),
+			VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Animation.OneEuroFilter_FvW0xl6URWWMjdPsygqbs7<float>>(values, "__p_M5ziyqfMk4nMonRi5yRdyM", ref this.__p_M5gfmxeOd3uQagKj8nFckP),
 			VL.AppServices.CompilationHelper.GetValueOrExisting<Filter_P<float>>(values, "__p_LUi7CnkJRLyDduslTszPER", ref this.__p_LUs4QiaYEGoNbwcqSaxUQY),
 			VL.AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServices.Intrinsics.LifetimeManager>(values, "__loop_PCEbphhVfsZNwYW9LZNWrF", ref this.__loop_PCEbphhVfsZNwYW9LZNWrF),
 			VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<global::System.Single>>(values, "__cp_JVkHMZpfVxiM8WwpYUksfX", ref this.__cp_JVkHMZpfVxiM8WwpYUksfX),
-			VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Animation_.Animation.Damper_P>(values, "__p_SlOFCwkRrXkV5pP5Vx8zf6", ref this.__p_SlCCIiwFtUkP7sN9Io4ed3),
+			VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z>(values, "__p_SlOFCwkRrXkV5pP5Vx8zf6", ref this.__p_SlCCIiwFtUkP7sN9Io4ed3),
 			VL.AppServices.CompilationHelper.GetValueOrExisting<Filter_P<float>>(values, "__p_EKdfnHRYgcBYyQJQh5Ygvc", ref this.__p_EKbhbQHJcvSPyEBLd8Sgqp),
-			VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Animation.FrameBased.CounterWrap_P>(values, "__p_BMTl44tZslzGsLH7f86ONE", ref this.__p_BMXk86qRxjyOjOD8m66MZZ),
-			VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Animation.FrameBased.CounterWrap_P>(values, "__p_HA2FfWZwhZeXINhXtTb9YM", ref this.__p_HA8XnYNqsLzMZPjJcWl6DP),
+			VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT>(values, "__p_BMTl44tZslzGsLH7f86ONE", ref this.__p_BMXk86qRxjyOjOD8m66MZZ),
+			VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT>(values, "__p_HA2FfWZwhZeXINhXtTb9YM", ref this.__p_HA8XnYNqsLzMZPjJcWl6DP),
 			VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>(values, "__p_FwVqfdVMpfVOxEnQXfmRft", ref this.__p_FwVqfdVMpfVOxEnQXfmRft),
 			VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>(values, "__p_SlnwrPVpRLML0cXCjqMS6x", ref this.__p_SlkgyUToMRPN5wQSiiUZ9c),
 			VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>(values, "__p_MY2VrJYDN4dOBV6ysf33ZK", ref this.__p_MY6BqAOGZ6rNMO4ker43LW),
-			VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.Toggle_P>(values, "__p_EuBO1caVOiaArU3C9SiwB9", ref this.__p_EuQH4tgSGsyNvI9E8RbvB0),
-			VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.Toggle_P>(values, "__p_OEASiJTD4kmEWh6cEz3Rxi", ref this.__p_OEOAbBKY4chLVo7rGf1Svo),
-			VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.Toggle_P>(values, "__p_Th3DQeDnMBBIm1l1b2R3CG", ref this.__p_Th3EEgBhRQXLc1d7u0E2OG));
+			VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz>(values, "__p_EuBO1caVOiaArU3C9SiwB9", ref this.__p_EuQH4tgSGsyNvI9E8RbvB0),
+			VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz>(values, "__p_OEASiJTD4kmEWh6cEz3Rxi", ref this.__p_OEOAbBKY4chLVo7rGf1Svo),
+			VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz>(values, "__p_Th3DQeDnMBBIm1l1b2R3CG", ref this.__p_Th3EEgBhRQXLc1d7u0E2OG));
 		}
 		
-		internal BeatDetector_P __WITH__(global::System.Single A, _CoreLibBasics_.Animation.OneEuroFilter_P<float> __p_M5gfmxeOd3uQagKj8nFckP, Filter_P<float> __p_LUs4QiaYEGoNbwcqSaxUQY, VL.AppServices.CompilerServices.Intrinsics.LifetimeManager __loop_PCEbphhVfsZNwYW9LZNWrF, VL.Lib.Collections.Spread<global::System.Single> __cp_JVkHMZpfVxiM8WwpYUksfX, _VL_Animation_.Animation.Damper_P __p_SlCCIiwFtUkP7sN9Io4ed3, Filter_P<float> __p_EKbhbQHJcvSPyEBLd8Sgqp, _CoreLibBasics_.Animation.FrameBased.CounterWrap_P __p_BMXk86qRxjyOjOD8m66MZZ, _CoreLibBasics_.Animation.FrameBased.CounterWrap_P __p_HA8XnYNqsLzMZPjJcWl6DP, _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr __p_FwVqfdVMpfVOxEnQXfmRft, _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr __p_SlkgyUToMRPN5wQSiiUZ9c, _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr __p_MY6BqAOGZ6rNMO4ker43LW, _CoreLibBasics_.Control.Toggle_P __p_EuQH4tgSGsyNvI9E8RbvB0, _CoreLibBasics_.Control.Toggle_P __p_OEOAbBKY4chLVo7rGf1Svo, _CoreLibBasics_.Control.Toggle_P __p_Th3EEgBhRQXLc1d7u0E2OG)
+		internal BeatDetector_P __WITH__(global::System.Single A, _CoreLibBasics_.Animation.OneEuroFilter_FvW0xl6URWWMjdPsygqbs7<float> __p_M5gfmxeOd3uQagKj8nFckP, Filter_P<float> __p_LUs4QiaYEGoNbwcqSaxUQY, VL.AppServices.CompilerServices.Intrinsics.LifetimeManager __loop_PCEbphhVfsZNwYW9LZNWrF, VL.Lib.Collections.Spread<global::System.Single> __cp_JVkHMZpfVxiM8WwpYUksfX, _VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z __p_SlCCIiwFtUkP7sN9Io4ed3, Filter_P<float> __p_EKbhbQHJcvSPyEBLd8Sgqp, _CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT __p_BMXk86qRxjyOjOD8m66MZZ, _CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT __p_HA8XnYNqsLzMZPjJcWl6DP, _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr __p_FwVqfdVMpfVOxEnQXfmRft, _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr __p_SlkgyUToMRPN5wQSiiUZ9c, _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr __p_MY6BqAOGZ6rNMO4ker43LW, _CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz __p_EuQH4tgSGsyNvI9E8RbvB0, _CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz __p_OEOAbBKY4chLVo7rGf1Svo, _CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz __p_Th3EEgBhRQXLc1d7u0E2OG)
 		{
 			var ____result____ = this;
 			if (this.__GetContext__().IsImmutable)

@@ -11,7 +11,7 @@ using VL.AppServices;
 using VL.AppServices.CompilerServices;
 using VL.AppServices.CompilerServices.Intrinsics;
 
-using ResampleLinear_P = _VL_Collections_.Collections.Spread.ResampleLinear_P<VL.Lib.Collections.Spread<float>, float>;
+using ResampleLinear_P = _VL_Collections_.Collections.Spread.ResampleLinear_T6XZTYHFIwEPcS5iC1aCi4<VL.Lib.Collections.Spread<float>, float>;
 
 
 

@@ -13,7 +13,7 @@ namespace _VL_Audio_.Audio.Analysis
     [Serializable]
     public sealed class NormalizeMeter : PatchedObject, IDisposable
     {
-        public RangeAdaption<float> __p_HYvrDyCzSOQQDlvDzVJ4Vz;
+        public RangeAdaption_P<float> __p_HYvrDyCzSOQQDlvDzVJ4Vz;
 
         public NormalizeMeter()
         {
@@ -70,7 +70,7 @@ namespace _VL_Audio_.Audio.Analysis
             const bool reset = false;
 
             // Use RangeAdaption
-            var result = __p_HYvrDyCzSOQQDlvDzVJ4Vz.Update<AdaptiveImplementations>(
+            var result = __p_HYvrDyCzSOQQDlvDzVJ4Vz.Update<__AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>(
                 Amplitude_In,
                 Responsiveness_In,
                 Reset_In,
@@ -87,13 +87,13 @@ namespace _VL_Audio_.Audio.Analysis
                 out var out_max);
 
             // Map to unit
-            Operations.MapToUnit<float, AdaptiveImplementations>(Amplitude_In, out_min, out_max, out float mapped);
+            Utils._Operations_.MapToUnit<float, __AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>(Amplitude_In, out_min, out_max, out float mapped);
 
             // Apply gamma
             _CoreLibBasics_.Primitive.Float32._Operations_.Pow(mapped, Gamma_In, out float gammaed_value);
 
             // Clamp
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp_UnitRange<float, AdaptiveImplementations>(gammaed_value, out float clamped);
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp_UnitRange<float, __AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>(gammaed_value, out float clamped);
             // Set outputs
             Output_Out = clamped;
             // The learned bounds are reported as the range adaption returned them, before mapping
@@ -111,14 +111,14 @@ namespace _VL_Audio_.Audio.Analysis
             RuntimeHelpers.EnsureSufficientExecutionStack();
             // The sub-context ids and the number are fixed, so the inner state gets the same
             // identity each time this node is created.
-            __p_HYvrDyCzSOQQDlvDzVJ4Vz = RangeAdaption<float>.Create<AdaptiveImplementations>(
+            __p_HYvrDyCzSOQQDlvDzVJ4Vz = RangeAdaption_P<float>.Create<__AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>(
                 Node_Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "HYivGkXfETMPJlvBhCY6Yf", 299994u));
             return this;
         }
 
         public NormalizeMeter __CreateDefault__()
         {
-            __p_HYvrDyCzSOQQDlvDzVJ4Vz = RangeAdaption<float>.CreateDefault<AdaptiveImplementations>();
+            __p_HYvrDyCzSOQQDlvDzVJ4Vz = RangeAdaption_P<float>.CreateDefault<__AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>();
             return this;
         }
 
@@ -141,10 +141,10 @@ namespace _VL_Audio_.Audio.Analysis
         protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             // A missing key keeps the current inner state.
-            return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting<RangeAdaption<float>>(values, "__p_HYivGkXfETMPJlvBhCY6Yf", ref __p_HYvrDyCzSOQQDlvDzVJ4Vz));
+            return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting<RangeAdaption_P<float>>(values, "__p_HYivGkXfETMPJlvBhCY6Yf", ref __p_HYvrDyCzSOQQDlvDzVJ4Vz));
         }
 
-        internal NormalizeMeter __WITH__(RangeAdaption<float> rangeAdaption)
+        internal NormalizeMeter __WITH__(RangeAdaption_P<float> rangeAdaption)
         {
             // Mutable contexts update in place and return this, avoiding an allocation per frame.
             if (!__GetContext__().IsImmutable)
@@ -155,7 +155,7 @@ namespace _VL_Audio_.Audio.Analysis
 
             // When the context is immutable and the state is unchanged, the same instance is
             // returned, so callers can compare by reference to detect a change.
-            if (EqualityComparer<RangeAdaption<float>>.Default.Equals(rangeAdaption, __p_HYvrDyCzSOQQDlvDzVJ4Vz))
+            if (EqualityComparer<RangeAdaption_P<float>>.Default.Equals(rangeAdaption, __p_HYvrDyCzSOQQDlvDzVJ4Vz))
                 return this;
 
             // Immutable contexts never mutate this instance; a copy carries the new state and the

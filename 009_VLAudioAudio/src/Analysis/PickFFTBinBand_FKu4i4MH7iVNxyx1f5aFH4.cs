@@ -62,7 +62,7 @@ namespace _VL_Audio_.Audio.Analysis
         {
             // The bin, width and gain go unchanged to SlicePick, which does all the reading and
             // scaling. This node only forwards its inputs and result.
-            _VL_Audio_.Audio.Utils._Operations_.SlicePick(FFT_In, FFT_Bin_In, Band_Width_In, Gain_In, out var level);
+            _VL_Audio_.Audio.Utils._Operations_.SlicePick(global::VL.Lib.Collections.Spread.ToSpread(FFT_In), FFT_Bin_In, Band_Width_In, Gain_In, out var level);
             Level_Out = level;
             return this;
         }

@@ -95,7 +95,7 @@ namespace _VL_Audio_.Audio.Analysis {
         {
             // All selection, band width and gain handling happens in SlicePick; this node holds no
             // state and only passes the values through.
-            _VL_Audio_.Audio.Utils._Operations_.SlicePick(FFT_In, FFT_Bin_In, Band_Width_In, Gain_In, out var level);
+            _VL_Audio_.Audio.Utils._Operations_.SlicePick(global::VL.Lib.Collections.Spread.ToSpread(FFT_In), FFT_Bin_In, Band_Width_In, Gain_In, out var level);
             // The level is the only output; the node returns itself unchanged, so the state pin
             // never carries new data.
             Level_Out = level;

@@ -105,7 +105,7 @@ namespace _VL_Audio_.Audio.Analysis
             // Reads the band starting at the cached bin with the given width and scales it by the
             // gain; width and gain are not part of the cache key, so changing them never triggers
             // a new bin search.
-            _VL_Audio_.Audio.Utils._Operations_.SlicePick(FFT_In, bandIndex, Band_Width_In, Gain_In, out amplitude);
+            _VL_Audio_.Audio.Utils._Operations_.SlicePick(global::VL.Lib.Collections.Spread.ToSpread(FFT_In), bandIndex, Band_Width_In, Gain_In, out amplitude);
             Level_Out = amplitude;
             var outputInstance = this;
 

@@ -18,7 +18,7 @@ namespace _VL_Audio_.Audio.Utils
 	[Serializable]
 	[Element(DocumentId = "HTX4axw4uH5NDghqAqpe1F", PersistentId = "UsBZpvm65bRIsuNgBQCTZA")]
 	[Name("RangeAdaption")]
-public sealed class RangeAdaption_P<T> : PatchedObject<RangeAdaption_P<T>>, IDisposable
+public sealed partial class RangeAdaption_P<T> : PatchedObject<RangeAdaption_P<T>>, IDisposable
 {
 	[CreateNew]
 	[Element(DocumentId = "HTX4axw4uH5NDghqAqpe1F", PersistentId = "KpNf0z2YXl7MaHGo2OPw7Y")]

@@ -399,7 +399,7 @@ namespace _VL_Audio_.Audio.Utils
             Spread<AudioSignal> _spreadbuilder_3;
             // The two-item group is passed through Cons to form the Output spread, so the output
             // always holds exactly two channels.
-            _Operations_.Cons(stereoChannels, out _spreadbuilder_3);
+            _VL_Collections_.Collections.Spread._Operations_.Cons(stereoChannels, out _spreadbuilder_3);
             var spread = _spreadbuilder_3;
             Output_Out = spread;
             var ____result___ = this;

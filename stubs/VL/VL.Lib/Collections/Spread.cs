@@ -9,7 +9,7 @@ using System.Linq;
 namespace VL.Lib.Collections
 {
     [Serializable]
-    public sealed class Spread<T> : IReadOnlyList<T>, IList<T>
+    public sealed class Spread<T> : IReadOnlyList<T>, IList<T>, ICollection
     {
         public static readonly Spread<T> Empty = new Spread<T>(ImmutableArray<T>.Empty);
 
@@ -59,6 +59,12 @@ namespace VL.Lib.Collections
         bool ICollection<T>.Remove(T item) => throw new NotSupportedException();
 
         public override string ToString() => $"Spread<{typeof(T).Name}>[{Count}]";
+
+        void ICollection.CopyTo(Array target, int index) => ((ICollection)array.ToArray()).CopyTo(target, index);
+
+        bool ICollection.IsSynchronized => false;
+
+        object ICollection.SyncRoot => this;
     }
 
     public static class Spread

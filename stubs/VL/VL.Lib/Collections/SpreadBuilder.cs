@@ -17,7 +17,7 @@ namespace VL.Lib.Collections
 
         public SpreadBuilder(int capacity)
         {
-            items = new List<T>(Math.Max(0, capacity));
+            items = new List<T>(System.Math.Max(0, capacity));
         }
 
         public SpreadBuilder(IEnumerable<T> content)

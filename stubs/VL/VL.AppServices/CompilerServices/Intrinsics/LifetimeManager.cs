@@ -29,5 +29,18 @@ namespace VL.AppServices.CompilerServices.Intrinsics
                 CompilationHelper.ShieldedDisposeForManagedFields(item);
             items.Clear();
         }
+
+        /// <summary>The states a loop's iterator committed, kept as the next frame's list.</summary>
+        public static implicit operator LifetimeManager(ImmutableLifetimeManager committed)
+            => new LifetimeManager(committed is null ? null : new List<object>(committed.Items));
+
+        /// <summary>The same list of states.</summary>
+        public static bool operator ==(LifetimeManager a, LifetimeManager b) => ReferenceEquals(a.items, b.items);
+
+        public static bool operator !=(LifetimeManager a, LifetimeManager b) => !(a == b);
+
+        public override bool Equals(object obj) => obj is LifetimeManager other && this == other;
+
+        public override int GetHashCode() => items?.GetHashCode() ?? 0;
     }
 }

@@ -81,5 +81,8 @@ namespace _CoreLibBasics_.Math.Generic
             if (Index_Out < 0)
                 Distance_Out = 0f;
         }
+
+        public static void Lerp<T, AdM>(T Input_In, T Input_2_In, float Scalar_In, out T Output_Out) where AdM : struct
+            => Output_Out = Ad.Lerp<T, AdM>(Input_In, Input_2_In, Scalar_In);
     }
 }

@@ -42,5 +42,7 @@ namespace _CoreLibBasics_.Primitive.Float64
 
         /// <summary>Toward zero, as a C# cast.</summary>
         public static void ToInt64(double Input_In, out long Output_Out) => Output_Out = (long)Input_In;
+
+        public static void OperatorMultiply_Scale(double Input_In, float Scalar_In, out double Output_Out) => Output_Out = Input_In * Scalar_In;
     }
 }
