@@ -139,7 +139,7 @@ namespace _VL_Audio_.Audio
                 __cacheoutput_O2OoMU79kWdOhDHWDBtneL = (global::System.ValueTuple.Create());
                 // Stores the new path as the last seen input. The next frame with the same path
                 // and Reload false then takes the else branch.
-                __cache_O2OoMU79kWdOhDHWDBtneL = __cache_O2OoMU79kWdOhDHWDBtneL.Update(__cacheinput_O2OoMU79kWdOhDHWDBtneL, nodeContext.IsImmutable, __expression_WygRe4oyCr5M8icsNTKRFX, valueFactory: null, __cacheoutput_O2OoMU79kWdOhDHWDBtneL);
+                __cache_O2OoMU79kWdOhDHWDBtneL = __cache_O2OoMU79kWdOhDHWDBtneL.Update(__cacheinput_O2OoMU79kWdOhDHWDBtneL, nodeContext.IsImmutable, __expression_WygRe4oyCr5M8icsNTKRFX, null, __cacheoutput_O2OoMU79kWdOhDHWDBtneL);
             }
             else
             {

@@ -108,17 +108,17 @@ namespace _VL_Audio_.Audio
                 double wValue_VL_bPM = default;
                 // The pins are float but the timer takes double, so each value is widened before
                 // assignment. For example, tempo 120f becomes 120.0 BPM.
-                Float32._Operations_.ToFloat64(tempo, out wValue_VL_bPM);
+                global::_CoreLibBasics_.Primitive.Float32._Operations_.ToFloat64(tempo, out wValue_VL_bPM);
                 timer.BPM = wValue_VL_bPM;
                 var loop = Loop_In;
                 timer.Loop = loop;
                 var loopStartBeat = Loop_Start_Beat_In;
                 double wValue_VL_loopStartBeat = default;
-                Float32._Operations_.ToFloat64(loopStartBeat, out wValue_VL_loopStartBeat);
+                global::_CoreLibBasics_.Primitive.Float32._Operations_.ToFloat64(loopStartBeat, out wValue_VL_loopStartBeat);
                 timer.LoopStartBeat = wValue_VL_loopStartBeat;
                 var loopEndBeat = Loop_End_Beat_In;
                 double wValue_VL_loopEndBeat = default;
-                Float32._Operations_.ToFloat64(loopEndBeat, out wValue_VL_loopEndBeat);
+                global::_CoreLibBasics_.Primitive.Float32._Operations_.ToFloat64(loopEndBeat, out wValue_VL_loopEndBeat);
                 timer.LoopEndBeat = wValue_VL_loopEndBeat;
                 // The timer reference is stored as the cache output. The seek below uses it
                 // through outputs, which still holds the empty output from construction until the
@@ -138,9 +138,9 @@ namespace _VL_Audio_.Audio
             float wValue_VL_timeMs_0 = default;
             // The double results are narrowed to float for the output pins, so large times or
             // beats lose precision. For example, a time of 16777217.0 rounds to 16777216f.
-            Float64._Operations_.ToFloat32(timeMs, out wValue_VL_timeMs_0);
+            global::_CoreLibBasics_.Primitive.Float64._Operations_.ToFloat32(timeMs, out wValue_VL_timeMs_0);
             float wValue_VL_beat = default;
-            Float64._Operations_.ToFloat32(beat, out wValue_VL_beat);
+            global::_CoreLibBasics_.Primitive.Float64._Operations_.ToFloat32(beat, out wValue_VL_beat);
             // Only the rising edge seeks, so holding Do Seek true jumps once and does not pin the
             // beat every frame.
             var togEdge = this.SeekEdge.Update(Do_Seek_In, out bool upEdge, out bool downEdge);
@@ -148,7 +148,7 @@ namespace _VL_Audio_.Audio
             {
             var seekBeat = Seek_Beat_In;
             double wValue_VL_seekBeat = default;
-            Float32._Operations_.ToFloat64(seekBeat, out wValue_VL_seekBeat);
+            global::_CoreLibBasics_.Primitive.Float32._Operations_.ToFloat64(seekBeat, out wValue_VL_seekBeat);
             // The seek writes through the cached timer, not the live engine.Timer read above. Both
             // are the same object only after the cache has stored it.
             cachedTimer.Beat = wValue_VL_seekBeat;
@@ -159,7 +159,7 @@ namespace _VL_Audio_.Audio
             var timingSettingsCount = global.TimingSettingsCount;
             int wValue_IntConstant = 1;
             bool wValue_LargerThanX = default;
-            Integer32._Operations_.OperatorGreater(timingSettingsCount, wValue_IntConstant, out wValue_LargerThanX);
+            global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(timingSettingsCount, wValue_IntConstant, out wValue_LargerThanX);
             // This flag is fixed at 1, so the warning update always runs.
             int upsert_enableWarning = 1;
             var session_output = this.InstanceWarning;

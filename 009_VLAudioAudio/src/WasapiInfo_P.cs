@@ -161,7 +161,7 @@ namespace _VL_Audio_.Audio
                 // The order is (outputs, inputs), and it must match the deconstruction below.
                 // Swapping it would exchange the two output pins.
                 __cacheoutput_AF215VgRCClNkgM3tyQ9s4 = (outputs, inputs);
-                __cache_AF215VgRCClNkgM3tyQ9s4 = __cache_AF215VgRCClNkgM3tyQ9s4.Update(__cacheinput_AF215VgRCClNkgM3tyQ9s4, nodeContext.IsImmutable, __expression_hvJzklHpFlyNkOUskUAPAx, valueFactory: null, __cacheoutput_AF215VgRCClNkgM3tyQ9s4);
+                __cache_AF215VgRCClNkgM3tyQ9s4 = __cache_AF215VgRCClNkgM3tyQ9s4.Update(__cacheinput_AF215VgRCClNkgM3tyQ9s4, nodeContext.IsImmutable, __expression_hvJzklHpFlyNkOUskUAPAx, null, __cacheoutput_AF215VgRCClNkgM3tyQ9s4);
             }
             else
             {

@@ -178,7 +178,7 @@ namespace _VL_Audio_.Audio.Buffers
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             // The provider's sub-context carries this node's ids, so tracing and services resolve
             // per node.
-            var provider = EngineProvider_Qgnm3JgkphjOoNCHyclFRu.Create(Node_Context.CreateSubContext(nodeId: "HTX4axw4uH5NDghqAqpe1F", pinId: "BGedO0OQ9GELcvTvKXo488", tracingId: 302211u));
+            var provider = EngineProvider_Qgnm3JgkphjOoNCHyclFRu.Create(Node_Context.CreateSubContext("HTX4axw4uH5NDghqAqpe1F", "BGedO0OQ9GELcvTvKXo488", 302211u));
             
             var instance = this;
             this.Provider = provider;
@@ -250,8 +250,8 @@ namespace _VL_Audio_.Audio.Buffers
         protected override global::VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
             return __WITH__(
-                values.GetValueOrExisting("__cache_THysMNcSA8oPGksD8jL1Ya", ref __cache_THysMNcSA8oPGksD8jL1Ya),
-                values.GetValueOrExisting("Provider", ref Provider));
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__cache_THysMNcSA8oPGksD8jL1Ya", ref __cache_THysMNcSA8oPGksD8jL1Ya),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "Provider", ref Provider));
         }
         
         internal BufferPlayer_NS0ZOPuy5tRL8yu20oHjRJ __WITH__(global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<IAudioBuffer_I>, global::System.ValueTuple<global::VL.Audio.BufferReaderSignal>> __cache_THysMNcSA8oPGksD8jL1Ya, EngineProvider_Qgnm3JgkphjOoNCHyclFRu Provider)

@@ -71,7 +71,7 @@ namespace VL.Audio
         readonly object sync = new object();
         readonly List<MasterChannel> outputs = new List<MasterChannel>();
         readonly List<AudioSignal> sinks = new List<AudioSignal>();
-        readonly Subject<object> driverSettingsChanged = new Subject<object>();
+        readonly Subject<string> driverSettingsChanged = new Subject<string>();
         Timer deviceTimer;
         bool play;
         float[] temp = new float[0];
@@ -96,7 +96,8 @@ namespace VL.Audio
         /// </summary>
         public long BlockId { get; private set; }
 
-        public IObservable<object> DriverSettingsChanged => driverSettingsChanged;
+        /// <summary>Pushes the name of the driver in use each time the driver settings change.</summary>
+        public IObservable<string> DriverSettingsChanged => driverSettingsChanged;
 
         public string CurrentDriverName { get; private set; }
 
@@ -172,7 +173,7 @@ namespace VL.Audio
                 WasapiInputIsDefaultSelection = string.IsNullOrEmpty(wasapiInputName);
                 CurrentWasapiInputName = wasapiInputName ?? "";
             }
-            driverSettingsChanged.OnNext(this);
+            driverSettingsChanged.OnNext(CurrentDriverName);
         }
 
         public void AddOutput(IEnumerable<MasterChannel> channels)

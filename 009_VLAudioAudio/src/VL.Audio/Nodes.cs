@@ -102,12 +102,13 @@ namespace VL.Audio.Nodes
         long lastBlock = -1;
         AudioFrame frame;
 
-        public IReadOnlyList<AudioSignal> Update(IAudioSource audioSource, int channelCount)
+        /// <summary>One signal a channel; without a channel count given, the source is taken as stereo.</summary>
+        public IReadOnlyList<AudioSignal> Update(IAudioSource audioSource, VL.Core.Optional<int> channelCount)
         {
             source = audioSource;
-            channelCount = Math.Max(0, channelCount);
-            if (outputs.Count != channelCount)
-                outputs = Enumerable.Range(0, channelCount).Select(i => (AudioSignal)new ChannelSignal(this, i)).ToList();
+            var count = Math.Max(0, channelCount.HasValue ? channelCount.Value : 2);
+            if (outputs.Count != count)
+                outputs = Enumerable.Range(0, count).Select(i => (AudioSignal)new ChannelSignal(this, i)).ToList();
             return outputs;
         }
 

@@ -75,7 +75,7 @@ namespace VL.AppServices
 
         public static void ReadPin<T>(IVLPin pin, out T value) => value = pin.Value is T t ? t : default;
 
-        public static int GetMaxCount(int[] counts)
+        public static int GetMaxCount(params int[] counts)
         {
             var max = 0;
             foreach (var c in counts)

@@ -48,5 +48,7 @@ namespace _PublicAPI_.VL.Session
             lock (active)
                 active.Remove(this);
         }
+
+        public static Warn_IFl2FbgDIWJOBgLJpO6n67 CreateDefault() => new Warn_IFl2FbgDIWJOBgLJpO6n67 { Message = "" };
     }
 }
