@@ -194,7 +194,7 @@ namespace _VL_Audio_.Audio.Utils
 		/// </summary>
 		protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
 		{
-			return __WITH__(CompilationHelper.GetValueOrExisting<IVLNode>(values, @"__p_HdkdwgSptZuNg5aYWaJZ27", SourceNode),CompilationHelper.GetValueOrExisting<global::_VL_Audio_.Audio.Operators.OperatorMultiply_M9XaouBMujkOIoobTdzoRK>(values, @"__p_FKB7BvjJi7UMip17laFOnW", MultiplyNode),CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<AudioSignal>>(values, @"__pin_group_Input_In_FKB7BvjJi7UMip17laFOnW", __pin_group_Input_In_FKR3DpjIm4LLax70emCCqF));
+			return __WITH__(CompilationHelper.GetValueOrExisting<IVLNode>(values, @"__p_HdrtsyUqrHtGm3zIArMG42", SourceNode),CompilationHelper.GetValueOrExisting<global::_VL_Audio_.Audio.Operators.OperatorMultiply_M9XaouBMujkOIoobTdzoRK>(values, @"__p_FKB7BvjJi7UMip17laFOnW", MultiplyNode),CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<AudioSignal>>(values, @"__pin_group_Input_In_FKB7BvjJi7UMip17laFOnW", __pin_group_Input_In_FKR3DpjIm4LLax70emCCqF));
 		}
 		
 		internal Gain_Ba9ivBFhNuEMuOefc5LPb8 __WITH__(IVLNode sourceNode,global::_VL_Audio_.Audio.Operators.OperatorMultiply_M9XaouBMujkOIoobTdzoRK multiplyNode,global::VL.Lib.Collections.Spread<AudioSignal> inputGroup)

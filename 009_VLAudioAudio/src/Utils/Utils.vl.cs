@@ -234,9 +234,9 @@ namespace _VL_Audio_.Audio.Utils
         protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             return __WITH__(
-                CompilationHelper.GetValueOrExisting(values, nameof(__p_HdkdwgSptZuNg5aYWaJZ27), ref __p_HdkdwgSptZuNg5aYWaJZ27),
-                CompilationHelper.GetValueOrExisting(values, nameof(__p_FKR3DpjIm4LLax70emCCqF), ref __p_FKR3DpjIm4LLax70emCCqF),
-                CompilationHelper.GetValueOrExisting(values, nameof(__pin_group_Input_In_FKR3DpjIm4LLax70emCCqF), ref __pin_group_Input_In_FKR3DpjIm4LLax70emCCqF)
+                CompilationHelper.GetValueOrExisting(values, "__p_HdrtsyUqrHtGm3zIArMG42", ref __p_HdkdwgSptZuNg5aYWaJZ27),
+                CompilationHelper.GetValueOrExisting(values, "__p_FKB7BvjJi7UMip17laFOnW", ref __p_FKR3DpjIm4LLax70emCCqF),
+                CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_FKB7BvjJi7UMip17laFOnW", ref __pin_group_Input_In_FKR3DpjIm4LLax70emCCqF)
             );
         }
 
@@ -509,7 +509,7 @@ namespace _VL_Audio_.Audio.Utils
         protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             return __WITH__(
-                CompilationHelper.GetValueOrExisting(values, nameof(__p_DryVzzaAPreOFDg1d6BvvT), ref __p_DryVzzaAPreOFDg1d6BvvT),
+                CompilationHelper.GetValueOrExisting(values, "__p_DraGnidMVqkJHMg9x9ZxpK", ref __p_DryVzzaAPreOFDg1d6BvvT),
                 CompilationHelper.GetValueOrExisting(values, nameof(__p_FPZOXJTLoVbQRKqUGM8ozm), ref __p_FPZOXJTLoVbQRKqUGM8ozm),
                 CompilationHelper.GetValueOrExisting(values, nameof(__pin_group_Input_In_FPZOXJTLoVbQRKqUGM8ozm), ref __pin_group_Input_In_FPZOXJTLoVbQRKqUGM8ozm),
                 CompilationHelper.GetValueOrExisting(values, nameof(__pin_group_Input_In_UrU7U7KWzvMPkmRon7DBcP), ref __pin_group_Input_In_UrU7U7KWzvMPkmRon7DBcP)
