@@ -114,6 +114,11 @@ namespace VL.Audio
 
         public string LastError { get; private set; } = "";
 
+        /// <summary>
+        /// Keeps an error for the driver status to show.
+        /// </summary>
+        public void ReportError(string message) => LastError = message ?? "";
+
         public int OutputChannelCount { get; private set; }
 
         public int InputChannelCount { get; private set; }
@@ -124,10 +129,15 @@ namespace VL.Audio
 
         public List<CircularBufferWasapi> wasapiInputBuffers { get; } = new List<CircularBufferWasapi>();
 
+        /// <summary>
+        /// The channels the null device offers each way.
+        /// </summary>
+        public const int NullDeviceChannels = 8;
+
         public void GetSupportedChannels(out int inputChannels, out int outputChannels)
         {
-            inputChannels = InputChannelCount;
-            outputChannels = OutputChannelCount;
+            inputChannels = NullDeviceChannels;
+            outputChannels = NullDeviceChannels;
         }
 
         /// <summary>
@@ -168,8 +178,8 @@ namespace VL.Audio
                     Settings.SampleRate = sampleRate;
                 if (bufferSize > 0)
                     Settings.BufferSize = bufferSize;
-                InputChannelCount = Math.Max(0, inputChannels);
-                OutputChannelCount = Math.Max(0, outputChannels);
+                InputChannelCount = Math.Min(NullDeviceChannels, Math.Max(0, inputChannels));
+                OutputChannelCount = Math.Min(NullDeviceChannels, Math.Max(0, outputChannels));
                 WasapiInputIsDefaultSelection = string.IsNullOrEmpty(wasapiInputName);
                 CurrentWasapiInputName = wasapiInputName ?? "";
             }
@@ -292,6 +302,7 @@ namespace VL.Audio
     public class GlobalEngine : IDisposable
     {
         int timingSettingsCount;
+        int driverSettingsCount;
 
         public GlobalEngine() : this(AudioService.Engine)
         {
@@ -311,26 +322,42 @@ namespace VL.Audio
         public void RemoveTimingSettingsReference() => Interlocked.Decrement(ref timingSettingsCount);
 
         /// <summary>
-        /// Applies a driver configuration in the XML form the settings panel writes
-        /// (elements Driver, SampleRate, BufferSize, InputChannels, OutputChannels, WasapiInput).
+        /// The number of DriverSettings nodes alive; more than one means their settings compete.
         /// </summary>
-        public void LoadConfiguration(string configuration)
+        public int DriverSettingsCount => driverSettingsCount;
+
+        public void AddDriverSettingsReference() => Interlocked.Increment(ref driverSettingsCount);
+
+        public void RemoveDriverSettingsReference() => Interlocked.Decrement(ref driverSettingsCount);
+
+        /// <summary>
+        /// Applies the driver configuration of a settings file as the settings panel writes it:
+        /// Settings/Driver with Name, SampleRate, InputChannels and OutputChannels (Count and Offset
+        /// attributes) and WASAPIInputName. A file that can't be read changes nothing and is
+        /// reported in the engine's LastError.
+        /// </summary>
+        public void LoadConfiguration(string configurationFile)
         {
-            if (string.IsNullOrWhiteSpace(configuration))
-                return;
-            System.Xml.Linq.XElement root;
+            System.Xml.Linq.XElement driver;
             try
             {
-                root = System.Xml.Linq.XElement.Parse(configuration);
+                driver = System.Xml.Linq.XDocument.Load(configurationFile).Root;
+                driver = driver?.Name.LocalName == "Settings" ? driver.Element("Driver") : null;
             }
-            catch (System.Xml.XmlException)
+            catch (Exception e) when (e is System.IO.IOException || e is UnauthorizedAccessException || e is System.Xml.XmlException || e is ArgumentException || e is NotSupportedException)
             {
+                Engine.ReportError($"Settings file \"{configurationFile}\" can't be read: {e.Message}");
                 return;
             }
-            string Get(string name) => root.DescendantsAndSelf().FirstOrDefault(e => e.Name.LocalName == name)?.Value;
-            int GetInt(string name, int fallback) => int.TryParse(Get(name), out var v) ? v : fallback;
-            Engine.ChangeDriverSettings(Get("Driver"), GetInt("SampleRate", Engine.Settings.SampleRate), GetInt("BufferSize", Engine.Settings.BufferSize),
-                GetInt("InputChannels", Engine.InputChannelCount), GetInt("OutputChannels", Engine.OutputChannelCount), Get("WasapiInput") ?? "");
+            if (driver == null)
+            {
+                Engine.ReportError($"Settings file \"{configurationFile}\" has no Settings/Driver element.");
+                return;
+            }
+            int Count(string element, int fallback) => int.TryParse((string)driver.Element(element)?.Attribute("Count"), out var v) ? v : fallback;
+            var sampleRate = int.TryParse((string)driver.Element("SampleRate"), out var rate) ? rate : Engine.Settings.SampleRate;
+            Engine.ChangeDriverSettings((string)driver.Element("Name"), sampleRate, Engine.Settings.BufferSize,
+                Count("InputChannels", Engine.InputChannelCount), Count("OutputChannels", Engine.OutputChannelCount), (string)driver.Element("WASAPIInputName") ?? "");
         }
 
         public void Dispose()

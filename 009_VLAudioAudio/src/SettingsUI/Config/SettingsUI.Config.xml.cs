@@ -111,7 +111,7 @@ namespace _VL_Audio_.Audio.SettingsUI.Config
 		public static void Deserialize(
 			[global::VL.Core.CompilerServices.Pin(Name="Input", Visibility=((global::VL.Model.PinVisibility) 0), IsHidden=false, Kind=((global::VL.Model.PinGroupKind) 0), Order=0)] global::System.Xml.Linq.XNode Input_In,
 			[global::VL.Core.CompilerServices.Pin(Name="Output", Visibility=((global::VL.Model.PinVisibility) 0), IsHidden=false, Kind=((global::VL.Model.PinGroupKind) 0), Order=0)] 
-			out global::_VL_Audio_.Audio.SettingsUI.Config.AudioSettings_R Output_Out)
+			out global::_VL_Audio_.Audio.SettingsUI.AudioSettings_R Output_Out)
 		{
 			global::VL.Core.NodeContext nodeContext0 = global::VL.Core.NodeContext.Default;
 			global::System.String nameXPath = NameXPath;
@@ -235,7 +235,7 @@ namespace _VL_Audio_.Audio.SettingsUI.Config
 			// The argument position decides which field each value lands in. The XML-derived
 			// values sit at the 2nd, 5th, 8th, 9th, 11th, 12th and 16th positions, counting
 			// nodeContext1 as the 1st, and a reordering in Create has to be mirrored here.
-			global::_VL_Audio_.Audio.SettingsUI.Config.AudioSettings_R settings = global::_VL_Audio_.Audio.SettingsUI.Config.AudioSettings_R.Create(
+			global::_VL_Audio_.Audio.SettingsUI.AudioSettings_R settings = global::_VL_Audio_.Audio.SettingsUI.AudioSettings_R.Create(
 				nodeContext1,
 				driverName,
 				flag1,
@@ -267,7 +267,7 @@ namespace _VL_Audio_.Audio.SettingsUI.Config
 		[global::VL.Core.CompilerServices.ShowCategory(false)]
 		[global::VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell) 16)]
 		public static void Serialize(
-			[global::VL.Core.CompilerServices.Pin(Name="Input", Visibility=((global::VL.Model.PinVisibility) 0), IsHidden=false, Kind=((global::VL.Model.PinGroupKind) 0), Order=0)] global::_VL_Audio_.Audio.SettingsUI.Config.AudioSettings_R Input_In,
+			[global::VL.Core.CompilerServices.Pin(Name="Input", Visibility=((global::VL.Model.PinVisibility) 0), IsHidden=false, Kind=((global::VL.Model.PinGroupKind) 0), Order=0)] global::_VL_Audio_.Audio.SettingsUI.AudioSettings_R Input_In,
 			[global::VL.Core.CompilerServices.Pin(Name="Result", Visibility=((global::VL.Model.PinVisibility) 0), IsHidden=false, Kind=((global::VL.Model.PinGroupKind) 0), Order=0)] 
 			out global::System.Xml.Linq.XElement Result_Out)
 		{
