@@ -33,5 +33,54 @@ namespace _VL_Xml_.System.XML
             var found = Include_Self_In ? Input_In.DescendantsAndSelf(Name_In) : Input_In.Descendants(Name_In);
             Output_Out = Spread.Create(found);
         }
+
+        public static void XAttribute_Join(string Name_In, string Value_In, out XAttribute Attribute_Out)
+            => Attribute_Out = new XAttribute(Name_In, Value_In ?? "");
+
+        /// <summary>The first element the XPath selects from the node (null where none).</summary>
+        public static void XPathSelectElement(XNode Input_In, string XPath_In, out global::System.Xml.Linq.XElement Element_Out)
+            => Element_Out = Input_In == null || string.IsNullOrEmpty(XPath_In) ? null : global::System.Xml.XPath.Extensions.XPathSelectElement(Input_In, XPath_In);
+
+        /// <summary>
+        /// The text of the first element the XPath selects, read as T; Success is false where none
+        /// is found or the text can't be read as T.
+        /// </summary>
+        public static void XPathGetValue<TNode, T, AdM>(TNode Input_In, string XPath_In, out T Value_Out, out bool Success_Out)
+            where TNode : XNode
+            where AdM : struct
+        {
+            XPathSelectElement(Input_In, XPath_In, out var element);
+            FromText(element?.Value, out Value_Out, out Success_Out);
+        }
+
+        /// <summary>
+        /// The value of the first attribute the XPath selects, read as T; Success is false where
+        /// none is found or the text can't be read as T.
+        /// </summary>
+        public static void XPathGetAttributeValue<TNode, T, AdM>(TNode Input_In, string XPath_In, out T Value_Out, out bool Success_Out)
+            where TNode : XNode
+            where AdM : struct
+        {
+            XAttribute attribute = null;
+            if (Input_In != null && !string.IsNullOrEmpty(XPath_In) && global::System.Xml.XPath.Extensions.XPathEvaluate(Input_In, XPath_In) is global::System.Collections.IEnumerable found)
+                attribute = found.OfType<XAttribute>().FirstOrDefault();
+            FromText(attribute?.Value, out Value_Out, out Success_Out);
+        }
+
+        static void FromText<T>(string text, out T value, out bool success)
+        {
+            value = default;
+            success = false;
+            if (text == null)
+                return;
+            try
+            {
+                value = (T)global::VL.Core.Serialization.FromText(typeof(T), text);
+                success = true;
+            }
+            catch (global::System.Exception e) when (e is global::System.FormatException || e is global::System.InvalidCastException || e is global::System.OverflowException || e is global::System.NotSupportedException)
+            {
+            }
+        }
     }
 }
