@@ -354,19 +354,19 @@ namespace _VL_Audio_.Audio.Utils
                         // key edge rather than flush with it.
                         _CoreLibBasics_._2D.Rectangle._Operations_.Inflate_Uniform(keyRectangle, inset, out outlineRectangle);
                         SkiaSharp.SKPathDirection whiteDirection = BaseRectDirection;
-                        SkiaSharp.SKPath whiteOutlines = whiteKeyOutlines;
+                        SkiaSharp.SKPath whiteOutlinesPath = whiteKeyOutlines;
                         if (isWhite)
                         {
-                            _VL_Skia_.Graphics.Skia.Paths._Operations_.AddRect(whiteKeyOutlines, outlineRectangle, whiteDirection, out whiteOutlines);
+                            _VL_Skia_.Graphics.Skia.Paths._Operations_.AddRect(whiteKeyOutlines, outlineRectangle, whiteDirection, out whiteOutlinesPath);
                         }
-                        nextWhiteKeyOutlines = whiteOutlines;
+                        nextWhiteKeyOutlines = whiteOutlinesPath;
                         SkiaSharp.SKPathDirection blackDirection = OuterRectDirection;
-                        SkiaSharp.SKPath blackOutlines = blackKeyOutlines;
+                        SkiaSharp.SKPath blackOutlinesPath = blackKeyOutlines;
                         if (isBlack)
                         {
-                            _VL_Skia_.Graphics.Skia.Paths._Operations_.AddRect(blackKeyOutlines, outlineRectangle, blackDirection, out blackOutlines);
+                            _VL_Skia_.Graphics.Skia.Paths._Operations_.AddRect(blackKeyOutlines, outlineRectangle, blackDirection, out blackOutlinesPath);
                         }
-                        nextBlackKeyOutlines = blackOutlines;
+                        nextBlackKeyOutlines = blackOutlinesPath;
                         // In an immutable context a new KeyPaintState is made only when a node
                         // actually changed; otherwise the old instance is kept so equality checks
                         // upstream see no change.
