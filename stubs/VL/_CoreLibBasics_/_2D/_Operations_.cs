@@ -23,5 +23,15 @@ namespace _CoreLibBasics_._2D
             var a = global::System.Math.Atan2(d.Y, d.X) / (2 * global::System.Math.PI);
             Slope_Out = (float)(a < 0 ? a + 1 : a);
         }
+
+        /// <summary>
+        /// The angle (in cycles, 0..1) and the distance of the point from the origin.
+        /// </summary>
+        public static void ToPolar(Stride.Core.Mathematics.Vector2 Input_In, out float Angle_Out, out float Length_Out)
+        {
+            var a = global::System.Math.Atan2(Input_In.Y, Input_In.X) / (2 * global::System.Math.PI);
+            Angle_Out = (float)(a < 0 ? a + 1 : a);
+            Length_Out = Input_In.Length();
+        }
     }
 }
