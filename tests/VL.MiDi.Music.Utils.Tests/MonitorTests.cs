@@ -1,4 +1,8 @@
+using System.Linq;
 using System.Reactive.Subjects;
+using Stride.Core.Mathematics;
+using VL.Lib.IO;
+using VL.Lib.IO.Notifications;
 using _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Monitors;
 using Sanford.Multimedia.Midi;
 using Xunit;
@@ -32,6 +36,19 @@ namespace VL.MiDi.Music.Utils.Tests
             _Operations_.MiDiClockToString(0.375f, 3, 4, 96, out var text, out var beat, out var tick);
             Assert.Equal("03:02:048", text);
             Assert.Equal((2, 48), (beat, tick));
+        }
+
+        [Fact]
+        public void HittestOnThePianoRollGivesTheNoteUnderThePressedMouse()
+        {
+            PianoRoll_UHIGgY6Qlz4MQAKUjL4he5.Create(Context).Update(out var keys, out _);
+            Assert.Equal(128, keys.Count);
+            var hittest = Hittest_DSRZcRItaOINGqqNZh9K5E.Create(Context);
+            hittest.Update(keys, 15, out _, out var mouse);
+            var at = keys[61].Center;
+            mouse.Notify(new MouseDownNotification(at, new Vector2(800, 800), MouseButtons.Left).WithPositionInWorldSpace(at), null);
+            hittest.Update(keys, 15, out var hits, out _);
+            Assert.Equal(new[] { 61 }, Enumerable.Range(0, hits.Count).Where(i => hits[i]));
         }
     }
 }
