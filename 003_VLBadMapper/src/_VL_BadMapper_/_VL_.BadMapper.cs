@@ -84,7 +84,7 @@ namespace _VL_BadMapper_
                 System.Boolean _898_36_901_37_Enabled_In = this.__slot_N8H16g9olhnMd1FhfEXv5R;
                 System.Single _898_36_901_37_Pillow_In = this.__slot_RDJfwI0wVwWOwEA3y3weD6;
                 var _898_36_901_37Output_Out = this.__p_Bh7rgY4Z2qKOjpdSm8DWz8;
-                _898_36_901_37Output_Out = _898_36_901_37Output_Out.Update(Enabled_In: _898_36_901_37_Enabled_In, Texture_In: _898_36_901_37_Texture_In, Crop_In: _898_36_901_37_Crop_In, Screen_Points_In: _898_36_901_37_Screen_Points_In, Pillow_In: _898_36_901_37_Pillow_In, Output_Out: out var _898_36_901_37Output_Out_902_55);
+                _898_36_901_37Output_Out = _898_36_901_37Output_Out.Update(Enabled_In: _898_36_901_37_Enabled_In, Texture_In: _898_36_901_37_Texture_In, Crop_In: _898_36_901_37_Crop_In, Screen_Space_Points_In: _898_36_901_37_Screen_Points_In, Pillow_In: _898_36_901_37_Pillow_In, Output_Out: out var _898_36_901_37Output_Out_902_55);
                 this.__p_Bh7rgY4Z2qKOjpdSm8DWz8 = _898_36_901_37Output_Out;
                 Stride.Rendering.IGraphicsRendererBase _899_33_Output_Out = _898_36_901_37Output_Out_902_55;
                 Output_Out = _899_33_Output_Out;
@@ -190,7 +190,7 @@ namespace _VL_BadMapper_
                 var _908_20_908_42InitialScreenPoints = Initial_Screen_Points_In;
                 this.__slot_FNJcIBpIBEhMZJlUjXuHfk = _908_20_908_42InitialScreenPoints;
                 var _919_21_919_35Output_Out = this.__p_Bh7rgY4Z2qKOjpdSm8DWz8;
-                _919_21_919_35Output_Out = _VL_BadMapper_.Mapping.BadMapper.QuadMapping_Bad_TwY3IOQjNi0QXsb3eITuNS.Create(@Node_Context_In: _904_9_931_58_parentNodeContext_In.CreateSubContext("BH5cr6azPGONp30zsQnZuw", "Bh0rvT0C5oGHkmySi6GCs8"));
+                _919_21_919_35Output_Out = _VL_BadMapper_.Mapping.BadMapper.QuadMapping_Bad_TwY3IOQjNi0QXsb3eITuNS.Create(Node_Context: _904_9_931_58_parentNodeContext_In.CreateSubContext("BH5cr6azPGONp30zsQnZuw", "Bh0rvT0C5oGHkmySi6GCs8"));
                 this.__p_Bh7rgY4Z2qKOjpdSm8DWz8 = _919_21_919_35Output_Out;
                 Stride.Graphics.Texture _930_17_930_21Texture = null;
                 this.__slot_PzVbxYxzJgqQJlvdUbzc3Q = _930_17_930_21Texture;

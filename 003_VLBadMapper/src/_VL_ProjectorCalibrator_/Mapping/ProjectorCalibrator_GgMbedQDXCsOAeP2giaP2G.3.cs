@@ -26,7 +26,6 @@ namespace _VL_ProjectorCalibrator_.Mapping
     #region mirrored types
     using System.Collections.Immutable;
     using VL.Animation;
-    using VL.Serialization.Raw;
     #endregion mirrored types
     
     

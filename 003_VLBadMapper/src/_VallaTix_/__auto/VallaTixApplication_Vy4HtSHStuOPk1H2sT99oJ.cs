@@ -18,7 +18,6 @@ using VL.Core.Diagnostics;
 using VL.Core.Import;
 using VL.Core.Logging;
 using VL.Core.Reactive;
-using VL.Core.Serialization;
 using VL.Core.Utils;
 using VL.Core.Validation;
 using VL.Lib.Animation;

@@ -29,6 +29,6 @@ namespace VL.Core.CompilerServices
         public static T ValueOrDefault<T>(this IReadOnlyList<T> list, int index)
             => list != null && index >= 0 && index < list.Count ? list[index] : default;
 
-        public static Spread<object> CreateSpreadOfObjects(params object[] items) => Spread.Create(items);
+        public static Spread<object> CreateSpreadOfObjects(this object[] items) => Spread.Create(items);
     }
 }

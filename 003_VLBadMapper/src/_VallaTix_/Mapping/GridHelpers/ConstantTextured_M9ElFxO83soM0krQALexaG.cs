@@ -5,7 +5,6 @@ using VL.Core;
 using VL.Lib.Basics.Resources;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
-using VL.Core.Import;
 using VL.Core.Reflection;
 using VL.AppServices.CompilerServices;
 

@@ -47,5 +47,21 @@ namespace _VL_Stride_Engine_.Stride.Models
         public void Dispose()
         {
         }
+
+        public global::Stride.Rendering.Material Material { get; private set; }
+
+        public bool IsShadowCaster { get; private set; } = true;
+
+        public Sphere_C SetMaterial(global::Stride.Rendering.Material material)
+        {
+            Material = material;
+            return this;
+        }
+
+        public Sphere_C SetIsShadowCaster(bool isShadowCaster)
+        {
+            IsShadowCaster = isShadowCaster;
+            return this;
+        }
     }
 }

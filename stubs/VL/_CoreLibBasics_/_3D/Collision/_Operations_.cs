@@ -21,5 +21,14 @@ namespace _CoreLibBasics_._3D.Collision
             Hit_Out = localRay.Intersects(Box_In.LocalBox, out var distance);
             Intersection_Point_Out = Hit_Out ? Vector3.TransformCoordinate(localRay.GetPoint(distance), Box_In.Transformation) : Vector3.Zero;
         }
+
+        /// <summary>
+        /// Whether the ray hits the sphere, and the first point where it does.
+        /// </summary>
+        public static void RayIntersectsSphere(Ray Ray_In, global::Stride.Core.Mathematics.BoundingSphere Sphere_In, out bool Hit_Out, out Vector3 Intersection_Point_Out)
+        {
+            Hit_Out = Ray_In.Intersects(Sphere_In, out float distance);
+            Intersection_Point_Out = Hit_Out ? Ray_In.GetPoint(distance) : Vector3.Zero;
+        }
     }
 }

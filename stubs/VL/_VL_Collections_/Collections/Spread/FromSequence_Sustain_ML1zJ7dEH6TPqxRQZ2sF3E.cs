@@ -25,5 +25,8 @@ namespace _VL_Collections_.Collections.Spread
             Result_Out = last;
             return this;
         }
+
+        public FromSequence_Sustain_ML1zJ7dEH6TPqxRQZ2sF3E<T> Update<TSequence>(TSequence Input_In, out Spread<T> Result_Out) where TSequence : IEnumerable<T>
+            => Update((IEnumerable<T>)Input_In, out Result_Out);
     }
 }

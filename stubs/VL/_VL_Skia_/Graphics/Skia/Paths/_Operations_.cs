@@ -75,5 +75,11 @@ namespace _VL_Skia_.Graphics.Skia.Paths
             path.LineTo(to.X, to.Y);
             path.LineTo(back.X - n.X * width / 2, back.Y - n.Y * width / 2);
         }
+
+        public static void Contains(SkiaSharp.SKPath Input, Vector2 Point, out SkiaSharp.SKPath Output, out bool Result)
+        {
+            Output = Input;
+            Result = Input != null && Input.Contains(Point.X, Point.Y);
+        }
     }
 }

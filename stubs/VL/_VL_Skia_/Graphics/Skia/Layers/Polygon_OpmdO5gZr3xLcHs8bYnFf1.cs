@@ -1,0 +1,40 @@
+// Stand-in for the Skia Polygon node (_VL_Skia_.Graphics.Skia.Layers): a path through the points,
+// closed or open, filled by the fill rule and drawn with the paint.
+using System;
+using System.Collections.Generic;
+using SkiaSharp;
+using Stride.Core.Mathematics;
+using VL.Core;
+
+namespace _VL_Skia_.Graphics.Skia.Layers
+{
+    [Serializable]
+    public sealed class Polygon_OpmdO5gZr3xLcHs8bYnFf1 : VL.StandIn.Skia.SkiaNode<Polygon_OpmdO5gZr3xLcHs8bYnFf1>
+    {
+        public Polygon_OpmdO5gZr3xLcHs8bYnFf1()
+        {
+        }
+
+        public Polygon_OpmdO5gZr3xLcHs8bYnFf1(NodeContext context, uint identity) : base(context, identity)
+        {
+        }
+
+        public Polygon_OpmdO5gZr3xLcHs8bYnFf1 Update(IEnumerable<Vector2> Points, bool Closed, SkiaPaint_R Paint, SKPathFillType FillType, bool Enabled, out PathLayer_C Output)
+        {
+            var path = new SkiaSharp.SKPath { FillType = FillType };
+            var first = true;
+            foreach (var p in Points ?? Array.Empty<Vector2>())
+            {
+                if (first)
+                    path.MoveTo(p.X, p.Y);
+                else
+                    path.LineTo(p.X, p.Y);
+                first = false;
+            }
+            if (Closed && !first)
+                path.Close();
+            Output = new PathLayer_C(path, Paint ?? SkiaPaint_R.CreateDefault(), Enabled);
+            return this;
+        }
+    }
+}
