@@ -18,8 +18,8 @@ namespace _VL_ProjectorCalibrator_.Mapping
         public ProjectorCalibrator_GgMbedQDXCsOAeP2giaP2G Update(global::Stride.Engine.Entity Camera_In, global::Stride.Rendering.Model Model_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.02", false)] float Radius_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("False", false)] bool Test_Mapping_In, global::VL.Lib.IO.Path File_Path_In, bool Write_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("False", false)] bool Read_In, out global::Stride.Engine.Entity Output_Out, out float Reprojection_Error_Out)
         {
             var context = this.__GetContext__();
-            var __v_cursorScale = this.__slot_QEAtcAp3TXZPLzaGXMglgx;
-            var __v_pointRadius = this.__slot_A5OO0YeuUOgL8AE9ZMxdZJ;
+            var __v_cursorScale = __slot_QEAtcAp3TXZPLzaGXMglgx;
+            var __v_pointRadius = __slot_A5OO0YeuUOgL8AE9ZMxdZJ;
             var __v_RUKzPxO4CuyLe45yu2UmRi16 = this.__p_BdAXZzVrXfVLBYnfehbccN.Update(File_Path_In, Read_In, out var __v_nm8dWWH78fpMSERZa6Gayh15_Selected_Points, out var __v_Y0WL4Vj5USIO0z1zA1ndJv31_Projected_Points, out var __v_nPt5wrD8HDnMFaUqiGSj8t18, out var __v_WBTKPpEZIsXNpuBBAj9HE917, out var __v_yOQE9U9XRXPP57ubHpOjI220);
             var __v_v5WRR9r7pqoJWDbFUgM4a1 = this.__p_VggiBWhIHxCOoVQ4KGmxI6;
             // The reader's last out flag is the only trigger for pushing loaded data into the

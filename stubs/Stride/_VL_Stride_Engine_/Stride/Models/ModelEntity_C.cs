@@ -38,5 +38,21 @@ namespace _VL_Stride_Engine_.Stride.Models
         public void Dispose()
         {
         }
+
+        public global::Stride.Rendering.Material Material { get; private set; }
+
+        public bool Enabled { get; private set; } = true;
+
+        public ModelEntity_C SetMaterial(global::Stride.Rendering.Material material)
+        {
+            Material = material;
+            return this;
+        }
+
+        public ModelEntity_C SetEnabled(bool enabled)
+        {
+            Enabled = enabled;
+            return this;
+        }
     }
 }
