@@ -367,7 +367,7 @@ namespace _VL_BadMapper_.Mapping
         
         protected override global::VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
-            return __WITH__(global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Stride_Rendering_.Stride.Rendering.RenderView_NalvfCkTVBPN12jxpmho9b>(values, nameof(__p_GgV7MfNTdEKLBH5GgJvH3r), ref this.__p_GgV7MfNTdEKLBH5GgJvH3r));
+            return __WITH__(global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Stride_Rendering_.Stride.Rendering.RenderView_NalvfCkTVBPN12jxpmho9b>(values, "__p_GgI5CxSVdSHSMT4HrWhP9p", ref this.__p_GgV7MfNTdEKLBH5GgJvH3r));
         }
         
         internal _VL_BadMapper_.Mapping.RenderView_FromCamera_FY5YxCNOxhtNz6rS4ZSfdg __WITH__(_VL_Stride_Rendering_.Stride.Rendering.RenderView_NalvfCkTVBPN12jxpmho9b __p_GgV7MfNTdEKLBH5GgJvH3r)
