@@ -25,7 +25,7 @@ namespace _VL_Bezier_Cubic_.Math
 
         public static BezierKnot_R<T> CreateDefault<AdM>() where AdM : struct => new BezierKnot_R<T>(default, default, default, 0);
 
-        public static BezierKnot_R<T> Join<AdM>(T Point_In, T Control_1_In, T Control_2_In, int Mode_In) where AdM : struct
+        public BezierKnot_R<T> Join<AdM>(T Point_In, T Control_1_In, T Control_2_In, int Mode_In) where AdM : struct
             => new BezierKnot_R<T>(Point_In, Control_1_In, Control_2_In, Mode_In);
 
         public void Split(out T Point_Out, out T Control_1_Out, out T Control_2_Out, out int Mode_Out)

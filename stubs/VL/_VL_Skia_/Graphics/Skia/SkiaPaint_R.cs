@@ -61,6 +61,7 @@ namespace _VL_Skia_.Graphics.Skia
             TextAlign = other.TextAlign;
             VerticalAlignment = other.VerticalAlignment;
             IsAntialias = other.IsAntialias;
+            MaskFilter = other.MaskFilter;
         }
 
         /// <summary>
@@ -100,10 +101,13 @@ namespace _VL_Skia_.Graphics.Skia
                 TextAlign = TextAlign,
                 SubpixelText = true,
                 Typeface = SKTypeface.FromFamilyName(FontFamily, FontStyle),
+                MaskFilter = MaskFilter,
             };
             return paint;
         }
 
         public override string ToString() => $"SkiaPaint {Style} {Color}";
+
+        public SKMaskFilter MaskFilter;
     }
 }

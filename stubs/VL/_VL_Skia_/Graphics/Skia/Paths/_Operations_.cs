@@ -81,5 +81,12 @@ namespace _VL_Skia_.Graphics.Skia.Paths
             Output = Input;
             Result = Input != null && Input.Contains(Point.X, Point.Y);
         }
+
+        public static void SetFillType(SkiaSharp.SKPath Input, SKPathFillType Fill_Type, out SkiaSharp.SKPath Output)
+        {
+            Output = Input;
+            if (Input != null)
+                Input.FillType = Fill_Type;
+        }
     }
 }
