@@ -30,8 +30,8 @@ namespace _CoreLibBasics_._3D.Transform
             => Output_Out = Input_In * SMatrix.PerspectiveFovRH(FOV_In * Tau, Aspect_Ratio_In == 0f ? 1f : Aspect_Ratio_In, Near_Plane_In, Far_Plane_In);
 
         /// <summary>An off-center right-handed perspective projection whose window (left, right,
-        /// bottom, top) is given at the distance (the zoom ratio distance / width).</summary>
-        public static void Perspective_OffCenter_Distance_RightHanded(SMatrix Input_In, float Left_In, float Right_In, float Bottom_In, float Top_In,
+        /// top, bottom) is given at the distance (the zoom ratio distance / width).</summary>
+        public static void Perspective_OffCenter_Distance_RightHanded(SMatrix Input_In, float Left_In, float Right_In, float Top_In, float Bottom_In,
             float Near_Plane_In, float Far_Plane_In, float Distance_In, out SMatrix Output_Out)
         {
             var k = Distance_In == 0f ? Near_Plane_In : Near_Plane_In / Distance_In;
