@@ -34,8 +34,9 @@ namespace _VL_Stride_
             foreach (var name in drawShaders)
                 NodeFactoryRegistry.Register(name, "Stride.Rendering.DrawShaders", c => DrawShader(name));
 
+            // pins: size, tessellation, normal, texture coordinates, then pins kept as given up to the name (7)
             NodeFactoryRegistry.Register("PlaneMesh", "Stride.Models.Meshes", c => new PlainNode(
-                new object[] { new Vector2(1f, 1f), new Int2(1, 1), NormalDirection.UpY, true },
+                new object[] { new Vector2(1f, 1f), new Int2(1, 1), NormalDirection.UpY, true, null, null, null, "" },
                 i => Meshes.Plane((Vector2)i[0], (NormalDirection)i[2], (bool)i[3])));
 
             NodeFactoryRegistry.Register("RasterizerStateDescription", "Stride.Graphics.Advanced", c => new PlainNode(
