@@ -5,10 +5,14 @@ using Stride.Engine;
 using Stride.Graphics;
 using VL.Core;
 using VL.Lib.Collections;
+using VL.Lib.IO;
+using VL.Lib.IO.Notifications;
+using VL.Skia;
 using VL.Stride.StandIn;
 using Xunit;
 using _VL_BadMapper_.Mapping;
 using _VL_BadMapper_.Mapping.BadMapper;
+using _VL_Bezier_Cubic_.Math;
 using _VL_ProjectorCalibrator_.Mapping;
 using _VallaTix_.Mapping.VallaTix;
 
@@ -117,7 +121,7 @@ namespace VL.BadMapper.Tests
         [Fact]
         public void CalibrationWrittenThenReadGivesTheSameMatrices()
         {
-            var file = Path.Combine(Path.GetTempPath(), "aure4-badmapper-calibration.xml");
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "aure4-badmapper-calibration.xml");
             File.Delete(file);
             var path = new VL.Lib.IO.Path(file);
             var all = Spread.Create(new[] { new Vector3(0, 0, 0), new Vector3(1, 0, 0), new Vector3(0, 1, 0), new Vector3(0, 0, 1), new Vector3(1, 1, 0), new Vector3(1, 0, 1), new Vector3(0, 1, 1) });
@@ -151,6 +155,50 @@ namespace VL.BadMapper.Tests
             Assert.Equal(readView, camera.Get<CameraComponent>().ViewMatrix);
             Assert.Equal(readProjection, camera.Get<CameraComponent>().ProjectionMatrix);
             File.Delete(file);
+        }
+
+        [Fact]
+        public void MaskInEditModeMovesADraggedKnotAndWritesTheKnotsBack()
+        {
+            var knots = Spread.Create(new[] { new Vector2(-0.5f, -0.5f), new Vector2(0.5f, -0.5f), new Vector2(0f, 0.5f) }.Select(p => new BezierKnot_R<Vector2>(p, p, p, 0)).ToArray());
+            var mask = Mask_Interactive_C.Create(knots, Context);
+            ILayer Layer()
+            {
+                mask.Update(new Color4(0, 0, 0, 1), false, 0f, true, true);
+                mask.GetRenderer_(out var renderer);
+                var skia = (_VL_Stride_Rendering_.Stride.Rendering.SkiaRenderer_H4aOoOGhRWXL53Od1IAoCC)((VL.Stride.Rendering.GraphicsRendererGroup)renderer).Children[0];
+                return skia.Layer;
+            }
+
+            // the path of the knots, drawn with y up: (-0.5, 0.5) .. (0.5, -0.5)
+            Assert.Equal(new RectangleF(-0.5f, -0.5f, 1f, 1f), Layer().Bounds.Value, new RectangleComparer(0.05f));
+
+            // drag the first knot 0.3 to the left
+            var caller = CallerInfo.InRenderer(2, 2, null);
+            var area = new Vector2(2, 2);
+            var layer = Layer();
+            layer.Notify(new MouseDownNotification(new Vector2(-0.5f, -0.5f), area, MouseButtons.Left), caller);
+            layer.Notify(new MouseMoveNotification(new Vector2(-0.8f, -0.5f), area), caller);
+            layer.Notify(new MouseUpNotification(new Vector2(-0.8f, -0.5f), area, MouseButtons.Left), caller);
+            Layer();
+            Assert.Equal(new RectangleF(-0.8f, -0.5f, 1.3f, 1f), Layer().Bounds.Value, new RectangleComparer(0.05f));
+
+            // the edit ended: the mask's Knots pin holds the moved knots
+            var written = VL.Lang.PublicAPI.SessionNodes.CurrentSolution.PinValues.First(kv => kv.Key.EndsWith("/Knots")).Value;
+            Assert.Equal(new Vector2(-0.8f, -0.5f), ((Spread<BezierKnot_R<Vector2>>)written)[0].Point);
+        }
+
+        sealed class RectangleComparer : System.Collections.Generic.IEqualityComparer<RectangleF>
+        {
+            readonly float tolerance;
+
+            public RectangleComparer(float tolerance) => this.tolerance = tolerance;
+
+            public bool Equals(RectangleF a, RectangleF b)
+                => System.Math.Abs(a.X - b.X) <= tolerance && System.Math.Abs(a.Y - b.Y) <= tolerance
+                    && System.Math.Abs(a.Width - b.Width) <= 2 * tolerance && System.Math.Abs(a.Height - b.Height) <= 2 * tolerance;
+
+            public int GetHashCode(RectangleF r) => 0;
         }
     }
 }
