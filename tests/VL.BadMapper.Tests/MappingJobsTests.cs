@@ -3,6 +3,7 @@ using System.Linq;
 using Stride.Core.Mathematics;
 using Stride.Engine;
 using Stride.Graphics;
+using Stride.Rendering;
 using VL.Core;
 using VL.Lib.Collections;
 using VL.Lib.IO;
@@ -186,6 +187,29 @@ namespace VL.BadMapper.Tests
             // the edit ended: the mask's Knots pin holds the moved knots
             var written = VL.Lang.PublicAPI.SessionNodes.CurrentSolution.PinValues.First(kv => kv.Key.EndsWith("/Knots")).Value;
             Assert.Equal(new Vector2(-0.8f, -0.5f), ((Spread<BezierKnot_R<Vector2>>)written)[0].Point);
+        }
+
+        [Fact]
+        public void ProjectionMappingGathersTheCellsOfAllAssignedMappings()
+        {
+            var texture = new Texture(1920, 1080, PixelFormat.R8G8B8A8_UNorm);
+            var source = ProjectionSource_C.Create(Context);
+            source = source.Update(texture, new Vector2(16, 9), true, false, false, Spread<IGraphicsRendererBase>.Empty, new RectangleF(0, 0, 800, 450), new Color4(1), new Color4(0, 0, 0, 0.5f));
+            var cameras = Spread.Create<ICameraProvider_I>(HomographyCamera_C.Create(Context), HomographyCamera_C.Create(Context));
+            foreach (HomographyCamera_C camera in cameras)
+                camera.Update(0, HomographyCamera_C.DefaultReferencePoints);
+            var shading = ShadingParameters_Grid_R.Create(Context).Update(Spread.Create("A", "B"), cameras, Matrix.Identity, Spread.Create(false), Spread.Create(0f), Spread.Create(1f), Spread.Create(new Color4(1)), Spread.Create(true), 0);
+            var softEdges = SoftEdgeParams_R.Create(Context).Update(new Vector2(0.2f, 0f), new Vector2(0.2f, 0f), 1f, true);
+            var twoScreens = GridMapping_C.Create(Context).Update(new Int2(2, 1), softEdges, source, Spread<Mesh>.Empty, shading);
+            var oneScreen = GridMapping_C.Create(Context).Update(new Int2(1, 1), softEdges, source, Spread<Mesh>.Empty, shading);
+
+            // an unassigned input adds nothing: 2 + 1 cells, each with its renderer, camera and helper
+            var projectionMapping = _VL_BadMapper_.Mapping.ProjectionMapping_G2Mgwgr9JR3MKEZF2h5PKv.Create(Context);
+            projectionMapping.Update(Spread.Create<IMappings_I>(twoScreens, null, oneScreen), out var outputs, out var cameraEntities, out var helpers);
+            Assert.Equal(3, outputs.Count);
+            Assert.Equal(3, cameraEntities.Count);
+            Assert.Equal(3, helpers.Count);
+            Assert.All(outputs, o => Assert.Equal("SoftEdgedMappingShader", ((ShaderEffect)((_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C)o).Effect).Name));
         }
 
         sealed class RectangleComparer : System.Collections.Generic.IEqualityComparer<RectangleF>
