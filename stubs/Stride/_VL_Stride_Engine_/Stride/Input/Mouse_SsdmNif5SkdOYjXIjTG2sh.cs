@@ -26,7 +26,7 @@ namespace _VL_Stride_Engine_.Stride.Input
         /// </summary>
         public global::VL.Stride.StandIn.Mouse Mouse { get; } = new global::VL.Stride.StandIn.Mouse();
 
-        public Mouse_SsdmNif5SkdOYjXIjTG2sh Update(Entity camera, out Entity output, out Vector2 position, out Ray ray, out Vector2 positionInPixels, out Vector2 delta, out bool leftPressed, out bool middlePressed, out bool rightPressed, out bool xButton1Pressed, out bool xButton2Pressed, out float wheelDelta, out Vector2 clientSize, out float wheel, out IMouseDevice mouse)
+        public Mouse_SsdmNif5SkdOYjXIjTG2sh Update(Entity camera, out Entity output, out Vector2 position, out Ray ray, out Vector2 positionInPixels, out Vector2 delta, out bool leftPressed, out bool middlePressed, out bool rightPressed, out bool xButton1Pressed, out bool xButton2Pressed, out float wheelDelta, out Vector2 clientSize, out float aspectRatio, out IMouseDevice mouse)
         {
             output = camera;
             position = Mouse.Position;
@@ -41,7 +41,7 @@ namespace _VL_Stride_Engine_.Stride.Input
             xButton2Pressed = false;
             wheelDelta = Mouse.WheelDelta;
             clientSize = Mouse.ClientSize;
-            wheel = Mouse.Wheel;
+            aspectRatio = clientSize.Y != 0 ? clientSize.X / clientSize.Y : 1f;
             mouse = Mouse;
             return this;
         }
