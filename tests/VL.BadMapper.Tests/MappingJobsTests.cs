@@ -194,7 +194,7 @@ namespace VL.BadMapper.Tests
         {
             var texture = new Texture(1920, 1080, PixelFormat.R8G8B8A8_UNorm);
             var source = ProjectionSource_C.Create(Context);
-            source = source.Update(texture, new Vector2(16, 9), true, false, false, Spread<IGraphicsRendererBase>.Empty, new RectangleF(0, 0, 800, 450), new Color4(1), new Color4(0, 0, 0, 0.5f));
+            source = source.Update(texture, new Vector2(16, 9), false, false, false, Spread<IGraphicsRendererBase>.Empty, new RectangleF(0, 0, 800, 450), new Color4(1), new Color4(0, 0, 0, 0.5f));
             var cameras = Spread.Create<ICameraProvider_I>(HomographyCamera_C.Create(Context), HomographyCamera_C.Create(Context));
             foreach (HomographyCamera_C camera in cameras)
                 camera.Update(0, HomographyCamera_C.DefaultReferencePoints);
