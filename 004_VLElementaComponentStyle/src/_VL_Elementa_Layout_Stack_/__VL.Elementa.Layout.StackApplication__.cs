@@ -19,7 +19,7 @@ namespace _VL_Elementa_Layout_Stack_.__auto
     [System.Serializable]
     [Element(TracingId = 140448u, DocumentId = "JrRjD3PoesbL2wlOKTZqDt", PersistentId = "E3A2vvtw5oCEXtrO97q6At", Name = "VL.Elementa.Layout.StackApplication")]
     [Name("VL.Elementa.Layout.StackApplication")]
-    [Category("Elementa.Layout")]
+    [VL.Core.CompilerServices.Category("Elementa.Layout")]
     [Smell(SymbolSmell.Hidden)]
     public sealed class VL_Elementa_Layout_StackApplication_E3Z6rvhk5fLLRijF45m4Wq : VL.Core.PatchedObject<VL_Elementa_Layout_StackApplication_E3Z6rvhk5fLLRijF45m4Wq>, System.IDisposable
     {

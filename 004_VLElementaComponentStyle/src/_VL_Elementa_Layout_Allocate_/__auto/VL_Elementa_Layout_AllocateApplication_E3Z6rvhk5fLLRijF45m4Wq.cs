@@ -11,7 +11,7 @@ namespace _VL_Elementa_Layout_Allocate_.__auto
 	[System.Serializable]
 	[Element(TracingId = 129990u, DocumentId = "OXyR0OhsYOYPdDpIkF34gB", PersistentId = "E3A2vvtw5oCEXtrO97q6At", Name = "VL.Elementa.Layout.AllocateApplication")]
 	[Name("VL.Elementa.Layout.AllocateApplication")]
-	[Category("Elementa.Layout")]
+	[VL.Core.CompilerServices.Category("Elementa.Layout")]
 	[Smell(SymbolSmell.Internal)]
 	public sealed class VL_Elementa_Layout_AllocateApplication_E3Z6rvhk5fLLRijF45m4Wq : PatchedObject<VL_Elementa_Layout_AllocateApplication_E3Z6rvhk5fLLRijF45m4Wq>, IDisposable
 	{

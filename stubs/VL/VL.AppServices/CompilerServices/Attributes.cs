@@ -20,6 +20,21 @@ namespace VL.AppServices.CompilerServices
         public string Id { get; set; }
         public bool Hidden { get; set; }
         public string DefaultConfigurationValue { get; set; }
+        public ElementAttribute()
+        {
+        }
+        public ElementAttribute(string documentId) => DocumentId = documentId;
+        public ElementAttribute(string first, string second)
+        {
+            DocumentId = first;
+            PersistentId = second;
+        }
+        public ElementAttribute(string documentId, string persistentId, string name)
+        {
+            DocumentId = documentId;
+            PersistentId = persistentId;
+            Name = name;
+        }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
@@ -33,6 +48,7 @@ namespace VL.AppServices.CompilerServices
 
         public string Value { get; }
         public bool IsXml { get; }
+        public SerializedDefaultValueAttribute(string value) => Value = value;
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]

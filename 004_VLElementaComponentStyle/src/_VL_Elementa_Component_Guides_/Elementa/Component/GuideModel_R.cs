@@ -4,7 +4,6 @@ using System.Reactive.Linq;
 using Stride.Core.Mathematics;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using Size = VL.Skia.Size;
 using VL.Core;
 using VL.Core.CompilerServices;
 

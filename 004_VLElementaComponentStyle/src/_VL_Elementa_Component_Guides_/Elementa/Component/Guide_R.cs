@@ -4,7 +4,6 @@ using System.Reactive.Linq;
 using Stride.Core.Mathematics;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using Size = VL.Skia.Size;
 
 using _VL_Elementa_Core_.Elementa.Core;
 using _VL_Elementa_Component_Guides_.Elementa.Component.Processor;

@@ -3,7 +3,6 @@ using System.Reactive.Linq;
 using Stride.Core.Mathematics;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using Size = VL.Skia.Size;
 
 using _VL_Elementa_Core_.Elementa.Core;
 

@@ -30,7 +30,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component
     [VL.AppServices.CompilerServices.ElementAttribute(Name = "LocalStyle (Spectral)", TracingId = 159816u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "Fs7CKMhWvYfJZdYNRzpPe7")]
     [VL.Core.CompilerServices.NameAttribute("LocalStyle (Spectral)")]
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)4)]
-    public sealed class LocalStyle_Spectral_C: PatchedObject<@LocalStyle_Spectral_C>, @_VL_Elementa_Core_.@Elementa.Component.@IComponent_I
+    public sealed class LocalStyle_Spectral_C: PatchedObject<@LocalStyle_Spectral_C>, @_VL_Elementa_Core_.@Elementa.Component.@IComponent_I, global::System.IDisposable
     {
         /// <summary>
         /// If another instance of the same type is constructed in the current thread this field points to it.

@@ -3,7 +3,6 @@ namespace _VL_Elementa_Utils_.Elementa.Utils
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Core.Diagnostics;
-    using VL.Core.Import;
     using VL.Lib.Basics.Resources;
     using VL.Skia;
 

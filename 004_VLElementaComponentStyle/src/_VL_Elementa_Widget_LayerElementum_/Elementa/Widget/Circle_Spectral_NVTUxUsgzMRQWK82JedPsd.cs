@@ -22,7 +22,6 @@ using VL.Lib.Mathematics;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
-using VL.Core.Import;
 using VL.Core.Reactive;
 using VL.Core.Utils;
 using VL.Lib.Basics.Imaging;

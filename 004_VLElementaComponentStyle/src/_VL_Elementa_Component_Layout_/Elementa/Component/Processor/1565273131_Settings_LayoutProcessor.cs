@@ -24,7 +24,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Processor
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 174828, DocumentId = "RMTR8CMlYASLcOSoOqZ9td", PersistentId = "VzHdhbss3AaCDs0hRP4Tt8", Name = "LayoutProcessorSettings")]
     [VL.Core.CompilerServices.NameAttribute("LayoutProcessorSettings")]
     [VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)(4u))]
-    public sealed class LayoutProcessorSettings_C : global::VL.Core.PatchedObject<_VL_Elementa_Component_Layout_.Elementa.Component.Processor.LayoutProcessorSettings_C>, global::_VL_Elementa_Core_.Elementa.Core.IProcessorSettings_I
+    public sealed class LayoutProcessorSettings_C : global::VL.Core.PatchedObject<_VL_Elementa_Component_Layout_.Elementa.Component.Processor.LayoutProcessorSettings_C>, global::_VL_Elementa_Core_.Elementa.Core.IProcessorSettings_I, global::System.IDisposable
     {
         
         [VL.Core.CompilerServices.CreateNewAttribute()]

@@ -8,7 +8,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor
     public static class _Operations_
     {
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "USt4s0m2FAKOj8XieugAiP", PersistentId = "BtqlyIoVa57NDrh3CMVXu3", Name = "RegisterScrollableValueComponentProcessor")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(value: false)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)18)]
         public static void RegisterScrollableValueComponentProcessor(global::_VL_Elementa_Core_.Elementa.Core.ElementaFactory_C Input_In, out global::_VL_Elementa_Core_.Elementa.Core.ElementaFactory_C Output_Out)
         {
@@ -41,7 +41,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "USt4s0m2FAKOj8XieugAiP", PersistentId = "VcRxfaJQlGyMKVRTjhXFi2", Name = "Create")]
         [global::VL.Core.CompilerServices.CreateNewAttribute()]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(value: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)6)]
         public static global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C Create(global::VL.Core.NodeContext Node_Context)
         {
@@ -52,7 +52,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
         [global::VL.Core.CompilerServices.CreateDefaultAttribute()]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(value: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C CreateDefault()
         {
             if (__instanceBeingConstructed__ is not null)
@@ -68,7 +68,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor
         }
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "USt4s0m2FAKOj8XieugAiP", PersistentId = "IYcDejJCCZXOyQHCbZOIuC", Name = "Update")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(value: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)6)]
         public global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C Update()
         {
@@ -76,7 +76,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor
         }
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "USt4s0m2FAKOj8XieugAiP", PersistentId = "RKnDGrF8Hx2MMdosaqb6Av", Name = "Split")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(value: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)6)]
         public global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C Split()
         {
@@ -84,7 +84,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor
         }
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "USt4s0m2FAKOj8XieugAiP", PersistentId = "AXRTA8L9dMrMfH5jBsowbC", Name = "GetActivationFunction")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(value: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)6)]
         public global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C GetActivationFunction(out global::System.Func<global::_VL_Elementa_Core_.Elementa.Core.Context_C, bool> Activation_Function_Out)
         {
@@ -94,7 +94,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor
         }
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "USt4s0m2FAKOj8XieugAiP", PersistentId = "I3OdjDoFC12Pah8vJG9my2", Name = "SetActivationFunction")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(value: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)6)]
         public global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C SetActivationFunction(global::System.Func<global::_VL_Elementa_Core_.Elementa.Core.Context_C, bool> Activation_Function_In)
         {
@@ -203,7 +203,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.S
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "USt4s0m2FAKOj8XieugAiP", PersistentId = "NRIL6obQ56rLu34RMsobFR", Name = "CreateDefault")]
         [global::VL.Core.CompilerServices.CreateDefaultAttribute()]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(value: false)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)6)]
         public static global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C CreateDefault()
         {

@@ -275,7 +275,7 @@ namespace _VL_Elementa_Component_Selectable_.Elementa.Component.Processor
 					// Grows the node list one node per newly seen position, so node i is reused
 					// for the i-th selected element.
 					if (index == this.outline_Bounds.Count)
-						this.outline_Bounds.Add(Layoutable.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3.Create(this.node_Context));
+						this.outline_Bounds.Add(_VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3.Create(this.node_Context));
 
 					this.outline_Bounds[index] = this.outline_Bounds[index].Update(elementum, out var bounds, out _);
 					VLSkia.Paths._Operations_.AddRect(path, bounds, Direction, out path);
@@ -358,7 +358,7 @@ namespace _VL_Elementa_Component_Selectable_.Elementa.Component.Processor
 				var elementum = element.GetComponents(out var components);
 				// Only the first selectable component of an element is used.
 				var selectable = components.Values.OfType<Selectable_C>().FirstOrDefault();
-				Layoutable._Operations_.GetLayoutComponent(components, out var layout, out var layoutFound);
+				_VL_Elementa_Component_Layout_.Elementa.Component.Layoutable._Operations_.GetLayoutComponent(components, out var layout, out var layoutFound);
 
 				if (selectable != null && layoutFound)
 				{

@@ -17,7 +17,7 @@ using VLSkia = _VL_Skia_.Graphics.Skia;
 
 namespace _VL_Elementa_Component_Selectable_.Elementa.Component.Processor
 {
-	public sealed partial class SelectableComponentProcessor_C : IComponentProcessor_I, IDisposable
+	public sealed partial class SelectableComponentProcessor_C : VL.Core.PatchedObject<SelectableComponentProcessor_C>, IComponentProcessor_I, IDisposable
 	{
 		#region Constants
 		/// <summary>
@@ -118,7 +118,7 @@ namespace _VL_Elementa_Component_Selectable_.Elementa.Component.Processor
 		public Spread<Selectable_C> Selectables = VLCollections.Spread._Operations_.CreateDefault<Selectable_C>();
 		public Spread<ILayoutComponent_I> Layoutables = VLCollections.Spread._Operations_.CreateDefault<ILayoutComponent_I>();
 
-		public IElementum_I Root_Elementum = IElementum._Operations_.CreateDefault();
+		public IElementum_I Root_Elementum = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
 
 		public VL.Skia.ILayer Selection_Rectangle_Layer = VLSkia.Layer._Operations_.CreateDefault();
 
@@ -189,7 +189,7 @@ namespace _VL_Elementa_Component_Selectable_.Elementa.Component.Processor
 		/// One bounds node per outlined element, grown and shrunk in GetLayer_ to match the
 		/// selected count.
 		/// </summary>
-		private List<Layoutable.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3> outline_Bounds = new List<Layoutable.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3>();
+		private List<_VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3> outline_Bounds = new List<_VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3>();
 		private VLSkia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9 outline_Stroke;
 		private VLSkia.Layers.DrawPath_B5wYA2D334kMvk12hQ0Bw9 outline_Draw_Path;
 		private VLSkia.Group_TKtMtIW1WMIOfh4AlYkjTy outline_Group;
@@ -201,7 +201,7 @@ namespace _VL_Elementa_Component_Selectable_.Elementa.Component.Processor
 		/// Construction goes through Create or CreateDefault, which set up the edge and flip-flop
 		/// nodes.
 		/// </summary>
-		private SelectableComponentProcessor_C(NodeContext nodeContext)
+		private SelectableComponentProcessor_C(NodeContext nodeContext) : base(nodeContext, VL.Core.PatchedObject.NewIdentity())
 		{
 			this.node_Context = nodeContext;
 		}

@@ -28,7 +28,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Property {
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "TVfYtmWyaGjO0kMrNM3dMA", Name = "Create")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Node)]
-        public static SetStyleProperty_R Create(@global::VL.Core.NodeContext Node_Context)
+        public static SetStyleProperty_R Create(global::VL.Core.NodeContext Node_Context)
         {
             Node_Context = Node_Context.WithDefinitionId("P6lMUGGLKYMNL8awB8aFok", "Aspkhca0zRYJ4SW2iDsMbU").WithIsImmutable(true);
             
@@ -97,7 +97,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Property {
         }
         
         [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Node)]
-        public SetStyleProperty_R __Create__(@global::VL.Core.NodeContext Node_Context)
+        public SetStyleProperty_R __Create__(global::VL.Core.NodeContext Node_Context)
         {
             var context = Node_Context;
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
@@ -153,7 +153,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Property {
         {
         }
 
-		    public SetStyleProperty_R(@global::VL.Core.NodeContext context, uint identity) : base(context, identity)
+		    public SetStyleProperty_R(global::VL.Core.NodeContext context, uint identity) : base(context, identity)
         {
         }
 	        public SetStyleProperty_R(SetStyleProperty_R other) : base(other)

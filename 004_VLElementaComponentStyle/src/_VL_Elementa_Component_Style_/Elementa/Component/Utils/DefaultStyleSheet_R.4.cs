@@ -28,7 +28,6 @@ using global::VL.Skia;
 
 namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
 {
-    [System.Serializable]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 170751u, DocumentId = "P6lMUGGLKYMNL8awB8aFok", PersistentId = "KlgGJJTWKKWPtfSgCAotYg", Name = "DefaultStyleSheet")]
     [NameAttribute("DefaultStyleSheet")]
     public sealed partial class DefaultStyleSheet_R : global::VL.Core.PatchedObject<DefaultStyleSheet_R>, global::System.IDisposable
