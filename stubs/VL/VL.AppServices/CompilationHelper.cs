@@ -12,7 +12,7 @@ namespace VL.AppServices
         /// <summary>
         /// The value stored under the key, or the existing one where the key is missing.
         /// </summary>
-        public static T GetValueOrExisting<T>(IReadOnlyDictionary<string, object> values, string key, ref T existing)
+        public static T GetValueOrExisting<T>(this IReadOnlyDictionary<string, object> values, string key, ref T existing)
         {
             if (values != null && values.TryGetValue(key, out var value))
             {

@@ -237,7 +237,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component
         {
             var nodeContext = Node_Context;
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var n0 = IElementum._Operations_.CreateDefault();
+            var n0 = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
             this.Elementum = n0;
             var n2 = this.__p_P2CCXkgEjCcPo6WeWukBjB;
             n2 = Layoutable.GetLayoutComponent_IElementum_TveHkiVUrTQNgBAEpvyxRr.Create(nodeContext.CreateSubContext("RMTR8CMlYASLcOSoOqZ9td", "P2XJNcgFkPlLb7UoQrhSwA"));
@@ -252,7 +252,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component
         {
             this.Flexibility = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
             this.Max_Size = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-            this.Elementum = IElementum._Operations_.CreateDefault();
+            this.Elementum = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
             this.__p_P2CCXkgEjCcPo6WeWukBjB = _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.GetLayoutComponent_IElementum_TveHkiVUrTQNgBAEpvyxRr.CreateDefault();
             this.__cache_KTaQC0ION55NBoUUZ51CWX = null;
             return this;

@@ -119,7 +119,7 @@ namespace _VL_Elementa_Layout_Grid_.Elementa.Layout
 		public static GridTechnique_C Create(VL.Core.NodeContext Node_Context)
 		{
 			Node_Context = Node_Context
-				.WithDefinitionId(new[] { "Oef7ekGgo0oOrkUAabrKPI", "BAoLMGmF5m0MoQIc7vjxVy"})
+				.WithDefinitionId("Oef7ekGgo0oOrkUAabrKPI", "BAoLMGmF5m0MoQIc7vjxVy")
 				.WithIsImmutable(false)
 				;
 			var ret = new GridTechnique_C(Node_Context, NewIdentity());
@@ -138,7 +138,7 @@ namespace _VL_Elementa_Layout_Grid_.Elementa.Layout
 			try
 			{
 				return (__instanceBeingConstructed__ = new GridTechnique_C(NodeContext.CurrentRoot
-				.WithDefinitionId(new[] { "Oef7ekGgo0oOrkUAabrKPI", "BAoLMGmF5m0MoQIc7vjxVy"})
+				.WithDefinitionId("Oef7ekGgo0oOrkUAabrKPI", "BAoLMGmF5m0MoQIc7vjxVy")
 				.WithIsImmutable(false)
 				, NewIdentity())).__CreateDefault__();
 			}

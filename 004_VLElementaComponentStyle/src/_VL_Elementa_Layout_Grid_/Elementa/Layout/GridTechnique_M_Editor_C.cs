@@ -8,7 +8,6 @@ using VL.Lib.Collections;
 using CallerInfoAttribute = VL.Core.CompilerServices.CallerInfoAttribute;
 using CreateDefaultAttribute = VL.Core.CompilerServices.CreateDefaultAttribute;
 using IVLObject = VL.Core.IVLObject;
-using Marker = VL.Core.Marker;
 using PatchedObject = VL.Core.PatchedObject<_VL_Elementa_Layout_Grid_.Elementa.Layout.GridTechnique_M_Editor_C>;
 
 namespace _VL_Elementa_Layout_Grid_.Elementa.Layout

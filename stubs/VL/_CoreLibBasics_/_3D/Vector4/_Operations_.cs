@@ -71,6 +71,8 @@ namespace _CoreLibBasics_._3D.Vector4
 
         public static void Clamp(V4 Input_In, V4 Minimum_In, V4 Maximum_In, out V4 Output_Out) => Output_Out = V4.Min(V4.Max(Input_In, Minimum_In), Maximum_In);
 
+        public static void Clamp_UnitRange(V4 Input_In, out V4 Output_Out) => Clamp(Input_In, new V4(0f, 0f, 0f, 0f), new V4(1f, 1f, 1f, 1f), out Output_Out);
+
         public static void NE(V4 Input_In, V4 Input_2_In, out bool Result_Out) => Result_Out = !Input_In.Equals(Input_2_In);
 
         public static void Transform(V4 Input_In, SMatrix Transformation_In, out V4 Output_Out) => Output_Out = V4.Transform(Input_In, Transformation_In);

@@ -104,7 +104,7 @@ namespace _VL_Elementa_.Elementa.Component.ContextMenu
                 {
                     using (__fallback___10.MakeCurrentIfNone())
                     {
-                        var s_12 = new __TIrle6SKVJ5M05kR73Bvdj { Elementum = IElementum._Operations_.CreateDefault() };
+                        var s_12 = new __TIrle6SKVJ5M05kR73Bvdj { Elementum = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault() };
                         global::_VL_Elementa_.Elementa.Overlay.OverlayCaller_C<TState> lp12 = s_12.__p_OqhF2tyRCV4LJhwOpxVl6f;
                         lp12 = global::_VL_Elementa_.Elementa.Overlay.OverlayCaller_C<TState>.Create<AdM>(nc_13.CreateSubContext("RFpVcPNN2izOKCgwQWWU6Q", "OqjZ0cbHUS6ZZogVevVv8a"), __auto_3);
                         s_12.__p_OqhF2tyRCV4LJhwOpxVl6f = lp12;

@@ -233,11 +233,11 @@ namespace _VL_Elementa_Component_Selectable_.Elementa.Component.Processor
         {
 
 
-            this.Enable_Selection_Condition = Delegate__2_MG_1._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I, VL.Lib.IO.Notifications.INotification, System.Boolean, __AdaptiveImplementations__VqIv6EwEHLjQUmEbnfzSLF>();
+            this.Enable_Selection_Condition = _CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I, VL.Lib.IO.Notifications.INotification, System.Boolean, __AdaptiveImplementations__VqIv6EwEHLjQUmEbnfzSLF>();
 
-            this.Global_Filter_Func = Delegate__2_MG_1._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I, VL.Lib.IO.Notifications.INotification, System.Boolean, __AdaptiveImplementations__VqIv6EwEHLjQUmEbnfzSLF>();
+            this.Global_Filter_Func = _CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I, VL.Lib.IO.Notifications.INotification, System.Boolean, __AdaptiveImplementations__VqIv6EwEHLjQUmEbnfzSLF>();
 
-            this.Force_To_Global_Filter_Func = Delegate__2_MG_1._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I, VL.Lib.IO.Notifications.INotification, System.Boolean, __AdaptiveImplementations__VqIv6EwEHLjQUmEbnfzSLF>();
+            this.Force_To_Global_Filter_Func = _CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I, VL.Lib.IO.Notifications.INotification, System.Boolean, __AdaptiveImplementations__VqIv6EwEHLjQUmEbnfzSLF>();
             this.Default_Stroke_for_Selected_Widgets_Enabled = false;
             this.__p_HZnKSNAAK67Nsml0uUGQxN = default;
             this.__p_GHOJgEXHer0PDazM2zcP55 = default;

@@ -156,7 +156,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor
             
 
             var temp = this.__p_IOh8WLwRb6zOcEo3AX8CqZ;
-            Proxy__2_MG_1._Operations_.Update(
+            _CoreLibBasics_.Primitive.Delegates.Proxies.Proxy__2_MG_1._Operations_.Update(
                 temp, 
                 Translate_Activation_Func_In, 
                 out temp,
@@ -178,7 +178,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor
            
 
             var temp = this.__p_Ewecina29kSLVnmtvov8Zt;
-            Proxy__2_MG_1._Operations_.Update(
+            _CoreLibBasics_.Primitive.Delegates.Proxies.Proxy__2_MG_1._Operations_.Update(
                 temp, 
                 Global_Filter_Func_In, 
                 out temp,
@@ -199,7 +199,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor
             
 
             var temp = this.__p_Vj61LCdube4OtZ5uiP0ldj;
-            Proxy__2_MG_1._Operations_.Update(
+            _CoreLibBasics_.Primitive.Delegates.Proxies.Proxy__2_MG_1._Operations_.Update(
                 temp, 
                 Scale_Activation_Func_In, 
                 out temp,
@@ -417,7 +417,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor
 
             {
                 var temp_3 = this.__p_IOh8WLwRb6zOcEo3AX8CqZ;
-                Proxy__2_MG_1._Operations_.Create(
+                _CoreLibBasics_.Primitive.Delegates.Proxies.Proxy__2_MG_1._Operations_.Create(
                     LOCAL_Node_Context.CreateSubContext("Ghs4TvOSLMELMlUPeJII2H", "IOu8UMqDz0jJbKp3AZ0QzJ"), 
                     out 
                     temp_3);
@@ -447,7 +447,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor
 
             {
                 var temp_7 = this.__p_Vj61LCdube4OtZ5uiP0ldj;
-                Proxy__2_MG_1._Operations_.Create(
+                _CoreLibBasics_.Primitive.Delegates.Proxies.Proxy__2_MG_1._Operations_.Create(
                     LOCAL_Node_Context.CreateSubContext("Ghs4TvOSLMELMlUPeJII2H", "Vj70NPynfa7LhA6opR3pck"), 
                     out 
                     temp_7);
@@ -467,7 +467,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor
 
             {
                 var temp_10 = this.__p_Ewecina29kSLVnmtvov8Zt;
-                Proxy__2_MG_1._Operations_.Create(
+                _CoreLibBasics_.Primitive.Delegates.Proxies.Proxy__2_MG_1._Operations_.Create(
                     LOCAL_Node_Context.CreateSubContext("Ghs4TvOSLMELMlUPeJII2H", "Ewecina29kSLVnmtvov8Zt"), 
                     out 
                     temp_10);
@@ -512,13 +512,13 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor
                 this.Global_Transformation_Enabled =
                     false;
                 this.Global_Filter_Func =
-                    Delegate__2_MG_1._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I, VL.Lib.IO.Notifications.INotification, bool, __AdaptiveImplementations__Ghs4TvOSLMELMlUPeJII2H>();
+                    _CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I, VL.Lib.IO.Notifications.INotification, bool, __AdaptiveImplementations__Ghs4TvOSLMELMlUPeJII2H>();
                 this.Snap_Distance =
                     0f;
                 this.Translate_Activation_Func =
-                    Delegate__2_MG_1._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I, VL.Lib.IO.Notifications.INotification, bool, __AdaptiveImplementations__Ghs4TvOSLMELMlUPeJII2H>();
+                    _CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I, VL.Lib.IO.Notifications.INotification, bool, __AdaptiveImplementations__Ghs4TvOSLMELMlUPeJII2H>();
                 this.Scale_Activation_Func =
-                    Delegate__2_MG_1._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I, VL.Lib.IO.Notifications.INotification, bool, __AdaptiveImplementations__Ghs4TvOSLMELMlUPeJII2H>();
+                    _CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I, VL.Lib.IO.Notifications.INotification, bool, __AdaptiveImplementations__Ghs4TvOSLMELMlUPeJII2H>();
                 this.Snap_Enabled =
                     false;
                 this.Snap_Helper_Enabled =

@@ -26,7 +26,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 					using (AppHost.Frame frame = fallback.MakeCurrentIfNone ())
 					{
 						var _slot = _Operations_.__slot_DZa062vPRcHOUKXAHiEaPD;
-						Integer32._Operations_.OperatorEquals (Node_Index_In_2, _slot, out var _res_8);
+						_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals (Node_Index_In_2, _slot, out var _res_8);
 						return _res_8;
 					}
 				}, out var _res_9);
@@ -48,7 +48,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 				using (AppHost.Frame frame = fallback.MakeCurrentIfNone ())
 				{
 					var _slot_1=0;
-					Integer32._Operations_.OperatorEquals (Node_Index_In_2, _slot_1, out var _res_10);
+					_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals (Node_Index_In_2, _slot_1, out var _res_10);
 					return _res_10;
 				}
 			};
@@ -101,14 +101,14 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 		public static void IsChildFunc (IElementum_I Input_In, Func<int, Spread<IElementum_I>, bool> Index_Choise_Func_In, out bool Result_Out)
 		{
 			Input_In.GetParent (out var _res_2);
-			IElementum._Operations_.IsNotDefault (_res_2, out var _res_3, out var _res_4);
+			_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.IsNotDefault (_res_2, out var _res_3, out var _res_4);
 			bool _res_0;
 			if (_res_3)
 			{
 				_res_2.GetChildren (out var _res_5);
-				var _res_6=IElementum._Operations_.CreateDefault();
+				var _res_6=_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
 				_VL_Collections_.Collections._Operations_.Search<Spread<IElementum_I>, IElementum_I, __AdaptiveImplementations__UmNtOGCcZzJQZfcx0ydKgP> (_res_5, _res_6, Input_In, out var _res_7, out var _res_8, out var _res_9);
-				Delegate__2_MG_1._Operations_.Invoke (Index_Choise_Func_In, _res_8, _res_5, out var _res_10);
+				_CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1._Operations_.Invoke (Index_Choise_Func_In, _res_8, _res_5, out var _res_10);
 				_res_0=_res_10;
 			}
 			else
@@ -123,7 +123,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 		public static void IsChildKindFunc (IElementum_I Input_In, Func<IElementum_I, bool> Children_Kind_Selection_Func_In, Func<int, Spread<IElementum_I>, bool> Index_Choise_Func_In, out bool Result_Out)
 		{
 			Input_In.GetParent (out var _res_2);
-			IElementum._Operations_.IsNotDefault (_res_2, out var _res_3, out var _res_4);
+			_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.IsNotDefault (_res_2, out var _res_3, out var _res_4);
 			bool _res_0;
 			if (_res_3)
 			{
@@ -132,7 +132,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 				var _slot_1 = 0;
 				foreach(var _res_7 in _res_5.AsSpan())
 				{
-					Delegate__1_MG_1._Operations_.Invoke (Children_Kind_Selection_Func_In, _res_7, out var _res_10);
+					_CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.Invoke (Children_Kind_Selection_Func_In, _res_7, out var _res_10);
 					var _res_11=_res_6;
 					if (_res_10)
 					{
@@ -145,9 +145,9 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 					_slot_1 = _slot_1+1;
 				}
 				;
-				var _res_8=IElementum._Operations_.CreateDefault();
+				var _res_8=_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
 				_VL_Collections_.Collections._Operations_.Search<Spread<IElementum_I>, IElementum_I, __AdaptiveImplementations__UmNtOGCcZzJQZfcx0ydKgP> (_res_6, _res_8, Input_In, out var _res_13, out var _res_14, out var _res_15);
-				Delegate__2_MG_1._Operations_.Invoke (Index_Choise_Func_In, _res_14, _res_6, out var _res_16);
+				_CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1._Operations_.Invoke (Index_Choise_Func_In, _res_14, _res_6, out var _res_16);
 				_res_0=_res_16;
 			}
 			else
@@ -167,8 +167,8 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 					using (AppHost.Frame frame = fallback.MakeCurrentIfNone ())
 					{
 						IReadOnlyList._Operations_.Count (Children_List_In_3, out var _res_10, out var _res_11);
-						Integer32._Operations_.Dec (_res_11, out var _res_12);
-						Integer32._Operations_.OperatorEquals (Node_Index_In_2, _res_12, out var _res_13);
+						_CoreLibBasics_.Primitive.Integer32._Operations_.Dec (_res_11, out var _res_12);
+						_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals (Node_Index_In_2, _res_12, out var _res_13);
 						return _res_13;
 					}
 				}, out var _res_14);
@@ -187,8 +187,8 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 				using (AppHost.Frame frame = fallback.MakeCurrentIfNone ())
 				{
 					_VL_Collections_.Collections.Spread._Operations_.Count (Children_Spread_In_3, out var _res_15);
-					Integer32._Operations_.Dec (_res_15, out var _res_16);
-					Integer32._Operations_.OperatorEquals (Node_Index_In_2, _res_16, out var _res_17);
+					_CoreLibBasics_.Primitive.Integer32._Operations_.Dec (_res_15, out var _res_16);
+					_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals (Node_Index_In_2, _res_16, out var _res_17);
 					return _res_17;
 				}
 			};
@@ -206,7 +206,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 				IsChildFunc (Input_In, (Node_Index_In_2, Children_List_In_3) => {
 					using (AppHost.Frame frame = fallback.MakeCurrentIfNone ())
 					{
-						Integer32._Operations_.OperatorEquals (Node_Index_In_2, Index_In, out var _res_18);
+						_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals (Node_Index_In_2, Index_In, out var _res_18);
 						return _res_18;
 					}
 				}, out var _res_19);
@@ -224,7 +224,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 				(int Node_Index_In_2, Spread<IElementum_I> Children_Spread_In_3) => {
 				using (AppHost.Frame frame = fallback.MakeCurrentIfNone ())
 				{
-					Integer32._Operations_.OperatorEquals (Node_Index_In_2, Index_In, out var _res_20);
+					_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals (Node_Index_In_2, Index_In, out var _res_20);
 					return _res_20;
 				}
 			};
@@ -243,9 +243,9 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 					using (AppHost.Frame frame = fallback.MakeCurrentIfNone ())
 					{
 						IReadOnlyList._Operations_.Count (Children_List_In_3, out var _res_10, out var _res_11);
-						Integer32._Operations_.Dec (_res_11, out var _res_12);
-						Integer32._Operations_.OperatorMinus (_res_12, Index_In, out var _res_13);
-						Integer32._Operations_.OperatorEquals (Node_Index_In_2, _res_13, out var _res_14);
+						_CoreLibBasics_.Primitive.Integer32._Operations_.Dec (_res_11, out var _res_12);
+						_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus (_res_12, Index_In, out var _res_13);
+						_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals (Node_Index_In_2, _res_13, out var _res_14);
 						return _res_14;
 					}
 				}, out var _res_15);
@@ -264,9 +264,9 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 				using (AppHost.Frame frame = fallback.MakeCurrentIfNone ())
 				{
 					_VL_Collections_.Collections.Spread._Operations_.Count (Children_Spread_In_3, out var _res_15);
-					Integer32._Operations_.Dec (_res_15, out var _res_16);
-					Integer32._Operations_.OperatorMinus (_res_16, Index_In, out var _res_17);
-					Integer32._Operations_.OperatorEquals (Node_Index_In_2, _res_17, out var _res_18);
+					_CoreLibBasics_.Primitive.Integer32._Operations_.Dec (_res_15, out var _res_16);
+					_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus (_res_16, Index_In, out var _res_17);
+					_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals (Node_Index_In_2, _res_17, out var _res_18);
 					return _res_18;
 				}
 			};
@@ -286,7 +286,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 					{
 						var _slot_1=_Operations_.__slot_RiNuR7qpWLOPlV6FTAxfqC;
 						IReadOnlyList._Operations_.Count (Children_List_In_3, out var _res_10, out var _res_11);
-						Integer32._Operations_.OperatorEquals (_res_11, _slot_1, out var _res_12);
+						_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals (_res_11, _slot_1, out var _res_12);
 						return _res_12;
 					}
 				}, out var _res_13);
@@ -309,7 +309,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 				{
 					var _slot_1=_Operations_.__slot_VvGjteZckdFQIjKLTB2gOv;
 					_VL_Collections_.Collections.Spread._Operations_.Count (Children_Spread_In_3, out var _res_19);
-					Integer32._Operations_.OperatorEquals (_res_19, _slot_1, out var _res_20);
+					_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals (_res_19, _slot_1, out var _res_20);
 					return _res_20;
 				}
 			};
@@ -331,11 +331,11 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 			for (int _slot = 0; _slot< _slot_0; _slot++)
 			{
 				_res_2.GetParent (out var _res_4);
-				IElementum._Operations_.IsNotDefault (_res_4, out var _res_5, out var _res_6);
+				_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.IsNotDefault (_res_4, out var _res_5, out var _res_6);
 				bool _res_7;
 				if (_res_5)
 				{
-					Delegate__1_MG_1._Operations_.Invoke (Ancestor_Selector_Func_In, _res_4, out var _res_8);
+					_CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.Invoke (Ancestor_Selector_Func_In, _res_4, out var _res_8);
 					_res_7 = _res_8;
 				}
 				else
@@ -366,7 +366,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 			var _slot_1 = 0;
 			foreach(var _res_3 in _res_2.AsSpan())
 			{
-				Delegate__1_MG_1._Operations_.Invoke (Child_Selector_Func_In, _res_3, out var _res_4);
+				_CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.Invoke (Child_Selector_Func_In, _res_3, out var _res_4);
 				
 				if (_res_4)
 				{
@@ -397,7 +397,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 		public static void HasParent (IElementum_I Input_In, out bool Result_Out)
 		{
 			Input_In.GetParent (out var _res_2);
-			IElementum._Operations_.IsNotDefault (_res_2, out var _res_0, out var _res_3);
+			_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.IsNotDefault (_res_2, out var _res_0, out var _res_3);
 			Result_Out=_res_0;
 		}
 		
@@ -407,11 +407,11 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 		public static void HasParent (Func<IElementum_I, bool> Parent_Selector_Func_In, IElementum_I Input_In, out bool Result_Out)
 		{
 			Input_In.GetParent (out var _res_2);
-			IElementum._Operations_.IsNotDefault (_res_2, out var _res_3, out var _res_4);
+			_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.IsNotDefault (_res_2, out var _res_3, out var _res_4);
 			bool _res_0;
 			if (_res_3)
 			{
-				Delegate__1_MG_1._Operations_.Invoke (Parent_Selector_Func_In, _res_2, out var _res_5);
+				_CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.Invoke (Parent_Selector_Func_In, _res_2, out var _res_5);
 				_res_0=_res_5;
 			}
 			else
@@ -432,7 +432,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 				(Input_In_5) => {
 				using (AppHost.Frame frame = fallback.MakeCurrentIfNone ())
 				{
-					IElementum._Operations_.IsNotDefault (Input_In_5, out var _res_7, out var _res_8);
+					_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.IsNotDefault (Input_In_5, out var _res_7, out var _res_8);
 					Spread<IElementum_I> _res_9;
 					if (_res_7)
 					{
@@ -450,7 +450,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 			var _slot_4 = 0;
 			foreach(var _res_12 in _res_11)
 			{
-				Delegate__1_MG_1._Operations_.Invoke (Descendant_Selector_Func_In, _res_12, out var _res_13);
+				_CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.Invoke (Descendant_Selector_Func_In, _res_12, out var _res_13);
 				
 				if (_res_13)
 				{
@@ -471,14 +471,14 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 		public static void HasSibling (IElementum_I Input_In, out bool Result_Out)
 		{
 			Input_In.GetParent (out var _res_2);
-			IElementum._Operations_.IsNotDefault (_res_2, out var _res_3, out var _res_4);
+			_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.IsNotDefault (_res_2, out var _res_3, out var _res_4);
 			bool _res_0;
 			if (_res_3)
 			{
 				var _slot_5=__slot_EcGsI4iQvxTOXrVTFrgAdc;
 				_res_2.GetChildren (out var _res_5);
 				IReadOnlyList._Operations_.Count (_res_5, out var _res_6, out var _res_7);
-				Integer32._Operations_.OperatorGreater (_res_7, _slot_5, out var _res_8);
+				_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater (_res_7, _slot_5, out var _res_8);
 				_res_0=_res_8;
 			}
 			else
@@ -492,7 +492,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 		public static void HasSibling (IElementum_I Input_In, Func<IElementum_I, bool> Sibling_Selector_Func_In, out bool Result_Out)
 		{
 			Input_In.GetParent (out var _res_2);
-			IElementum._Operations_.IsNotDefault (_res_2, out var _res_3, out var _res_4);
+			_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.IsNotDefault (_res_2, out var _res_3, out var _res_4);
 			bool _res_0;
 			if (_res_3)
 			{
@@ -502,7 +502,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 				var _slot_8 = 0;
 				foreach(var _res_9 in _res_6.AsSpan())
 				{
-					Delegate__1_MG_1._Operations_.Invoke (Sibling_Selector_Func_In, _res_9, out var _res_10);
+					_CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.Invoke (Sibling_Selector_Func_In, _res_9, out var _res_10);
 					
 					if (_res_10)
 					{
@@ -528,23 +528,23 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 		public static void HasSiblingAtDistance (IElementum_I Input_In, Func<IElementum_I, bool> Sibling_Selector_Func_In, [SerializedDefaultValue("1", false)] int Index_Distance_In, out bool Result_Out)
 		{
 			var _res_1=Input_In.GetParent (out var _res_2);
-			IElementum._Operations_.IsNotDefault (_res_2, out var _res_3, out var _res_4);
+			_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.IsNotDefault (_res_2, out var _res_3, out var _res_4);
 			bool _res_0;
 			if (_res_3)
 			{
 				_res_2.GetChildren (out var _res_5);
-				var _res_6=IElementum._Operations_.CreateDefault();
+				var _res_6=_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
 				_VL_Collections_.Collections._Operations_.Search<Spread<IElementum_I>, IElementum_I, __AdaptiveImplementations__UmNtOGCcZzJQZfcx0ydKgP> (_res_5, _res_6, _res_1, out var _res_7, out var _res_8, out var _res_9);
 				var _slot_10=1;
 				IReadOnlyList._Operations_.Count (_res_5, out var _res_12, out var _res_13);
-				Integer32._Operations_.OperatorGreater (_res_13, _slot_10, out var _res_14);
+				_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater (_res_13, _slot_10, out var _res_14);
 				bool _res_15;
 				if (_res_14)
 				{
-					Integer32._Operations_.OperatorPlus (_res_8, Index_Distance_In, out var _res_16);
-					var _res_17=IElementum._Operations_.CreateDefault();
+					_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus (_res_8, Index_Distance_In, out var _res_16);
+					var _res_17=_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
 					_VL_Collections_.Collections.Spread._Operations_.GetSlice (_res_5, _res_17, _res_16, out var _res_18);
-					Delegate__1_MG_1._Operations_.Invoke (Sibling_Selector_Func_In, _res_18, out var _res_19);
+					_CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.Invoke (Sibling_Selector_Func_In, _res_18, out var _res_19);
 					_res_15=_res_19;
 				}
 				else
@@ -564,18 +564,18 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 		public static void HasSiblingBefore (IElementum_I Input_In, Func<IElementum_I, bool> Sibling_Selector_Func_In, out bool Result_Out)
 		{
 			var _res_1=Input_In.GetParent (out var _res_2);
-			IElementum._Operations_.IsNotDefault (_res_2, out var _res_3, out var _res_4);
+			_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.IsNotDefault (_res_2, out var _res_3, out var _res_4);
 			bool _res_0;
 			if (_res_3)
 			{
 				_res_2.GetChildren (out var _res_5);
 				IReadOnlyList._Operations_.Count (_res_5, out var _res_6, out var _res_7);
 				var _slot_8=1;
-				Integer32._Operations_.OperatorGreater (_res_7, _slot_8, out var _res_9);
-				var _res_10=IElementum._Operations_.CreateDefault();
+				_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater (_res_7, _slot_8, out var _res_9);
+				var _res_10=_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
 				_VL_Collections_.Collections._Operations_.Search<Spread<IElementum_I>, IElementum_I, __AdaptiveImplementations__UmNtOGCcZzJQZfcx0ydKgP> (_res_5, _res_10, _res_1, out var _res_11, out var _res_12, out var _res_13);
 				var _slot_14 = 0;
-				Integer32._Operations_.OperatorGreater (_res_12, _slot_14, out var _res_15);
+				_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater (_res_12, _slot_14, out var _res_15);
 				_CoreLibBasics_.Primitive.Boolean._Operations_.AND (_res_9, _res_15, out var _res_22);
 				bool _res_16;
 				if (_res_22)
@@ -584,7 +584,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 					var _slot_18=_res_5.Count; var _slot_19=_slot_18 >= _res_12; for (int _slot = 0;_slot< _res_12;_slot++)
 					{
 						var _res_20=_slot_19 ? _res_5[_slot] : (_slot_18 > 0) ? _res_5[_slot % _slot_18] : null;
-						Delegate__1_MG_1._Operations_.Invoke (Sibling_Selector_Func_In, _res_20, out var _res_21);
+						_CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.Invoke (Sibling_Selector_Func_In, _res_20, out var _res_21);
 						
 						if (_res_21)
 						{
@@ -641,33 +641,33 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 		public static void HasSiblingAfter (IElementum_I Input_In, Func<IElementum_I, bool> Sibling_Selector_Func_In, out bool Result_Out)
 		{
 			var _res_1=Input_In.GetParent (out var _res_2);
-			IElementum._Operations_.IsNotDefault (_res_2, out var _res_3, out var _res_4);
+			_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.IsNotDefault (_res_2, out var _res_3, out var _res_4);
 			bool _res_0;
 			if (_res_3)
 			{
 				_res_2.GetChildren (out var _res_5);
-				var _res_6=IElementum._Operations_.CreateDefault();
+				var _res_6=_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
 				_VL_Collections_.Collections._Operations_.Search<Spread<IElementum_I>, IElementum_I, __AdaptiveImplementations__UmNtOGCcZzJQZfcx0ydKgP> (_res_5, _res_6, _res_1, out var _res_7, out var _res_8, out var _res_9);
 				IReadOnlyList._Operations_.Count (_res_5, out var _res_10, out var _res_11);
-				Integer32._Operations_.Dec (_res_11, out var _res_12);
-				Integer32._Operations_.OperatorLess (_res_8, _res_12, out var _res_13);
+				_CoreLibBasics_.Primitive.Integer32._Operations_.Dec (_res_11, out var _res_12);
+				_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorLess (_res_8, _res_12, out var _res_13);
 				var _slot_14=1;
-				Integer32._Operations_.OperatorGreater (_res_11, _slot_14, out var _res_15);
+				_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater (_res_11, _slot_14, out var _res_15);
 				_CoreLibBasics_.Primitive.Boolean._Operations_.AND (_res_15, _res_13, out var _res_27);
 				bool _res_16;
 				if (_res_27)
 				{
-					Integer32._Operations_.OperatorMinus (_res_12, _res_8, out var _res_17);
+					_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus (_res_12, _res_8, out var _res_17);
 					var _res_18=false;
 					for(var i=0;i<_res_17;i++)
 					{
 						var @__slot_OperatorPlus = i;
 						var _slot_23=1;
-						Integer32._Operations_.OperatorPlus (@__slot_OperatorPlus, _res_8, out var _res_20);
-						Integer32._Operations_.OperatorPlus (_res_20, _slot_23, out _res_20);
-						var _res_24=IElementum._Operations_.CreateDefault();
+						_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus (@__slot_OperatorPlus, _res_8, out var _res_20);
+						_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus (_res_20, _slot_23, out _res_20);
+						var _res_24=_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
 						_VL_Collections_.Collections.Spread._Operations_.GetSlice (_res_5, _res_24, _res_20, out var _res_25);
-						Delegate__1_MG_1._Operations_.Invoke (Sibling_Selector_Func_In, _res_25, out var _res_26);
+						_CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.Invoke (Sibling_Selector_Func_In, _res_25, out var _res_26);
 						
 						if (_res_26)
 						{
@@ -700,7 +700,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 		{
 			Input_In.GetChildren (out var _res_2);
 			IReadOnlyList._Operations_.Count (_res_2, out var _res_30, out var _res_31);
-			Integer32._Operations_.OperatorEquals (_res_31, Children_Count_In, out var _res_0);
+			_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals (_res_31, Children_Count_In, out var _res_0);
 			Result_Out=_res_0;
 		}
 		
@@ -710,7 +710,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 		public static void HasComponent (IElementum_I Input_In, Func<ImmutableDictionary<string, IComponent_I>, bool> Component_Selector_In, out bool Result_Out)
 		{
 			Input_In.GetComponents (out var _res_2);
-			Delegate__1_MG_1._Operations_.Invoke (Component_Selector_In, _res_2, out var _res_0);
+			_CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.Invoke (Component_Selector_In, _res_2, out var _res_0);
 			Result_Out=_res_0;
 		}
 		

@@ -118,7 +118,7 @@ namespace _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Spectral
             if (evt)
                 lens.SetValueT(nxt, changed);
 
-            Elementum_Out = IElementum._Operations_.CreateDefault();
+            Elementum_Out = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
             Handled_Out = false;
             return this;
         }
@@ -181,7 +181,7 @@ namespace _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Spectral
             Context = null;
             Hoverable = Hoverable_C.CreateDefault();
             Numeric_Value_Property = NumericValue_C<bool>.CreateDefault<__AdaptiveImplementations__RyJBfg9Lpo2M5j8wduErXa>();
-            Layoutable = ILayoutComponent._Operations_.CreateDefault();
+            Layoutable = _VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent._Operations_.CreateDefault();
             __p_H6H3OTiIYvJOVXsdLEZOiB = GetValuePropertyComponent_Ntd7W73q4bjMHIsWkMLtLk<NumericValue_C<bool>>.CreateDefault<__AdaptiveImplementations__RyJBfg9Lpo2M5j8wduErXa>();
             __p_RhJtUujUWjsNHDI9UKLvyx = GetLayoutComponent_KtLYQuad8eXNB8w0JGfhpl.CreateDefault();
             return this;

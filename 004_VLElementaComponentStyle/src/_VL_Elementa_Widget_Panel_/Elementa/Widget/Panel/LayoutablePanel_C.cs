@@ -487,7 +487,7 @@ public sealed class LayoutablePanel_C : PatchedObject<LayoutablePanel_C>, ICompo
         Version_C version_C = __p_LRPdYIhfOzlLRGmMHtHxIE;
         version_C = Version_C.Create(nodeContext.CreateSubContext("U6qXfSVLd5UPwwMu7YvkHx", "LRPdYIhfOzlLRGmMHtHxIE"));
         __p_LRPdYIhfOzlLRGmMHtHxIE = version_C;
-        Elementum = IElementum._Operations_.CreateDefault();
+        Elementum = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
         Global_Bounds = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
         __cache_QQy1q36dvTZMy445rKKfE8 = null;
         __cache_D5skJ1K6XvcLQmimp9KHyN = null;
@@ -503,7 +503,7 @@ public sealed class LayoutablePanel_C : PatchedObject<LayoutablePanel_C>, ICompo
     {
         __slot_QBJoi8CWXe3N71gyyhYG4k = PanelSpaceController_C.CreateDefault();
         Enabled = false;
-        Elementum = IElementum._Operations_.CreateDefault();
+        Elementum = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
         Local_Bounds = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
         Global_Bounds = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
         Replace_Internal = false;

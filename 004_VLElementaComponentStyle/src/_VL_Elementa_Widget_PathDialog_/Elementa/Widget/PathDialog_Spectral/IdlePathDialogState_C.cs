@@ -149,7 +149,7 @@ namespace _VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog_Spectral
             bool
             hasAttributable
             ;
-            Attributable._Operations_.GetAttributableComponentValue(components, out  attributable, out  attributes, out  hasAttributable);
+            _VL_Elementa_Component_Common_.Elementa.Component.Attributable._Operations_.GetAttributableComponentValue(components, out  attributable, out  attributes, out  hasAttributable);
             object
             isFolderValue
             ;
@@ -255,7 +255,7 @@ namespace _VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog_Spectral
                 );
                 _VL_Elementa_Core_.Elementa.Core._Operations_.GoToState<IState_I>(focusLeftDoubleClick, focusStateReference, createFocusedState, globalState);
             }
-            Elementum_Out = IElementum._Operations_.CreateDefault();
+            Elementum_Out = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
             Handled_Out = false;
             return this
             ;
@@ -285,7 +285,7 @@ namespace _VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog_Spectral
                         {
                             bool
                              focusableSet;
-                            Focusable._Operations_.SetFocusableComponentValue(components, focusFlag, focusName, focusEnabled, out  focusableSet);
+                            _VL_Elementa_Component_Focus_.Elementa.Component.Focusable._Operations_.SetFocusableComponentValue(components, focusFlag, focusName, focusEnabled, out  focusableSet);
                         }
                         {
                             Hoverable_C
@@ -316,7 +316,7 @@ namespace _VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog_Spectral
             
             {
                 {
-                    Elementum = IElementum._Operations_.CreateDefault();
+                    Elementum = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
                 }
                 {
                     State_Reference = Reference_C<IState_I>.CreateDefault<__AdaptiveImplementations__JrRAznAPWfLQBdUnS2QqrZ>();

@@ -197,7 +197,7 @@ namespace _VL_Elementa_Widget_Vector4D_.Elementa.Widget.Vector4D_Spectral
             };
             _VL_Elementa_Core_.Elementa.Core._Operations_.GoToState<IState_I>(isMouseUp, stateReference, createIdleState, globalState);
 
-            Elementum_Out = IElementum._Operations_.CreateDefault();
+            Elementum_Out = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
             Handled_Out = false;
             return this;
         }
@@ -245,7 +245,7 @@ namespace _VL_Elementa_Widget_Vector4D_.Elementa.Widget.Vector4D_Spectral
 
         public Vector4DDraggingComponentState_C __CreateDefault__()
         {
-            Elementum =  IElementum._Operations_.CreateDefault();
+            Elementum =  _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
             State_Reference = Reference_C<IState_I>.CreateDefault<__AdaptiveImplementations__GHLHS1sO9G0PtwMfINN9NG>();
             EditedComponentIndex = 0;
             Min =  _CoreLibBasics_._3D.Vector4._Operations_.CreateDefault();
