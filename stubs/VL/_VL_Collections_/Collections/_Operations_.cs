@@ -6,10 +6,10 @@ namespace _VL_Collections_.Collections
     public static partial class _Operations_
     {
         /// <summary>
-        /// The index of the first item equal to the one searched for, that item, and whether it was
-        /// found (index -1 and the default where not).
+        /// The first item equal to the one searched for, its index, and whether it was found
+        /// (the default and index -1 where not).
         /// </summary>
-        public static void Search<TCollection, T, AdM>(TCollection Input_In, T Default_In, T Item_In, out int Index_Out, out T Result_Out, out bool Success_Out)
+        public static void Search<TCollection, T, AdM>(TCollection Input_In, T Default_In, T Item_In, out T Result_Out, out int Index_Out, out bool Success_Out)
             where TCollection : IEnumerable<T>
             where AdM : struct
         {

@@ -263,7 +263,7 @@ namespace _VL_Elementa_Component_Drawer_.Elementa.Component
             var getValuePropertyComponent = this.__p_JoQqY4qDCwTNpA5fHwHp4R;
             // This finds the boolean value property among the element's components. Its result
             // also becomes this component's Output at the end of the method.
-            getValuePropertyComponent = getValuePropertyComponent.Update<global::__AdaptiveImplementations__Mgl2jHn0ArwNCp1epCa2o0>(components, out var output, out var valid);
+            getValuePropertyComponent = getValuePropertyComponent.Update<global::_VL_Elementa_Component_Drawer_.__AdaptiveImplementations__Mgl2jHn0ArwNCp1epCa2o0>(components, out var output, out var valid);
             this.__p_JoQqY4qDCwTNpA5fHwHp4R = getValuePropertyComponent;
             
             // value is read before the foreground cache is checked, because it is one of that
@@ -802,7 +802,7 @@ namespace _VL_Elementa_Component_Drawer_.Elementa.Component
             this.__p_FOHIG9UBifsQSmfmqka4ZD = global::_VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3.CreateDefault();
             this.__p_QQcXfR6Xf86Ol0BDZANGPa = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.GetWidgetProperties_IJrdb4eqJ7NMElJ9vlpfZG.CreateDefault();
             this.__cache_InCl8Ymh1fXLVTxdE6reCp = default;
-            this.__p_JoQqY4qDCwTNpA5fHwHp4R = global::_VL_Elementa_Component_Common_.Elementa.Component.ValueProperty.GetValuePropertyComponent_Ntd7W73q4bjMHIsWkMLtLk<global::_VL_Elementa_Component_Common_.Elementa.Component.IValuePropertyT_I<global::System.Boolean>>.CreateDefault<global::__AdaptiveImplementations__Mgl2jHn0ArwNCp1epCa2o0>();
+            this.__p_JoQqY4qDCwTNpA5fHwHp4R = global::_VL_Elementa_Component_Common_.Elementa.Component.ValueProperty.GetValuePropertyComponent_Ntd7W73q4bjMHIsWkMLtLk<global::_VL_Elementa_Component_Common_.Elementa.Component.IValuePropertyT_I<global::System.Boolean>>.CreateDefault<global::_VL_Elementa_Component_Drawer_.__AdaptiveImplementations__Mgl2jHn0ArwNCp1epCa2o0>();
             this.__cache_SBSQsn03UeQMqkZNTC537U = default;
             this.__cache_H5V6a715RN5OSfG7Y5huU5 = default;
             return this;
@@ -873,7 +873,7 @@ namespace _VL_Elementa_Component_Drawer_.Elementa.Component
             this.__p_FOHIG9UBifsQSmfmqka4ZD = global::_VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3.Create(__ctx__0.CreateSubContext("Mgl2jHn0ArwNCp1epCa2o0", "FOHIG9UBifsQSmfmqka4ZD"));
             this.__cache_InCl8Ymh1fXLVTxdE6reCp = default;
             
-            this.__p_JoQqY4qDCwTNpA5fHwHp4R = global::_VL_Elementa_Component_Common_.Elementa.Component.ValueProperty.GetValuePropertyComponent_Ntd7W73q4bjMHIsWkMLtLk<global::_VL_Elementa_Component_Common_.Elementa.Component.IValuePropertyT_I<global::System.Boolean>>.Create<global::__AdaptiveImplementations__Mgl2jHn0ArwNCp1epCa2o0>(__ctx__0.CreateSubContext("Mgl2jHn0ArwNCp1epCa2o0", "JoWkH3aAOuYSqS2nKsXl0O"));
+            this.__p_JoQqY4qDCwTNpA5fHwHp4R = global::_VL_Elementa_Component_Common_.Elementa.Component.ValueProperty.GetValuePropertyComponent_Ntd7W73q4bjMHIsWkMLtLk<global::_VL_Elementa_Component_Common_.Elementa.Component.IValuePropertyT_I<global::System.Boolean>>.Create<global::_VL_Elementa_Component_Drawer_.__AdaptiveImplementations__Mgl2jHn0ArwNCp1epCa2o0>(__ctx__0.CreateSubContext("Mgl2jHn0ArwNCp1epCa2o0", "JoWkH3aAOuYSqS2nKsXl0O"));
             this.Output = global::_VL_Elementa_Component_Common_.Elementa.Component.IValuePropertyT._Operations_.CreateDefault<System.Boolean>();
             this.Text = "";
             this.__cache_SBSQsn03UeQMqkZNTC537U = default;

@@ -346,11 +346,11 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component
                     {
                         @in.Add((System.Object)(afd = new Elementa.Component.Styleable_C.__AwrS56y7N44Mh0EsRQpm5K()));
                         _VL_Elementa_Core_.Elementa.Component.GetComponent_Elementum_TKRLUTjX1w1MafLLrmeF5P<Elementa.Component.Styleable_C> afh = afd.__p_Puiy1YDuEqFLmaqx9hhykG;
-                        afh = _VL_Elementa_Core_.Elementa.Component.GetComponent_Elementum_TKRLUTjX1w1MafLLrmeF5P<Elementa.Component.Styleable_C>.Create<Elementa.Component.__AdaptiveImplementations__P6lMUGGLKYMNL8awB8aFok>(@as.CreateSubContext("P6lMUGGLKYMNL8awB8aFok", "Puiy1YDuEqFLmaqx9hhykG"));
+                        afh = _VL_Elementa_Core_.Elementa.Component.GetComponent_Elementum_TKRLUTjX1w1MafLLrmeF5P<Elementa.Component.Styleable_C>.Create<global::_VL_Elementa_Component_Style_.__AdaptiveImplementations__P6lMUGGLKYMNL8awB8aFok>(@as.CreateSubContext("P6lMUGGLKYMNL8awB8aFok", "Puiy1YDuEqFLmaqx9hhykG"));
                         afd.__p_Puiy1YDuEqFLmaqx9hhykG = afh;
                     }
                     afe = afd.__p_Puiy1YDuEqFLmaqx9hhykG;
-                    afe = afe.Update<Elementa.Component.__AdaptiveImplementations__P6lMUGGLKYMNL8awB8aFok>(@add, out aff, out afg);
+                    afe = afe.Update<global::_VL_Elementa_Component_Style_.__AdaptiveImplementations__P6lMUGGLKYMNL8awB8aFok>(@add, out aff, out afg);
                     if (afg)
                     {
                         Elementa.Component.Styleable_C afi;

@@ -182,7 +182,7 @@ namespace _VL_Elementa_.Elementa.Component.Tooltip
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var layerName_System = __slot_RuKn2D41In2LO5u4WxRrSh;
             var __p_FmMKaMManC7OZW001dxG6z_23 = __p_FmMKaMManC7OZW001dxG6z;
-            __p_FmMKaMManC7OZW001dxG6z_23 = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.LayerElementum_Spectral_C<VLObject>.Create<global::_VL_Elementa_.Elementa.Component.Tooltip.__AdaptiveImplementations__RFpVcPNN2izOKCgwQWWU6Q>(@c.CreateSubContext("RFpVcPNN2izOKCgwQWWU6Q", "FmXCcCSadD4OBR437kfW7k"), layerName_System);
+            __p_FmMKaMManC7OZW001dxG6z_23 = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.LayerElementum_Spectral_C<VLObject>.Create<global::_VL_Elementa_.__AdaptiveImplementations__RFpVcPNN2izOKCgwQWWU6Q>(@c.CreateSubContext("RFpVcPNN2izOKCgwQWWU6Q", "FmXCcCSadD4OBR437kfW7k"), layerName_System);
             var @This = this;
             this.__p_FmMKaMManC7OZW001dxG6z = __p_FmMKaMManC7OZW001dxG6z_23;
             this.__slot_LO2RJONByj7NyEOLoxyUXv = "";
@@ -196,7 +196,7 @@ namespace _VL_Elementa_.Elementa.Component.Tooltip
             var @This = this;
             this.__slot_LO2RJONByj7NyEOLoxyUXv = "";
             this.__slot_JbiVIN7fmEaLOK2kVWOOCj = default(global::System.Boolean);
-            this.__p_FmMKaMManC7OZW001dxG6z = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.LayerElementum_Spectral_C<VLObject>.CreateDefault<global::_VL_Elementa_.Elementa.Component.Tooltip.__AdaptiveImplementations__RFpVcPNN2izOKCgwQWWU6Q>();
+            this.__p_FmMKaMManC7OZW001dxG6z = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.LayerElementum_Spectral_C<VLObject>.CreateDefault<global::_VL_Elementa_.__AdaptiveImplementations__RFpVcPNN2izOKCgwQWWU6Q>();
             return @This;
         }
         #endregion

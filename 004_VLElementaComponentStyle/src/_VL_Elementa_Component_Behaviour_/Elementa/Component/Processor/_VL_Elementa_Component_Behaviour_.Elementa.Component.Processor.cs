@@ -210,7 +210,7 @@ namespace _VL_Elementa_Component_Behaviour_.Elementa.Component.Processor
                     var elements = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>(All_Elementa_In);
                     for (var i = 0; i < elements.Length; i += 1)
                     {
-                        global::_VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent_Elementum<Behaviour_C, global::__AdaptiveImplementations__F0hPmVCHlSOQDhubJ2Uilr>(elements[i], out var behaviour, out var found);
+                        global::_VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent_Elementum<Behaviour_C, global::_VL_Elementa_Component_Behaviour_.__AdaptiveImplementations__F0hPmVCHlSOQDhubJ2Uilr>(elements[i], out var behaviour, out var found);
                         if (found)
                             builder.Add(behaviour);
                         count += 1;

@@ -25,7 +25,7 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component.Attributable
             , out bool Found_Out)
         {
             // Try to find component
-            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<global::_VL_Elementa_Component_Common_.Elementa.Component.Attributable_Spectral_C, global::_VL_Elementa_Component_Common_.Elementa.Component.Attributable.__AdaptiveImplementations__BVi7VB7VelzMOyn3KqIBel>(Input_In, out var tempComponent, out var tempFound);
+            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<global::_VL_Elementa_Component_Common_.Elementa.Component.Attributable_Spectral_C, global::_VL_Elementa_Component_Common_.__AdaptiveImplementations__BVi7VB7VelzMOyn3KqIBel>(Input_In, out var tempComponent, out var tempFound);
             
             // Get the attributes which includes component values
             var temp = tempComponent.GetAttributes(out var temp2);
@@ -56,7 +56,7 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component.Attributable
             , out bool Found_Out)
         {
             // Try to find component
-            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<global::_VL_Elementa_Component_Common_.Elementa.Component.Attributable_Spectral_C, global::_VL_Elementa_Component_Common_.Elementa.Component.Attributable.__AdaptiveImplementations__BVi7VB7VelzMOyn3KqIBel>(Input_In, out var temp, out var tempFound);
+            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<global::_VL_Elementa_Component_Common_.Elementa.Component.Attributable_Spectral_C, global::_VL_Elementa_Component_Common_.__AdaptiveImplementations__BVi7VB7VelzMOyn3KqIBel>(Input_In, out var temp, out var tempFound);
             
             // Set attribute
             temp.SetAttribute(Key_In, Value_In);
@@ -81,7 +81,7 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component.Attributable
         {
             // The second type argument supplies the adaptive implementations this lookup needs for
             // Attributable_Spectral_C, including how it obtains a component when none is stored.
-            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<global::_VL_Elementa_Component_Common_.Elementa.Component.Attributable_Spectral_C, global::_VL_Elementa_Component_Common_.Elementa.Component.Attributable.__AdaptiveImplementations__BVi7VB7VelzMOyn3KqIBel>(Input_In, out var temp, out var tempFound);
+            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<global::_VL_Elementa_Component_Common_.Elementa.Component.Attributable_Spectral_C, global::_VL_Elementa_Component_Common_.__AdaptiveImplementations__BVi7VB7VelzMOyn3KqIBel>(Input_In, out var temp, out var tempFound);
             // Output_Out is the looked-up component, which on a miss is whatever GetComponent
             // gives back, so check Found_Out first.
             Output_Out = temp;
@@ -105,7 +105,7 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component.Attributable
             // This variant takes an element rather than a dictionary, so it goes through
             // GetComponent_Elementum. The result follows the same Found_Out rule as the dictionary
             // version.
-            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent_Elementum<global::_VL_Elementa_Component_Common_.Elementa.Component.Attributable_Spectral_C, global::_VL_Elementa_Component_Common_.Elementa.Component.Attributable.__AdaptiveImplementations__BVi7VB7VelzMOyn3KqIBel>(Input_In, out var temp, out var tempFound);
+            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent_Elementum<global::_VL_Elementa_Component_Common_.Elementa.Component.Attributable_Spectral_C, global::_VL_Elementa_Component_Common_.__AdaptiveImplementations__BVi7VB7VelzMOyn3KqIBel>(Input_In, out var temp, out var tempFound);
             Output_Out = temp;
             Found_Out = tempFound;
         }
@@ -126,7 +126,7 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component.Attributable
             , out global::System.Collections.Immutable.ImmutableDictionary<string, object> Attributes_Out)
         {
             // Try to find component
-            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent_Elementum<global::_VL_Elementa_Component_Common_.Elementa.Component.Attributable_Spectral_C, global::_VL_Elementa_Component_Common_.Elementa.Component.Attributable.__AdaptiveImplementations__BVi7VB7VelzMOyn3KqIBel>(Input_In, out var tempComponent, out var tempFound);
+            _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent_Elementum<global::_VL_Elementa_Component_Common_.Elementa.Component.Attributable_Spectral_C, global::_VL_Elementa_Component_Common_.__AdaptiveImplementations__BVi7VB7VelzMOyn3KqIBel>(Input_In, out var tempComponent, out var tempFound);
             
             // Get the attributes which includes component values
             var temp = tempComponent.GetAttributes(out var temp2);

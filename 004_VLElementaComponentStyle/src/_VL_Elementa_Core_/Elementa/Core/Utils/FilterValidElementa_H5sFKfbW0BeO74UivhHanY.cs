@@ -89,11 +89,11 @@ namespace _VL_Elementa_Core_.Elementa.Core.Utils
                 // Outputs stay alive only in an immutable context, where older instances may still
                 // refer to them.
                 __cache = __cache.Update(
-                    inputElements: __inputElements__,
-                    keepOutputsAlive: __context__.IsImmutable,
-                    isCacheHit: __cacheHit__,
-                    dependingOn: null,
-                    outputs: __output__);
+                    __inputElements__,
+                    __context__.IsImmutable,
+                    __cacheHit__,
+                    null,
+                    __output__);
             }
             else __cache.Update(__inputElements__, __context__.IsImmutable, __cacheHit__);
             Output_Out = __output__.Item1;

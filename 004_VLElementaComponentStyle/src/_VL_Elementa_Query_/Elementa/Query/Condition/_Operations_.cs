@@ -72,7 +72,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 		{
 			Input_In.GetComponents (out var _res_12);
 			_VL_Collections_.Collections.Sequence._Operations_.OfType<IStateComponent_I> (_res_12.Values, out var _res_5);
-			var _res_4=HashSet._Operations_.CreateDefault<string>();
+			var _res_4=_VL_Collections_.Collections.HashSet._Operations_.CreateDefault<string>();
 			var _slot_1 = 0;
 			foreach(var _res_6 in _res_5)
 			{
@@ -166,7 +166,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 				IsChildFunc (Input_In, (Node_Index_In_2, Children_List_In_3) => {
 					using (AppHost.Frame frame = fallback.MakeCurrentIfNone ())
 					{
-						IReadOnlyList._Operations_.Count (Children_List_In_3, out var _res_10, out var _res_11);
+						_VL_Collections_.Collections.Interfaces.IReadOnlyList._Operations_.Count (Children_List_In_3, out var _res_10, out var _res_11);
 						_CoreLibBasics_.Primitive.Integer32._Operations_.Dec (_res_11, out var _res_12);
 						_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals (Node_Index_In_2, _res_12, out var _res_13);
 						return _res_13;
@@ -242,7 +242,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 				IsChildFunc (Input_In, (Node_Index_In_2, Children_List_In_3) => {
 					using (AppHost.Frame frame = fallback.MakeCurrentIfNone ())
 					{
-						IReadOnlyList._Operations_.Count (Children_List_In_3, out var _res_10, out var _res_11);
+						_VL_Collections_.Collections.Interfaces.IReadOnlyList._Operations_.Count (Children_List_In_3, out var _res_10, out var _res_11);
 						_CoreLibBasics_.Primitive.Integer32._Operations_.Dec (_res_11, out var _res_12);
 						_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus (_res_12, Index_In, out var _res_13);
 						_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals (Node_Index_In_2, _res_13, out var _res_14);
@@ -285,7 +285,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 					using (AppHost.Frame frame = fallback.MakeCurrentIfNone ())
 					{
 						var _slot_1=_Operations_.__slot_RiNuR7qpWLOPlV6FTAxfqC;
-						IReadOnlyList._Operations_.Count (Children_List_In_3, out var _res_10, out var _res_11);
+						_VL_Collections_.Collections.Interfaces.IReadOnlyList._Operations_.Count (Children_List_In_3, out var _res_10, out var _res_11);
 						_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals (_res_11, _slot_1, out var _res_12);
 						return _res_12;
 					}
@@ -477,7 +477,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 			{
 				var _slot_5=__slot_EcGsI4iQvxTOXrVTFrgAdc;
 				_res_2.GetChildren (out var _res_5);
-				IReadOnlyList._Operations_.Count (_res_5, out var _res_6, out var _res_7);
+				_VL_Collections_.Collections.Interfaces.IReadOnlyList._Operations_.Count (_res_5, out var _res_6, out var _res_7);
 				_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater (_res_7, _slot_5, out var _res_8);
 				_res_0=_res_8;
 			}
@@ -536,7 +536,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 				var _res_6=_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
 				_VL_Collections_.Collections._Operations_.Search<Spread<IElementum_I>, IElementum_I, __AdaptiveImplementations__UmNtOGCcZzJQZfcx0ydKgP> (_res_5, _res_6, _res_1, out var _res_7, out var _res_8, out var _res_9);
 				var _slot_10=1;
-				IReadOnlyList._Operations_.Count (_res_5, out var _res_12, out var _res_13);
+				_VL_Collections_.Collections.Interfaces.IReadOnlyList._Operations_.Count (_res_5, out var _res_12, out var _res_13);
 				_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater (_res_13, _slot_10, out var _res_14);
 				bool _res_15;
 				if (_res_14)
@@ -569,7 +569,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 			if (_res_3)
 			{
 				_res_2.GetChildren (out var _res_5);
-				IReadOnlyList._Operations_.Count (_res_5, out var _res_6, out var _res_7);
+				_VL_Collections_.Collections.Interfaces.IReadOnlyList._Operations_.Count (_res_5, out var _res_6, out var _res_7);
 				var _slot_8=1;
 				_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater (_res_7, _slot_8, out var _res_9);
 				var _res_10=_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
@@ -648,7 +648,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 				_res_2.GetChildren (out var _res_5);
 				var _res_6=_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
 				_VL_Collections_.Collections._Operations_.Search<Spread<IElementum_I>, IElementum_I, __AdaptiveImplementations__UmNtOGCcZzJQZfcx0ydKgP> (_res_5, _res_6, _res_1, out var _res_7, out var _res_8, out var _res_9);
-				IReadOnlyList._Operations_.Count (_res_5, out var _res_10, out var _res_11);
+				_VL_Collections_.Collections.Interfaces.IReadOnlyList._Operations_.Count (_res_5, out var _res_10, out var _res_11);
 				_CoreLibBasics_.Primitive.Integer32._Operations_.Dec (_res_11, out var _res_12);
 				_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorLess (_res_8, _res_12, out var _res_13);
 				var _slot_14=1;
@@ -699,7 +699,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Condition
 		public static void HasChildrenCount (IElementum_I Input_In, int Children_Count_In, out bool Result_Out)
 		{
 			Input_In.GetChildren (out var _res_2);
-			IReadOnlyList._Operations_.Count (_res_2, out var _res_30, out var _res_31);
+			_VL_Collections_.Collections.Interfaces.IReadOnlyList._Operations_.Count (_res_2, out var _res_30, out var _res_31);
 			_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals (_res_31, Children_Count_In, out var _res_0);
 			Result_Out=_res_0;
 		}

@@ -23,7 +23,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Elementum
             // The input is removed from its parent's children, so the output holds only the other
             // elements. With children A, B and C, asking about B gives A and C in their original
             // order.
-            global::_VL_Elementa_Query_.Elementa.Query.Condition._Operations_.ExceptItem<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>,global::_VL_Elementa_Core_.Elementa.Core.IElementum_I,global::_VL_Elementa_Query_.Elementa.Query.Elementum.__AdaptiveImplementations__UmNtOGCcZzJQZfcx0ydKgP>(__TMP363,Input_In,out __TMP364);
+            global::_VL_Elementa_Query_.Elementa.Query.Condition._Operations_.ExceptItem<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>,global::_VL_Elementa_Core_.Elementa.Core.IElementum_I,global::_VL_Elementa_Query_.__AdaptiveImplementations__UmNtOGCcZzJQZfcx0ydKgP>(__TMP363,Input_In,out __TMP364);
             Siblings_Out = __TMP364;
         }
 
@@ -104,7 +104,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Elementum
                 global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I> __TMP384;
                 // The input is excluded before the selector runs, so the selector is never asked
                 // about the input itself.
-                global::_VL_Elementa_Query_.Elementa.Query.Condition._Operations_.ExceptItem<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>,global::_VL_Elementa_Core_.Elementa.Core.IElementum_I,global::_VL_Elementa_Query_.Elementa.Query.Elementum.__AdaptiveImplementations__UmNtOGCcZzJQZfcx0ydKgP>(__TMP383,Input_In,out __TMP384);
+                global::_VL_Elementa_Query_.Elementa.Query.Condition._Operations_.ExceptItem<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>,global::_VL_Elementa_Core_.Elementa.Core.IElementum_I,global::_VL_Elementa_Query_.__AdaptiveImplementations__UmNtOGCcZzJQZfcx0ydKgP>(__TMP383,Input_In,out __TMP384);
                 // The builder starts from the empty default spread with a capacity hint of 16. It
                 // grows past that if more siblings pass the selector.
                 global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I> __TMP385 = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>(__TMP382,16);
@@ -291,7 +291,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Elementum
             global::System.Boolean __TMP420;
             // Only the index output is kept; the found item and the success flag are ignored. With
             // children A, B and C, asking about C gives index 2.
-            global::_VL_Collections_.Collections._Operations_.Search<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>,global::_VL_Elementa_Core_.Elementa.Core.IElementum_I,global::_VL_Elementa_Query_.Elementa.Query.Elementum.__AdaptiveImplementations__UmNtOGCcZzJQZfcx0ydKgP>(__TMP418,__TMP419,Input_In,out dummy_Out_1,out dummy_Out,out __TMP420);
+            global::_VL_Collections_.Collections._Operations_.Search<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>,global::_VL_Elementa_Core_.Elementa.Core.IElementum_I,global::_VL_Elementa_Query_.__AdaptiveImplementations__UmNtOGCcZzJQZfcx0ydKgP>(__TMP418,__TMP419,Input_In,out dummy_Out_1,out dummy_Out,out __TMP420);
             Index_Out = dummy_Out;
         }
 

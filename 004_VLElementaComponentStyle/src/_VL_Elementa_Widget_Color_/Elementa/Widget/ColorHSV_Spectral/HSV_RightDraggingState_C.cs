@@ -115,7 +115,7 @@ namespace _VL_Elementa_Widget_Color_.Elementa.Widget.ColorHSV_Spectral
             global::_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<global::Stride.Core.Mathematics.Vector2> cursorDelta = CursorDelta;
             // The frame difference must be updated on every notification, not just on moves, so
             // the next delta measures from the latest world position.
-            cursorDelta = cursorDelta.Update<global::__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>(worldPosition, out global::Stride.Core.Mathematics.Vector2 delta);
+            cursorDelta = cursorDelta.Update<global::_VL_Elementa_Widget_Color_.__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>(worldPosition, out global::Stride.Core.Mathematics.Vector2 delta);
             CursorDelta = cursorDelta;
             global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(delta, out float deltaX, out float deltaY);
             global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(inverseWidth, deltaX, out float hueDelta);
@@ -168,14 +168,14 @@ namespace _VL_Elementa_Widget_Color_.Elementa.Widget.ColorHSV_Spectral
             }
             // The clamps run every frame, including for components that were not edited this
             // frame, so all of saturation, value and alpha stay in [0, 1].
-            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp_UnitRange<float, global::__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>(newSaturation, out float clampedSaturation);
+            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp_UnitRange<float, global::_VL_Elementa_Widget_Color_.__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>(newSaturation, out float clampedSaturation);
             float wrapMinimum = 0f;
             float wrapMaximum = 1f;
             // Hue wraps instead of clamping, so it behaves as a closed circle. For example, 0.9 +
             // 0.25 = 1.15 becomes 0.15.
-            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Wrap<float, global::__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>(newHue, wrapMinimum, wrapMaximum, out float wrappedHue);
-            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp_UnitRange<float, global::__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>(newValue, out float clampedValue);
-            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp_UnitRange<float, global::__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>(newAlpha, out float clampedAlpha);
+            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Wrap<float, global::_VL_Elementa_Widget_Color_.__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>(newHue, wrapMinimum, wrapMaximum, out float wrappedHue);
+            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp_UnitRange<float, global::_VL_Elementa_Widget_Color_.__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>(newValue, out float clampedValue);
+            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp_UnitRange<float, global::_VL_Elementa_Widget_Color_.__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>(newAlpha, out float clampedAlpha);
             global::_CoreLibBasics_._3D.Vector4._Operations_.Vector_Join(wrappedHue, clampedSaturation, clampedValue, clampedAlpha, out global::Stride.Core.Mathematics.Vector4 hsv);
             global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::Stride.Core.Mathematics.Vector4> hsvChanged = HsvChanged;
             hsvChanged = hsvChanged.Update(hsv, out bool changed, out bool unchanged);
@@ -243,7 +243,7 @@ namespace _VL_Elementa_Widget_Color_.Elementa.Widget.ColorHSV_Spectral
             // The element's components are looked up here, and the colour value component is taken
             // from them.
             Elementum = Elementum_In.GetComponents(out global::System.Collections.Immutable.ImmutableDictionary<string, global::_VL_Elementa_Core_.Elementa.Component.IComponent_I> components);
-            global::_VL_Elementa_Component_Common_.Elementa.Component.ValueProperty._Operations_.GetValuePropertyComponent<global::_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<global::Stride.Core.Mathematics.Color4>, global::__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>(components, out global::_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<global::Stride.Core.Mathematics.Color4> numericValue, out bool found);
+            global::_VL_Elementa_Component_Common_.Elementa.Component.ValueProperty._Operations_.GetValuePropertyComponent<global::_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<global::Stride.Core.Mathematics.Color4>, global::_VL_Elementa_Widget_Color_.__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>(components, out global::_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<global::Stride.Core.Mathematics.Color4> numericValue, out bool found);
             Numeric_Value = numericValue;
             ((global::_VL_Elementa_Component_Common_.Elementa.Component.IValuePropertyT_I<global::Stride.Core.Mathematics.Color4>)numericValue).GetValueT(out global::Stride.Core.Mathematics.Color4 color);
             // The colour is converted once at entry. Later frames never read the colour back.
@@ -251,25 +251,25 @@ namespace _VL_Elementa_Widget_Color_.Elementa.Widget.ColorHSV_Spectral
             Local_State = hsv;
             Edited_Component_Index = Edited_Component_Index_In;
             global::_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<global::Stride.Core.Mathematics.Vector2> cursorDelta = CursorDelta;
-            cursorDelta = global::_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<global::Stride.Core.Mathematics.Vector2>.Create<global::__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>(nodeContext.CreateSubContext("DYUt6UjCT3MMOms765nTFX", "PYpvoAiaKZIUzmyS9npUfu"));
+            cursorDelta = global::_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<global::Stride.Core.Mathematics.Vector2>.Create<global::_VL_Elementa_Widget_Color_.__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>(nodeContext.CreateSubContext("DYUt6UjCT3MMOms765nTFX", "PYpvoAiaKZIUzmyS9npUfu"));
             CursorDelta = cursorDelta;
             global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::Stride.Core.Mathematics.Vector4> hsvChanged = HsvChanged;
             global::VL.Core.NodeContext changedContext = nodeContext.CreateSubContext("DYUt6UjCT3MMOms765nTFX", "E6hoKYq9v3PG6CvnYPGJk4");
             bool changedOnCreate = (bool)true;
-            hsvChanged = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::Stride.Core.Mathematics.Vector4>.Create<global::__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>(changedContext, changedOnCreate);
+            hsvChanged = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::Stride.Core.Mathematics.Vector4>.Create<global::_VL_Elementa_Widget_Color_.__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>(changedContext, changedOnCreate);
             HsvChanged = hsvChanged;
             return this;
         }
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)28)]
         public HSV_RightDraggingState_C __CreateDefault__()
         {
-            State_Reference = global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.IState_I>.CreateDefault<global::__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>();
+            State_Reference = global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.IState_I>.CreateDefault<global::_VL_Elementa_Widget_Color_.__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>();
             Elementum = global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
             Edited_Component_Index = default(int);
             Local_State = global::_CoreLibBasics_._3D.Vector4._Operations_.CreateDefault();
-            Numeric_Value = global::_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<global::Stride.Core.Mathematics.Color4>.CreateDefault<global::__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>();
-            CursorDelta = global::_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<global::Stride.Core.Mathematics.Vector2>.CreateDefault<global::__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>();
-            HsvChanged = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::Stride.Core.Mathematics.Vector4>.CreateDefault<global::__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>();
+            Numeric_Value = global::_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<global::Stride.Core.Mathematics.Color4>.CreateDefault<global::_VL_Elementa_Widget_Color_.__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>();
+            CursorDelta = global::_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<global::Stride.Core.Mathematics.Vector2>.CreateDefault<global::_VL_Elementa_Widget_Color_.__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>();
+            HsvChanged = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::Stride.Core.Mathematics.Vector4>.CreateDefault<global::_VL_Elementa_Widget_Color_.__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX>();
             return this;
         }
         /// <summary>

@@ -177,15 +177,15 @@ namespace _VL_Elementa_Widget_Press_.Elementa.Widget.Press_Spectral
             Elementum_In.GetComponents(out components);
             var hoverable = default(global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C);
             var hoverableFound = default(global::System.Boolean);
-            global::_VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, global::_VL_Elementa_Widget_Press_.Elementa.Widget.Press_Spectral.__AdaptiveImplementations__J8QvKAlKWQSMdwMtm9TU6p>(components, out hoverable, out hoverableFound);
+            global::_VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, global::_VL_Elementa_Widget_Press_.__AdaptiveImplementations__J8QvKAlKWQSMdwMtm9TU6p>(components, out hoverable, out hoverableFound);
             Hoverable = hoverable;
             var valuePropertyComponent = default(global::_VL_Elementa_Component_Common_.Elementa.Component.ValueProperty.GetValuePropertyComponent_Ntd7W73q4bjMHIsWkMLtLk<global::_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<System.Boolean>>);
             var valuePropertyFound = default(global::System.Boolean);
             valuePropertyComponent = __p_Vf8LSkZiJdaMxAAPCpqYb7;
-            valuePropertyComponent = global::_VL_Elementa_Component_Common_.Elementa.Component.ValueProperty.GetValuePropertyComponent_Ntd7W73q4bjMHIsWkMLtLk<global::_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<System.Boolean>>.Create<global::_VL_Elementa_Widget_Press_.Elementa.Widget.Press_Spectral.__AdaptiveImplementations__J8QvKAlKWQSMdwMtm9TU6p>(nc.CreateSubContext("J8QvKAlKWQSMdwMtm9TU6p", "Vf9MDvQxMknKlUVYRucSd2"));
+            valuePropertyComponent = global::_VL_Elementa_Component_Common_.Elementa.Component.ValueProperty.GetValuePropertyComponent_Ntd7W73q4bjMHIsWkMLtLk<global::_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<System.Boolean>>.Create<global::_VL_Elementa_Widget_Press_.__AdaptiveImplementations__J8QvKAlKWQSMdwMtm9TU6p>(nc.CreateSubContext("J8QvKAlKWQSMdwMtm9TU6p", "Vf9MDvQxMknKlUVYRucSd2"));
             __p_Vf8LSkZiJdaMxAAPCpqYb7 = valuePropertyComponent;
             var valueProperty = default(global::_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<System.Boolean>);
-            valuePropertyComponent = valuePropertyComponent.Update<global::_VL_Elementa_Widget_Press_.Elementa.Widget.Press_Spectral.__AdaptiveImplementations__J8QvKAlKWQSMdwMtm9TU6p>(components, out valueProperty, out valuePropertyFound);
+            valuePropertyComponent = valuePropertyComponent.Update<global::_VL_Elementa_Widget_Press_.__AdaptiveImplementations__J8QvKAlKWQSMdwMtm9TU6p>(components, out valueProperty, out valuePropertyFound);
             __p_Vf8LSkZiJdaMxAAPCpqYb7 = valuePropertyComponent;
             Value_Property = valueProperty;
             return this;
@@ -194,12 +194,12 @@ namespace _VL_Elementa_Widget_Press_.Elementa.Widget.Press_Spectral
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)28)]
         public global::_VL_Elementa_Widget_Press_.Elementa.Widget.Press_Spectral.PressIdleState_C __CreateDefault__()
         {
-            State_Reference = global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.IState_I>.CreateDefault<global::_VL_Elementa_Widget_Press_.Elementa.Widget.Press_Spectral.__AdaptiveImplementations__J8QvKAlKWQSMdwMtm9TU6p>();
+            State_Reference = global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.IState_I>.CreateDefault<global::_VL_Elementa_Widget_Press_.__AdaptiveImplementations__J8QvKAlKWQSMdwMtm9TU6p>();
             Elementum = global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
             Context = default;
             Hoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            Value_Property = global::_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<System.Boolean>.CreateDefault<global::_VL_Elementa_Widget_Press_.Elementa.Widget.Press_Spectral.__AdaptiveImplementations__J8QvKAlKWQSMdwMtm9TU6p>();
-            __p_Vf8LSkZiJdaMxAAPCpqYb7 = global::_VL_Elementa_Component_Common_.Elementa.Component.ValueProperty.GetValuePropertyComponent_Ntd7W73q4bjMHIsWkMLtLk<global::_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<System.Boolean>>.CreateDefault<global::_VL_Elementa_Widget_Press_.Elementa.Widget.Press_Spectral.__AdaptiveImplementations__J8QvKAlKWQSMdwMtm9TU6p>();
+            Value_Property = global::_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<System.Boolean>.CreateDefault<global::_VL_Elementa_Widget_Press_.__AdaptiveImplementations__J8QvKAlKWQSMdwMtm9TU6p>();
+            __p_Vf8LSkZiJdaMxAAPCpqYb7 = global::_VL_Elementa_Component_Common_.Elementa.Component.ValueProperty.GetValuePropertyComponent_Ntd7W73q4bjMHIsWkMLtLk<global::_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<System.Boolean>>.CreateDefault<global::_VL_Elementa_Widget_Press_.__AdaptiveImplementations__J8QvKAlKWQSMdwMtm9TU6p>();
             return this;
         }
     
