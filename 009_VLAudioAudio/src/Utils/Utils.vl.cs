@@ -8,7 +8,6 @@ using global::VL.AppServices.CompilerServices;
 using global::VL.Audio;
 using global::VL.Core;
 using global::VL.Core.CompilerServices;
-using global::VL.Core.Import;
 using global::VL.Core.Utils;
 using global::VL.Lib.Collections;
 using global::VL.Model;
@@ -235,9 +234,9 @@ namespace _VL_Audio_.Audio.Utils
         protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             return __WITH__(
-                CompilationHelper.GetValueOrExisting(values, nameof(__p_HdkdwgSptZuNg5aYWaJZ27), ref __p_HdkdwgSptZuNg5aYWaJZ27),
-                CompilationHelper.GetValueOrExisting(values, nameof(__p_FKR3DpjIm4LLax70emCCqF), ref __p_FKR3DpjIm4LLax70emCCqF),
-                CompilationHelper.GetValueOrExisting(values, nameof(__pin_group_Input_In_FKR3DpjIm4LLax70emCCqF), ref __pin_group_Input_In_FKR3DpjIm4LLax70emCCqF)
+                CompilationHelper.GetValueOrExisting(values, "__p_HdrtsyUqrHtGm3zIArMG42", ref __p_HdkdwgSptZuNg5aYWaJZ27),
+                CompilationHelper.GetValueOrExisting(values, "__p_FKB7BvjJi7UMip17laFOnW", ref __p_FKR3DpjIm4LLax70emCCqF),
+                CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_FKB7BvjJi7UMip17laFOnW", ref __pin_group_Input_In_FKR3DpjIm4LLax70emCCqF)
             );
         }
 
@@ -400,7 +399,7 @@ namespace _VL_Audio_.Audio.Utils
             Spread<AudioSignal> _spreadbuilder_3;
             // The two-item group is passed through Cons to form the Output spread, so the output
             // always holds exactly two channels.
-            _Operations_.Cons(stereoChannels, out _spreadbuilder_3);
+            _VL_Collections_.Collections.Spread._Operations_.Cons(stereoChannels, out _spreadbuilder_3);
             var spread = _spreadbuilder_3;
             Output_Out = spread;
             var ____result___ = this;
@@ -510,7 +509,7 @@ namespace _VL_Audio_.Audio.Utils
         protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             return __WITH__(
-                CompilationHelper.GetValueOrExisting(values, nameof(__p_DryVzzaAPreOFDg1d6BvvT), ref __p_DryVzzaAPreOFDg1d6BvvT),
+                CompilationHelper.GetValueOrExisting(values, "__p_DraGnidMVqkJHMg9x9ZxpK", ref __p_DryVzzaAPreOFDg1d6BvvT),
                 CompilationHelper.GetValueOrExisting(values, nameof(__p_FPZOXJTLoVbQRKqUGM8ozm), ref __p_FPZOXJTLoVbQRKqUGM8ozm),
                 CompilationHelper.GetValueOrExisting(values, nameof(__pin_group_Input_In_FPZOXJTLoVbQRKqUGM8ozm), ref __pin_group_Input_In_FPZOXJTLoVbQRKqUGM8ozm),
                 CompilationHelper.GetValueOrExisting(values, nameof(__pin_group_Input_In_UrU7U7KWzvMPkmRon7DBcP), ref __pin_group_Input_In_UrU7U7KWzvMPkmRon7DBcP)

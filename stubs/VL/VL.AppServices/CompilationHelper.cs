@@ -75,7 +75,7 @@ namespace VL.AppServices
 
         public static void ReadPin<T>(IVLPin pin, out T value) => value = pin.Value is T t ? t : default;
 
-        public static int GetMaxCount(int[] counts)
+        public static int GetMaxCount(params int[] counts)
         {
             var max = 0;
             foreach (var c in counts)
@@ -87,13 +87,22 @@ namespace VL.AppServices
             return max;
         }
 
-        public static TMonad CreateMonadicValue<TMonad, T>(NodeContext context) where TMonad : IMonadicValue<T>, new()
-            => new TMonad();
+        /// <summary>
+        /// A new monadic value: a channel where the patch asks for an IChannel, else a new TMonad.
+        /// </summary>
+        public static TMonad CreateMonadicValue<TMonad, T>(NodeContext context) where TMonad : IMonadicValue<T>
+            => typeof(TMonad) == typeof(VL.Lib.Reactive.IChannel<T>) ? (TMonad)(object)new VL.Lib.Reactive.Channel<T>() : System.Activator.CreateInstance<TMonad>();
 
         public static TMonad SetAndReturn<TMonad, T>(TMonad monad, T value) where TMonad : IMonadicValue<T>
         {
             monad.SetValue(value);
             return monad;
         }
+
+        /// <summary>
+        /// The value stored under the key, or the existing one where the key is missing.
+        /// </summary>
+        public static T GetValueOrExisting<T>(IReadOnlyDictionary<string, object> values, string key, T existing)
+            => GetValueOrExisting(values, key, ref existing);
     }
 }

@@ -9,7 +9,9 @@ namespace VL.Core.CompilerServices
     public sealed class NameAttribute : Attribute
     {
         public NameAttribute(string name) => Name = name;
-        public string Name { get; }
+        public string Name { get; set; }
+
+        public NameAttribute() { }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
@@ -35,9 +37,9 @@ namespace VL.Core.CompilerServices
     {
         public ShowCategoryAttribute(bool show) => Show = show;
         public bool Show { get; }
-        public ShowCategoryAttribute()
-        {
-        }
+        /// <summary>The form generated code writes as ShowCategory(showCategory: ...).</summary>
+        public ShowCategoryAttribute(bool showCategory, bool inherited = false) : this(showCategory) { }
+        public ShowCategoryAttribute() : this(true) { }
         public bool Value { get; set; }
     }
 
@@ -106,6 +108,27 @@ namespace VL.Core.CompilerServices
         public VL.Model.PinGroupKind PinGroupKind { get; set; }
         public int PinGroupDefaultCount { get; set; }
         public PinBoxingType BoxingType { get; set; }
+
+        public PinAttribute(VL.Model.PinGroupKind groupKind, VL.Model.PinVisibility visibility = default)
+        {
+            GroupKind = groupKind;
+            Visibility = visibility;
+        }
+
+        // Named constructor arguments some generated files pass (isIOBox:, position:, defaultVisibleCount:).
+        public PinAttribute(bool isIOBox, string name = null, VL.Model.PinVisibility visibility = default, VL.Model.PinGroupKind groupKind = default, int position = 0, int defaultVisibleCount = 0)
+        {
+            Name = name;
+            Visibility = visibility;
+            IsIOBox = isIOBox;
+            GroupKind = groupKind;
+            Order = position;
+            PinGroupDefaultCount = defaultVisibleCount;
+        }
+
+        public bool IsIOBox { get; set; }
+        public bool IsHidden { get; set; }
+        public string DefaultValue { get; set; }
     }
 }
 
@@ -117,6 +140,8 @@ namespace VL.Core.Import
         public string Name { get; set; }
         public bool IsState { get; set; }
         public VL.Model.PinVisibility Visibility { get; set; }
+        public VL.Model.PinGroupKind PinGroupKind { get; set; }
+        public int PinGroupDefaultCount { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]

@@ -12,7 +12,7 @@ namespace _CoreLibBasics_.Animation
         double phase;
         int cycles;
         bool onNewCycle;
-        Time? last;
+        VL.Lib.Animation.Time? last;
 
         LFO_F48sA9CC7kzM1Y1LIpWRrD(VL.Lib.Animation.IFrameClock clock)
         {

@@ -1,16 +1,14 @@
-// Stand-in for the CoreLib's TimerFlop node (_CoreLibBasics_.Control): set switches it on for the
-// given time (in seconds on the clock), reset switches it off; it also gives the time that is
-// left.
-using System;
+// Stand-in for the CoreLib's TimerFlop node: Set turns the output on, and it turns itself off when
+// the given time (seconds of its clock) has passed since the last Set.
 using VL.Core;
 using VL.Lib.Animation;
 
 namespace _CoreLibBasics_.Control
 {
-    public sealed class TimerFlop_FdX7N0Rk7AuQXGSKZzxW0H : IDisposable
+    public sealed class TimerFlop_FdX7N0Rk7AuQXGSKZzxW0H
     {
         readonly IClock clock;
-        Time? end;
+        double? start;
 
         TimerFlop_FdX7N0Rk7AuQXGSKZzxW0H(IClock clock)
         {
@@ -19,28 +17,24 @@ namespace _CoreLibBasics_.Control
 
         public static TimerFlop_FdX7N0Rk7AuQXGSKZzxW0H Create(NodeContext Node_Context, IClock Clock_In) => new TimerFlop_FdX7N0Rk7AuQXGSKZzxW0H(Clock_In);
 
-        public static TimerFlop_FdX7N0Rk7AuQXGSKZzxW0H CreateDefault() => new TimerFlop_FdX7N0Rk7AuQXGSKZzxW0H(null);
+        public static TimerFlop_FdX7N0Rk7AuQXGSKZzxW0H CreateDefault() => new TimerFlop_FdX7N0Rk7AuQXGSKZzxW0H(FrameClock.Global);
 
-        public TimerFlop_FdX7N0Rk7AuQXGSKZzxW0H Update(bool Set_In, bool Reset_In, float Time_In, out bool Output_Out, out float Remaining_Time_Out)
+        /// <summary>
+        /// Output is on from a Set until Time seconds have passed (a new Set restarts the time);
+        /// Reset turns it off. Elapsed is the time since the Set while on, else 0.
+        /// </summary>
+        public TimerFlop_FdX7N0Rk7AuQXGSKZzxW0H Update(bool Set_In, bool Reset_In, float Time_In, out bool Output_Out, out float Elapsed_Out)
         {
-            var now = clock.Time;
-            if (Set_In)
-                end = now + Time_In;
+            var now = clock.Time.Seconds;
             if (Reset_In)
-                end = null;
-            var left = end.HasValue ? (end.Value - now).Seconds : 0d;
-            if (left <= 0)
-            {
-                end = null;
-                left = 0;
-            }
-            Output_Out = end.HasValue;
-            Remaining_Time_Out = (float)left;
+                start = null;
+            else if (Set_In)
+                start = now;
+            if (start.HasValue && now - start.Value >= Time_In)
+                start = null;
+            Output_Out = start.HasValue;
+            Elapsed_Out = start.HasValue ? (float)(now - start.Value) : 0f;
             return this;
-        }
-
-        public void Dispose()
-        {
         }
     }
 }
