@@ -10,7 +10,6 @@ namespace _VL_Elementa_Component_Drawer_
 	using global::VL.Model;
 	using global::VL.Core;
 	using global::VL.Lib.Reactive;
-	using global::VL.Core.Import;
 	using global::VL.Core.CompilerServices;
 	using global::VL.AppServices.CompilerServices;
 	using global::VL.Lib.IO;
@@ -20,7 +19,7 @@ namespace _VL_Elementa_Component_Drawer_
 		[System.Serializable]
 		[ElementAttribute(TracingId=146859, DocumentId="Mgl2jHn0ArwNCp1epCa2o0", PersistentId="OdRgGYYtILcBkNQUB0mVHN", Name="VL.Elementa.Component.DrawerApplication")]
 		[NameAttribute("VL.Elementa.Component.DrawerApplication")]
-		[CategoryAttribute("Elementa.Component")]
+		[VL.Core.CompilerServices.CategoryAttribute("Elementa.Component")]
 		[SmellAttribute(VL.Core.SymbolSmell.Internal)]
 		public sealed class VL_Elementa_Component_DrawerApplication_OdUoMODbVJsLaILVL7gYJX : VL.Core.PatchedObject<global::_VL_Elementa_Component_Drawer_.@__auto.VL_Elementa_Component_DrawerApplication_OdUoMODbVJsLaILVL7gYJX>, IDisposable
 		{

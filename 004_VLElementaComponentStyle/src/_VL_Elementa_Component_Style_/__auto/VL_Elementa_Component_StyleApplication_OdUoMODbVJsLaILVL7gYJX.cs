@@ -27,7 +27,7 @@ namespace _VL_Elementa_Component_Style_.__auto
         {
             // Tags the context with this node's definition id before construction, so the instance
             // is bound to this definition.
-            Node_Context = Node_Context.WithDefinitionId("P6lMUGGLKYMNL8awB8aFok/OdUoMODbVJsLaILVL7gYJX");
+            Node_Context = Node_Context.WithDefinitionId("P6lMUGGLKYMNL8awB8aFok", "OdUoMODbVJsLaILVL7gYJX");
             var __instance__ = new global::_VL_Elementa_Component_Style_.__auto.VL_Elementa_Component_StyleApplication_OdUoMODbVJsLaILVL7gYJX(Node_Context, global::VL.Core.PatchedObject.NewIdentity());
             return __instance__.__Create__(Node_Context);
         }
@@ -45,7 +45,7 @@ namespace _VL_Elementa_Component_Style_.__auto
             }
             try
             {
-                var __instance__ = __instanceBeingConstructed__ = new global::_VL_Elementa_Component_Style_.__auto.VL_Elementa_Component_StyleApplication_OdUoMODbVJsLaILVL7gYJX(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId("P6lMUGGLKYMNL8awB8aFok/OdUoMODbVJsLaILVL7gYJX"), global::VL.Core.PatchedObject.NewIdentity());
+                var __instance__ = __instanceBeingConstructed__ = new global::_VL_Elementa_Component_Style_.__auto.VL_Elementa_Component_StyleApplication_OdUoMODbVJsLaILVL7gYJX(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId("P6lMUGGLKYMNL8awB8aFok", "OdUoMODbVJsLaILVL7gYJX"), global::VL.Core.PatchedObject.NewIdentity());
                 return __instance__.__CreateDefault__();
             }
             finally

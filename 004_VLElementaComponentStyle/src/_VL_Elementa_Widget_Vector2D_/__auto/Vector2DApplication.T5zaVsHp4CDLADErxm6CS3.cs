@@ -3,7 +3,6 @@ using VL.Lib.Collections;
 using _CoreLibBasics_.System.Conversion;
 using _CoreLibBasics_.Primitive;
 using _CoreLibBasics_.Math;
-using CoreLibBasics;
 using System.Runtime.CompilerServices;
 using System;
 using _VL_Elementa_Component_Hoverable_.Elementa.Component;

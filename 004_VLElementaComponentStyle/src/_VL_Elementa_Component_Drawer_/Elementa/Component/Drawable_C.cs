@@ -97,8 +97,8 @@ namespace _VL_Elementa_Component_Drawer_.Elementa.Component
 			_CoreLibBasics_.Primitive.ManageProcess__1_Output._Operations_.Update(__p_JiRybKEnbR4NkKxRvLF6pB
 				, __DryWet__F5sC9ACRPycM4jcfDaEOKG_2
 				, __DryWet__VbOLiygManHMvldGicA8Ph_4
-				, Do: true
-				, Reset: false
+				, true
+				, false
 				, out __p_JiRybKEnbR4NkKxRvLF6pB
 				, out Layer_Out);
 			return this;

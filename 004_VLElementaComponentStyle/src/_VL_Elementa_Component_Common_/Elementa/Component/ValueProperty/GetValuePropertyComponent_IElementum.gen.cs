@@ -8,8 +8,6 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component.ValueProperty
     using VL.Core.CompilerServices;
     using VL.AppServices.CompilerServices;
     using VL.Lib.Collections;
-    using CoreLibBasics;
-    using CoreLibBasics.Choose;
     #region PinDirection.FromNode
     using _VL_Elementa_Core_.Elementa.Core;
     #endregion PinDirection.FromNode

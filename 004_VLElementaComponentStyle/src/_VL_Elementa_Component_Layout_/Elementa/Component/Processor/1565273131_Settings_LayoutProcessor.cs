@@ -241,7 +241,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent
                 __fallback_ = false;
                 __fallback_0 = _VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent._Operations_.__v_EWeASM8rniNMEniFnq2Qnv;
                 
-                _VL_CoreLib_Experimental_.Primitive._Operations_.SingleInstance<_VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent_I>(__fallback_, delegate(){using(global::VL.Core.AppHost.Frame __ = __fallback___2.MakeCurrentIfNone()){return global::_VL_Elementa_Core_.Elementa.Core.LayoutableLeaf_C.Create(nc_4.CreateSubContext("RMTR8CMlYASLcOSoOqZ9td" , "B1KvNV5KooLPsgvI5mM7ki"), _VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent._Operations_.__v_AiHozgtrF1rNICP6VKKG8u);}}, __fallback_0, out newInstance);
+                _VL_CoreLib_Experimental_.Primitive._Operations_.SingleInstance<_VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent_I>(__fallback_, delegate(){using(global::VL.Core.AppHost.Frame __ = __fallback___2.MakeCurrentIfNone()){return global::_VL_Elementa_Component_Layout_.Elementa.Component.LayoutableLeaf_C.Create(nc_4.CreateSubContext("RMTR8CMlYASLcOSoOqZ9td" , "B1KvNV5KooLPsgvI5mM7ki"), _VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent._Operations_.__v_AiHozgtrF1rNICP6VKKG8u);}}, __fallback_0, out newInstance);
                 return newInstance;
             }
         }

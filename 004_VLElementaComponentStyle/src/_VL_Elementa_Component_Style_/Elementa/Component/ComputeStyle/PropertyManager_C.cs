@@ -183,7 +183,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.ComputeStyle
             this.Static = Modified_Model;
             var Model_Out = Modified_Model;
             var Editors_2 = _VL_Collections_.Collections.Dictionary._Operations_.CreateDefault<int, Spread<IPropertyEditor_I>>();
-            var burger_19 = __loop_NiAZP212hwKPgaAXAPm9KT ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager();
+            var burger_19 = __loop_NiAZP212hwKPgaAXAPm9KT ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
             var burger_19_iterator = burger_19.GetIterator(Node_Context);
             try
             {

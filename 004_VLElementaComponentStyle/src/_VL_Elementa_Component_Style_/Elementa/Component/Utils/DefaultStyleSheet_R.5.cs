@@ -129,7 +129,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
             // must be released whether or not it was ever set.
             __cache_CUa3zYuVcq0MDqKsEFZKg0 = null;
             // The style sheet itself is created last, after every rule and setter it can gather.
-            __p_MpVVDOCsbv3MHqQC5qBXrf = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.StyleSheet_R.CreateDefault();
+            __p_MpVVDOCsbv3MHqQC5qBXrf = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_R.CreateDefault();
             return @as;
         }
 

@@ -115,11 +115,11 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
             var strokeColorProperty = __slot_V6KnOXdRK0aNkTwI6iPqsW;
             var strokePaintProperty = __slot_Ps1BpsFIOTnP5GEYM6ArJ8;
             var defaultEnabled = true;
-            global::_Operations_.GetPropertyValue_Enum<bool>(Input_In, enabledProperty, defaultEnabled, out var fillEnabled, out var fillEnabledFound);
+            global::_VL_Elementa_Component_Style_.Elementa.Component.Utils._Operations_.GetPropertyValue_Enum<bool>(Input_In, enabledProperty, defaultEnabled, out var fillEnabled, out var fillEnabledFound);
             var defaultColor = __v_SDOQ3U6Yv3gPVPesIBuqur;
-            global::_Operations_.GetPropertyValue_Enum<global::Stride.Core.Mathematics.Color4>(Input_In, colorProperty, defaultColor, out var fillColor, out var fillColorFound);
+            global::_VL_Elementa_Component_Style_.Elementa.Component.Utils._Operations_.GetPropertyValue_Enum<global::Stride.Core.Mathematics.Color4>(Input_In, colorProperty, defaultColor, out var fillColor, out var fillColorFound);
             var defaultPaint = __v_VMyyRx0LIEkLfQflIyDrfJ;
-            global::_Operations_.GetPropertyValue_Enum<global::_VL_Skia_.Graphics.Skia.SkiaPaint_R>(Input_In, paintProperty, defaultPaint, out var basePaint, out var basePaintFound);
+            global::_VL_Elementa_Component_Style_.Elementa.Component.Utils._Operations_.GetPropertyValue_Enum<global::_VL_Skia_.Graphics.Skia.SkiaPaint_R>(Input_In, paintProperty, defaultPaint, out var basePaint, out var basePaintFound);
             var setFillStyle = __p_BRntG1U3FZ4N3DARVpvNm5;
             var fillStyle = __v_Lwk0jAAaZD1QXyVoi6Ine6;
             setFillStyle = setFillStyle.Update(basePaint, fillStyle, out var styledPaint);
@@ -162,7 +162,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
                 fillPaint = styledPaint;
             }
             var defaultHighlightColor = __v_QQN08ZW2dFTLC4Gb8QYWvs;
-            global::_Operations_.GetPropertyValue_Enum<global::Stride.Core.Mathematics.Color4>(Input_In, highlightColorProperty, defaultHighlightColor, out var highlightColor, out var highlightColorFound);
+            global::_VL_Elementa_Component_Style_.Elementa.Component.Utils._Operations_.GetPropertyValue_Enum<global::Stride.Core.Mathematics.Color4>(Input_In, highlightColorProperty, defaultHighlightColor, out var highlightColor, out var highlightColorFound);
             var highlightColorRegion = global::VL.AppServices.CompilationHelper.Restore<GetForegroundStyle_Jjzb3yMdtsMO7UFpBxz9Og.__QzzZ0rkZLveMIVUHvsTd73>(__if_PXyUqf4jzvSNrxhykMAm7S, nodeContext);
             global::_VL_Skia_.Graphics.Skia.SkiaPaint_R highlightPaint;
             if (highlightColorFound)
@@ -199,15 +199,15 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
             }
             else
                 highlightPaint = styledPaint;
-            global::_Operations_.GetPropertyValue_Enum<global::VL.Lib.Collections.Spread<float>>(Input_In, paddingProperty, defaultPadding, out var paddingValues, out var paddingFound);
+            global::_VL_Elementa_Component_Style_.Elementa.Component.Utils._Operations_.GetPropertyValue_Enum<global::VL.Lib.Collections.Spread<float>>(Input_In, paddingProperty, defaultPadding, out var paddingValues, out var paddingFound);
             var paddingSplit = __p_LB5wQ7IqSdrPD4N0zPOxYe;
             paddingSplit = paddingSplit.Update(paddingValues, out var padding);
             var defaultStrokeEnabled = false;
-            global::_Operations_.GetPropertyValue_Enum<bool>(Input_In, strokeEnabledProperty, defaultStrokeEnabled, out var strokeEnabled, out var strokeEnabledFound);
+            global::_VL_Elementa_Component_Style_.Elementa.Component.Utils._Operations_.GetPropertyValue_Enum<bool>(Input_In, strokeEnabledProperty, defaultStrokeEnabled, out var strokeEnabled, out var strokeEnabledFound);
             var defaultStrokeColor = __v_VezJEvRDs1pOfy86yJTXk7;
-            global::_Operations_.GetPropertyValue_Enum<global::Stride.Core.Mathematics.Color4>(Input_In, strokeColorProperty, defaultStrokeColor, out var strokeColor, out var strokeColorFound);
+            global::_VL_Elementa_Component_Style_.Elementa.Component.Utils._Operations_.GetPropertyValue_Enum<global::Stride.Core.Mathematics.Color4>(Input_In, strokeColorProperty, defaultStrokeColor, out var strokeColor, out var strokeColorFound);
             var defaultStrokePaint = __v_OEyczQR9ujzMBSOXYG6Cya;
-            global::_Operations_.GetPropertyValue_Enum<global::_VL_Skia_.Graphics.Skia.SkiaPaint_R>(Input_In, strokePaintProperty, defaultStrokePaint, out var strokeBasePaint, out var strokeBasePaintFound);
+            global::_VL_Elementa_Component_Style_.Elementa.Component.Utils._Operations_.GetPropertyValue_Enum<global::_VL_Skia_.Graphics.Skia.SkiaPaint_R>(Input_In, strokePaintProperty, defaultStrokePaint, out var strokeBasePaint, out var strokeBasePaintFound);
             var setStrokeStyle = __p_Uic9fWbfWHEPXGeow3zeVy;
             var strokeStyle = __v_L5LZhdKFwcqMHte28Zdu3L;
             setStrokeStyle = setStrokeStyle.Update(strokeBasePaint, strokeStyle, out var styledStrokePaint);

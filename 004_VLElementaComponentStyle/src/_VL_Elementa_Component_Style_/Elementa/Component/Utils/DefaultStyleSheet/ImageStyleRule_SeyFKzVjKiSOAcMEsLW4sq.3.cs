@@ -16,7 +16,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleShe
 
         #region Node Constructor
         // called on first create
-        [VL.AppServices.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
+        [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
         public ImageStyleRule_SeyFKzVjKiSOAcMEsLW4sq __Create__(VL.Core.NodeContext Node_Context)
         {
             var context_00383134 = Node_Context;
