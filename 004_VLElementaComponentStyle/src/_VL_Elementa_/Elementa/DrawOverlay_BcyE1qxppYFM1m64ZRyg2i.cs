@@ -150,7 +150,7 @@ namespace _VL_Elementa_.Elementa
                 }
 
                 var defaultOverlayManager = OverlayManager_C.CreateDefault();
-                _Operations_.CastAs<OverlayManager_C>(overlayProvider, defaultOverlayManager, out var overlayManager, out bool isOverlay);
+                _CoreLibBasics_.Primitive.Object._Operations_.CastAs<OverlayManager_C>(overlayProvider, defaultOverlayManager, out var overlayManager, out bool isOverlay);
                 __outputs__U6YX3hSu0r5NLZHZDBTsoN = (overlayManager, isOverlay);
                 __cacheLocal__U6YX3hSu0r5NLZHZDBTsoN = __cacheLocal__U6YX3hSu0r5NLZHZDBTsoN.Update(__input__U6YX3hSu0r5NLZHZDBTsoN, _context.IsImmutable, cacheHost, (object)null, __outputs__U6YX3hSu0r5NLZHZDBTsoN);
             }

@@ -143,20 +143,20 @@ namespace _VL_Elementa_.Elementa.Component.ContextMenu
                     Vector2 End_Out;
                     MouseState_Out.GetDragGesture(out IsDragging_Out, out Rect_Out, out Delta_Out, out Start_Out, out End_Out);
                     Single Length_Out;
-                    _CoreLibBasics_._2D.Vector2._Operations_.Length(val: Delta_Out, out Length_Out);
+                    _CoreLibBasics_._2D.Vector2._Operations_.Length(Delta_Out, out Length_Out);
                     Boolean SmallerThan_Out;
-                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorLess(X: Length_Out, Y: Threshold_In, Result_Out: out SmallerThan_Out);
+                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorLess(Length_Out, Threshold_In, out SmallerThan_Out);
                     Hoverable_C __v_1__n;
                     Boolean ElementFound_Out;
-                    _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent_Elementum<Hoverable_C, __AdaptiveImplementations__RFpVcPNN2izOKCgwQWWU6Q>(Arg_In: __v_0__n, Arg_In_2: out __v_1__n, Arg_In_3: out ElementFound_Out);
+                    _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent_Elementum<Hoverable_C, __AdaptiveImplementations__RFpVcPNN2izOKCgwQWWU6Q>(__v_0__n, out __v_1__n, out ElementFound_Out);
                     Boolean Hovered_Out;
                     __v_1__n.GetHovered(out Hovered_Out);
                     Boolean AND_Out;
-                    _CoreLibBasics_.Primitive.Boolean._Operations_.AND(In1: Right_UpOut, In2: SmallerThan_Out, Out: out AND_Out);
+                    _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Right_UpOut, SmallerThan_Out, out AND_Out);
                     Boolean AND_1_Out;
-                    _CoreLibBasics_.Primitive.Boolean._Operations_.AND(In1: AND_Out, In2: Hovered_Out, Out: out AND_1_Out);
+                    _CoreLibBasics_.Primitive.Boolean._Operations_.AND(AND_Out, Hovered_Out, out AND_1_Out);
                     Boolean AND_2_Out;
-                    _CoreLibBasics_.Primitive.Boolean._Operations_.AND(In1: AND_1_Out, In2: ElementFound_Out, Out: out AND_2_Out);
+                    _CoreLibBasics_.Primitive.Boolean._Operations_.AND(AND_1_Out, ElementFound_Out, out AND_2_Out);
                     return AND_2_Out;
                 }
             });

@@ -459,8 +459,8 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor
                 using (__fallback___6.MakeCurrentIfNone())
                 {
                     var element_0 = __slot_RNjdZxTRhjIOsO8XE60ed7;
-                    _ = _VL_Elementa_Query_.Elementa.Query.Condition._Operations_.IsElement(Arg_1_In_39, element_0, out var temp_8);
-                    _ = _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(temp_8, out var temp_9);
+                    _VL_Elementa_Query_.Elementa.Query.Condition._Operations_.IsElement(Arg_1_In_39, element_0, out var temp_8);
+                    _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(temp_8, out var temp_9);
                     return temp_9;
                 }
             });

@@ -61,7 +61,7 @@ public sealed class FilterGuides_CfnjfcQjPSCP5zV7h9l3EE : global::VL.Core.Patche
     [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Ghs4TvOSLMELMlUPeJII2H", PersistentId = "CiphMhfdKsRPdOGT1DbUZY", Name = "Update")]
     [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
     [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)12)]
-    public FilterGuides_CfnjfcQjPSCP5zV7h9l3EE Update(global::System.Collections.Generic.IEnumerable<global::_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R> Guides_In, global::_VL_Elementa_Snapping_.Elementa.Snapping.Snapping_R Snapping_In, global::_VL_Elementa_Core_.Elementa.Core.IElementum_I Elementum_In, out global::VL.Lib.Collections.SpreadBuilder<global::_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R> Guides_Out)
+    public FilterGuides_CfnjfcQjPSCP5zV7h9l3EE Update(global::System.Collections.Generic.IEnumerable<global::_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R> Guides_In, global::_VL_Elementa_Component_Transformation_.Elementa.Component.Snapping_R Snapping_In, global::_VL_Elementa_Core_.Elementa.Core.IElementum_I Elementum_In, out global::VL.Lib.Collections.SpreadBuilder<global::_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R> Guides_Out)
     {
         var __Context__ = this.__GetContext__();
         global::VL.Lib.Collections.SpreadBuilder<global::_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R> VAR_local_9B4nT5fokS1QRDUBVYm3AN;
@@ -85,9 +85,9 @@ public sealed class FilterGuides_CfnjfcQjPSCP5zV7h9l3EE : global::VL.Core.Patche
                 if (!VAR_it_lszpgxVQ6yHPJCrb1GXMOv.MoveNext<FilterGuides_CfnjfcQjPSCP5zV7h9l3EE.__LcTGbkIJNKsNCmVi8joFum>(out __iteration__))
                 {
                     VAR_it_lszpgxVQ6yHPJCrb1GXMOv.Add(__iteration__ = new __LcTGbkIJNKsNCmVi8joFum());
-                    _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.GetTransformationComponent_IElementum_Q8rHYViBFZxP2je6mkoBJp VAR_getTransformationComponent_IElementum_rzD1DIN5_u6Kxvk1Ug7qpb = __iteration__.__p_Umk1nzEeZoCPIxE7gzPqNS;
-                    VAR_getTransformationComponent_IElementum_rzD1DIN5_u6Kxvk1Ug7qpb = _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.GetTransformationComponent_IElementum_Q8rHYViBFZxP2je6mkoBJp.Create(__Context__.CreateSubContext(@"Ghs4TvOSLMELMlUPeJII2H", @"Umk1nzEeZoCPIxE7gzPqNS"));
-                    __iteration__.__p_Umk1nzEeZoCPIxE7gzPqNS = VAR_getTransformationComponent_IElementum_rzD1DIN5_u6Kxvk1Ug7qpb;
+                    _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.GetTransformationComponent_IElementum_Q8rHYViBFZxP2je6mkoBJp VAR_getTransformationComponent_IElementum_rzD1DIN5_u6Kxvk1Ug7qpb_created = __iteration__.__p_Umk1nzEeZoCPIxE7gzPqNS;
+                    VAR_getTransformationComponent_IElementum_rzD1DIN5_u6Kxvk1Ug7qpb_created = _VL_Elementa_Component_Transformation_.Elementa.Component.Transformation.GetTransformationComponent_IElementum_Q8rHYViBFZxP2je6mkoBJp.Create(__Context__.CreateSubContext(@"Ghs4TvOSLMELMlUPeJII2H", @"Umk1nzEeZoCPIxE7gzPqNS"));
+                    __iteration__.__p_Umk1nzEeZoCPIxE7gzPqNS = VAR_getTransformationComponent_IElementum_rzD1DIN5_u6Kxvk1Ug7qpb_created;
                 }
                 global::_VL_Elementa_Core_.Elementa.Core.IElementum_I VAR_local_UCIKm7Zs_ivGLieaH_bOgf0;
                 global::_VL_Elementa_Component_Guides_.Elementa.Component.Guide_R VAR_local_c4faH7gQUpOO8inDN2XJdA = guide.GetElementum(out VAR_local_UCIKm7Zs_ivGLieaH_bOgf0);

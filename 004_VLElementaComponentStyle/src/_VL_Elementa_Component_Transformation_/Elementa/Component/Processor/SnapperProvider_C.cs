@@ -37,17 +37,17 @@ public sealed class SnapperProvider_C : IDisposable
     bool selectableComponentProcessor_Found;
     bool generateSnappersFromSelected;
 
-    GetTransformationComponent_IElementum getTransformationComponent;
+    GetTransformationComponent_IElementum_Q8rHYViBFZxP2je6mkoBJp getTransformationComponent;
 
-    ActiveSnapperFromMultiple activeSnapperFromMultiple;
+    ActiveSnapperFromMultiple_SMAyfN5VT5kP2ectmaq7YU activeSnapperFromMultiple;
     readonly SpreadBuilder<Transformation_C> SnapperBuilder;
     ImmutableHashSet<Selectable_C> cachedSelection;
     IEnumerable<IElementum_I> elementaOfSelected;
     readonly List<ElementState> elementStates;
 
-    readonly List<SnapperUI> snapperUIs;
+    readonly List<SnapperUI_Uy8VLL9nL8dMneBaZSmh3a> snapperUIs;
     Spread<ILayer> _Layer;
-    Group_Spectral layerGroup;
+    Group_Spectral_R3dTESX62CMMHp8R1KPp2g layerGroup;
 
     SnapperProvider_C(NodeContext nodeContext)
     {
@@ -62,7 +62,7 @@ public sealed class SnapperProvider_C : IDisposable
         GuidesProcessor_Found = false;
         SnapperBuilder = Spread.CreateBuilder<Transformation_C>();
         elementStates = new List<ElementState>();
-        snapperUIs = new List<SnapperUI>();
+        snapperUIs = new List<SnapperUI_Uy8VLL9nL8dMneBaZSmh3a>();
         _Layer = Spread<ILayer>.Empty;
     }
 
@@ -72,8 +72,8 @@ public sealed class SnapperProvider_C : IDisposable
     {
         Node_Context = Node_Context.WithDefinitionId(DocumentId, DefinitionId).WithIsImmutable(false);
         var provider = new SnapperProvider_C(Node_Context);
-        provider.getTransformationComponent = GetTransformationComponent_IElementum.Create(Node_Context.CreateSubContext(DocumentId, "IgnqBRF2ngmNlge8RmwfZW"));
-        provider.layerGroup = Group_Spectral.Create(Node_Context.CreateSubContext(DocumentId, "Lzu8HRxXEJONbmV1PriUfN"));
+        provider.getTransformationComponent = GetTransformationComponent_IElementum_Q8rHYViBFZxP2je6mkoBJp.Create(Node_Context.CreateSubContext(DocumentId, "IgnqBRF2ngmNlge8RmwfZW"));
+        provider.layerGroup = Group_Spectral_R3dTESX62CMMHp8R1KPp2g.Create(Node_Context.CreateSubContext(DocumentId, "Lzu8HRxXEJONbmV1PriUfN"));
         return provider;
     }
 
@@ -82,8 +82,8 @@ public sealed class SnapperProvider_C : IDisposable
     public static SnapperProvider_C CreateDefault()
     {
         var provider = new SnapperProvider_C(NodeContext.CurrentRoot.WithDefinitionId(DocumentId, DefinitionId).WithIsImmutable(false));
-        provider.getTransformationComponent = GetTransformationComponent_IElementum.CreateDefault();
-        provider.layerGroup = Group_Spectral.CreateDefault();
+        provider.getTransformationComponent = GetTransformationComponent_IElementum_Q8rHYViBFZxP2je6mkoBJp.CreateDefault();
+        provider.layerGroup = Group_Spectral_R3dTESX62CMMHp8R1KPp2g.CreateDefault();
         return provider;
     }
 
@@ -161,7 +161,7 @@ public sealed class SnapperProvider_C : IDisposable
         {
             // Created lazily on the first enabled call and kept afterwards, even when snapping is
             // later disabled.
-            activeSnapperFromMultiple ??= ActiveSnapperFromMultiple.Create(nodeContext.CreateSubContext(DocumentId, "DUAzp3R7ARWPc19NPspmLj"));
+            activeSnapperFromMultiple ??= ActiveSnapperFromMultiple_SMAyfN5VT5kP2ectmaq7YU.Create(nodeContext.CreateSubContext(DocumentId, "DUAzp3R7ARWPc19NPspmLj"));
 
             SnapperBuilder.Clear();
 
@@ -225,7 +225,7 @@ public sealed class SnapperProvider_C : IDisposable
                 {
                     elementStates.Add(new ElementState
                     {
-                        getTransformationComponent = GetTransformationComponent_IElementum.Create(nodeContext.CreateSubContext(DocumentId, "PVrRhBPMEhCPZxAX5tb2ro"))
+                        getTransformationComponent = GetTransformationComponent_IElementum_Q8rHYViBFZxP2je6mkoBJp.Create(nodeContext.CreateSubContext(DocumentId, "PVrRhBPMEhCPZxAX5tb2ro"))
                     });
                 }
                 var state = elementStates[index];
@@ -235,7 +235,7 @@ public sealed class SnapperProvider_C : IDisposable
                 // without one add no snapper but still keep their state slot.
                 if (childAdded)
                 {
-                    state.computeSnappers ??= ComputeSnappers.Create(nodeContext.CreateSubContext(DocumentId, "LFoQiRVW0m9MNRCZw7jcz9"));
+                    state.computeSnappers ??= ComputeSnappers_NHoqL44vlxQNJe7BqlLw5o.Create(nodeContext.CreateSubContext(DocumentId, "LFoQiRVW0m9MNRCZw7jcz9"));
                     state.computeSnappers = state.computeSnappers.Update(
                         childComponent,
                         Start_Transformation_In,
@@ -296,7 +296,7 @@ public sealed class SnapperProvider_C : IDisposable
             // One snapper UI node per snapper, reused by position and grown on demand like the
             // element states.
             if (index == snapperUIs.Count)
-                snapperUIs.Add(SnapperUI.Create(nodeContext.CreateSubContext(DocumentId, "T0h8aShq3vGNFTFepKVuHr")));
+                snapperUIs.Add(SnapperUI_Uy8VLL9nL8dMneBaZSmh3a.Create(nodeContext.CreateSubContext(DocumentId, "T0h8aShq3vGNFTFepKVuHr")));
 
             snapperUIs[index] = snapperUIs[index].Update(snapper, Paint_In, true, out var _layer);
             _layerBuilder.Add(_layer);
@@ -354,8 +354,8 @@ public sealed class SnapperProvider_C : IDisposable
     /// </summary>
     sealed class ElementState : IDisposable
     {
-        public GetTransformationComponent_IElementum getTransformationComponent;
-        public ComputeSnappers computeSnappers;
+        public GetTransformationComponent_IElementum_Q8rHYViBFZxP2je6mkoBJp getTransformationComponent;
+        public ComputeSnappers_NHoqL44vlxQNJe7BqlLw5o computeSnappers;
 
         public void Dispose()
         {

@@ -55,7 +55,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor
 		[VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Ghs4TvOSLMELMlUPeJII2H", PersistentId = "J33GFOouXJqONzn3dWGWyn", Name = "Update")]
 		[VL.Core.CompilerServices.ShowCategory(true)]
 		[VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)12)]
-		public SnapperUI_Uy8VLL9nL8dMneBaZSmh3a Update(global::Snapper_C Snapper_In, global::_VL_Skia_.Graphics.Skia.SkiaPaint_R Paint_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", default(bool))] bool Enabled_In, out VL.Skia.ILayer Output_Out)
+		public SnapperUI_Uy8VLL9nL8dMneBaZSmh3a Update(global::_VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Snapper_C Snapper_In, global::_VL_Skia_.Graphics.Skia.SkiaPaint_R Paint_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", default(bool))] bool Enabled_In, out VL.Skia.ILayer Output_Out)
 		{
 			
 			var context = __GetContext__();
