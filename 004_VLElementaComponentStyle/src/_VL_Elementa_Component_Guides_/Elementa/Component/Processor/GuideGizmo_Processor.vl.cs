@@ -84,7 +84,7 @@ namespace _VL_Elementa_Component_Guides_.Elementa.Component.Processor
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "GXUFAAtZM4AOk2CInLEzvy", PersistentId = "IpzsPJNfyUqN2JLwlOitu9", Name = "Update")]
-        public ProcessGuidelines_NUD9ckn7PeyLHVH7zysS1I Update(global::_VL_Elementa_Component_Guides_.Elementa.Component.Processor.Guides_C Guidelines_In, global::_VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent_I Layoutable_In, global::_VL_Elementa_Core_.Elementa.Core.IElementum_I Elementum_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Any_Transformation_In, out bool Has_Changed_Out, out global::VL.Lib.Collections.SpreadBuilder<Guide_R> Horizontal_Guides_Out, out global::VL.Lib.Collections.SpreadBuilder<Guide_R> Vertical_Guides_Out)
+        public ProcessGuidelines_NUD9ckn7PeyLHVH7zysS1I Update(global::_VL_Elementa_Component_Guides_.Elementa.Component.Guides_C Guidelines_In, global::_VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent_I Layoutable_In, global::_VL_Elementa_Core_.Elementa.Core.IElementum_I Elementum_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Any_Transformation_In, out bool Has_Changed_Out, out global::VL.Lib.Collections.SpreadBuilder<Guide_R> Horizontal_Guides_Out, out global::VL.Lib.Collections.SpreadBuilder<Guide_R> Vertical_Guides_Out)
         {
             var nodeContext = __GetContext__();
 

@@ -23,7 +23,6 @@ namespace _VL_Elementa_Component_Guides_.Elementa.Component.Processor
   using global::VL.Lib.IO;
   using global::VL.Lib.IO.Notifications;
   using global::VL.Lib.Reactive;
-  using _ = global::VL.Impl.PinGroups;
   using _CoreLibBasics_._2D.Rectangle;
   using _VL_Collections_.Collections.Spread;
   using _CoreLibBasics_._2D.Vector2;

@@ -12,7 +12,6 @@ using VL.Lib.Reactive;
 using VL.Skia;
 using _VL_Elementa_Core_.Elementa.Core;
 using static System.Math;
-using static VL.Core.Importing;
 using _CoreLibBasics_.Primitive;
 using _VL_Elementa_Core_.Elementa.Core.Device;
 using _CoreLibBasics_._2D.Vector2;

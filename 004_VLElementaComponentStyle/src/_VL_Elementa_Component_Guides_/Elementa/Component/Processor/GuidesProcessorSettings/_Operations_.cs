@@ -23,7 +23,6 @@ namespace _VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesProc
   using global::VL.Lib.IO;
   using global::VL.Lib.IO.Notifications;
   using global::VL.Lib.Reactive;
-  using _ = global::VL.Impl.PinGroups;
   using _CoreLibBasics_.Primitive;
   using _VL_CoreLib_Experimental_.Primitive;
 
@@ -41,21 +40,21 @@ namespace _VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesProc
       [CreateDefault]
       [Element(Name = "CreateDefault", DocumentId = @"GXUFAAtZM4AOk2CInLEzvy", PersistentId = @"FgFMcP5WkLTQWKhSopVsoD")]
       [Smell(SymbolSmell.Hidden)]
-      public static _VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesProcessorSettings.GuidesProcessorSettings_C CreateDefault()
+      public static _VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesProcessorSettings_C CreateDefault()
       {
           var nc = NodeContext.CurrentRoot;
           var _isNecessary = false;
           var onStop = __v_C8xuGUTvGapLvA2AWnRs8m;
           var __fallback__ = AppHost.Current;
-          Func<_VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesProcessorSettings.GuidesProcessorSettings_C> ctor = () =>
+          Func<_VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesProcessorSettings_C> ctor = () =>
           {
               using (__fallback__.MakeCurrentIfNone())
               {
-                  return _VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesProcessorSettings.GuidesProcessorSettings_C.Create(nc.CreateSubContext("GXUFAAtZM4AOk2CInLEzvy", @"JXi8x15iCVELAE2vMCiVRz"));
+                  return _VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesProcessorSettings_C.Create(nc.CreateSubContext("GXUFAAtZM4AOk2CInLEzvy", @"JXi8x15iCVELAE2vMCiVRz"));
               }
           };
-          _VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesProcessorSettings.GuidesProcessorSettings_C _;
-          _VL_CoreLib_Experimental_.Primitive._Operations_.SingleInstance<_VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesProcessorSettings.GuidesProcessorSettings_C>(_isNecessary, ctor, onStop, out _);
+          _VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesProcessorSettings_C _;
+          _VL_CoreLib_Experimental_.Primitive._Operations_.SingleInstance<_VL_Elementa_Component_Guides_.Elementa.Component.Processor.GuidesProcessorSettings_C>(_isNecessary, ctor, onStop, out _);
           return _;
       }
   }
