@@ -1,0 +1,72 @@
+using System.Linq;
+using Stride.Core.Mathematics;
+using VL.Lib.Collections;
+using _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils;
+using Xunit;
+using Collection = _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Rectangle.Collection._Operations_;
+using Grid = _VL_Elementa_Layout_Grid_.Elementa.Layout.GridManager._Operations_;
+
+namespace VL.Elementa.Tests
+{
+    public class LayoutTests : AppTest
+    {
+        static readonly Spread<RectangleF> Children = Spread.Create(
+            new RectangleF(0, 0, 2, 1),
+            new RectangleF(0, 0, 3, 1),
+            new RectangleF(0, 0, 1, 2));
+
+        [Fact]
+        public void AHorizontalStackPlacesTheChildrenOneAfterAnother()
+        {
+            // The stack arrangement of the layout technique: Stack mode, horizontal, margin 0.5.
+            var arrange = Arrangement_Rectangles_UEdDHfqzEkeMrwFhN7Urq9.Create(Context);
+            arrange.Update(Children, new RectangleF(0, 0, 10, 10), 0.5f,
+                global::Elementa.LayoutMode.Stack, global::Elementa.Orientation.Horizontal,
+                global::Elementa.HorizontalAlignment.None, global::Elementa.VerticalAlignment.None,
+                Spread<float>.Empty, out var placed);
+
+            Assert.Equal(new[] { 0f, 2.5f, 6f }, placed.Select(r => r.X).ToArray());
+            // Sizes stay; each child starts where the one before ends plus the margin.
+            Assert.Equal(new[] { 2f, 3f, 1f }, placed.Select(r => r.Width).ToArray());
+            for (int i = 1; i < placed.Count; i++)
+                Assert.Equal(placed[i - 1].Right + 0.5f, placed[i].Left, 4);
+        }
+
+        [Fact]
+        public void AVerticalStackPlacesTheChildrenOneBelowAnother()
+        {
+            Collection.StackY(Children, 1f, 0.25f, out var placed);
+            Assert.Equal(new[] { 1f, 2.25f, 3.5f }, placed.Select(r => r.Y).ToArray());
+            Assert.All(placed, r => Assert.Equal(0f, r.X));
+        }
+
+        [Fact]
+        public void AlignedToBoundsTheStackKeepsItsShapeAndMovesToTheAnchor()
+        {
+            Collection.StackX(Children, 0f, 0f, out var stacked);
+            Collection.AlignRectanglesToBounds(stacked, new RectangleF(10, 10, 20, 20), true, false, VL.Lib.Mathematics.RectangleAnchor.BottomRight, out var aligned);
+            Collection.Union_Spectral(aligned, out var union);
+            Assert.Equal(30f, union.Right, 4);
+            Assert.Equal(30f, union.Bottom, 4);
+            Assert.Equal(6f, union.Width, 4);
+        }
+
+        [Fact]
+        public void TheGridFillsRowByRowOrColumnByColumn()
+        {
+            Grid.IndexToCoord(5, 2, 3, false, out var rowFirstCell);
+            Assert.Equal(new Vector2(2, 1), rowFirstCell);
+            Grid.IndexToCoord(3, 2, 3, true, out var columnFirst);
+            Grid.SwapCoord(columnFirst, out var columnFirstCell);
+            Assert.Equal(new Vector2(1, 1), columnFirstCell);
+            Grid.CoordToIndex(new Vector2(2, 1), 3, out var index);
+            Assert.Equal(5, index);
+
+            Grid.EvaluateRowColumnCountFromChildren(Spread.Create(1, 2, 3, 4, 5), 2, 2, false, out var rows, out var columns);
+            Assert.Equal((3, 2), (rows, columns));
+
+            Grid.NormalizeDimensionSpread(Spread.Create(1f, 3f), 2, 9f, 1f, out var widths);
+            Assert.Equal(new[] { 2f, 6f }, widths.ToArray());
+        }
+    }
+}
