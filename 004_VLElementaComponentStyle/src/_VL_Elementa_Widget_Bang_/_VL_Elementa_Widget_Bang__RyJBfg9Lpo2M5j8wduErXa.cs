@@ -258,7 +258,7 @@ namespace _VL_Elementa_Widget_Bang_.__auto
             // object.
             if (__instanceBeingConstructed__ is not null)
                 //recursion detected - if you need recursion here, then call `Update` on the instance being constructed
-                return global::VL.AppServices.CompilationHelper.ReportRecursive(asset: __instanceBeingConstructed__);
+                return global::VL.AppServices.CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
             try
             {
                 // Unlike Create, this path takes no caller context and starts from the current

@@ -8,7 +8,7 @@ namespace _VL_Elementa_Component_Selectable_.Elementa.Component {
         public static void RegisterServices_H(VL.Core.IVLFactory @Input_In)
         {
             _VL_Elementa_Core_.Elementa.Core.ElementaFactory_C __p_VqIv6EwEHLjQUmEbnfzSLF_PV0tOdDsxM1JrFeIm7OCjM;
-            _VL_Elementa_Core_.Elementa.Core._Operations_.GetElementaFactory(@Input_In, out __p_VqIv6EwEHLjQUmEbnfzSLF_PV0tOdDsxM1JrFeIm7OCjM 
+            _VL_Elementa_Core_.Elementa.Core._Operations_.GetElementaFactory(false, out __p_VqIv6EwEHLjQUmEbnfzSLF_PV0tOdDsxM1JrFeIm7OCjM 
                 );
 
             _VL_Elementa_Core_.Elementa.Core.ElementaFactory_C __p_VqIv6EwEHLjQUmEbnfzSLF_NgLnyHRbf3GQxCDm7zOMf6;

@@ -29,7 +29,7 @@ namespace _VL_Elementa_Component_Taskable_.Elementa.Component
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "VvZhqfSzNevP8edZKzFDRF", PersistentId = "USkWR09eGKqQUmbTRAoV46", Name = "Create")]
         public static Trigger Create(VL.Core.NodeContext Node_Context)
         {
-            Node_Context = Node_Context.WithDefinitionId(DocumentId: "VvZhqfSzNevP8edZKzFDRF", PersistentId: "UVBClKtlxP1OpvQHNxwBz0");
+            Node_Context = Node_Context.WithDefinitionId("VvZhqfSzNevP8edZKzFDRF", "UVBClKtlxP1OpvQHNxwBz0");
             var __instance__ = new Trigger(Node_Context, VL.Core.PatchedObject.NewIdentity());
             return __instance__.__Create__(Node_Context);
         }
@@ -52,7 +52,7 @@ namespace _VL_Elementa_Component_Taskable_.Elementa.Component
             {
                 try
                 {
-                    return (__instanceBeingConstructed__ = new Trigger((VL.Core.NodeContext.CurrentRoot).WithDefinitionId(DocumentId: "VvZhqfSzNevP8edZKzFDRF", PersistentId: "UVBClKtlxP1OpvQHNxwBz0"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
+                    return (__instanceBeingConstructed__ = new Trigger((VL.Core.NodeContext.CurrentRoot).WithDefinitionId("VvZhqfSzNevP8edZKzFDRF", "UVBClKtlxP1OpvQHNxwBz0"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
                 }
                 finally
                 {

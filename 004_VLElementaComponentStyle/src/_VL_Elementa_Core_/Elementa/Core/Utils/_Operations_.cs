@@ -55,7 +55,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Utils
 
             _System_Reflection_.System.Reflection.NodePath._Operations_.Stack(nodePath, out var outerNodePath, out var nodeStack);
 
-            var solution = SessionNodes.CurrentSolution;
+            var solution = VL.Lang.PublicAPI.SessionNodes.CurrentSolution;
 
             _CoreLibBasics_._2D.Rectangle._Operations_.TopLeft(Local_Bounds_In, out var topLeft);
             if (Set_Position_In == true)
