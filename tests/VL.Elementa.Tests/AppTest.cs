@@ -9,7 +9,26 @@ namespace VL.Elementa.Tests
     /// <summary>Runs each test with an app host current, as the patches run inside a running app.</summary>
     public abstract class AppTest : IDisposable
     {
+        static readonly object initLock = new object();
+        static bool initialized;
+
         readonly AppHost.Frame frame = AppHost.Global.MakeCurrent();
+
+        /// <summary>
+        /// Runs VL.Elementa's assembly initializer once, as the runtime does when it loads the
+        /// library: it registers the component processors (layout, style, drawing...) on the factory.
+        /// </summary>
+        protected AppTest()
+        {
+            lock (initLock)
+            {
+                if (!initialized)
+                {
+                    _VL_Elementa_.RFpVcPNN2izOKCgwQWWU6QInitializer.Default.Initialize(AppHost.Global);
+                    initialized = true;
+                }
+            }
+        }
 
         protected static NodeContext Context => NodeContext.CurrentRoot;
 
