@@ -10,7 +10,6 @@ using VL.Core;
 using VL.Core.Diagnostics;
 using VL.Lib.Collections;
 using VL.Core.CompilerServices;
-using Enumerable = VL.Lib.Collections.Enumerable;
 using _VL_Elementa_Getters_.Elementa.Getters;
 
 [System.Serializable]

@@ -9,7 +9,6 @@ using VL.Core;
 using VL.Core.Diagnostics;
 using VL.Lib.Collections;
 using VL.Core.CompilerServices;
-using Enumerable = VL.Lib.Collections.Enumerable;
 using _VL_Elementa_Component_Hoverable_.Elementa.Component.Processor;
 using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Core.Device;

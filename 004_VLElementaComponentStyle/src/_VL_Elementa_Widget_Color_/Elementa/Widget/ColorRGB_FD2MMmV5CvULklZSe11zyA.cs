@@ -23,7 +23,6 @@ using Elementa;
 using Stride.Core.Mathematics;
 using VL.Lib.Basics.Imaging;
 using Color = Stride.Core.Mathematics.Color;
-using Buffer = Stride.Graphics.Buffer;
 using PixelFormat = VL.Lib.Basics.Imaging.PixelFormat;
 using Point = Stride.Core.Mathematics.Point;
 using Object = System.Object;
