@@ -34,6 +34,18 @@ namespace VL.AppServices.CompilerServices
         public string Id { get; set; }
         public bool Hidden { get; set; }
         public string DefaultConfigurationValue { get; set; }
+        public ElementAttribute(string documentId) => DocumentId = documentId;
+        public ElementAttribute(string first, string second)
+        {
+            DocumentId = first;
+            PersistentId = second;
+        }
+        public ElementAttribute(string documentId, string persistentId, string name)
+        {
+            DocumentId = documentId;
+            PersistentId = persistentId;
+            Name = name;
+        }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]

@@ -8,7 +8,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor
     public static class _Operations_
     {
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "USt4s0m2FAKOj8XieugAiP", PersistentId = "BtqlyIoVa57NDrh3CMVXu3", Name = "RegisterScrollableValueComponentProcessor")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(value: false)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)18)]
         public static void RegisterScrollableValueComponentProcessor(global::_VL_Elementa_Core_.Elementa.Core.ElementaFactory_C Input_In, out global::_VL_Elementa_Core_.Elementa.Core.ElementaFactory_C Output_Out)
         {
@@ -17,7 +17,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor
             Input_In.AddComponentProcessorConstructor(__slot_UjDaa7j3eVgNwZbajiL9C5, () =>
             {
                 using (global::VL.Core.AppHost.Frame __frame___1 = __fallback___1.MakeCurrentIfNone())
-                    return ScrollableValueComponentProcessor_C.Create(nc_3.CreateSubContext(documentId: "USt4s0m2FAKOj8XieugAiP", definitionId: "UkHdWhvmbJMPwSu4xqwlsf"));
+                    return ScrollableValueComponentProcessor_C.Create(nc_3.CreateSubContext("USt4s0m2FAKOj8XieugAiP", "UkHdWhvmbJMPwSu4xqwlsf"));
             });
             Output_Out = Input_In;
         }
@@ -41,7 +41,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "USt4s0m2FAKOj8XieugAiP", PersistentId = "VcRxfaJQlGyMKVRTjhXFi2", Name = "Create")]
         [global::VL.Core.CompilerServices.CreateNewAttribute()]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(value: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)6)]
         public static global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C Create(global::VL.Core.NodeContext Node_Context)
         {
@@ -52,7 +52,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
         [global::VL.Core.CompilerServices.CreateDefaultAttribute()]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(value: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C CreateDefault()
         {
             if (__instanceBeingConstructed__ is not null)
@@ -68,7 +68,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor
         }
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "USt4s0m2FAKOj8XieugAiP", PersistentId = "IYcDejJCCZXOyQHCbZOIuC", Name = "Update")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(value: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)6)]
         public global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C Update()
         {
@@ -76,7 +76,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor
         }
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "USt4s0m2FAKOj8XieugAiP", PersistentId = "RKnDGrF8Hx2MMdosaqb6Av", Name = "Split")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(value: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)6)]
         public global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C Split()
         {
@@ -84,7 +84,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor
         }
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "USt4s0m2FAKOj8XieugAiP", PersistentId = "AXRTA8L9dMrMfH5jBsowbC", Name = "GetActivationFunction")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(value: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)6)]
         public global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C GetActivationFunction(out global::System.Func<global::_VL_Elementa_Core_.Elementa.Core.Context_C, bool> Activation_Function_Out)
         {
@@ -94,7 +94,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor
         }
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "USt4s0m2FAKOj8XieugAiP", PersistentId = "I3OdjDoFC12Pah8vJG9my2", Name = "SetActivationFunction")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(value: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)6)]
         public global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C SetActivationFunction(global::System.Func<global::_VL_Elementa_Core_.Elementa.Core.Context_C, bool> Activation_Function_In)
         {
@@ -121,10 +121,10 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor
         }
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 160314U, DocumentId = "USt4s0m2FAKOj8XieugAiP", PersistentId = "SSuGxSDa8EDMTErLjsgFjt", Name = "Keyboard Event Kind", IsAutoGenerated = true)]
-        public static global::Elementa.KeyboardEventKind __v_SSuGxSDa8EDMTErLjsgFjt = global::VL.AppServices.CompilationHelper.Deserialize<global::Elementa.KeyboardEventKind>(persisted: "Pressed", userRequested: false, documentId: "USt4s0m2FAKOj8XieugAiP", elementId: "SSuGxSDa8EDMTErLjsgFjt");
+        public static global::Elementa.KeyboardEventKind __v_SSuGxSDa8EDMTErLjsgFjt = global::VL.AppServices.CompilationHelper.Deserialize<global::Elementa.KeyboardEventKind>("Pressed", false, "USt4s0m2FAKOj8XieugAiP", "SSuGxSDa8EDMTErLjsgFjt");
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 160322U, DocumentId = "USt4s0m2FAKOj8XieugAiP", PersistentId = "VnjMt4h4YaFP3Gz2obFfe2", Name = "Key", IsAutoGenerated = true)]
-        public static global::VL.Lib.IO.Keys __v_VnjMt4h4YaFP3Gz2obFfe2 = global::VL.AppServices.CompilationHelper.Deserialize<global::VL.Lib.IO.Keys>(persisted: "Space", userRequested: false, documentId: "USt4s0m2FAKOj8XieugAiP", elementId: "VnjMt4h4YaFP3Gz2obFfe2");
+        public static global::VL.Lib.IO.Keys __v_VnjMt4h4YaFP3Gz2obFfe2 = global::VL.AppServices.CompilationHelper.Deserialize<global::VL.Lib.IO.Keys>("Space", false, "USt4s0m2FAKOj8XieugAiP", "VnjMt4h4YaFP3Gz2obFfe2");
 
         public ScrollableValueProcessorSettings_C __CreateDefault__()
         {
@@ -203,7 +203,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.S
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "USt4s0m2FAKOj8XieugAiP", PersistentId = "NRIL6obQ56rLu34RMsobFR", Name = "CreateDefault")]
         [global::VL.Core.CompilerServices.CreateDefaultAttribute()]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(value: false)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)6)]
         public static global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C CreateDefault()
         {
@@ -214,7 +214,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.S
             _VL_CoreLib_Experimental_.Primitive._Operations_.SingleInstance<global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C>(singleInstanceFlag, () =>
             {
                 using (global::VL.Core.AppHost.Frame __frame___2 = __fallback___2.MakeCurrentIfNone())
-                    return global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C.Create(nc_4.CreateSubContext(documentId: "USt4s0m2FAKOj8XieugAiP", definitionId: "Nsmbf3pCP6kOWPy4cyi5dH")).Update();
+                    return global::_VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C.Create(nc_4.CreateSubContext("USt4s0m2FAKOj8XieugAiP", "Nsmbf3pCP6kOWPy4cyi5dH")).Update();
             }
             , onStop, out var instance);
             return instance;

@@ -88,5 +88,11 @@ namespace _VL_Skia_.Graphics.Skia.Paths
             if (Input != null)
                 Input.FillType = Fill_Type;
         }
+
+        public static void AddRect(SkiaSharp.SKPath Input, RectangleF Rectangle, SKPathDirection Direction, out SkiaSharp.SKPath Output)
+        {
+            Output = Copy(Input);
+            Output.AddRect(Rectangle.ToSKRect(), Direction);
+        }
     }
 }
