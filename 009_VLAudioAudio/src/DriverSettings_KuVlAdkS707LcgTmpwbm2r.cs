@@ -1,7 +1,8 @@
 // The DriverSettings node of VL.Audio (its own patch, missing from the generated code; 002 and the
 // settings panel's Controller use it): while Enabled it applies the chosen driver, sample rate,
 // WASAPI input and channel counts to the engine whenever one of them changes (or Reinitialize is
-// set), and reports what the engine then runs with. Each instance is counted by the engine, so
+// set) and lets the engine play; disabled it stops the engine. It reports what the engine then
+// runs with. Each instance is counted by the engine, so
 // the panel can warn when DriverSettings nodes compete.
 using System;
 using System.Collections.Generic;
@@ -67,6 +68,7 @@ namespace _VL_Audio_.Audio
                     applied = wanted;
                 }
             }
+            engine.Play = Enabled_In;
             engine.GetSupportedChannels(out var availableInputs, out var availableOutputs);
             Selected_Driver_Out = engine.CurrentDriverName;
             Sample_Rate_Out = engine.Settings.SampleRate;

@@ -9,6 +9,7 @@ using VL.Core.CompilerServices;
 using VL.Core.Utils;
 using VL.Lib.Collections;
 using VL.Model;
+using OutputRangeSetting = _VL_Audio_.Audio.SettingsUI.OutputRange;
 
 #pragma warning disable CS0169
 

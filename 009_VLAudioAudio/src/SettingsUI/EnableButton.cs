@@ -10,6 +10,7 @@ using VL.Model;
 using _HelpbrowserMWidgets_.HelpBrowser.Widgets;
 using _VL_Skia_.Graphics.Skia;
 using _VL_Skia_.Graphics.Skia.Text;
+using Styles = _VL_Audio_.Audio.SettingsUI.Styles_UavBcpi0FmaQUXtJEuLUt1;
 
 namespace _VL_Audio_.Audio.SettingsUI
 {

@@ -6,6 +6,7 @@ using VL.Lib.Reactive;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.AppServices;
+using Range_PUzmMvGLJACLZprhi8C1yt = _VL_Audio_.Audio.SettingsUI.Range;
 namespace _VL_Audio_.Audio.SettingsUI
 {
     #pragma warning disable 219, 162

@@ -71,7 +71,7 @@ namespace _VL_Audio_.Audio.SettingsUI
         		// wrapped layer see the pointer leave and drop their hover state without any real
         		// input.
         		INotification moveNotification = new global::VL.Lib.IO.Notifications.MouseMoveNotification(__slot_SlrFkNsYO2dOXq3144QT3D, _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), global::VL.Lib.IO.Keys.None, _CoreLibBasics_.Primitive.Object._Operations_.CreateDefault());
-				CallerInfo moveCaller = _VL_Skia_.Graphics.Skia.CallerInfo._Operations_.CreateDefault();
+				CallerInfo moveCaller = CallerInfo.CreateDefault();
 				// Sent directly to the wrapped layer, not through this node's own Notify, so its
 				// return value is ignored. This is fired on every Update while Move is true, not
 				// once per change of Move.

@@ -6,6 +6,7 @@ using VL.Lib.Collections;
 using System.Reactive.Subjects;
 using VL.AppServices;
 using _HelpbrowserMWidgets_.HelpBrowser.Widgets;
+using Range_PUzmMvGLJACLZprhi8C1yt = _VL_Audio_.Audio.SettingsUI.Range;
 
 #pragma warning disable 0108 // hides inherited member
 

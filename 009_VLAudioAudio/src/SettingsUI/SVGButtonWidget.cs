@@ -7,6 +7,7 @@ using Stride.Core.Mathematics;
 using System;
 using System.Collections.Generic;
 using System.Reactive.Subjects;
+using VL.AppServices;
 using VL.AppServices.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;

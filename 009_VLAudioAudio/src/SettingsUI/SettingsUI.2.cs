@@ -5,6 +5,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using LocalMessage = _VL_Audio_.Audio.SettingsUI.AudioSettings_R;
+using Controller_KyphV2N3F6XOTlxOvuEYSe = _VL_Audio_.Audio.SettingsUI.Controller;
 
 namespace _VL_Audio_.Audio.SettingsUI
 {

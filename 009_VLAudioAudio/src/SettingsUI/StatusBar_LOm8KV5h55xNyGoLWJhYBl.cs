@@ -10,6 +10,7 @@ namespace _VL_Audio_.Audio.SettingsUI
     using global::VL.Core.CompilerServices;
     using global::VL.Lib.Collections;
     using global::VL.Model;
+    using EnableButton_INR3mycF4lWP47MHCgSi7d = global::_VL_Audio_.Audio.SettingsUI.EnableButton;
     
     #pragma warning restore CS0105
     

@@ -331,6 +331,12 @@ namespace VL.Audio
         public void RemoveDriverSettingsReference() => Interlocked.Decrement(ref driverSettingsCount);
 
         /// <summary>
+        /// The settings file of the app, as the settings panel writes it and LoadConfiguration
+        /// reads it: AudioSettings.xml in the application's folder unless set otherwise.
+        /// </summary>
+        public string ConfigurationFile { get; set; } = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AudioSettings.xml");
+
+        /// <summary>
         /// Applies the driver configuration of a settings file as the settings panel writes it:
         /// Settings/Driver with Name, SampleRate, InputChannels and OutputChannels (Count and Offset
         /// attributes) and WASAPIInputName. A file that can't be read changes nothing and is

@@ -18,6 +18,7 @@ using _VL_Audio_.Audio.Buffers;
 using _VL_Audio_.Audio.Utils;
 using _VL_Audio_.Audio.SettingsUI;
 using _VL_Audio_.Audio.SettingsUI.Widgets;
+using _Operations_ = _CoreLibBasics_.Primitive._Operations_;
 
 #pragma warning disable CS1591
 

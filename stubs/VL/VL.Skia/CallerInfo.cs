@@ -52,5 +52,11 @@ namespace VL.Skia
 
         public CallerInfo WithCanvas(SKCanvas canvas)
             => new CallerInfo(canvas, Transformation, ViewportBounds, Scaling, GRContext);
+
+        /// <summary>
+        /// The default caller (the CoreLib's CreateDefault of CallerInfo): no canvas, the identity
+        /// transformation, an empty viewport.
+        /// </summary>
+        public static CallerInfo CreateDefault() => new CallerInfo(null, SKMatrix.CreateIdentity(), SKRect.Empty);
     }
 }

@@ -38,5 +38,10 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         }
 
         public bool Notify(INotification notification, CallerInfo caller) => false;
+
+        /// <summary>
+        /// The layer of no path: draws nothing.
+        /// </summary>
+        public static PathLayer_C CreateDefault() => new PathLayer_C(null, SkiaPaint_R.CreateDefault(), false);
     }
 }

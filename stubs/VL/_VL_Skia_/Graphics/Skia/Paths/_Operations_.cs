@@ -75,5 +75,11 @@ namespace _VL_Skia_.Graphics.Skia.Paths
             path.LineTo(to.X, to.Y);
             path.LineTo(back.X - n.X * width / 2, back.Y - n.Y * width / 2);
         }
+
+        public static void AddRect(SkiaSharp.SKPath Input, RectangleF Rectangle, SKPathDirection Direction, out SkiaSharp.SKPath Output)
+        {
+            Output = Copy(Input);
+            Output.AddRect(Rectangle.ToSKRect(), Direction);
+        }
     }
 }
