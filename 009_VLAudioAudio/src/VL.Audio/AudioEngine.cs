@@ -87,6 +87,11 @@ namespace VL.Audio
 
         public const string NullDriverName = "Null Device";
 
+        /// <summary>
+        /// The entry by which the settings (panel and file) choose the default driver or input.
+        /// </summary>
+        public const string DefaultEntryName = "Default";
+
         public AudioEngineSettings Settings { get; } = new AudioEngineSettings();
 
         public AudioEngineTimer Timer { get; } = new AudioEngineTimer();
@@ -165,23 +170,24 @@ namespace VL.Audio
         }
 
         /// <summary>
-        /// Selects the driver and channel layout; only the null device exists here.
+        /// Selects the driver and channel layout; only the null device exists here ("Default" or
+        /// empty chooses the default, which is the null device).
         /// </summary>
         public void ChangeDriverSettings(string driverName, int sampleRate, int bufferSize, int inputChannels, int outputChannels, string wasapiInputName = "")
         {
             lock (sync)
             {
-                DriverIsDefaultSelection = string.IsNullOrEmpty(driverName) || driverName == NullDriverName;
+                DriverIsDefaultSelection = string.IsNullOrEmpty(driverName) || driverName == DefaultEntryName;
                 CurrentDriverName = NullDriverName;
-                LastError = DriverIsDefaultSelection ? "" : $"Driver \"{driverName}\" is not available, using the {NullDriverName}.";
+                LastError = DriverIsDefaultSelection || driverName == NullDriverName ? "" : $"Driver \"{driverName}\" is not available, using the {NullDriverName}.";
                 if (sampleRate > 0)
                     Settings.SampleRate = sampleRate;
                 if (bufferSize > 0)
                     Settings.BufferSize = bufferSize;
                 InputChannelCount = Math.Min(NullDeviceChannels, Math.Max(0, inputChannels));
                 OutputChannelCount = Math.Min(NullDeviceChannels, Math.Max(0, outputChannels));
-                WasapiInputIsDefaultSelection = string.IsNullOrEmpty(wasapiInputName);
-                CurrentWasapiInputName = wasapiInputName ?? "";
+                WasapiInputIsDefaultSelection = string.IsNullOrEmpty(wasapiInputName) || wasapiInputName == DefaultEntryName;
+                CurrentWasapiInputName = WasapiInputIsDefaultSelection ? "" : wasapiInputName;
             }
             driverSettingsChanged.OnNext(CurrentDriverName);
         }
