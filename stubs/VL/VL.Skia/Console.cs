@@ -1,7 +1,7 @@
-// Stand-in for VL.Skia.Console: a layer that draws nothing and catches the notifications that reach
-// it (in its own space), handing them on as a mouse, a keyboard, a touch device and a stream.
+// Stand-in for VL.Skia.Console: a layer that draws nothing and listens: every notification that
+// reaches it (positions in the space of the layer) goes out through its stream and through its
+// mouse, keyboard and touch devices; it lets the notification pass on to the layers below.
 using System;
-using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using Stride.Core.Mathematics;
 using VL.Lib.IO;
@@ -12,21 +12,20 @@ namespace VL.Skia
     public sealed class Console : ILayer, IDisposable
     {
         readonly Subject<INotification> notifications = new Subject<INotification>();
+        readonly Device devices;
 
         public Console()
         {
-            Mouse = new MouseDevice(notifications.OfType<MouseNotification>());
-            Keyboard = new KeyboardDevice(notifications.OfType<KeyNotification>());
-            Touch = new TouchDevice(notifications.Where(n => !(n is MouseNotification) && !(n is KeyNotification)));
+            devices = new Device(this);
         }
 
-        public IMouse Mouse { get; }
-
-        public IKeyboard Keyboard { get; }
-
-        public ITouchDevice Touch { get; }
-
         public IObservable<INotification> Notifications => notifications;
+
+        public IMouse Mouse => devices;
+
+        public IKeyboard Keyboard => devices;
+
+        public ITouchDevice Touch => devices;
 
         public RectangleF? Bounds => null;
 
@@ -36,31 +35,53 @@ namespace VL.Skia
 
         public bool Notify(INotification notification, CallerInfo caller)
         {
+            if (notification is null)
+                return false;
+            if (notification is MouseNotification m)
+                devices.Take(m);
             notifications.OnNext(notification);
             return false;
         }
 
         public void Dispose() => notifications.OnCompleted();
 
-        sealed class MouseDevice : IMouse
+        sealed class Device : IMouse, IKeyboard, ITouchDevice
         {
-            readonly IObservable<MouseNotification> source;
-            public MouseDevice(IObservable<MouseNotification> source) => this.source = source;
-            public IDisposable Subscribe(IObserver<MouseNotification> observer) => source.Subscribe(observer);
-        }
+            readonly Console console;
+            readonly Subject<MouseNotification> mouse = new Subject<MouseNotification>();
+            readonly Subject<KeyNotification> keys = new Subject<KeyNotification>();
 
-        sealed class KeyboardDevice : IKeyboard
-        {
-            readonly IObservable<KeyNotification> source;
-            public KeyboardDevice(IObservable<KeyNotification> source) => this.source = source;
-            public IDisposable Subscribe(IObserver<KeyNotification> observer) => source.Subscribe(observer);
-        }
+            public Device(Console console)
+            {
+                this.console = console;
+                console.notifications.Subscribe(n =>
+                {
+                    if (n is KeyNotification k)
+                        keys.OnNext(k);
+                });
+            }
 
-        sealed class TouchDevice : ITouchDevice
-        {
-            readonly IObservable<INotification> source;
-            public TouchDevice(IObservable<INotification> source) => this.source = source;
-            public IDisposable Subscribe(IObserver<INotification> observer) => source.Subscribe(observer);
+            public Vector2 Position { get; private set; }
+
+            public MouseButtons PressedButtons { get; private set; }
+
+            IObservable<MouseNotification> IMouse.Notifications => mouse;
+
+            IObservable<KeyNotification> IKeyboard.Notifications => keys;
+
+            IObservable<INotification> ITouchDevice.Notifications => System.Reactive.Linq.Observable.Empty<INotification>();
+
+            public void Take(MouseNotification n)
+            {
+                Position = n.PositionInWorldSpace;
+                if (n is MouseDownNotification down)
+                    PressedButtons |= down.Buttons;
+                else if (n is MouseUpNotification up)
+                    PressedButtons &= ~up.Buttons;
+                else if (n is MouseLostNotification)
+                    PressedButtons = MouseButtons.None;
+                mouse.OnNext(n);
+            }
         }
     }
 }

@@ -1,10 +1,12 @@
-// Stand-in for VL.Lib.IO.IKeyboard: the keyboard of a window or layer: the stream of its key notifications.
+// Stand-in for VL.Lib.IO.IKeyboard: a keyboard as the layers see it: the stream of its
+// notifications.
 using System;
 using VL.Lib.IO.Notifications;
 
 namespace VL.Lib.IO
 {
-    public interface IKeyboard : IObservable<KeyNotification>
+    public interface IKeyboard
     {
+        IObservable<KeyNotification> Notifications { get; }
     }
 }

@@ -46,7 +46,7 @@ namespace _VL_Editors_.Editors._2D
             {
                 subscription?.Dispose();
                 mouse = device;
-                subscription = mouse?.Subscribe(n => { lock (queue) queue.Enqueue(n); });
+                subscription = mouse?.Notifications.Subscribe(n => { lock (queue) queue.Enqueue(n); });
                 lock (queue)
                     queue.Clear();
             }

@@ -1,6 +1,8 @@
-// Stand-in for the Skia Console node (_VL_Skia_.Graphics.Skia.Console): the layer that catches the
-// notifications of its space and the devices it makes of them.
+// Stand-in for the Skia Console node's operations (_VL_Skia_.Graphics.Skia.Console): Create makes
+// the console, Update hands out its layer (to put into the layer tree), its devices and its
+// notification stream.
 using System;
+using VL.Core;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
 using VL.Skia;
@@ -9,17 +11,17 @@ namespace _VL_Skia_.Graphics.Skia.Console
 {
     public static partial class _Operations_
     {
-        public static void Create_H(global::VL.Core.NodeContext Node_Context_In, out global::VL.Skia.Console Output_Out) => Output_Out = new global::VL.Skia.Console();
+        public static void Create_H(NodeContext Node_Context, out VL.Skia.Console Output)
+            => Output = new VL.Skia.Console();
 
-        public static void Update_H(global::VL.Skia.Console Input_In, out global::VL.Skia.Console Output_Out, out ILayer Layer_Out, out IMouse Mouse_Out, out IKeyboard Keyboard_Out, out ITouchDevice Touch_Device_Out, out IObservable<INotification> Notifications_Out)
+        public static void Update_H(VL.Skia.Console Input, out VL.Skia.Console Output, out ILayer Layer, out IMouse Mouse, out IKeyboard Keyboard, out ITouchDevice Touch_Device, out IObservable<INotification> Notifications)
         {
-            var console = Input_In ?? new global::VL.Skia.Console();
-            Output_Out = console;
-            Layer_Out = console;
-            Mouse_Out = console.Mouse;
-            Keyboard_Out = console.Keyboard;
-            Touch_Device_Out = console.Touch;
-            Notifications_Out = console.Notifications;
+            Output = Input ?? new VL.Skia.Console();
+            Layer = Output;
+            Mouse = Output.Mouse;
+            Keyboard = Output.Keyboard;
+            Touch_Device = Output.Touch;
+            Notifications = Output.Notifications;
         }
     }
 }

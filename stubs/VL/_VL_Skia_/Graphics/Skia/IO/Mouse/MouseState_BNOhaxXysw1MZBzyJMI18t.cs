@@ -37,7 +37,7 @@ namespace _VL_Skia_.Graphics.Skia.IO.Mouse
             {
                 subscription?.Dispose();
                 mouse = Mouse;
-                subscription = mouse?.Subscribe(n => { lock (queue) queue.Enqueue(n); });
+                subscription = mouse?.Notifications.Subscribe(n => { lock (queue) queue.Enqueue(n); });
             }
             Down = Released = false;
             lock (queue)
