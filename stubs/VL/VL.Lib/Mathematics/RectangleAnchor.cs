@@ -4,8 +4,8 @@ namespace VL.Lib.Mathematics
 {
     public enum RectangleAnchor
     {
-        Center,
         TopLeft,
+        Center,
         TopCenter,
         TopRight,
         MiddleLeft,
