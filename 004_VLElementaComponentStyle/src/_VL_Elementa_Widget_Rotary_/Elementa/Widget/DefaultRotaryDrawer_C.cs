@@ -175,9 +175,9 @@ namespace _VL_Elementa_Widget_Rotary_.Elementa.Widget
                 if (backgroundState == null)
                 {
                     backgroundState = new BackgroundLayerState() { BackgroundGroupInput = null };
-                    backgroundState.InnerBounds = SegmentBounds.Create(context.CreateSubContext("BpuTVaoFiHyMLWRbEsYAX1", "HoeOutO8T3pKjL8UcDTWwY"));
+                    backgroundState.InnerBounds = Segment_Bounds_ONQbPUOBUqvLQzNaaiRqkv.Create(context.CreateSubContext("BpuTVaoFiHyMLWRbEsYAX1", "HoeOutO8T3pKjL8UcDTWwY"));
                     backgroundState.BackgroundStyleState = GetBackgroundStyle_EHXocWU61b2MIkDZkyWU4J.Create(context.CreateSubContext("BpuTVaoFiHyMLWRbEsYAX1", "PsGi9N3QIkjKClTddqNU5X"));
-                    backgroundState.OuterBounds = SegmentBounds.Create(context.CreateSubContext("BpuTVaoFiHyMLWRbEsYAX1", "NTySO9UKVhEOHtBcYPpkUL"));
+                    backgroundState.OuterBounds = Segment_Bounds_ONQbPUOBUqvLQzNaaiRqkv.Create(context.CreateSubContext("BpuTVaoFiHyMLWRbEsYAX1", "NTySO9UKVhEOHtBcYPpkUL"));
                     backgroundState.BackgroundGroup = Group_TKtMtIW1WMIOfh4AlYkjTy.Create(context.CreateSubContext("BpuTVaoFiHyMLWRbEsYAX1", "DcosakZyUTZOUnZj59GTiv"));
                 }
 
@@ -189,7 +189,7 @@ namespace _VL_Elementa_Widget_Rotary_.Elementa.Widget
                 bool backgroundStrokeEnabled;
                 backgroundStyle = backgroundStyle.Update(stylingEnabled, out background, out backgroundFillColor, out backgroundFillEnabled, out backgroundStrokeColor, out backgroundStrokeEnabled);
 
-                SegmentBounds transFg = backgroundState.InnerBounds;
+                Segment_Bounds_ONQbPUOBUqvLQzNaaiRqkv transFg = backgroundState.InnerBounds;
                 PathLayer_C fg;
                 SKPath path;
                 // The background arc is drawn with the full RotaryFill on the unpadded bounds. It
@@ -197,7 +197,7 @@ namespace _VL_Elementa_Widget_Rotary_.Elementa.Widget
                 // the whole background extent apart from the padding.
                 transFg = transFg.Update(layoutBounds, segmentStart, rotaryFill, segmentWidth, segmentCount, backgroundFillColor, backgroundFillEnabled, out fg, out path);
 
-                SegmentBounds transBg = backgroundState.OuterBounds;
+                Segment_Bounds_ONQbPUOBUqvLQzNaaiRqkv transBg = backgroundState.OuterBounds;
                 PathLayer_C bg;
                 SKPath path2;
                 transBg = transBg.Update(layoutBounds, segmentStart, rotaryFill, segmentWidth, segmentCount, backgroundStrokeColor, backgroundStrokeEnabled, out bg, out path2);
@@ -267,10 +267,10 @@ namespace _VL_Elementa_Widget_Rotary_.Elementa.Widget
                 if (foregroundState == null)
                 {
                     foregroundState = new ForegroundLayerState() { ForegroundGroupInput = null };
-                    foregroundState.ForegroundInnerBounds = SegmentBounds.Create(context.CreateSubContext("BpuTVaoFiHyMLWRbEsYAX1", "KsJaYvUKOysRb3BAIc1eXI"));
+                    foregroundState.ForegroundInnerBounds = Segment_Bounds_ONQbPUOBUqvLQzNaaiRqkv.Create(context.CreateSubContext("BpuTVaoFiHyMLWRbEsYAX1", "KsJaYvUKOysRb3BAIc1eXI"));
                     foregroundState.ForegroundStyleState = GetForegroundStyle_Jjzb3yMdtsMO7UFpBxz9Og.Create(context.CreateSubContext("BpuTVaoFiHyMLWRbEsYAX1", "Ce5s7wd22g9AEIGQYpHlPd"));
                     foregroundState.ForegroundGroup = Group_TKtMtIW1WMIOfh4AlYkjTy.Create(context.CreateSubContext("BpuTVaoFiHyMLWRbEsYAX1", "Pwf4NByvRNSQrY1qEhGOI9"));
-                    foregroundState.ForegroundOuterBounds = SegmentBounds.Create(context.CreateSubContext("BpuTVaoFiHyMLWRbEsYAX1", "CCcr6bOKTKPGqVdV5fAeVN"));
+                    foregroundState.ForegroundOuterBounds = Segment_Bounds_ONQbPUOBUqvLQzNaaiRqkv.Create(context.CreateSubContext("BpuTVaoFiHyMLWRbEsYAX1", "CCcr6bOKTKPGqVdV5fAeVN"));
                 }
 
                 float minimumFill = MinimumFill;
@@ -303,12 +303,12 @@ namespace _VL_Elementa_Widget_Rotary_.Elementa.Widget
                 // this padded rectangle.
                 ElementaUtilsOperations.ApplyPadding_Rectangle(layoutBounds, foreground, out padding);
 
-                SegmentBounds innerBounds = foregroundState.ForegroundInnerBounds;
+                Segment_Bounds_ONQbPUOBUqvLQzNaaiRqkv innerBounds = foregroundState.ForegroundInnerBounds;
                 PathLayer_C primaryPathLayer;
                 SKPath primaryPath;
                 innerBounds = innerBounds.Update(padding, segmentStart, fillValue, segmentWidth, segmentCount, foregroundFillColor, foregroundFillEnabled, out primaryPathLayer, out primaryPath);
 
-                SegmentBounds outerBounds = foregroundState.ForegroundOuterBounds;
+                Segment_Bounds_ONQbPUOBUqvLQzNaaiRqkv outerBounds = foregroundState.ForegroundOuterBounds;
                 PathLayer_C secondaryPathLayer;
                 SKPath secondaryPath;
                 outerBounds = outerBounds.Update(padding, segmentStart, fillValue, segmentWidth, segmentCount, foregroundStrokeColor, foregroundStrokeEnabled, out secondaryPathLayer, out secondaryPath);
@@ -357,7 +357,7 @@ namespace _VL_Elementa_Widget_Rotary_.Elementa.Widget
                 if (textState == null)
                 {
                     textState = new TextLayerState() { LabelInput = null };
-                    textState.TextLayerState_Text = TextLayer.Create(context.CreateSubContext("BpuTVaoFiHyMLWRbEsYAX1", "K2XaxA62FRYBfKsRbdJ1eL"));
+                    textState.TextLayerState_Text = Text_IDhaSC7EQyYLRW7vKwiIIb.Create(context.CreateSubContext("BpuTVaoFiHyMLWRbEsYAX1", "K2XaxA62FRYBfKsRbdJ1eL"));
                     textState.FormatValueState = FormatValue_O76TBilHUBcPElyYnglH1N.Create(context.CreateSubContext("BpuTVaoFiHyMLWRbEsYAX1", "QqoJ2EBaBWGXHVxGJahc94"));
                     textState.TextAlignmentState = SetTextAlignment_JHQh0zez7YfLsB4gcDqon9.Create(context.CreateSubContext("BpuTVaoFiHyMLWRbEsYAX1", "T0QDRHtuLcbT1tj3y8Rov7"));
                     textState.TextStyleState = GetTextStyle_L1B6bCtbhRyL4XoZpX0dvX.Create(context.CreateSubContext("BpuTVaoFiHyMLWRbEsYAX1", "PzaXVlbeCb7NJMWP7rjssU"));
@@ -400,7 +400,7 @@ namespace _VL_Elementa_Widget_Rotary_.Elementa.Widget
                 SkiaPaint_R alignedPaint;
                 textAlignment = textAlignment.Update(textPaint, horizontalAlignment, verticalAlignment, out alignedPaint);
 
-                TextLayer textLayer = textState.TextLayerState_Text;
+                Text_IDhaSC7EQyYLRW7vKwiIIb textLayer = textState.TextLayerState_Text;
                 Vector2 textSize = TextSize;
                 RectangleAnchor anchorPoint = AnchorPoint;
                 ILayer labelLayer;
@@ -806,13 +806,13 @@ namespace _VL_Elementa_Widget_Rotary_.Elementa.Widget
         private sealed class BackgroundLayerState : IDisposable
         {
             [Element(TracingId = 82057u, DocumentId = "BpuTVaoFiHyMLWRbEsYAX1", PersistentId = "HoeOutO8T3pKjL8UcDTWwY", Name = "Segment (Bounds)", IsManaged = true, IsAutoGenerated = true)]
-            public SegmentBounds InnerBounds;
+            public Segment_Bounds_ONQbPUOBUqvLQzNaaiRqkv InnerBounds;
 
             [Element(TracingId = 82088u, DocumentId = "BpuTVaoFiHyMLWRbEsYAX1", PersistentId = "PsGi9N3QIkjKClTddqNU5X", Name = "GetBackgroundStyle", IsManaged = true, IsAutoGenerated = true)]
             public GetBackgroundStyle_EHXocWU61b2MIkDZkyWU4J BackgroundStyleState;
 
             [Element(TracingId = 82067u, DocumentId = "BpuTVaoFiHyMLWRbEsYAX1", PersistentId = "NTySO9UKVhEOHtBcYPpkUL", Name = "Segment (Bounds)", IsManaged = true, IsAutoGenerated = true)]
-            public SegmentBounds OuterBounds;
+            public Segment_Bounds_ONQbPUOBUqvLQzNaaiRqkv OuterBounds;
 
             [Element(TracingId = 82077u, DocumentId = "BpuTVaoFiHyMLWRbEsYAX1", PersistentId = "DcosakZyUTZOUnZj59GTiv", Name = "Group", IsManaged = true, IsAutoGenerated = true)]
             public Group_TKtMtIW1WMIOfh4AlYkjTy BackgroundGroup;
@@ -852,7 +852,7 @@ namespace _VL_Elementa_Widget_Rotary_.Elementa.Widget
         private sealed class ForegroundLayerState : IDisposable
         {
             [Element(TracingId = 82150u, DocumentId = "BpuTVaoFiHyMLWRbEsYAX1", PersistentId = "KsJaYvUKOysRb3BAIc1eXI", Name = "Segment (Bounds)", IsManaged = true, IsAutoGenerated = true)]
-            public SegmentBounds ForegroundInnerBounds;
+            public Segment_Bounds_ONQbPUOBUqvLQzNaaiRqkv ForegroundInnerBounds;
 
             [Element(TracingId = 82349u, DocumentId = "BpuTVaoFiHyMLWRbEsYAX1", PersistentId = "Ce5s7wd22g9AEIGQYpHlPd", Name = "GetForegroundStyle", IsManaged = true, IsAutoGenerated = true)]
             public GetForegroundStyle_Jjzb3yMdtsMO7UFpBxz9Og ForegroundStyleState;
@@ -861,7 +861,7 @@ namespace _VL_Elementa_Widget_Rotary_.Elementa.Widget
             public Group_TKtMtIW1WMIOfh4AlYkjTy ForegroundGroup;
 
             [Element(TracingId = 82312u, DocumentId = "BpuTVaoFiHyMLWRbEsYAX1", PersistentId = "CCcr6bOKTKPGqVdV5fAeVN", Name = "Segment (Bounds)", IsManaged = true, IsAutoGenerated = true)]
-            public SegmentBounds ForegroundOuterBounds;
+            public Segment_Bounds_ONQbPUOBUqvLQzNaaiRqkv ForegroundOuterBounds;
 
             [Element(IsAutoGenerated = true)]
             public Spread<ILayer> ForegroundGroupInput;
@@ -896,7 +896,7 @@ namespace _VL_Elementa_Widget_Rotary_.Elementa.Widget
         private sealed class TextLayerState : IDisposable
         {
             [Element(TracingId = 82549u, DocumentId = "BpuTVaoFiHyMLWRbEsYAX1", PersistentId = "K2XaxA62FRYBfKsRbdJ1eL", Name = "Text", IsManaged = true, IsAutoGenerated = true)]
-            public TextLayer TextLayerState_Text;
+            public Text_IDhaSC7EQyYLRW7vKwiIIb TextLayerState_Text;
 
             [Element(TracingId = 82813u, DocumentId = "BpuTVaoFiHyMLWRbEsYAX1", PersistentId = "QqoJ2EBaBWGXHVxGJahc94", Name = "FormatValue", IsManaged = true, IsAutoGenerated = true)]
             public FormatValue_O76TBilHUBcPElyYnglH1N FormatValueState;
