@@ -73,9 +73,12 @@ namespace Elementa
             return (TSelf)this;
         }
 
+        /// <summary>The element's children in the tree (none for a plain widget).</summary>
+        protected virtual Spread<IElementum_I> Children => Spread<IElementum_I>.Empty;
+
         IElementum_I IElementum_I.GetChildren(out Spread<IElementum_I> Children_Out)
         {
-            Children_Out = Spread<IElementum_I>.Empty;
+            Children_Out = Children;
             return this;
         }
 

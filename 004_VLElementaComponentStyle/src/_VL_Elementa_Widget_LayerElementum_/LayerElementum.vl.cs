@@ -57,7 +57,7 @@ namespace _VL_Elementa_Widget_LayerElementum_
 			/// Sets the position and size.
 			/// </summary>
 			/// <returns>Circle (Widget)</returns>
-			public Circle_EdJKM2rosgnMChW7tsh5Hm SetPositionSize(global::Stride.Core.Mathematics.Vector2 Position_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1, 1", isFallback: false)] global::Stride.Core.Mathematics.Vector2 Size_In, global::VL.Lib.Mathematics.RectangleAnchor Anchor_In)
+			public Circle_EdJKM2rosgnMChW7tsh5Hm SetPositionSize(global::Stride.Core.Mathematics.Vector2 Position_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1, 1", false)] global::Stride.Core.Mathematics.Vector2 Size_In, global::VL.Lib.Mathematics.RectangleAnchor Anchor_In)
 			{
 				var tmp0 = __p_RAvILT6tP3jOh0T8jgRi9D;
 				tmp0 = tmp0.SetPositionSize(Position_In, Size_In, Anchor_In);
@@ -300,7 +300,7 @@ namespace _VL_Elementa_Widget_LayerElementum_
 			/// Sets the position and size.
 			/// </summary>
 			/// <returns>Oval (Widget)</returns>
-			public Oval_UXgi14fhLg5Op5jjwmQHxr SetPositionSize(global::Stride.Core.Mathematics.Vector2 Position_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.75, 0.3", isFallback: false)] global::Stride.Core.Mathematics.Vector2 Size_In, global::VL.Lib.Mathematics.RectangleAnchor Anchor_In)
+			public Oval_UXgi14fhLg5Op5jjwmQHxr SetPositionSize(global::Stride.Core.Mathematics.Vector2 Position_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.75, 0.3", false)] global::Stride.Core.Mathematics.Vector2 Size_In, global::VL.Lib.Mathematics.RectangleAnchor Anchor_In)
 			{
 				var tmp0 = __p_MezIUPElQLgPnpSnH6crzi;
 				tmp0 = tmp0.SetPositionSize(Position_In, Size_In, Anchor_In);

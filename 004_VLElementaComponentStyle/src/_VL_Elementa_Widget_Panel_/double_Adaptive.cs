@@ -269,9 +269,9 @@ namespace _VL_Elementa_Widget_Panel_
             Output_Out = _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.FoldArrowDrawer_C.CreateDefault();
         }
 
-        public static void CreateDefault(out _VL_Elementa_Widget_Panel_.Elementa.Widget.FolderWidget_C Output_Out)
+        public static void CreateDefault(out _VL_Elementa_Widget_Panel_.Elementa.Widget.FolderWidget.FolderWidget_C Output_Out)
         {
-            Output_Out = _VL_Elementa_Widget_Panel_.Elementa.Widget.FolderWidget_C.CreateDefault();
+            Output_Out = _VL_Elementa_Widget_Panel_.Elementa.Widget.FolderWidget.FolderWidget_C.CreateDefault();
         }
 
         public static void CreateDefault(out _VL_Elementa_Widget_Panel_.Elementa.Widget.FolderWidget.FolderDrawer_C Output_Out)

@@ -145,7 +145,7 @@ namespace _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget
 		)]
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
 		[global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Hidden | global::VL.Core.SymbolSmell.Internal)]
-		public global::_VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m SetPositionSize(global::Stride.Core.Mathematics.Vector2 Position_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1.25, 1.25", args: false)] global::Stride.Core.Mathematics.Vector2 Size_In, global::VL.Lib.Mathematics.RectangleAnchor Anchor_In)
+		public global::_VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m SetPositionSize(global::Stride.Core.Mathematics.Vector2 Position_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1.25, 1.25", false)] global::Stride.Core.Mathematics.Vector2 Size_In, global::VL.Lib.Mathematics.RectangleAnchor Anchor_In)
 		{
 			var _res = __p_VVNajojilcTPnBmqJfpBNk;
 			_res = _res.SetBounds(Position_In, Size_In, Anchor_In);
@@ -172,7 +172,7 @@ namespace _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget
 		)]
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
 		[global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Hidden | global::VL.Core.SymbolSmell.Internal)]
-		public global::_VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m SetValue(int Value_In, bool Set_Value_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("False", args: false)] bool Push_Input_Value_To_Observable_In)
+		public global::_VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m SetValue(int Value_In, bool Set_Value_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("False", false)] bool Push_Input_Value_To_Observable_In)
 		{
 			var _res = __p_VVNajojilcTPnBmqJfpBNk;
 			_res = _res.SetValue(Value_In, Set_Value_In, Push_Input_Value_To_Observable_In);
@@ -199,7 +199,7 @@ namespace _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget
 		)]
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
 		[global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Hidden | global::VL.Core.SymbolSmell.Internal)]
-		public global::_VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m SetMax([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("9999", args: false)] int Max_In)
+		public global::_VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m SetMax([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("9999", false)] int Max_In)
 		{
 			var _res = __p_VVNajojilcTPnBmqJfpBNk;
 			_res = _res.SetMax(Max_In);
@@ -226,7 +226,7 @@ namespace _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget
 		)]
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
 		[global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Hidden | global::VL.Core.SymbolSmell.Internal)]
-		public global::_VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m SetMin([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("-9999", args: false)] int Min_In)
+		public global::_VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m SetMin([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("-9999", false)] int Min_In)
 		{
 			var _res = __p_VVNajojilcTPnBmqJfpBNk;
 			_res = _res.SetMin(Min_In);
@@ -253,7 +253,7 @@ namespace _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget
 		)]
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
 		[global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Hidden | global::VL.Core.SymbolSmell.Internal)]
-		public global::_VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m SetDefault([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0", args: false)] int Default_In)
+		public global::_VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m SetDefault([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0", false)] int Default_In)
 		{
 			var _res = __p_VVNajojilcTPnBmqJfpBNk;
 			_res = _res.SetDefault(Default_In);
@@ -280,7 +280,7 @@ namespace _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget
 		)]
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
 		[global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Hidden | global::VL.Core.SymbolSmell.Internal)]
-		public global::_VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m SetGoToFocus([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("False", args: false)] bool Go_To_Focus_In)
+		public global::_VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m SetGoToFocus([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("False", false)] bool Go_To_Focus_In)
 		{
 			var _res = __p_VVNajojilcTPnBmqJfpBNk;
 			_res = _res.SetGoToFocus(Go_To_Focus_In);
@@ -307,7 +307,7 @@ namespace _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget
 		)]
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
 		[global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Hidden | global::VL.Core.SymbolSmell.Internal)]
-		public global::_VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m SetEnableInteraction([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", args: false)] bool Enable_Interaction_In)
+		public global::_VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m SetEnableInteraction([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Enable_Interaction_In)
 		{
 			var _res = __p_VVNajojilcTPnBmqJfpBNk;
 			_res = _res.SetEnableInteractions(Enable_Interaction_In);
@@ -361,7 +361,7 @@ namespace _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget
 		)]
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
 		[global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Hidden | global::VL.Core.SymbolSmell.Internal)]
-		public global::_VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m SetValueEditingMode([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("Relative", args: false)] global::Elementa.ValueEditingMode Value_Editing_Mode_In)
+		public global::_VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m SetValueEditingMode([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("Relative", false)] global::Elementa.ValueEditingMode Value_Editing_Mode_In)
 		{
 			var _res = __p_VVNajojilcTPnBmqJfpBNk;
 			_res = _res.SetValueEditingMode(Value_Editing_Mode_In);

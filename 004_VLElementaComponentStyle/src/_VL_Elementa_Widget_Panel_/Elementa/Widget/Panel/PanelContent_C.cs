@@ -241,8 +241,8 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel
             _VL_Elementa_Component_Behaviour_.Elementa.Component.Behaviour_C _instance8 = __p_G61zGaJTYVTQFmxansCyjr;
             __p_G61zGaJTYVTQFmxansCyjr = _instance8;
             _instance8.GetCurrentState(out var currentState);
-            Panel_IdleState_C obj = Panel_IdleState_C.CreateDefault();
-            _CoreLibBasics_.Primitive.Object._Operations_.CastAs<Panel_IdleState_C>(currentState, obj, out var idleState, out var result);
+            PanelContent.Panel_IdleState_C obj = PanelContent.Panel_IdleState_C.CreateDefault();
+            _CoreLibBasics_.Primitive.Object._Operations_.CastAs<PanelContent.Panel_IdleState_C>(currentState, obj, out var idleState, out var result);
             if (result)
             {
                 idleState.Update(calcResult6, Panel_Controller_In);
@@ -443,13 +443,11 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel
             _VL_Elementa_Core_.Elementa.Component.IComponent_I iComponent_I = instance2.SetLocalProperties(argument);
 
             AppHost __fallback___ = AppHost.Current;
-            Func<_CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Core_.Elementa.Core.IState_I>, _VL_Elementa_Core_.Elementa.Core.IElementum_I, Panel_IdleState_C> toCall = (Arg_1_In_18, Arg_2_In_19) =>
+            Func<_CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Core_.Elementa.Core.IState_I>, _VL_Elementa_Core_.Elementa.Core.IElementum_I, PanelContent.Panel_IdleState_C> toCall = (Arg_1_In_18, Arg_2_In_19) =>
             {
                 using var frame = __fallback___.MakeCurrentIfNone();
                 NodeContext node_Context_In = Node_Context_In.CreateSubContext("U6qXfSVLd5UPwwMu7YvkHx", "S7xEM9TGucOOKgmh5vv8nm");
-                _VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<Vector2> obj = _VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<Vector2>.CreateDefault<__AdaptiveImplementations__U6qXfSVLd5UPwwMu7YvkHx>();
-                PanelSpaceController_C obj2 = PanelSpaceController_C.CreateDefault();
-                return Panel_IdleState_C.Create(node_Context_In, Arg_1_In_18, Arg_2_In_19, obj, obj2);
+                return PanelContent.Panel_IdleState_C.Create(node_Context_In, Arg_2_In_19, Arg_1_In_18);
             };
             var instance3 = __p_G61zGaJTYVTQFmxansCyjr = _VL_Elementa_Component_Behaviour_.Elementa.Component.Behaviour_C.Create(Node_Context_In.CreateSubContext("U6qXfSVLd5UPwwMu7YvkHx", "G61zGaJTYVTQFmxansCyjr"), toCall, toCall);
             _VL_Elementa_Core_.Elementa.Component.IComponent_I behaviourComponent = instance3;

@@ -351,7 +351,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel
 		{
 			using (var frame = __GetAppHost__().MakeCurrentIfNone())
 			{
-			Layer_Out = Layer._Operations_.CreateDefault();
+			Layer_Out = _VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault();
                return this;
 			}
 		}

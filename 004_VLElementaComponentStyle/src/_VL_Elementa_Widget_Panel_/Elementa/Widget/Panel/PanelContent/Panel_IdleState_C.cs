@@ -45,7 +45,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent
         public _VL_Elementa_Core_.Elementa.Core.Context_C Context;
 
         [ElementAttribute(TracingId = 126687, DocumentId = "U6qXfSVLd5UPwwMu7YvkHx", PersistentId = "EvLcX2PaoGOO3nv9fLFr7y", Name = "Panel Controllers")]
-        public VL.Lib.Collections.Spread<_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.IPanelController_I> Panel_Controllers;
+        public VL.Lib.Collections.Spread<_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.IPanelController_I> Panel_Controllers;
 
         [ElementAttribute(TracingId = 126909, DocumentId = "U6qXfSVLd5UPwwMu7YvkHx", PersistentId = "VCFpp59aQvKPy3gAhtWO5m", Name = "Elementa Root Context")]
         public _VL_Elementa_Core_.Elementa.Core.Context_C Elementa_Root_Context;
@@ -156,7 +156,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [SmellAttribute((VL.Core.SymbolSmell)17)]
         [ElementAttribute(DocumentId = "U6qXfSVLd5UPwwMu7YvkHx", PersistentId = "FOB7zGhGkqnMqHXgQbWYSa", Name = "Update")]
-        public Panel_IdleState_C Update(_VL_Elementa_Core_.Elementa.Core.Context_C  Elementa_Root_Context_In, VL.Lib.Collections.Spread<_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.IPanelController_I>  Panel_Controllers_In)
+        public Panel_IdleState_C Update(_VL_Elementa_Core_.Elementa.Core.Context_C  Elementa_Root_Context_In, VL.Lib.Collections.Spread<_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.IPanelController_I>  Panel_Controllers_In)
         {
             this.Elementa_Root_Context = Elementa_Root_Context_In;
             this.Panel_Controllers = Panel_Controllers_In;
@@ -175,7 +175,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent
             var value25 = Context_C.Create(nodeContext23,uu_manager24);
             this.Context = value25;
             this.__slot_BXWMD4D10ZdQXfSEUtcLtp = default(IIdleState_I);
-            this.Panel_Controllers = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.IPanelController_I>();
+            this.Panel_Controllers = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.IPanelController_I>();
             this.Elementa_Root_Context = default(_VL_Elementa_Core_.Elementa.Core.Context_C);
             return this;
         }
@@ -186,7 +186,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent
             this.Elementum = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
             this.State_Reference = Reference_C<IState_I>.CreateDefault<__AdaptiveImplementations__U6qXfSVLd5UPwwMu7YvkHx>();
             this.Context = default;
-            this.Panel_Controllers = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.IPanelController_I>();
+            this.Panel_Controllers = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.IPanelController_I>();
             this.Elementa_Root_Context = default(_VL_Elementa_Core_.Elementa.Core.Context_C);
             return this;
         }
@@ -257,7 +257,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, "Elementa_Root_Context", ref this.Elementa_Root_Context));
         }
 
-        internal Panel_IdleState_C __WITH__(_VL_Elementa_Core_.Elementa.Core.IIdleState_I  __slot_BXWMD4D10ZdQXfSEUtcLtp, _VL_Elementa_Core_.Elementa.Core.IElementum_I  Elementum, _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Core_.Elementa.Core.IState_I>  State_Reference, _VL_Elementa_Core_.Elementa.Core.Context_C  Context, VL.Lib.Collections.Spread<_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.IPanelController_I>  Panel_Controllers, _VL_Elementa_Core_.Elementa.Core.Context_C  Elementa_Root_Context)
+        internal Panel_IdleState_C __WITH__(_VL_Elementa_Core_.Elementa.Core.IIdleState_I  __slot_BXWMD4D10ZdQXfSEUtcLtp, _VL_Elementa_Core_.Elementa.Core.IElementum_I  Elementum, _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Core_.Elementa.Core.IState_I>  State_Reference, _VL_Elementa_Core_.Elementa.Core.Context_C  Context, VL.Lib.Collections.Spread<_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.IPanelController_I>  Panel_Controllers, _VL_Elementa_Core_.Elementa.Core.Context_C  Elementa_Root_Context)
         {
             var result = this;
             this.__slot_BXWMD4D10ZdQXfSEUtcLtp = __slot_BXWMD4D10ZdQXfSEUtcLtp;
