@@ -69,7 +69,7 @@ namespace _VL_Elementa_Widget_SaveDialog_.Elementa.Widget
             var __I__ = this.__p_RWrISkFVqYuLk5M7TiZbN3;
             __I__ = __I__.GetValue(out var _pOut);
             Value__Out = _pOut;
-            return this.__GetContext__().IsImmutable == true ? (System.Collections.Generic.EqualityComparer<SaveDialog_Spectral_C>.Default.Equals(__I__, __p_RWrISkFVqYuLk5M7TiZbN3) == true ? this : new SaveDialog_OOzuo9zQlCtM4QzFUfgTJt(this) { __p_RWrISkFVqYuLk5M7TiZbN3 = __I__ }) : (__p_RWrISkFVqYuLk5M7TiZbN3 = __I__, this);
+            return this.__GetContext__().IsImmutable == true ? (System.Collections.Generic.EqualityComparer<SaveDialog_Spectral_C>.Default.Equals(__I__, __p_RWrISkFVqYuLk5M7TiZbN3) == true ? this : new SaveDialog_OOzuo9zQlCtM4QzFUfgTJt(this) { __p_RWrISkFVqYuLk5M7TiZbN3 = __I__ }) : (__p_RWrISkFVqYuLk5M7TiZbN3 = __I__, this).Item2;
         } 
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "OnLynK5fGhcPMU9gKt7KZ5", PersistentId = "OpzlsOZyEF9NHiywuaEWet", Name = "GetValueStream")]
@@ -81,7 +81,7 @@ namespace _VL_Elementa_Widget_SaveDialog_.Elementa.Widget
             var __I__ = this.__p_RWrISkFVqYuLk5M7TiZbN3;
             __I__ = __I__.GetOnInteraction(out var _pOut);
             On_Interaction_Out = _pOut;
-            return this.__GetContext__().IsImmutable == true ? (System.Collections.Generic.EqualityComparer<SaveDialog_Spectral_C>.Default.Equals(__I__, __p_RWrISkFVqYuLk5M7TiZbN3) == true ? this : new SaveDialog_OOzuo9zQlCtM4QzFUfgTJt(this) { __p_RWrISkFVqYuLk5M7TiZbN3 = __I__ }) : (__p_RWrISkFVqYuLk5M7TiZbN3 = __I__, this);
+            return this.__GetContext__().IsImmutable == true ? (System.Collections.Generic.EqualityComparer<SaveDialog_Spectral_C>.Default.Equals(__I__, __p_RWrISkFVqYuLk5M7TiZbN3) == true ? this : new SaveDialog_OOzuo9zQlCtM4QzFUfgTJt(this) { __p_RWrISkFVqYuLk5M7TiZbN3 = __I__ }) : (__p_RWrISkFVqYuLk5M7TiZbN3 = __I__, this).Item2;
         } 
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "OnLynK5fGhcPMU9gKt7KZ5", PersistentId = "UTFaUhr4SZfO37EgJVDKWr", Name = "SetPositionSize")]
@@ -92,7 +92,7 @@ namespace _VL_Elementa_Widget_SaveDialog_.Elementa.Widget
         {
             var __I__ = this.__p_RWrISkFVqYuLk5M7TiZbN3;
             __I__ = __I__.SetPositionSize(Position_In, Size_In, Anchor_In);
-            return this.__GetContext__().IsImmutable == true ? (System.Collections.Generic.EqualityComparer<SaveDialog_Spectral_C>.Default.Equals(__I__, __p_RWrISkFVqYuLk5M7TiZbN3) == true ? this : new SaveDialog_OOzuo9zQlCtM4QzFUfgTJt(this) { __p_RWrISkFVqYuLk5M7TiZbN3 = __I__ }) : (__p_RWrISkFVqYuLk5M7TiZbN3 = __I__, this);
+            return this.__GetContext__().IsImmutable == true ? (System.Collections.Generic.EqualityComparer<SaveDialog_Spectral_C>.Default.Equals(__I__, __p_RWrISkFVqYuLk5M7TiZbN3) == true ? this : new SaveDialog_OOzuo9zQlCtM4QzFUfgTJt(this) { __p_RWrISkFVqYuLk5M7TiZbN3 = __I__ }) : (__p_RWrISkFVqYuLk5M7TiZbN3 = __I__, this).Item2;
         } 
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "OnLynK5fGhcPMU9gKt7KZ5", PersistentId = "MTvuy6EhXSRPy7AN9wziy4", Name = "SetDialogAttributes")]
@@ -103,7 +103,7 @@ namespace _VL_Elementa_Widget_SaveDialog_.Elementa.Widget
         {
             var __I__ = this.__p_RWrISkFVqYuLk5M7TiZbN3;
             __I__ = __I__.SetDialogAttributes(Use_Last_Directory_In, Initial_Directory_In);
-            return this.__GetContext__().IsImmutable == true ? (System.Collections.Generic.EqualityComparer<SaveDialog_Spectral_C>.Default.Equals(__I__, __p_RWrISkFVqYuLk5M7TiZbN3) == true ? this : new SaveDialog_OOzuo9zQlCtM4QzFUfgTJt(this) { __p_RWrISkFVqYuLk5M7TiZbN3 = __I__ }) : (__p_RWrISkFVqYuLk5M7TiZbN3 = __I__, this);
+            return this.__GetContext__().IsImmutable == true ? (System.Collections.Generic.EqualityComparer<SaveDialog_Spectral_C>.Default.Equals(__I__, __p_RWrISkFVqYuLk5M7TiZbN3) == true ? this : new SaveDialog_OOzuo9zQlCtM4QzFUfgTJt(this) { __p_RWrISkFVqYuLk5M7TiZbN3 = __I__ }) : (__p_RWrISkFVqYuLk5M7TiZbN3 = __I__, this).Item2;
         } 
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "OnLynK5fGhcPMU9gKt7KZ5", PersistentId = "Tb5jDsryr0pPT0MqNE30tw", Name = "SetEnableInteractions")]
@@ -114,7 +114,7 @@ namespace _VL_Elementa_Widget_SaveDialog_.Elementa.Widget
         {
             var __I__ = this.__p_RWrISkFVqYuLk5M7TiZbN3;
             __I__ = __I__.SetEnableInteraction(Enable_Interaction_In);
-            return this.__GetContext__().IsImmutable == true ? (System.Collections.Generic.EqualityComparer<SaveDialog_Spectral_C>.Default.Equals(__I__, __p_RWrISkFVqYuLk5M7TiZbN3) == true ? this : new SaveDialog_OOzuo9zQlCtM4QzFUfgTJt(this) { __p_RWrISkFVqYuLk5M7TiZbN3 = __I__ }) : (__p_RWrISkFVqYuLk5M7TiZbN3 = __I__, this);
+            return this.__GetContext__().IsImmutable == true ? (System.Collections.Generic.EqualityComparer<SaveDialog_Spectral_C>.Default.Equals(__I__, __p_RWrISkFVqYuLk5M7TiZbN3) == true ? this : new SaveDialog_OOzuo9zQlCtM4QzFUfgTJt(this) { __p_RWrISkFVqYuLk5M7TiZbN3 = __I__ }) : (__p_RWrISkFVqYuLk5M7TiZbN3 = __I__, this).Item2;
         } 
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "OnLynK5fGhcPMU9gKt7KZ5", PersistentId = "DJlm7brl6SgNX6dNOkffOO", Name = "SetDefault")]
@@ -125,7 +125,7 @@ namespace _VL_Elementa_Widget_SaveDialog_.Elementa.Widget
         {
             var __I__ = this.__p_RWrISkFVqYuLk5M7TiZbN3;
             __I__ = __I__.SetDefault(Default_In);
-            return this.__GetContext__().IsImmutable == true ? (System.Collections.Generic.EqualityComparer<SaveDialog_Spectral_C>.Default.Equals(__I__, __p_RWrISkFVqYuLk5M7TiZbN3) == true ? this : new SaveDialog_OOzuo9zQlCtM4QzFUfgTJt(this) { __p_RWrISkFVqYuLk5M7TiZbN3 = __I__ }) : (__p_RWrISkFVqYuLk5M7TiZbN3 = __I__, this);
+            return this.__GetContext__().IsImmutable == true ? (System.Collections.Generic.EqualityComparer<SaveDialog_Spectral_C>.Default.Equals(__I__, __p_RWrISkFVqYuLk5M7TiZbN3) == true ? this : new SaveDialog_OOzuo9zQlCtM4QzFUfgTJt(this) { __p_RWrISkFVqYuLk5M7TiZbN3 = __I__ }) : (__p_RWrISkFVqYuLk5M7TiZbN3 = __I__, this).Item2;
         } 
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "OnLynK5fGhcPMU9gKt7KZ5", PersistentId = "KTGIQebtidvMHrTgLebJkv", Name = "SetValue")]
@@ -136,7 +136,7 @@ namespace _VL_Elementa_Widget_SaveDialog_.Elementa.Widget
         {
             var __I__ = this.__p_RWrISkFVqYuLk5M7TiZbN3;
             __I__ = __I__.SetValue(Value_In, Set_Value_In, Push_Input_Value_To_Observable_In);
-            return this.__GetContext__().IsImmutable == true ? (System.Collections.Generic.EqualityComparer<SaveDialog_Spectral_C>.Default.Equals(__I__, __p_RWrISkFVqYuLk5M7TiZbN3) == true ? this : new SaveDialog_OOzuo9zQlCtM4QzFUfgTJt(this) { __p_RWrISkFVqYuLk5M7TiZbN3 = __I__ }) : (__p_RWrISkFVqYuLk5M7TiZbN3 = __I__, this);
+            return this.__GetContext__().IsImmutable == true ? (System.Collections.Generic.EqualityComparer<SaveDialog_Spectral_C>.Default.Equals(__I__, __p_RWrISkFVqYuLk5M7TiZbN3) == true ? this : new SaveDialog_OOzuo9zQlCtM4QzFUfgTJt(this) { __p_RWrISkFVqYuLk5M7TiZbN3 = __I__ }) : (__p_RWrISkFVqYuLk5M7TiZbN3 = __I__, this).Item2;
         } 
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "OnLynK5fGhcPMU9gKt7KZ5", PersistentId = "RK6iIHUobHLPJrZmdhJCcs", Name = "SetExternalComponents")]
@@ -147,7 +147,7 @@ namespace _VL_Elementa_Widget_SaveDialog_.Elementa.Widget
         {
             var __I__ = this.__p_RWrISkFVqYuLk5M7TiZbN3;
             __I__ = __I__.SetExternalComponents(Component_In);
-            return this.__GetContext__().IsImmutable == true ? (System.Collections.Generic.EqualityComparer<SaveDialog_Spectral_C>.Default.Equals(__I__, __p_RWrISkFVqYuLk5M7TiZbN3) == true ? this : new SaveDialog_OOzuo9zQlCtM4QzFUfgTJt(this) { __p_RWrISkFVqYuLk5M7TiZbN3 = __I__ }) : (__p_RWrISkFVqYuLk5M7TiZbN3 = __I__, this);
+            return this.__GetContext__().IsImmutable == true ? (System.Collections.Generic.EqualityComparer<SaveDialog_Spectral_C>.Default.Equals(__I__, __p_RWrISkFVqYuLk5M7TiZbN3) == true ? this : new SaveDialog_OOzuo9zQlCtM4QzFUfgTJt(this) { __p_RWrISkFVqYuLk5M7TiZbN3 = __I__ }) : (__p_RWrISkFVqYuLk5M7TiZbN3 = __I__, this).Item2;
         } 
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "OnLynK5fGhcPMU9gKt7KZ5", PersistentId = "IVvbb2LrhMHNQQ5NtqqcMV", Name = "GetWidget")]
@@ -222,7 +222,7 @@ namespace _VL_Elementa_Widget_SaveDialog_.Elementa.Widget
         internal SaveDialog_OOzuo9zQlCtM4QzFUfgTJt __WITH__(
             SaveDialog_Spectral_C __p_RWrISkFVqYuLk5M7TiZbN3)
         {
-            return this.__GetContext__().IsImmutable == true ? (System.Collections.Generic.EqualityComparer<SaveDialog_Spectral_C>.Default.Equals(__p_RWrISkFVqYuLk5M7TiZbN3, this.__p_RWrISkFVqYuLk5M7TiZbN3) == true ? this : new SaveDialog_OOzuo9zQlCtM4QzFUfgTJt(this) { __p_RWrISkFVqYuLk5M7TiZbN3 = __p_RWrISkFVqYuLk5M7TiZbN3 }) : (this.__p_RWrISkFVqYuLk5M7TiZbN3 = __p_RWrISkFVqYuLk5M7TiZbN3, this);
+            return this.__GetContext__().IsImmutable == true ? (System.Collections.Generic.EqualityComparer<SaveDialog_Spectral_C>.Default.Equals(__p_RWrISkFVqYuLk5M7TiZbN3, this.__p_RWrISkFVqYuLk5M7TiZbN3) == true ? this : new SaveDialog_OOzuo9zQlCtM4QzFUfgTJt(this) { __p_RWrISkFVqYuLk5M7TiZbN3 = __p_RWrISkFVqYuLk5M7TiZbN3 }) : (this.__p_RWrISkFVqYuLk5M7TiZbN3 = __p_RWrISkFVqYuLk5M7TiZbN3, this).Item2;
         }
 
 

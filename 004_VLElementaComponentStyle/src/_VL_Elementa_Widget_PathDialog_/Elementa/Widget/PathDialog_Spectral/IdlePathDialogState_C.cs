@@ -300,7 +300,7 @@ namespace _VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog_Spectral
                             stringValue;
                             bool
                             hasStringValue;
-                            ValueProperty._Operations_.GetValuePropertyComponent<StringValue_C<string>, __AdaptiveImplementations__JrRAznAPWfLQBdUnS2QqrZ>(components, out  stringValue, out  hasStringValue);
+                            _VL_Elementa_Component_Common_.Elementa.Component.ValueProperty._Operations_.GetValuePropertyComponent<StringValue_C<string>, __AdaptiveImplementations__JrRAznAPWfLQBdUnS2QqrZ>(components, out  stringValue, out  hasStringValue);
                             String_Value = stringValue;
                         }
                     }
