@@ -6,6 +6,8 @@ using _VL_Elementa_Core_.Elementa.Core;
 using Root = _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl;
 using Toggle = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr;
 using Slider = _VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_J9XGTLavRGIMGgTqGDlmn9;
+using TextField = _VL_Elementa_Widget_Textfield_.Elementa.Widget.TextField_IRGgOZCyNdaN5WikIvn2DO;
+using WinKeys = System.Windows.Forms.Keys;
 
 namespace VL.Elementa.Tests
 {
@@ -48,6 +50,26 @@ namespace VL.Elementa.Tests
             public void Move(Vector2 world) { OnMouseMove(At(world)); Frame(); }
             public void Down(Vector2 world) { OnMouseDown(At(world)); Frame(); }
             public void Up(Vector2 world) { OnMouseUp(At(world)); Frame(); }
+
+            public void DoubleClick(Vector2 world)
+            {
+                Click(world);
+                OnMouseDoubleClick(At(world, 2));
+                Frame();
+            }
+
+            /// <summary>Types the text as the keyboard gives it: key down, the character, key up.</summary>
+            public void Type(string text)
+            {
+                foreach (var c in text)
+                {
+                    var key = (WinKeys)char.ToUpperInvariant(c);
+                    OnKeyDown(new System.Windows.Forms.KeyEventArgs(key));
+                    OnKeyPress(new System.Windows.Forms.KeyPressEventArgs(c));
+                    OnKeyUp(new System.Windows.Forms.KeyEventArgs(key));
+                    Frame();
+                }
+            }
 
             public void Click(Vector2 world)
             {
@@ -111,6 +133,25 @@ namespace VL.Elementa.Tests
             Assert.Equal(2.5f, pressed, 3);
             Assert.Equal(8f, dragged, 3);
             Assert.Equal(8f, released, 3);
+        }
+    
+        [Fact]
+        public void ATextFieldTakesTheTypedText()
+        {
+            var field = TextField.Create(Context);
+            field.SetPositionAndSize(new Vector2(0, 0), new Vector2(1.5f, 0.3f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            field.SetValue("", true, false);
+            field.GetWidget(out var widget);
+            var window = new Window(widget);
+
+            window.DoubleClick(new Vector2(0, 0));
+            window.Type("hi 2");
+            field.GetValue(out string whileTyping);
+            window.Click(new Vector2(0, 0.8f));
+            field.GetValue(out string taken);
+
+            Assert.Equal("", whileTyping);
+            Assert.Equal("hi 2", taken);
         }
     }
 }

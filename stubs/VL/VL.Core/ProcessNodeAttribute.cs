@@ -8,5 +8,9 @@ namespace VL.Core
     public sealed class ProcessNodeAttribute : Attribute
     {
         public string Name { get; set; }
+
+        public string Category { get; set; }
+
+        public string Version { get; set; }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Reactive.Subjects;
 using System.Runtime.CompilerServices;
 using System.Diagnostics.Contracts;
+using System.ComponentModel;
 using SkiaSharp;
 using Stride.Core.Mathematics;
 using _VL_Elementa_Core_.Elementa.Core;
@@ -55,7 +56,7 @@ namespace _VL_Elementa_Widget_Textfield_.Elementa.Widget
         [Pure]
         protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
-            return this.__WITH__(CompilationHelper.GetValueOrExisting<TextField_Spectral_C>(values, "__p_K0y3374BJHfPYm529NtI0a", in this.__p_K0y3374BJHfPYm529NtI0a));
+            return this.__WITH__(CompilationHelper.GetValueOrExisting<TextField_Spectral_C>(values, "__p_K0y3374BJHfPYm529NtI0a", ref this.__p_K0y3374BJHfPYm529NtI0a));
         }
         
 
