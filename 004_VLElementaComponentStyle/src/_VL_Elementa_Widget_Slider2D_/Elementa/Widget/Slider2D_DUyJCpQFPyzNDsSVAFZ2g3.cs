@@ -29,7 +29,7 @@ namespace _VL_Elementa_Widget_Slider2D_.Elementa.Widget
         [SmellAttribute((SymbolSmell)8)]
         public static Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 Create(NodeContext Node_Context)
         {
-            NodeContext nodeContext = Node_Context.WithDefinitionId(definitionId: "AUfJj4MNO3qOY9u8Otnjs3", persistentId: "DUyJCpQFPyzNDsSVAFZ2g3");
+            NodeContext nodeContext = Node_Context.WithDefinitionId("AUfJj4MNO3qOY9u8Otnjs3", "DUyJCpQFPyzNDsSVAFZ2g3");
             Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 identity = new Slider2D_DUyJCpQFPyzNDsSVAFZ2g3(nodeContext, NewIdentity());
             return identity.__Create__(nodeContext);
         }
@@ -47,7 +47,7 @@ namespace _VL_Elementa_Widget_Slider2D_.Elementa.Widget
 
             try
             {
-                return __instanceBeingConstructed__ = new Slider2D_DUyJCpQFPyzNDsSVAFZ2g3(NodeContext.CurrentRoot.WithDefinitionId(definitionId: "AUfJj4MNO3qOY9u8Otnjs3", persistentId: "DUyJCpQFPyzNDsSVAFZ2g3"), NewIdentity()).__CreateDefault__();
+                return __instanceBeingConstructed__ = new Slider2D_DUyJCpQFPyzNDsSVAFZ2g3(NodeContext.CurrentRoot.WithDefinitionId("AUfJj4MNO3qOY9u8Otnjs3", "DUyJCpQFPyzNDsSVAFZ2g3"), NewIdentity()).__CreateDefault__();
             }
             finally
             {
@@ -309,7 +309,7 @@ namespace _VL_Elementa_Widget_Slider2D_.Elementa.Widget
             {
                 System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
                 var nodeContext = Node_Context;
-                var nodeContext2 = nodeContext.CreateSubContext(elementId: "AUfJj4MNO3qOY9u8Otnjs3", persistentId: "TpPZBRWTCcJNT8s8GRcQOm"); // Slider2D
+                var nodeContext2 = nodeContext.CreateSubContext("AUfJj4MNO3qOY9u8Otnjs3", "TpPZBRWTCcJNT8s8GRcQOm"); // Slider2D
                 __p_TpPZBRWTCcJNT8s8GRcQOm = Slider2D_Spectral_C.Create(nodeContext2, "Slider2D");
             }
             return this;
