@@ -83,6 +83,18 @@ namespace Elementa
             _VL_Elementa_Core_.Elementa.Core._Operations_.GoToState(go, State_Reference, create, globalState);
         }
 
+        /// <summary>
+        /// How far a value is dragged when the mouse goes from one point to another: up is more, a
+        /// unit of the world a unit of the value, a tenth of it with shift held (as the Value
+        /// widget's relative editing).
+        /// </summary>
+        protected static float DragDelta(Stride.Core.Mathematics.Vector2 from, Stride.Core.Mathematics.Vector2 to, KeyboardState_C keyboard)
+        {
+            var fine = false;
+            keyboard?.CheckGesture(KeyboardEventKind.Pressed, VL.Lib.IO.Keys.ShiftKey, out fine);
+            return -(to.Y - from.Y) * (fine ? 0.1f : 1f);
+        }
+
         /// <summary>Reacts to one notification; the base gives back the state and whether the notification was handled.</summary>
         public abstract TSelf ProcessNotification_(INotification Notification_In, out IElementum_I Elementum_Out, out bool Handled_Out);
 
