@@ -88,6 +88,28 @@ namespace Elementa
             widgetProperties = widgetProperties.Update(Components, out Properties, out _, out _, out _);
         }
 
+        /// <summary>Whether the mouse is over the element (its hoverable says so).</summary>
+        protected bool Hovered
+        {
+            get
+            {
+                var hovered = false;
+                if (Components.TryGetValue("Hoverable", out var component) && component is _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C hoverable)
+                    hoverable.GetHovered(out hovered);
+                return hovered;
+            }
+        }
+
+        /// <summary>Whether the element is being typed into, and the text it shows meanwhile (its focusable says so).</summary>
+        protected bool Focused(out string text)
+        {
+            var focused = false;
+            text = "";
+            if (Components.TryGetValue("Focusable", out var component) && component is _VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C focusable)
+                focusable.GetFocused(out focused, out text);
+            return focused;
+        }
+
         /// <summary>The background: fill and stroke of the whole bounds as the style gives them.</summary>
         protected ILayer Background(RectangleF bounds)
         {
