@@ -2,7 +2,6 @@
 namespace _VL_Elementa_Widget_RangeFloat_
 {
     public struct __AdaptiveImplementations__DJnoc1TkkmVMVnnHNn6T3X
-#if NET8_0_OR_GREATER
         : _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Stride.Core.Mathematics.RectangleF>
         , _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<VL.Lib.Mathematics.Range<System.Single>>
         , _CoreLibBasics_.Math.Ranges.IAdaptiveUnitRange<System.Single>
@@ -27,7 +26,6 @@ namespace _VL_Elementa_Widget_RangeFloat_
         , _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<bool>
         , _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<System.Single>
         , _CoreLibBasics_.Math.IAdaptiveOperatorMultiply_Scale<System.Single>
-#endif
     {
         public void CreateDefault(out Stride.Core.Mathematics.RectangleF Output_Out)
         {

@@ -409,7 +409,7 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral
             float Width,
             NumericValue_C<global::VL.Lib.Mathematics.Range<float>> Numeric_Value,
             Orientable_C Orientable,
-            Layoutable.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3 __p_KrU2rvtSN5jMg0T2XqE6eJ,
+            _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3 __p_KrU2rvtSN5jMg0T2XqE6eJ,
             FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<float> __p_Lk9ExRjBJ5QMYB6te72cP4,
             _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<VL.Lib.Mathematics.Range<float>> __p_EuYaMjTkZZgMdi9VaXA737)
         {
