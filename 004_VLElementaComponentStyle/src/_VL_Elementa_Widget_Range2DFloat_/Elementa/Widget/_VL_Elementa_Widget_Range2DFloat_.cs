@@ -86,7 +86,7 @@ namespace _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget
             RuntimeHelpers.EnsureSufficientExecutionStack();
             var ctx__p_VVieuoZBZcVQLVrQNbhmIy = ctxNode_Context.CreateSubContext(@"AldNHNCuuyiMcpZavigqwn", @"VVieuoZBZcVQLVrQNbhmIy");
             string name__p_VVieuoZBZcVQLVrQNbhmIy = "Range2D";
-            var Range2D_Spectral = _VL_Elementa_Framework_.Elementa.Spectral.Range2D_Spectral_C.Create(ctx__p_VVieuoZBZcVQLVrQNbhmIy, name__p_VVieuoZBZcVQLVrQNbhmIy);
+            var Range2D_Spectral = _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget.Range2D_Spectral_C.Create(ctx__p_VVieuoZBZcVQLVrQNbhmIy, name__p_VVieuoZBZcVQLVrQNbhmIy);
             __p_VVieuoZBZcVQLVrQNbhmIy = Range2D_Spectral;
             return @this;
         }
@@ -99,7 +99,7 @@ namespace _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget
         public _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget.Range2D_PTZJOCwAxPeLcsWjLkeDem __CreateDefault__()
         {
             var @this = this;
-            var Range2D_Spectral = _VL_Elementa_Framework_.Elementa.Spectral.Range2D_Spectral_C.CreateDefault();
+            var Range2D_Spectral = _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget.Range2D_Spectral_C.CreateDefault();
             __p_VVieuoZBZcVQLVrQNbhmIy = Range2D_Spectral;
             return @this;
         }
@@ -290,7 +290,7 @@ namespace _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget
         /// <param name="__p_VVieuoZBZcVQLVrQNbhmIy"></param>
         /// <returns></returns>
         internal Range2D_PTZJOCwAxPeLcsWjLkeDem __WITH__(
-            _VL_Elementa_Framework_.Elementa.Spectral.Range2D_Spectral_C __p_VVieuoZBZcVQLVrQNbhmIy)
+            _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget.Range2D_Spectral_C __p_VVieuoZBZcVQLVrQNbhmIy)
         {
             var @this = this;
             if (!__GetContext__().IsImmutable)
