@@ -49,5 +49,9 @@ namespace VL.Core
             => isImmutable == IsImmutable ? this : new NodeContext(AppHost, Path, DocumentId, DefinitionId, isImmutable);
 
         public override string ToString() => string.Join("/", Path);
+
+        /// <summary>The definition id given as an optional (the element may have none).</summary>
+        public NodeContext WithDefinitionId(string documentId, Optional<string> persistentId)
+            => WithDefinitionId(documentId, persistentId.GetValueOrDefault());
     }
 }

@@ -151,5 +151,6 @@ namespace VL.Core
         Virtual = 170,
         WantsFrameContext = 171,
         WriteOnlyFields = 172,
+        Var = 173,
     }
 }
