@@ -8,6 +8,8 @@ using Toggle = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7n
 using Slider = _VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_J9XGTLavRGIMGgTqGDlmn9;
 using TextField = _VL_Elementa_Widget_Textfield_.Elementa.Widget.TextField_IRGgOZCyNdaN5WikIvn2DO;
 using WinKeys = System.Windows.Forms.Keys;
+using StackY = _VL_Elementa_Layout_Stack_.Elementa.Layout.StackY_Gb5eWr0OB7PQST9drDFMSB;
+using Dropdown = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_FYxb6jIhFIkQds4Htg9s7p<string>;
 
 namespace VL.Elementa.Tests
 {
@@ -21,9 +23,12 @@ namespace VL.Elementa.Tests
         sealed class Window : SkiaRenderer
         {
             public readonly Root Root;
+            readonly System.Action everyFrame;
 
-            public Window(IElementum_I widget)
+            /// <param name="everyFrame">What the app does with its widget nodes in each frame (before the root updates).</param>
+            public Window(IElementum_I widget, System.Action everyFrame = null)
             {
+                this.everyFrame = everyFrame;
                 Space = CommonSpace.Normalized;
                 ClientSize = new System.Drawing.Size(200, 200);
                 Root = Root.Create(Context);
@@ -40,6 +45,7 @@ namespace VL.Elementa.Tests
             /// <summary>One frame of the app: the root updates, the window draws.</summary>
             public void Frame()
             {
+                everyFrame?.Invoke();
                 Root.Update(true);
                 RenderFrame();
             }
@@ -152,6 +158,74 @@ namespace VL.Elementa.Tests
 
             Assert.Equal("", whileTyping);
             Assert.Equal("hi 2", taken);
+        }
+    
+        static int ValueOf(IElementum_I widget)
+        {
+            widget.GetComponents(out var components);
+            ((_VL_Elementa_Component_Common_.Elementa.Component.IValuePropertyT_I<int>)components["IValueProperty"]).GetValueT(out var value);
+            return value;
+        }
+
+        [Fact]
+        public void ADropdownPicksAnEntry()
+        {
+            var entries = VL.Lib.Collections.Spread.Create("red", "green", "blue");
+            var dropdown = Dropdown.Create(Context);
+            dropdown.SetPositionSize(new Vector2(0, -0.5f), new Vector2(1, 0.2f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            dropdown.SetEntries(entries).SetEntriesLabel(entries).SetEntriesHeight(0.2f);
+            dropdown.GetWidget(out var widget);
+            // The dropdown's node runs in every frame: it keeps the task that opens its menu.
+            var window = new Window(widget, () => dropdown.Update());
+            var closed = window.PixelAt(new Vector2(0, -0.1f));
+
+            window.Click(new Vector2(0, -0.5f));
+            var open = window.PixelAt(new Vector2(0, -0.1f));
+            // The menu opens under the dropdown, one entry each 0.2 high: red, green, blue.
+            window.Click(new Vector2(0, -0.1f));
+            var picked = ValueOf(widget);
+            var afterPick = window.PixelAt(new Vector2(0, -0.1f));
+
+            Assert.NotEqual(closed, open);
+            Assert.Equal(1, picked);
+            Assert.Equal(closed, afterPick);
+        }
+
+        static RectangleF BoundsOf(IElementum_I widget)
+        {
+            _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable._Operations_.GetLayoutComponent_IElementum(widget, out var layout, out _);
+            layout.GetGlobalBounds(out var bounds);
+            return bounds;
+        }
+
+        [Fact]
+        public void AStackArrangesItsChildrenOneUnderTheOther()
+        {
+            var top = Toggle.Create(Context);
+            top.SetPositionSize(new Vector2(0, 0), new Vector2(0.5f, 0.3f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            top.GetOutput(out var topWidget);
+            var bottom = Toggle.Create(Context);
+            bottom.SetPositionSize(new Vector2(0, 0), new Vector2(0.5f, 0.3f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            bottom.GetOutput(out var bottomWidget);
+            var stack = StackY.Create(Context, new _VL_Elementa_Core_.Elementa.Component.IComponent_I[0]);
+            stack.SetPositionSize(new Vector2(0, 0), new Vector2(1, 1), VL.Lib.Mathematics.RectangleAnchor.Center);
+            stack.SetMargin(0.1f);
+            stack.SetInput(VL.Lib.Collections.Spread.Create(topWidget, bottomWidget));
+            stack.GetElementum(out var widget);
+            var window = new Window(widget);
+
+            var topBounds = BoundsOf(topWidget);
+            var bottomBounds = BoundsOf(bottomWidget);
+            window.Click(bottomBounds.Center);
+            top.GetValue(out bool topValue);
+            bottom.GetValue(out bool bottomValue);
+
+            Assert.Equal(new Vector2(0.5f, 0.3f), topBounds.Size);
+            Assert.Equal(new Vector2(0.5f, 0.3f), bottomBounds.Size);
+            Assert.Equal(topBounds.Left, bottomBounds.Left, 4);
+            Assert.Equal(topBounds.Bottom + 0.1f, bottomBounds.Top, 4);
+            Assert.False(topValue);
+            Assert.True(bottomValue);
         }
     }
 }
