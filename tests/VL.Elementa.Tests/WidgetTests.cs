@@ -26,10 +26,10 @@ namespace VL.Elementa.Tests
             readonly System.Action everyFrame;
 
             /// <param name="everyFrame">What the app does with its widget nodes in each frame (before the root updates).</param>
-            public Window(IElementum_I widget, System.Action everyFrame = null)
+            public Window(IElementum_I widget, System.Action everyFrame = null, CommonSpace space = CommonSpace.Normalized)
             {
                 this.everyFrame = everyFrame;
-                Space = CommonSpace.Normalized;
+                Space = space;
                 ClientSize = new System.Drawing.Size(200, 200);
                 Root = Root.Create(Context);
                 Root.SetInput(widget);
@@ -50,8 +50,18 @@ namespace VL.Elementa.Tests
                 RenderFrame();
             }
 
-            static System.Windows.Forms.MouseEventArgs At(Vector2 world, int clicks = 1)
-                => new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, clicks, (int)(world.X * 100 + 100), (int)(world.Y * 100 + 100), 0);
+            /// <summary>The pixel of the client area that shows the point of the layer's space.</summary>
+            SKPointI Pixel(Vector2 world)
+            {
+                var p = Caller.Transformation.MapPoint(world.X, world.Y);
+                return new SKPointI((int)System.Math.Round(p.X), (int)System.Math.Round(p.Y));
+            }
+
+            System.Windows.Forms.MouseEventArgs At(Vector2 world, int clicks = 1)
+            {
+                var pixel = Pixel(world);
+                return new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, clicks, pixel.X, pixel.Y, 0);
+            }
 
             public void Move(Vector2 world) { OnMouseMove(At(world)); Frame(); }
             public void Down(Vector2 world) { OnMouseDown(At(world)); Frame(); }
@@ -94,7 +104,8 @@ namespace VL.Elementa.Tests
                 canvas.SetMatrix(caller.Transformation);
                 Layer.Render(new CallerInfo(canvas, caller.Transformation, caller.ViewportBounds, caller.Scaling));
                 canvas.Flush();
-                return bitmap.GetPixel((int)(world.X * 100 + 100), (int)(world.Y * 100 + 100));
+                var pixel = Pixel(world);
+                return bitmap.GetPixel(pixel.X, pixel.Y);
             }
         }
 
@@ -116,6 +127,24 @@ namespace VL.Elementa.Tests
             Assert.True(afterFirst);
             Assert.False(afterSecond);
             Assert.False(afterMiss);
+        }
+
+        /// <summary>The programs' windows lay out their widgets in DIP from the top left corner.</summary>
+        [Fact]
+        public void AToggleTakesClicksInTheDIPTopLeftSpace()
+        {
+            var toggle = Toggle.Create(Context);
+            toggle.SetPositionSize(new Vector2(150, 50), new Vector2(40, 40), VL.Lib.Mathematics.RectangleAnchor.Center);
+            toggle.GetOutput(out var widget);
+            var window = new Window(widget, space: CommonSpace.DIPTopLeft);
+
+            window.Click(new Vector2(50, 150));
+            toggle.GetValue(out bool afterMiss);
+            window.Click(new Vector2(160, 60));
+            toggle.GetValue(out bool afterHit);
+
+            Assert.False(afterMiss);
+            Assert.True(afterHit);
         }
     
         [Fact]
