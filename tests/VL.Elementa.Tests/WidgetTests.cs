@@ -9,6 +9,7 @@ using Slider = _VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_J9XGTLavRGIMGg
 using TextField = _VL_Elementa_Widget_Textfield_.Elementa.Widget.TextField_IRGgOZCyNdaN5WikIvn2DO;
 using WinKeys = System.Windows.Forms.Keys;
 using StackY = _VL_Elementa_Layout_Stack_.Elementa.Layout.StackY_Gb5eWr0OB7PQST9drDFMSB;
+using DropdownGrid = _VL_Elementa_Widget_DropdownGrid_.Elementa.Widget.DropdownGrid_FYxb6jIhFIkQds4Htg9s7p<string>;
 using Columns = _VL_Elementa_Layout_ColumnsRows_.Elementa.Layout.Columns_M4oIkouv0txMGSTN3e2ss0;
 using Dropdown = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_FYxb6jIhFIkQds4Htg9s7p<string>;
 
@@ -285,6 +286,27 @@ namespace VL.Elementa.Tests
             Assert.Equal(first.Bottom + 0.05f, second.Top, 4);
             Assert.Equal(first.Top, third.Top, 4);
             Assert.True(third.Left >= first.Right, $"{first} {third}");
+        }
+
+        [Fact]
+        public void ADropdownGridPicksAnEntryFromItsGrid()
+        {
+            var entries = VL.Lib.Collections.Spread.Create("a", "b", "c", "d", "e");
+            var dropdown = DropdownGrid.Create(Context);
+            dropdown.SetPositionSize(new Vector2(-0.5f, -0.7f), new Vector2(1, 0.2f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            dropdown.SetEntries(entries).SetEntriesLabel(entries);
+            dropdown.SetMaxRowCount(2).SetColumnWidth(VL.Lib.Collections.Spread.Create(0.4f)).SetRowHeight(VL.Lib.Collections.Spread.Create(0.2f));
+            dropdown.SetColumnsMargin(0).SetRowMargin(0);
+            dropdown.GetWidget(out var widget);
+            var window = new Window(widget, () => dropdown.Update());
+
+            // The menu opens under the dropdown's bottom left corner (-1, -0.6): two rows of
+            // 0.2 a column, columns 0.4 wide; "d" is the second row of the second column.
+            window.Click(new Vector2(-0.5f, -0.7f));
+            window.Click(new Vector2(-0.4f, -0.3f));
+            var picked = ValueOf(widget);
+
+            Assert.Equal(3, picked);
         }
     }
 }

@@ -445,7 +445,7 @@ namespace _VL_Elementa_Widget_DropdownGrid_.Elementa.Widget
 
 		protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
 		{
-			return __WITH__(values.GetValueOrExisting("__p_DKKqRJcQmmVOIaDmswACdW", ref __p_DKKqRJcQmmVOIaDmswACdW));
+			return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_DKKqRJcQmmVOIaDmswACdW", ref __p_DKKqRJcQmmVOIaDmswACdW));
 		}
 
 		internal DropdownGrid_FYxb6jIhFIkQds4Htg9s7p<T> __WITH__(DropdownGrid_Spectral_C<T> __p_DKKqRJcQmmVOIaDmswACdW)
