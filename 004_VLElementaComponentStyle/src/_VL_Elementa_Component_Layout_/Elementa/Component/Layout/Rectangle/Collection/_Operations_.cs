@@ -117,15 +117,24 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Rectangle.Col
 
         /// <summary>
         /// Moves the rectangles together (keeping their arrangement) so that their union sits at
-        /// Anchor within Bounds. Without alignment the union's top left is put onto the top left of
-        /// Bounds. With Auto Size the container takes the size of its content, so the content
-        /// is put at the top left as well.
+        /// Anchor within Bounds. Without alignment each rectangle keeps its offset and is placed
+        /// relative to the top left of Bounds. With Auto Size the container takes the size of its
+        /// content, so the content is put at the top left.
         /// </summary>
         public static void AlignRectanglesToBounds(Spread<RectangleF> Input_In, RectangleF Bounds_In, bool Align_In, bool Auto_Size_In, RectangleAnchor Anchor_In, out Spread<RectangleF> Output_Out)
         {
             if (Input_In == null || Input_In.Count == 0) { Output_Out = Spread<RectangleF>.Empty; return; }
+            if (!Align_In)
+            {
+                if (Bounds_In.X == 0 && Bounds_In.Y == 0) { Output_Out = Input_In; return; }
+                var moved = new SpreadBuilder<RectangleF>(Input_In.Count);
+                foreach (var r in Input_In)
+                    moved.Add(new RectangleF(r.X + Bounds_In.X, r.Y + Bounds_In.Y, r.Width, r.Height));
+                Output_Out = moved.ToSpread();
+                return;
+            }
             Union_Spectral(Input_In, out var union);
-            var anchor = Align_In && !Auto_Size_In ? Anchor_In : RectangleAnchor.TopLeft;
+            var anchor = !Auto_Size_In ? Anchor_In : RectangleAnchor.TopLeft;
             Single.AlignRectangle(union, anchor, Bounds_In, Vector2.One, out var aligned);
             var dx = aligned.X - union.X;
             var dy = aligned.Y - union.Y;
