@@ -30,5 +30,17 @@ namespace VL.Core.CompilerServices
             => list != null && index >= 0 && index < list.Count ? list[index] : default;
 
         public static Spread<object> CreateSpreadOfObjects(this object[] items) => Spread.Create(items);
+
+        /// <summary>
+        /// The items given one by one (as generated code passes a record's fields), boxed into a spread.
+        /// </summary>
+        public static Spread<object> CreateSpreadOfObjects(object item0, object item1, params object[] more)
+        {
+            var items = new object[2 + more.Length];
+            items[0] = item0;
+            items[1] = item1;
+            more.CopyTo(items, 2);
+            return Spread.Create(items);
+        }
     }
 }
