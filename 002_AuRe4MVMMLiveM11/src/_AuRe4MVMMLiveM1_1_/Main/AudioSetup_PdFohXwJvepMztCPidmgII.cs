@@ -9,7 +9,6 @@ using VL.Core.CompilerServices;
 
 namespace _AuRe4MVMMLiveM1_1_.Main
 {
-    [Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 20162u, DocumentId = "SdGl60J7EADPZlJQFKYKy5", PersistentId = "PdFohXwJvepMztCPidmgII", Name = "AudioSetup")]
     [VL.Core.CompilerServices.NameAttribute("AudioSetup")]
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]

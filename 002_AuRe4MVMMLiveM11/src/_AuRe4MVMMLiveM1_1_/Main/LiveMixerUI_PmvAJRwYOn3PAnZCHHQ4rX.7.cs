@@ -48,7 +48,7 @@ using VL.Stride.Translation;
 using VL.UI.Core;
 using VL.UI.Core.Views;
 using VL.Video;
-using static VL.Lang.PublicAPI;
+using VL.Lang.PublicAPI;
 
 #nullable enable
 namespace _AuRe4MVMMLiveM1_1_.Main

@@ -20,6 +20,10 @@ using _VL_Elementa_Widget_Slider_.Elementa.Widget;
 using _VL_Elementa_Widget_Textfield_.Elementa.Widget;
 using _VL_Elementa_Widget_Toggle_.Elementa.Widget;
 using _VL_PTZ_.PTZ;
+using MultiPush = _AuRe4MVMMLiveM1_1_.Main.multipush_QBmhI24n7FZPWFFm8sNuhP;
+using SliderWidget = _VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_J9XGTLavRGIMGgTqGDlmn9;
+using RadioGroupWidget = _VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup_F4ctQCxH92sMOCxoqvqGJs;
+using OnOpen = _CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz;
 namespace _AuRe4MVMMLiveM1_1_.Main
 {
     public sealed partial class PTZUI_R6AFQAC7UyNLaveAKPCxP8 : global::VL.Core.PatchedObject<PTZUI_R6AFQAC7UyNLaveAKPCxP8>, System.IDisposable
@@ -273,7 +277,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
             global::VL.Lib.Collections.Spread<IElementum_I> __pin_group_Input_In_HS4tgiokys5NC71KhPLwql,
             Group_RNx7GPthkwsOsUCmsv4BZu __p_LFchaq80qXtOigjqztN9V2,
             Changed_A8JGbead2bxNdnPybiEqVS<int> __p_EukwF8kaorKLEXhx9V5iHD,
-            SphControl<int> __p_ULLE6wwLgTCOEvGgjDl7Sw,
+            SPH_RESwCzqU3iTMc4Ig82Av03<int> __p_ULLE6wwLgTCOEvGgjDl7Sw,
             TogEdge_GJoUlOOEtqiM4g67HVecyr __p_A3ztEOXL8e2PDFRLKnRt63,
             OnOpen __p_HkfRMRvxfMhODZsLn0S58c,
             global::VL.Lib.Collections.Spread<string> __pin_group_Input_In_SpM7mEBoHHsL5fmoLdiaPX,
@@ -552,7 +556,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
                 global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<IElementum_I>>.Default.Equals(__pin_group_Input_In_HS4tgiokys5NC71KhPLwql, this.__pin_group_Input_In_HS4tgiokys5NC71KhPLwql) &&
                 global::System.Collections.Generic.EqualityComparer<Group_RNx7GPthkwsOsUCmsv4BZu>.Default.Equals(__p_LFchaq80qXtOigjqztN9V2, this.__p_LFchaq80qXtOigjqztN9V2) &&
                 global::System.Collections.Generic.EqualityComparer<Changed_A8JGbead2bxNdnPybiEqVS<int>>.Default.Equals(__p_EukwF8kaorKLEXhx9V5iHD, this.__p_EukwF8kaorKLEXhx9V5iHD) &&
-                global::System.Collections.Generic.EqualityComparer<SphControl<int>>.Default.Equals(__p_ULLE6wwLgTCOEvGgjDl7Sw, this.__p_ULLE6wwLgTCOEvGgjDl7Sw) &&
+                global::System.Collections.Generic.EqualityComparer<SPH_RESwCzqU3iTMc4Ig82Av03<int>>.Default.Equals(__p_ULLE6wwLgTCOEvGgjDl7Sw, this.__p_ULLE6wwLgTCOEvGgjDl7Sw) &&
                 global::System.Collections.Generic.EqualityComparer<TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(__p_A3ztEOXL8e2PDFRLKnRt63, this.__p_A3ztEOXL8e2PDFRLKnRt63) &&
                 global::System.Collections.Generic.EqualityComparer<OnOpen>.Default.Equals(__p_HkfRMRvxfMhODZsLn0S58c, this.__p_HkfRMRvxfMhODZsLn0S58c) &&
                 global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<string>>.Default.Equals(__pin_group_Input_In_SpM7mEBoHHsL5fmoLdiaPX, this.__pin_group_Input_In_SpM7mEBoHHsL5fmoLdiaPX) &&

@@ -9,7 +9,6 @@ namespace _AuRe4MVMMLiveM1_1_.Main
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)(8))]
     [VL.Core.CompilerServices.NameAttribute("PTZUI")]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = (uint)(4115), DocumentId = "SdGl60J7EADPZlJQFKYKy5", PersistentId = "R6AFQAC7UyNLaveAKPCxP8", Name = "PTZUI")]
-    [System.Serializable]
     public sealed partial class PTZUI_R6AFQAC7UyNLaveAKPCxP8 : VL.Core.PatchedObject<global::_AuRe4MVMMLiveM1_1_.Main.PTZUI_R6AFQAC7UyNLaveAKPCxP8>, System.IDisposable
     {
         /// <summary>

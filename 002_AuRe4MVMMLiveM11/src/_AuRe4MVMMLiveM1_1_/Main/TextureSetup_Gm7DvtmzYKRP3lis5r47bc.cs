@@ -3,7 +3,6 @@ namespace _AuRe4MVMMLiveM1_1_.Main
     using System;
     
     #nullable enable
-    [System.Serializable()]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=15178, DocumentId="SdGl60J7EADPZlJQFKYKy5", PersistentId="Gm7DvtmzYKRP3lis5r47bc", Name="TextureSetup")]
     [VL.Core.CompilerServices.NameAttribute("TextureSetup")]

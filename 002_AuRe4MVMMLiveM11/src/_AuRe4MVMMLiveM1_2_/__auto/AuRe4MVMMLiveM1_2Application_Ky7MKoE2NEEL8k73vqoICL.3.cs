@@ -43,7 +43,6 @@ using Viewport = Stride.Core.Mathematics.Viewport;
 namespace _AuRe4MVMMLiveM1_2_.__auto
 {
     #pragma warning disable
-    [System.Serializable]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 22172U, DocumentId = "SdGl60J7EADPZlJQFKYKy5", PersistentId = "Ky7MKoE2NEEL8k73vqoICL", Name = "AuRe4-VM-Live-1.2Application")]
     [global::VL.Core.CompilerServices.NameAttribute("AuRe4-VM-Live-1.2Application")]
     [global::VL.Core.CompilerServices.CategoryAttribute("Main")]
