@@ -104,5 +104,12 @@ namespace VL.AppServices
         /// </summary>
         public static T GetValueOrExisting<T>(IReadOnlyDictionary<string, object> values, string key, T existing)
             => GetValueOrExisting(values, key, ref existing);
+
+        /// <summary>
+        /// The same, for generated code that imports this class with `using static` and so cannot
+        /// reach the extension method by its simple name.
+        /// </summary>
+        public static T GetValueOrExisting<T>(IReadOnlyDictionary<string, object> values, string key, ref T existing, bool unused = false)
+            => GetValueOrExisting(values, key, ref existing);
     }
 }

@@ -126,7 +126,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
                 Spread<string> textKeys;
                 _VL_Elementa_Component_Style_.Elementa.Component.Utils._Operations_.TextPropertyKeys(out textKeys);
                 IEnumerable<string> textKeySequence = textKeys;
-                SpreadBuilder<IEnumerable<string>> keyGroupBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IEnumerable<string>>(newState.__pin_group_Input_In_Ps5DAC0YBawQT2LQRY7nT8, 3);
+                VL.Core.Utils.CollectionBuilders.SpreadBuilder<IEnumerable<string>> keyGroupBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IEnumerable<string>>(newState.__pin_group_Input_In_Ps5DAC0YBawQT2LQRY7nT8, 3);
                 keyGroupBuilder.Add(backgroundKeySequence);
                 keyGroupBuilder.Add(foregroundKeySequence);
                 keyGroupBuilder.Add(textKeySequence);
@@ -214,7 +214,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
                 Group_TKtMtIW1WMIOfh4AlYkjTy group;
                 bool groupOption;
                 bool groupEnabled;
-                SpreadBuilder<ILayer> layerBuilder;
+                VL.Core.Utils.CollectionBuilders.SpreadBuilder<ILayer> layerBuilder;
                 Spread<ILayer> layers;
                 ILayer layer;
                 if ((forceBackground != 0) || backgroundCache.InputsChanged(backgroundInputs)) {
@@ -228,7 +228,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
                     SkiaPaint_R backgroundStroke;
                     bool backgroundStrokeEnabled;
                     Elementa.Orientation verticalOrientation;
-                    SpreadBuilder<Func<RectangleF, Spread<Vector2>>> guideGetterBuilder;
+                    VL.Core.Utils.CollectionBuilders.SpreadBuilder<Func<RectangleF, Spread<Vector2>>> guideGetterBuilder;
                     Spread<Func<RectangleF, Spread<Vector2>>> guideGetters;
                     Func<RectangleF, Spread<Vector2>> guideGetter;
                     Spread<Vector2> guidePoints;
@@ -241,7 +241,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
                     ILayer emptyLayer;
                     bool guideGroupOption;
                     bool guideGroupEnabled;
-                    SpreadBuilder<ILayer> guideLayerBuilder;
+                    VL.Core.Utils.CollectionBuilders.SpreadBuilder<ILayer> guideLayerBuilder;
                     Spread<ILayer> guideLayers;
                     ILayer guideLayer;
                     if (backgroundState == null) {
@@ -373,7 +373,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
                     Group_TKtMtIW1WMIOfh4AlYkjTy contentGroup;
                     bool contentGroupOption;
                     bool contentGroupEnabled;
-                    SpreadBuilder<ILayer> contentBuilder;
+                    VL.Core.Utils.CollectionBuilders.SpreadBuilder<ILayer> contentBuilder;
                     Spread<ILayer> contentLayers;
                     ILayer contentLayer;
                     ClipRect_GlOIyEaUbHsMosVV0w15Lj clip;
@@ -491,7 +491,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
                     SliderDrawer_VMoFJzdEY9LPUrpumw58GX.__OFCB2HrpITFO1Ptq8vUg26 labelState = VL.AppServices.CompilationHelper.Restore<__OFCB2HrpITFO1Ptq8vUg26>(labelCache.State, nc_9);
                     string format;
                     string valueText;
-                    SpreadBuilder<string> textBuilder;
+                    VL.Core.Utils.CollectionBuilders.SpreadBuilder<string> textBuilder;
                     Spread<string> texts;
                     string labelText;
                     GetTextStyle_L1B6bCtbhRyL4XoZpX0dvX getTextStyle;
@@ -706,7 +706,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
                 Vector2 left;
                 _CoreLibBasics_._2D.Rectangle._Operations_.MiddleLeft(Arg_In_44, out left);
                 // A null basis means a fresh spread is built on every call.
-                SpreadBuilder<Vector2> pointBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Vector2>((Spread<Vector2>)null, 2);
+                VL.Core.Utils.CollectionBuilders.SpreadBuilder<Vector2> pointBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Vector2>((Spread<Vector2>)null, 2);
                 pointBuilder.Add(left);
                 pointBuilder.Add(right);
                 Spread<Vector2> points;
@@ -719,7 +719,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
                 _CoreLibBasics_._2D.Rectangle._Operations_.TopCenter(Arg_In_53, out top);
                 Vector2 bottom;
                 _CoreLibBasics_._2D.Rectangle._Operations_.BottomCenter(Arg_In_53, out bottom);
-                SpreadBuilder<Vector2> pointBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Vector2>((Spread<Vector2>)null, 2);
+                VL.Core.Utils.CollectionBuilders.SpreadBuilder<Vector2> pointBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Vector2>((Spread<Vector2>)null, 2);
                 pointBuilder.Add(top);
                 pointBuilder.Add(bottom);
                 Spread<Vector2> points;

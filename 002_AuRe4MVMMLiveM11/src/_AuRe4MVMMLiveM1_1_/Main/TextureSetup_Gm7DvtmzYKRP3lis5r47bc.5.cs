@@ -20,29 +20,29 @@ namespace _AuRe4MVMMLiveM1_1_.Main
     // The local alias exists only to be returned at the end. Every field below is assigned on this
     // same object.
     var c = this;
-    // All pin-group fields start as null arrays, not empty ones. Code that reads them must assign
+    // All pin-group fields start as null, not as empty spreads. Code that reads them must assign
     // them first or handle null. Adding a new pin group means adding its default here too.
-    __pin_group_Component_In_LG9qxScnstwMk9jwwkFBtg = default(_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8[]);
-    __pin_group_Input_In_HgwyJ0qlbK6PXw0IHOdyGR = default(global::System.Numerics.Vector2[]);
-    __pin_group_Input_In_EoGdL87nQPxOKZYawhGsgr = default(global::System.Numerics.Vector2[]);
-    __pin_group_Input_In_B9zquRofZ1jQVCgIZUkj2d = default(global::System.Numerics.Vector2[]);
-    __pin_group_Input_In_AtZ1S7EkB73POoVAcUcaHS = default(_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT[]);
-    __pin_group_Input_In_EqGQxoHgMeeL3yzYZXx4NE = default(_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF[]);
-    __pin_group_Input_In_NpILIEPSMXmMCFDyQfxRaZ = default(global::System.Numerics.Vector2[]);
-    __pin_group_Input_In_SRhIDIcYj1tLfOiOD2kXu4 = default(global::System.Numerics.Vector2[]);
-    __pin_group_Input_In_UZehy5TRxQfPnhp2AVqX9A = default(_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT[]);
-    __pin_group_Input_In_FSk4dz8SP95MxdeGNel43w = default(_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF[]);
-    __pin_group_Input_In_D1Y8tirn0lEL8O1sEhR6F2 = default(global::System.Numerics.Vector2[]);
+    __pin_group_Component_In_LG9qxScnstwMk9jwwkFBtg = default;
+    __pin_group_Input_In_HgwyJ0qlbK6PXw0IHOdyGR = default;
+    __pin_group_Input_In_EoGdL87nQPxOKZYawhGsgr = default;
+    __pin_group_Input_In_B9zquRofZ1jQVCgIZUkj2d = default;
+    __pin_group_Input_In_AtZ1S7EkB73POoVAcUcaHS = default;
+    __pin_group_Input_In_EqGQxoHgMeeL3yzYZXx4NE = default;
+    __pin_group_Input_In_NpILIEPSMXmMCFDyQfxRaZ = default;
+    __pin_group_Input_In_SRhIDIcYj1tLfOiOD2kXu4 = default;
+    __pin_group_Input_In_UZehy5TRxQfPnhp2AVqX9A = default;
+    __pin_group_Input_In_FSk4dz8SP95MxdeGNel43w = default;
+    __pin_group_Input_In_D1Y8tirn0lEL8O1sEhR6F2 = default;
     // Style-rule pin groups pair with the component groups around them. Each one gets the same
     // null default as its neighbour so the two stay in step.
-    __pin_group_Style_Rule_In_I7AHFdaUmfNQbmfuDOXDQU = default(_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp[]);
-    __pin_group_Component_In_HXw91VDOiUKNAJqTkL9nKy = default(_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM[]);
-    __pin_group_Style_Rule_In_VExrDUE2oy1MF5tIHHvKJq = default(_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp[]);
-    __pin_group_Component_In_Pgg1qFUto7oOYcC0ep3zuY = default(_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM[]);
-    __pin_group_Style_Rule_In_IMePMnzCKaZPr6DAK5sr5X = default(_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp[]);
-    __pin_group_Component_In_BlYCF6ieP5LLFXSgh66C0m = default(_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM[]);
-    __pin_group_Input_In_BagQ1UMsljZN7yoHXuxsKN = default(global::System.Numerics.Vector2[]);
-    __pin_group_Style_Rule_In_J4Raqw16dT7QJay2JL9e6H = default(_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp[]);
+    __pin_group_Style_Rule_In_I7AHFdaUmfNQbmfuDOXDQU = default;
+    __pin_group_Component_In_HXw91VDOiUKNAJqTkL9nKy = default;
+    __pin_group_Style_Rule_In_VExrDUE2oy1MF5tIHHvKJq = default;
+    __pin_group_Component_In_Pgg1qFUto7oOYcC0ep3zuY = default;
+    __pin_group_Style_Rule_In_IMePMnzCKaZPr6DAK5sr5X = default;
+    __pin_group_Component_In_BlYCF6ieP5LLFXSgh66C0m = default;
+    __pin_group_Input_In_BagQ1UMsljZN7yoHXuxsKN = default;
+    __pin_group_Style_Rule_In_J4Raqw16dT7QJay2JL9e6H = default;
     // Vector2 slots use the core library default instead of a hand-written literal. Changing the
     // default there changes the starting value here.
     __slot_HTEb2WkDc7fO6XCTt1BWxC = global::_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();

@@ -32,7 +32,7 @@ namespace _AuRe4MVMMLiveM1_2_.__auto
             global::_AuRe4MVMMLiveM1_1_.Main.Models.PDModel_R pdModel = global::_AuRe4MVMMLiveM1_1_.Main.Models.PDModel_R.Create(context.CreateSubContext("SdGl60J7EADPZlJQFKYKy5", "SpVa8vutPaZOKmXOz3WrQw"));
             // Every child node gets its own sub-context id under the same parent id. Reusing an id
             // for a second node would give both nodes the same identity.
-            this.__p_HuB3fgOFVc1P5aYO6bV4q4 = global::_VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<global::_AuRe4MVMMLiveM1_1_.Main.Models.PDModel_R>.Create<__AdaptiveImplementations__SdGl60J7EADPZlJQFKYKy5>(context.CreateSubContext("SdGl60J7EADPZlJQFKYKy5", "HuK9yhBAVl3V9lGW8oL3l2"), this.__v_J8BGhgiuWlDMgRU0Jqd6wx).SetValue(pdModel);
+            this.__p_HuB3fgOFVc1P5aYO6bV4q4 = global::_VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<global::_AuRe4MVMMLiveM1_1_.Main.Models.PDModel_R>.Create<__AdaptiveImplementations__SdGl60J7EADPZlJQFKYKy5>(context.CreateSubContext("SdGl60J7EADPZlJQFKYKy5", "HuK9yhBAVl3V9lGW8oL3l2"), __v_J8BGhgiuWlDMgRU0Jqd6wx).SetValue(pdModel);
             global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<string>> parametersSpread;
             // Split hands back the nested name lists. They are kept in a local and assigned to
             // ParametersSpread only after the defaults block, which would otherwise overwrite them
