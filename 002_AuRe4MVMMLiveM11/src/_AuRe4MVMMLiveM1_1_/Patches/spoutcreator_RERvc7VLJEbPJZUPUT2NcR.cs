@@ -26,7 +26,6 @@ using VL.Lib.Basics.VectorMath;
 using VL.Lib.Control;
 using VL.Stride.Rendering.Lights;
 using VL.Lib.IO.Notifications;
-using static System.Runtime.InteropServices.JavaScript.JSType;
 using VL.Lib.Reactive;
 using VL.Lib.Animation;
 using VL.Lib.Primitive;
@@ -85,7 +84,7 @@ namespace _AuRe4MVMMLiveM1_1_.Patches
         /// <summary>
         /// Starts null until a sender is assigned, so Dispose must tolerate a missing sender.
         /// </summary>
-        public VL.Stride.Windows.Stride.Textures.Spout.SpoutSender_SharedTexture spout;
+        public _VL_Stride_Graphics_Windows_.Stride.Textures.Spout.SpoutSender_SharedTexture_L7TotBk1tgjMgvGlVThbN8 spout;
 
         public void Dispose()
         {
