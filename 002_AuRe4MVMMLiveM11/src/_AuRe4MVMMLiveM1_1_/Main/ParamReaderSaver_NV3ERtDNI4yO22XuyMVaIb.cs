@@ -16,8 +16,9 @@ namespace _AuRe4MVMMLiveM1_1_.Main
     /// mixer parameters and names, the setup strings and the audio data (one 5-tuple, serialized
     /// as VL values). Update builds the path from the current ProjectName, writes on the rising
     /// edge of Save and reads on Read or on the frame after a write, so that Output shows what
-    /// was written. Output holds the last project read until the next read. LoadProject makes the
-    /// last ProjectName input the current project, NewProjectName_ the last nprojectname input.
+    /// was written. Output holds the last project read until the next read. A read, and
+    /// LoadProject, make the ProjectName input the current project, NewProjectName_ the last
+    /// nprojectname input.
     /// The twin of MiDiParamReaderSaver, for the mixer's project tuple.
     /// </summary>
     [VL.AppServices.CompilerServices.Element(DocumentId = "SdGl60J7EADPZlJQFKYKy5", PersistentId = "NV3ERtDNI4yO22XuyMVaIb", Name = "ParamReaderSaver")]
@@ -99,9 +100,11 @@ namespace _AuRe4MVMMLiveM1_1_.Main
         {
             var context = __GetContext__();
             // ProjectPath + "\" + ProjectName + ".xml", from the current ProjectName: a new name on
-            // the input takes effect with LoadProject or NewProjectName_.
+            // the input takes effect with LoadProject or NewProjectName_, or with a read, which
+            // loads the project the input names (as the start and the Load command ask).
+            var projectName = Read_In ? ProjectName_In : ProjectName;
             _CoreLibBasics_.IO.Path._Operations_.ToString(ProjectPath_In, out var folder);
-            _CoreLibBasics_.IO._Operations_.ToPath(folder + "\\" + ProjectName + ".xml", out var file);
+            _CoreLibBasics_.IO._Operations_.ToPath(folder + "\\" + projectName + ".xml", out var file);
 
             __p_SavedDelay = __p_SavedDelay.GetValue(out var savedLastFrame);
             var read = Read_In || savedLastFrame;
@@ -127,7 +130,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
             actualproject_Out = file;
             Output_Out = held;
             asread_Out = read;
-            return With(nprojectname_In, ProjectName, ProjectName_In);
+            return With(nprojectname_In, projectName, ProjectName_In);
         }
 
         /// <summary>Makes the name held in NewProjectName the current project. Nothing is read or written here.</summary>

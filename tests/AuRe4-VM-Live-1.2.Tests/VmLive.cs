@@ -1,0 +1,87 @@
+// VM Live as Program.cs starts it (its app host, the application's Create and Update), run frame
+// by frame in a test, with its projects in a folder of the test's own.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using VL.App.WindowsForms;
+using VL.Core;
+using _AuRe4MVMMLiveM1_1_.Main.Models;
+using App = _AuRe4MVMMLiveM1_2_.__auto.AuRe4MVMMLiveM1_2Application_Ky7MKoE2NEEL8k73vqoICL;
+
+namespace AuRe4.VMLive.Tests
+{
+    sealed class VmLive : IDisposable
+    {
+        public readonly WindowsFormsAppHost Host;
+
+        public VmLive(string projects)
+        {
+            Environment.SetEnvironmentVariable("AURE4_VM_PROJECTS", projects);
+            ForgetGlobalChannels();
+            Host = new WindowsFormsAppHost(App.Create, s => ((App)s).Update());
+        }
+
+        public App App => (App)Host.State;
+
+        public void Run(int frames)
+        {
+            for (int i = 0; i < frames; i++)
+            {
+                Host.Step();
+                Application.DoEvents();
+            }
+        }
+
+        /// <summary>The shared model (PDModel) the panels read and write by path.</summary>
+        public PDModel_R Model
+        {
+            get
+            {
+                App.__p_HuB3fgOFVc1P5aYO6bV4q4.Channel(out var channel);
+                return channel.Value;
+            }
+            set
+            {
+                App.__p_HuB3fgOFVc1P5aYO6bV4q4.Channel(out var channel);
+                channel.Value = value;
+            }
+        }
+
+        /// <summary>Sets one field of one record of the live mixer, e.g. ("PDMixerControls", "TransitionTime", 7).</summary>
+        public void Set(string record, string field, object value)
+        {
+            var model = Model;
+            var mixer = model.PDLiveMixer;
+            var part = (IVLObject)typeof(PDLiveMixerModel_R).GetField(record).GetValue(mixer);
+            part = part.With(new Dictionary<string, object> { { field, value } });
+            mixer = (PDLiveMixerModel_R)mixer.With(new Dictionary<string, object> { { record, part } });
+            Model = (PDModel_R)model.With(new Dictionary<string, object> { { "PDLiveMixer", mixer } });
+        }
+
+        /// <summary>Sends a value on a global channel, as another part of the program (or a user's shortcut) would.</summary>
+        public void Send(string channel, object value)
+            => _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.CreateDefault().Update(value, channel, out _);
+
+        public object Get(string record, string field)
+        {
+            var part = typeof(PDLiveMixerModel_R).GetField(record).GetValue(Model.PDLiveMixer);
+            return part.GetType().GetField(field).GetValue(part);
+        }
+
+        // Send (Global) values live as long as the process; a start in a test begins as a new
+        // process would, with none sent.
+        static void ForgetGlobalChannels()
+        {
+            var channels = typeof(_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto).Assembly.GetType("VL.StandIn.GlobalChannels");
+            var values = (System.Collections.IDictionary)channels.GetField("values", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            values.Clear();
+        }
+
+        public void Dispose()
+        {
+            Host.Dispose();
+            Environment.SetEnvironmentVariable("AURE4_VM_PROJECTS", null);
+        }
+    }
+}
