@@ -317,12 +317,15 @@ namespace _AuRe4MVMMLiveM1_1_.Main
             bool extrasChanged = cameraChanged;
             for (int i = AutoFocus; i < ControlCount; i++)
                 extrasChanged |= V(i) != (i < previousValues.Count ? previousValues[i] : 0);
+            // Power goes out once, when it is switched (the VISCA node sends On/Off in every frame
+            // they are true).
+            bool powerSwitched = !cameraChanged && V(OnOff) != (OnOff < previousValues.Count ? previousValues[OnOff] : 0);
             var remote = string.IsNullOrWhiteSpace(address) ? "127.0.0.1" : address.Trim();
             __p_Dcj284fFWhiLDNxKHVwTt2 = __p_Dcj284fFWhiLDNxKHVwTt2.Update(V(PanTiltSpeed), V(PanTiltSpeed), B(UpLeft), B(Up), B(UpRight), B(Left), B(Right), B(DownLeft), B(Down), B(DownRight), B(Center),
                 V(ZoomFocusSpeed), V(ZoomFocusSpeed), B(ZoomTele), B(ZoomWide), B(FocusNear), B(FocusFar),
                 preset - 1, B(Save), false, B(Load), V(PresetSpeed),
                 extrasChanged, B(AutoFocus), V(ExposureMode), B(BackLight), V(Flicker), V(Shutter), V(Iris), V(BrightPos), V(Brightness), V(Contrast), V(Saturation), V(Sharpness), V(GainLimit), B(BlackWhite), B(FlipHZ), B(FlipVT),
-                B(OnOff), !B(OnOff), remote, ViscaPort, B(Enabled), out bool isOpen);
+                powerSwitched && B(OnOff), powerSwitched && !B(OnOff), remote, ViscaPort, B(Enabled), out bool isOpen);
             __slot_SpdnbTqOKhZMtPCCnPioc0 = isOpen;
             return this;
         }

@@ -1,0 +1,65 @@
+// VM Live's camera panel from the running program: while camera 1 is enabled in the model, its
+// controls reach the camera as VISCA packets (UDP 1259 at its address, here loopback).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using Xunit;
+
+namespace AuRe4.VMLive.Tests
+{
+    public class PtzTests : IDisposable
+    {
+        readonly string projects = Path.Combine(Path.GetTempPath(), "aure4-vm-ptz-" + Guid.NewGuid().ToString("N"));
+
+        public PtzTests() => Directory.CreateDirectory(projects);
+
+        public void Dispose() => Directory.Delete(projects, true);
+
+        static List<string> Packets(UdpClient camera)
+        {
+            var packets = new List<string>();
+            camera.Client.ReceiveTimeout = 300;
+            try
+            {
+                while (true)
+                {
+                    IPEndPoint from = null;
+                    packets.Add(BitConverter.ToString(camera.Receive(ref from)));
+                }
+            }
+            catch (SocketException) { }
+            return packets;
+        }
+
+        [Fact]
+        public void OnlyAnEnabledCameraMovesWhileUpIsHeldAndIsSwitchedOnOnce()
+        {
+            using (var camera = new UdpClient(new IPEndPoint(IPAddress.Loopback, 1259)))
+            using (var vm = new VmLive(projects))
+            {
+                vm.Run(3);
+                vm.Set("PTZControls1", "Up", 1);
+                vm.Run(2);
+                vm.Set("PTZControls1", "Up", 0);
+                vm.Run(2);
+                Assert.Empty(Packets(camera));
+
+                vm.Set("PTZControls1", "Enabled", 1);
+                vm.Run(2);
+                vm.Set("PTZControls1", "Up", 1);
+                vm.Run(2);
+                var moving = Packets(camera);
+                Assert.Contains(moving, p => p.StartsWith("81-01-06-01-") && p.EndsWith("-03-01-FF"));
+
+                vm.Set("PTZControls1", "ONDOFF", 1);
+                vm.Set("PTZControls1", "Up", 0);
+                vm.Run(3);
+                var stopped = Packets(camera);
+                Assert.Contains(stopped, p => p.StartsWith("81-01-06-01-") && p.EndsWith("-03-03-FF"));
+                Assert.Single(stopped, "81-01-04-00-02-FF");
+            }
+        }
+    }
+}
