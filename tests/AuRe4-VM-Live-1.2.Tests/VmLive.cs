@@ -63,6 +63,13 @@ namespace AuRe4.VMLive.Tests
         public void Send(string channel, object value)
             => _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.CreateDefault().Update(value, channel, out _);
 
+        /// <summary>The last value sent on a global channel (the default where none was).</summary>
+        public T Receive<T>(string channel)
+        {
+            _CoreLibBasics_.Control._Operations_.Receive_Global(AppHost.Global.RootContext, channel, default(T), true, out T value, out _);
+            return value;
+        }
+
         public object Get(string record, string field)
         {
             var part = typeof(PDLiveMixerModel_R).GetField(record).GetValue(Model.PDLiveMixer);

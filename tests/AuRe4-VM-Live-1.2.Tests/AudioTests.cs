@@ -1,0 +1,65 @@
+// VM Live's audio from the running program, on VL.Audio's null device: the audio settings of the
+// project loaded at the start reach the audio manager through the audio panel; an input routed to
+// a mixer channel shows on its meter and comes out panned, at the channel's and the master's gain.
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using _AuRe4MVMMLiveM1_1_.Main;
+using VL.Audio;
+using VL.Core;
+using VL.Lib.Collections;
+using Xunit;
+
+namespace AuRe4.VMLive.Tests
+{
+    public class AudioTests : IDisposable
+    {
+        readonly string projects = Path.Combine(Path.GetTempPath(), "aure4-vm-audio-" + Guid.NewGuid().ToString("N"));
+
+        public AudioTests() => Directory.CreateDirectory(projects);
+
+        public void Dispose()
+        {
+            AudioService.Engine.SetInput(0, null);
+            Directory.Delete(projects, true);
+        }
+
+        // The project VM Live loads at its start ("text"), with only audio settings: mixer channel 1
+        // takes input 0 at full volume panned left, channel 2 input 3; the master at unity, on.
+        void SaveProjectWithAudio()
+        {
+            var audio = Spread.Create(Spread.Create(0f, 3f), Spread.Create(1f, 1f), Spread.Create(0f, 1f), Spread.Create(0f, 0f),
+                Spread.Create(0f, 0f), Spread.Create(0.5f, 0f, 1f));
+            var project = Tuple.Create(Spread<string>.Empty, Spread<Spread<int>>.Empty, Spread<Spread<string>>.Empty, Spread<string>.Empty, audio);
+            using (AppHost.Global.MakeCurrent())
+            {
+                var saver = ParamReaderSaver_NV3ERtDNI4yO22XuyMVaIb.Create(AppHost.Global.RootContext);
+                var folder = new VL.Lib.IO.Path(projects);
+                saver = saver.Update("", true, folder, "\\text", false, project, out _, out _, out _);
+                saver.Update("", false, folder, "\\text", true, project, out _, out _, out _);
+            }
+        }
+
+        [Fact]
+        public void AnInputRoutedToAChannelIsMeteredAndComesOutPanned()
+        {
+            SaveProjectWithAudio();
+            AudioService.Engine.SetInput(0, Enumerable.Repeat(0.5f, 4096).ToArray());
+            using (var vm = new VmLive(projects))
+            {
+                for (int i = 0; i < 5; i++)
+                {
+                    vm.Run(1);
+                    Thread.Sleep(100);
+                }
+
+                Assert.Contains(AudioEngine.NullDriverName, vm.Receive<Spread<string>>("DriversList"));
+                Assert.Equal(0.5f, vm.Receive<Spread<float>>("MeterLevels")[0], 3);
+                var output = AudioService.Engine.LastOutput;
+                Assert.Equal(0.5f, output[0].Max(), 3);
+                Assert.Equal(0f, output[1].Max(Math.Abs), 3);
+            }
+        }
+    }
+}
