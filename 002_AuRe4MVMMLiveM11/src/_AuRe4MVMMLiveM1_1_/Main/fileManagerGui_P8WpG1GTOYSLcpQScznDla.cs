@@ -16,10 +16,10 @@ namespace _AuRe4MVMMLiveM1_1_.Main
     /// <summary>
     /// The project panel: a text field for the name of a new project, the LOAD, SAVE and NEW
     /// buttons, and a file dialog that picks a project file in the projects folder. Update gives
-    /// the panel as one element (a vertical stack) and, every frame, the typed name, the three
-    /// buttons' presses and the picked file (as a path and as text), which the setup panel sends
-    /// on the global channels NewProjectName, LoadProject, SaveProject, CreateProject and
-    /// LoadProjectPath.
+    /// the panel as one element (a vertical stack) and, every frame, the picked file (as text),
+    /// the three buttons' presses, the picked file as a path and the typed name, which the setup
+    /// panel sends on the global channels LoadProjectPath, LoadProject, SaveProject,
+    /// CreateProject and NewProjectName (in this order of the outputs).
     /// </summary>
     [Serializable]
     [VL.AppServices.CompilerServices.Element(DocumentId = "SdGl60J7EADPZlJQFKYKy5", PersistentId = "P8WpG1GTOYSLcpQScznDla", Name = "fileManagerGui")]
@@ -86,7 +86,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
 
         [VL.AppServices.CompilerServices.Element(DocumentId = "SdGl60J7EADPZlJQFKYKy5", Name = "Update")]
         [ShowCategory(true)]
-        public fileManagerGui_P8WpG1GTOYSLcpQScznDla Update(out IElementum Output_Out, out string Project_Name_Out, out bool Load_Out, out bool Save_Out, out bool New_Out, out VL.Lib.IO.Path File_Out, out string File_Path_Out)
+        public fileManagerGui_P8WpG1GTOYSLcpQScznDla Update(out IElementum Output_Out, out string Project_File_Out, out bool Load_Out, out bool Save_Out, out bool New_Out, out VL.Lib.IO.Path File_Out, out string New_Project_Name_Out)
         {
             __p_Name = __p_Name.GetValue(out var name);
             __p_Name = __p_Name.GetWidget(out var nameElement);
@@ -101,11 +101,11 @@ namespace _AuRe4MVMMLiveM1_1_.Main
             __p_Stack = __p_Stack.SetInput(Spread.Create(nameElement, newElement, saveElement, fileElement, loadElement));
             __p_Stack = __p_Stack.GetElementum(out Output_Out);
             _CoreLibBasics_.IO._Operations_.ToPath(file ?? "", out File_Out);
-            Project_Name_Out = name ?? "";
+            Project_File_Out = file ?? "";
             Load_Out = load;
             Save_Out = save;
             New_Out = create;
-            File_Path_Out = file ?? "";
+            New_Project_Name_Out = name ?? "";
             return this;
         }
 
