@@ -15,7 +15,6 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
 {
     #region NodeFactory
 
-    [System.Serializable]
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell.Internal))]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 252316u, DocumentId = "G5UJdbDg747Mp6AAmjFdxS", PersistentId = "TETzmKy8znKLgtfYC4V34R", Name = "OutputEditorUI")]
     [VL.Core.CompilerServices.NameAttribute("OutputEditorUI")]

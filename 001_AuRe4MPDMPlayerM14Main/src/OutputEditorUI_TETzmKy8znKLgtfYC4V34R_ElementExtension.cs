@@ -37,7 +37,6 @@ using VL.Skia;
 using VL.BadMapper;
 using VL.IO.NDI;
 using VL.Elementa;
-using static Elementa.CanvasElements;
 using static SkiaSharp.SKPath;
 using _AuRe4Lib_.Misc;
 using _Templates_.Interaction;

@@ -2,7 +2,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main;
 
 #nullable enable
 
-[System.Serializable][VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)][VL.AppServices.CompilerServices.ElementAttribute(TracingId = 252316u, DocumentId = "G5UJdbDg747Mp6AAmjFdxS", PersistentId = "TETzwBx6ptMDlyuFO7Y72I", Name = "OutputEditorUI")][global::VL.Core.CompilerServices.NameAttribute("OutputEditorUI")]public sealed partial class OutputEditorUI_TETzmKy8znKLgtfYC4V34R : global::VL.Core.PatchedObject<OutputEditorUI_TETzmKy8znKLgtfYC4V34R>, global::System.IDisposable
+[VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)][VL.AppServices.CompilerServices.ElementAttribute(TracingId = 252316u, DocumentId = "G5UJdbDg747Mp6AAmjFdxS", PersistentId = "TETzwBx6ptMDlyuFO7Y72I", Name = "OutputEditorUI")][global::VL.Core.CompilerServices.NameAttribute("OutputEditorUI")]public sealed partial class OutputEditorUI_TETzmKy8znKLgtfYC4V34R : global::VL.Core.PatchedObject<OutputEditorUI_TETzmKy8znKLgtfYC4V34R>, global::System.IDisposable
 {
   [global::VL.Core.CompilerServices.CreateNewAttribute][VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "G5UJdbDg747Mp6AAmjFdxS", PersistentId = "B4TjO6BrAgPOa3oH5q6rvE", Name = "Create")][global::VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)][global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]public static OutputEditorUI_TETzmKy8znKLgtfYC4V34R Create(global::VL.Core.NodeContext Node_Context)
   {
