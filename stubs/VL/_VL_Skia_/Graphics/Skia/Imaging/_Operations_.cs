@@ -36,5 +36,53 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
             using (var data = SKData.CreateCopy(bytes))
                 Output_Out = SKImage.FromPixels(info, data, Input_In.ScanSize);
         }
+
+        /// <summary>
+        /// The Skia image as an image in memory (its pixels copied, RGBA, not premultiplied); no
+        /// image gives none.
+        /// </summary>
+        public static void ToImage(SKImage Input_In, out IImage Output_Out)
+        {
+            Output_Out = null;
+            if (Input_In is null || Input_In.Width <= 0 || Input_In.Height <= 0)
+                return;
+            var info = new SKImageInfo(Input_In.Width, Input_In.Height, SKColorType.Rgba8888, SKAlphaType.Unpremul);
+            var bytes = new byte[info.BytesSize];
+            var handle = System.Runtime.InteropServices.GCHandle.Alloc(bytes, System.Runtime.InteropServices.GCHandleType.Pinned);
+            try
+            {
+                if (!Input_In.ReadPixels(info, handle.AddrOfPinnedObject(), info.RowBytes, 0, 0))
+                    return;
+            }
+            finally
+            {
+                handle.Free();
+            }
+            Output_Out = new PixelImage(info.Width, info.Height, info.RowBytes, bytes);
+        }
+
+        // An image in memory with RGBA bytes.
+        sealed class PixelImage : IImage
+        {
+            readonly byte[] bytes;
+
+            public PixelImage(int width, int height, int scanSize, byte[] bytes)
+            {
+                Width = width;
+                Height = height;
+                ScanSize = scanSize;
+                this.bytes = bytes;
+            }
+
+            public int Width { get; }
+
+            public int Height { get; }
+
+            public PixelFormat Format => PixelFormat.R8G8B8A8;
+
+            public int ScanSize { get; }
+
+            public byte[] GetBytes() => bytes;
+        }
     }
 }
