@@ -69,9 +69,10 @@ namespace VL.Skia
         /// <summary>
         /// Maps the layer's space to the client area's pixels (w x h, origin top left, y down), s
         /// being the pixels per DIP. Every space has y down, as Skia has:
-        /// PixelTopLeft: one unit a pixel, origin top left. DIPTopLeft: one unit a DIP, origin top
-        /// left. DIP: one unit a DIP, origin at the center of the client area. Normalized: origin
-        /// at the center, the height spans -1..1, the width as much as the aspect ratio gives.
+        /// PixelTopLeft: one unit a pixel, origin top left. DIPTopLeft: one unit 100 DIP (as the
+        /// Elementa styles count: 12 pt text is 0.12 units), origin top left. DIP: the same unit,
+        /// origin at the center of the client area. Normalized: origin at the center, the height
+        /// spans -1..1, the width as much as the aspect ratio gives.
         /// </summary>
         public static SKMatrix SpaceToPixels(CommonSpace space, float width, float height, float scaling)
         {
@@ -80,9 +81,9 @@ namespace VL.Skia
                 case CommonSpace.PixelTopLeft:
                     return SKMatrix.CreateIdentity();
                 case CommonSpace.DIPTopLeft:
-                    return SKMatrix.CreateScale(scaling, scaling);
+                    return SKMatrix.CreateScale(DipUnit * scaling, DipUnit * scaling);
                 case CommonSpace.DIP:
-                    return SKMatrix.CreateScaleTranslation(scaling, scaling, width / 2, height / 2);
+                    return SKMatrix.CreateScaleTranslation(DipUnit * scaling, DipUnit * scaling, width / 2, height / 2);
                 default:
                     var unit = Math.Max(height, 1f) / 2;
                     return SKMatrix.CreateScaleTranslation(unit, unit, width / 2, height / 2);
@@ -346,5 +347,10 @@ namespace VL.Skia
             }
             base.Dispose(disposing);
         }
+
+        /// <summary>
+        /// DIP per unit of the DIP spaces.
+        /// </summary>
+        public const float DipUnit = 100f;
     }
 }

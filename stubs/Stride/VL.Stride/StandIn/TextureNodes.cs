@@ -27,7 +27,7 @@ namespace VL.Stride.StandIn
             NodeFactoryRegistry.Register("PassThrough", "Stride.Textures.Utils.Advanced", c =>
             {
                 TextureEffect copy = null;
-                return new PlainNode(new object[4], i =>
+                return new PlainNode(new object[6], i =>
                 {
                     var input = i[0] as Texture;
                     var size = i[2] is Int2 s ? s : default;

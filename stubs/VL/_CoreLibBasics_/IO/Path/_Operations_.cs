@@ -30,7 +30,7 @@ namespace _CoreLibBasics_.IO.Path
         public static void Filename_Split(VLPath Input_In, out string Directory_Out, out string Filename_Out, out string Extension_Out)
         {
             var p = Input_In?.ToString() ?? "";
-            var dir = SPath.GetDirectoryName(p) ?? "";
+            var dir = p.Length == 0 ? "" : SPath.GetDirectoryName(p) ?? "";
             Directory_Out = dir.Length == 0 ? "" : dir + SPath.DirectorySeparatorChar;
             Filename_Out = SPath.GetFileNameWithoutExtension(p) ?? "";
             Extension_Out = SPath.GetExtension(p) ?? "";

@@ -6,13 +6,13 @@
 // Space: the Space input names the layer's space; the renderer maps it to the client area's pixels
 // (origin top left, y down; s = pixels per DIP, the screen's dpi / 96, 1 under Xvfb), always y down:
 //   PixelTopLeft  layer = pixel
-//   DIPTopLeft    layer = pixel / s
-//   DIP           layer = (pixel - clientSize / 2) / s          (origin at the center)
+//   DIPTopLeft    layer = pixel / (100 s)
+//   DIP           layer = (pixel - clientSize / 2) / (100 s)    (origin at the center)
 //   Normalized    layer = (pixel - clientSize / 2) / (height / 2) (height spans -1..1)
 // A layer draws with CallerInfo.Transformation = that mapping (layer to pixels); a notification has
 // Position in pixels and PositionInWorldSpace in the layer's space. The window's bounds (Create's
 // Bounds, ClientBounds, SkiaRenderer's SetBounds/BoundsStream) are the client area on the screen
-// in DIP.
+// in DIP (ClientBounds: in units of 100 DIP, as the layers are laid out).
 using System;
 using System.Windows.Forms;
 using SkiaSharp;
@@ -91,10 +91,12 @@ namespace _VL_Skia_.Graphics.Skia
             return this;
         }
 
-        /// <summary>The client area on the screen, in DIP.</summary>
+        /// <summary>The client area on the screen, in units of the DIP spaces (100 DIP), the unit its layers are laid out in.</summary>
         public Renderer_OJ1oTnNZv8VQL8P2l3hkH7 ClientBounds(out RectangleF Client_Bounds)
         {
-            Client_Bounds = Window?.ClientBoundsOnScreen ?? default;
+            var b = Window?.ClientBoundsOnScreen ?? default;
+            var u = VL.Skia.SkiaRenderer.DipUnit;
+            Client_Bounds = new RectangleF(b.X / u, b.Y / u, b.Width / u, b.Height / u);
             return this;
         }
 
