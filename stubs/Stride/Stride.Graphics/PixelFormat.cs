@@ -12,5 +12,7 @@ namespace Stride.Graphics
         B8G8R8A8_UNorm_SRgb = 91,
         D24_UNorm_S8_UInt = 45,
         D32_Float = 40,
+        R8G8B8A8_Typeless = 27,
+        R16G16B16A16_UNorm = 11,
     }
 }

@@ -1,7 +1,8 @@
-// Stand-in for the Skia ImageReader node (_VL_Skia_.Graphics.Skia.IO): reads a picture file (PNG,
-// JPEG, BMP, GIF, WebP) into a Skia image with SkiaSharp. The file is read again when the path
-// changes or Reload is set; a missing or unreadable file gives no image and says why in Error.
+// Stand-in for the Skia ImageReader node (_VL_Skia_.Graphics.Skia.IO): decodes an image file
+// (PNG, JPEG, ...) into a Skia image; it reads again when the path changes or on Reload. A
+// missing or undecodable file gives no image.
 using System;
+using System.IO;
 using SkiaSharp;
 using VL.Core;
 using VL.StandIn.Skia;
@@ -13,7 +14,8 @@ namespace _VL_Skia_.Graphics.Skia.IO
     {
         [NonSerialized]
         SKImage image;
-        string file;
+        [NonSerialized]
+        VL.Lib.IO.Path loaded;
 
         public ImageReader_UC1s8DxbdtUNPDaHW24IK1()
         {
@@ -23,31 +25,18 @@ namespace _VL_Skia_.Graphics.Skia.IO
         {
         }
 
-        /// <summary>
-        /// Why the last file gave no image.
-        /// </summary>
-        public string Error { get; private set; } = "";
-
-        public ImageReader_UC1s8DxbdtUNPDaHW24IK1 Update(VL.Lib.IO.Path Filename, bool Reload, out SKImage Output)
+        public ImageReader_UC1s8DxbdtUNPDaHW24IK1 Update(VL.Lib.IO.Path File_Path, bool Reload, out SKImage Output)
         {
-            var name = Filename?.ToString() ?? "";
-            if (Reload || name != file)
+            if (Reload || loaded != File_Path)
             {
-                file = name;
                 image?.Dispose();
                 image = null;
-                Error = "";
-                if (name.Length > 0)
+                loaded = File_Path;
+                var file = File_Path?.Value;
+                if (!string.IsNullOrEmpty(file) && File.Exists(file))
                 {
-                    if (!System.IO.File.Exists(name))
-                        Error = $"File \"{name}\" not found.";
-                    else
-                    {
-                        using (var data = SKData.Create(name))
-                            image = data == null ? null : SKImage.FromEncodedData(data)?.ToRasterImage();
-                        if (image == null)
-                            Error = $"File \"{name}\" is no picture that can be read.";
-                    }
+                    using (var data = SKData.Create(file))
+                        image = data != null ? SKImage.FromEncodedData(data) : null;
                 }
             }
             Output = image;

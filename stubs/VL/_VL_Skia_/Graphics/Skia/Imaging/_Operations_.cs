@@ -38,8 +38,8 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
         }
 
         /// <summary>
-        /// The Skia image as an image in memory (its pixels copied, RGBA, not premultiplied); no
-        /// image gives none.
+        /// The Skia image as an image in memory (its pixels read back as RGBA bytes); no image
+        /// gives none.
         /// </summary>
         public static void ToImage(SKImage Input_In, out IImage Output_Out)
         {
@@ -61,7 +61,6 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
             Output_Out = new PixelImage(info.Width, info.Height, info.RowBytes, bytes);
         }
 
-        // An image in memory with RGBA bytes.
         sealed class PixelImage : IImage
         {
             readonly byte[] bytes;
