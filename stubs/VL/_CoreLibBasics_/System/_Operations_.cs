@@ -16,6 +16,17 @@ namespace _CoreLibBasics_.System
             {
                 // The application's windows and state go with the process; flush what was traced.
                 Trace.Flush();
+                // The app host releases what the running app holds first (its windows, sockets,
+                // device threads): the runtime's exit waits seconds for threads still inside
+                // native calls.
+                try
+                {
+                    global::VL.Core.AppHost.Current?.Dispose();
+                }
+                catch (global::System.Exception e)
+                {
+                    Trace.TraceError(e.ToString());
+                }
                 global::System.Environment.Exit(0);
             }
             try

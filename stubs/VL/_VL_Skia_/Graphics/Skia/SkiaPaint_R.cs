@@ -100,7 +100,7 @@ namespace _VL_Skia_.Graphics.Skia
                 TextSize = TextSize,
                 TextAlign = TextAlign,
                 SubpixelText = true,
-                Typeface = SKTypeface.FromFamilyName(FontFamily, FontStyle),
+                Typeface = Typeface(FontFamily, FontStyle),
                 MaskFilter = MaskFilter,
             };
             return paint;
@@ -109,5 +109,14 @@ namespace _VL_Skia_.Graphics.Skia
         public override string ToString() => $"SkiaPaint {Style} {Color}";
 
         public SKMaskFilter MaskFilter;
+
+        static readonly System.Collections.Concurrent.ConcurrentDictionary<(string, SKTypefaceStyle), SKTypeface> typefaces = new System.Collections.Concurrent.ConcurrentDictionary<(string, SKTypefaceStyle), SKTypeface>();
+
+        /// <summary>
+        /// The typeface of a family and style, looked up once (a font lookup costs more than
+        /// drawing the text) and shared by all paints.
+        /// </summary>
+        static SKTypeface Typeface(string family, SKTypefaceStyle style)
+            => typefaces.GetOrAdd((family ?? "", style), key => SKTypeface.FromFamilyName(key.Item1, key.Item2));
     }
 }

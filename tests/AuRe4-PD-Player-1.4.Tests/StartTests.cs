@@ -1,0 +1,23 @@
+// The program's start path (issue 12): the app host creates the application and runs its frames;
+// the control panel window shows.
+using Xunit;
+
+namespace AuRe4.PDPlayer.Tests
+{
+    public class StartTests : PlayerTest
+    {
+        [Fact]
+        public void TheApplicationRunsFramesAndShowsTheControlPanel()
+        {
+            Start();
+            Run(0.5);
+
+            Assert.True(Host.FrameCount > 5);
+            var panel = Window("AlneRel-Project and Diffuse");
+            Assert.NotNull(panel);
+            Assert.Equal(1190, panel.ClientSize.Width);
+            Assert.Equal(Projects, App.ProjectsPath.ToString());
+            Assert.False(App.Exit);
+        }
+    }
+}
