@@ -10,6 +10,7 @@ namespace VL.Stride.StandIn
     public sealed class WindowHost : IDisposable
     {
         Form form;
+        string lastTitle;
 
         public WindowHost(string title) => GameWindow = new GameWindow { Title = title };
 
@@ -19,7 +20,10 @@ namespace VL.Stride.StandIn
 
         public void Update(string title, bool visible)
         {
-            GameWindow.Title = title ?? "";
+            // The node's title names the window when it changes; in between, SetWindowState may
+            // rename it.
+            if (title != lastTitle)
+                GameWindow.Title = lastTitle = title ?? "";
             GameWindow.Visible = visible;
             if (form == null && visible && HasDisplay)
             {
@@ -32,6 +36,11 @@ namespace VL.Stride.StandIn
             if (form != null && !form.IsDisposed)
             {
                 form.Text = GameWindow.Title;
+                // The form follows the bounds that SetWindowState gives the window.
+                var bounds = GameWindow.Bounds;
+                var placed = new System.Drawing.Rectangle((int)bounds.X, (int)bounds.Y, (int)bounds.Width, (int)bounds.Height);
+                if (placed.Width > 0 && placed.Height > 0 && form.Bounds != placed)
+                    form.Bounds = placed;
                 form.Visible = visible;
             }
         }

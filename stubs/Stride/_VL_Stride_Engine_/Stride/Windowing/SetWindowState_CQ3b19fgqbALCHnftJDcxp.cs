@@ -18,10 +18,10 @@ namespace _VL_Stride_Engine_.Stride.Windowing
 
 
         /// <summary>
-        /// Sets title, position, size and full screen of the window where their "set" input is true,
-        /// and shows or hides it on the given edges.
+        /// Sets title, position and size of the window where their "set" input is true, full screen
+        /// where apply is, and shows or hides it on the given edges.
         /// </summary>
-        public SetWindowState_CQ3b19fgqbALCHnftJDcxp Update(GameWindow window, bool setTitle, bool apply, string title, bool setPosition, Vector2 position, bool setSize, Vector2 size, bool fullScreen, bool show, bool hide, out GameWindow output)
+        public SetWindowState_CQ3b19fgqbALCHnftJDcxp Update(GameWindow window, bool setTitle, bool apply, string title, bool fullScreen, Vector2 position, bool setPosition, Vector2 size, bool setSize, bool show, bool hide, out GameWindow output)
         {
             output = window;
             if (window == null)
