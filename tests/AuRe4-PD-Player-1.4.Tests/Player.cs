@@ -6,9 +6,13 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using Stride.Core.Mathematics;
+using Stride.Graphics;
+using VL.Lib.Collections;
 using VL.App.WindowsForms;
 using Xunit;
 using App = _AuRe4MPDMPlayerM1_4_.__auto.AuRe4MPDMPlayerM1_4Application_EGN3KCC03I3NlEBzdAcI2M;
+using Project = System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>, VL.Lib.Collections.Spread<string>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -29,6 +33,8 @@ namespace AuRe4.PDPlayer.Tests
                 Directory.Delete(Projects, true);
             Directory.CreateDirectory(Path.Combine(Projects, "Img"));
         }
+
+        protected const string ControlPanel = "AlneRel-Project and Diffuse";
 
         protected WindowsFormsAppHost Host { get; private set; }
 
@@ -59,6 +65,59 @@ namespace AuRe4.PDPlayer.Tests
                 Thread.Sleep(15);
             }
             while (clock.Elapsed.TotalSeconds < seconds);
+        }
+
+        /// <summary>
+        /// A click of the left button at the pixel of the window's client area, as the user gives
+        /// it: the mouse moves there, a frame later the button goes down and, a frame after that, up.
+        /// </summary>
+        protected void Click(System.Windows.Forms.Form window, int x, int y)
+        {
+            var args = new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, x, y, 0);
+            Invoke(window, "OnMouseMove", args);
+            Host.Step();
+            Invoke(window, "OnMouseDown", args);
+            Host.Step();
+            Invoke(window, "OnMouseUp", args);
+        }
+
+        static void Invoke(System.Windows.Forms.Form window, string handler, System.Windows.Forms.MouseEventArgs args)
+            => typeof(System.Windows.Forms.Control).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(window, new object[] { args });
+
+        /// <summary>Saves a project as the program does (its ParamReaderSaver writes &lt;Projects&gt;/&lt;name&gt;.xml).</summary>
+        protected static void SaveProject(string name, Project project)
+        {
+            using (VL.Core.AppHost.Global.MakeCurrent())
+            {
+                var saver = _AuRe4MPDMPlayerM1_4_.Main.ParamReaderSaver_BuN4o80Wd82PDNXkQ0yaVB.Create(VL.Core.AppHost.Global.RootContext);
+                saver.Update("", false, new VL.Lib.IO.Path(Projects), name, true, project, out var file, out _, out _);
+                Assert.True(File.Exists(file.ToString()));
+            }
+        }
+
+        /// <summary>
+        /// A project of screens (each one's output, window mode and NDI mode), the quads and
+        /// parameters of their shapes, source names and mixer values.
+        /// </summary>
+        protected static Project NewProject(Spread<Spread<int>> screens, params string[] sources)
+        {
+            var quad = Spread.Create(new Vector2(-1, 1), new Vector2(1, 1), new Vector2(1, -1), new Vector2(-1, -1));
+            // A quad shape showing texture 0 uncropped: mesh type, texture, crop position and size,
+            // pillow, rotation, resolution, slice, X and Y resolution, blend mode, alpha, blur.
+            var shape = Spread.Create(0f, 0f, 0f, 0f, 1f, 1f, 0f, 0f, 1f, 0f, 1f, 1f, 0f, 1f, 0f);
+            return Tuple.Create(
+                screens,
+                Spread.Create(Enumerable.Repeat(Spread.Create(quad), screens.Count).ToArray()),
+                Spread.Create(Enumerable.Repeat(Spread.Create(shape), screens.Count).ToArray()),
+                Spread.Create(sources),
+                Spread.Create(Spread.Create(1, 0, 2)),
+                Spread.Create(Spread.Create("Mixer")));
+        }
+
+        protected static Spread<Texture> Channel(string name)
+        {
+            _CoreLibBasics_.Control._Operations_.Receive_Global<Spread<Texture>>(VL.Core.NodeContext.CurrentRoot, name, Spread<Texture>.Empty, true, out var textures, out _);
+            return textures;
         }
 
         protected static System.Windows.Forms.Form Window(string title)

@@ -13,7 +13,7 @@ namespace AuRe4.PDPlayer.Tests
             Run(0.5);
 
             Assert.True(Host.FrameCount > 5);
-            var panel = Window("AlneRel-Project and Diffuse");
+            var panel = Window(ControlPanel);
             Assert.NotNull(panel);
             Assert.Equal(1190, panel.ClientSize.Width);
             Assert.Equal(Projects, App.ProjectsPath.ToString());

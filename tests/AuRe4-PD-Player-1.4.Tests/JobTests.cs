@@ -1,0 +1,175 @@
+// PD Player's jobs (issue 13), each through the running application: the projects folder and its
+// pictures, loading projects, shared textures announced by OSC, NDI in and out, the output
+// screens, and Exit.
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Reactive.Subjects;
+using System.Text;
+using SkiaSharp;
+using Stride.Graphics;
+using VL.Lib.Basics.Video;
+using VL.Lib.Collections;
+using Xunit;
+
+namespace AuRe4.PDPlayer.Tests
+{
+    public class JobTests : PlayerTest
+    {
+        static readonly Spread<Spread<int>> TwoScreens = Spread.Create(Spread.Create(0, 0, 1), Spread.Create(0, 0, 0));
+
+        [Fact]
+        public void ThePicturesComeFromTheImgFolderOfTheProjectsFolder()
+        {
+            using (var bitmap = new SKBitmap(40, 20))
+            using (var image = SKImage.FromBitmap(bitmap))
+            using (var png = image.Encode())
+                File.WriteAllBytes(Path.Combine(Projects, "Img", "SMPTE_Color_Bars.svg.png"), png.ToArray());
+
+            Start();
+            Run(0.5);
+
+            Assert.Equal(Projects, App.ProjectsPath.ToString());
+            // The colour bars picture as a texture of its size; the missing empty picture is a
+            // blank 1 x 1 placeholder.
+            Assert.Contains(App.SharedTextureSpread, t => t?.Width == 40 && t.Height == 20);
+            Assert.Contains(App.SharedTextureSpread, t => t?.Width == 1 && t.Height == 1);
+        }
+
+        [Fact]
+        public void AProjectIsReadAtStartAndAgainOnRefresh()
+        {
+            Start();
+            Run(2);
+            // No Default project yet: nothing to show, and nothing is missing either.
+            Assert.Empty(App.SavedScreens);
+            Assert.Empty(App.SavedSpoutString);
+
+            var project = NewProject(TwoScreens, "Spout A");
+            SaveProject("Default", project);
+            Click(Window(ControlPanel), 446, 23);   // REFRESH
+            Run(2.5);
+
+            Assert.Equal(new[] { new[] { 0, 0, 1 }, new[] { 0, 0, 0 } }, App.SavedScreens.Select(s => s.ToArray()));
+            Assert.Equal(project.Item2[1][0], App.SavedQuads[1][0]);
+            Assert.Equal(project.Item3[0][0], App.Savedparams[0][0]);
+            Assert.Equal(new[] { "Spout A" }, App.SavedSpoutString);
+            Assert.Equal(new[] { 1, 0, 2 }, App.SavedMixerParams[0]);
+            Assert.Equal(new[] { "Mixer" }, App.SavedMixerNames[0]);
+        }
+
+        [Fact]
+        public void SharedTextureHandlesAnnouncedByOscBecomeTextures()
+        {
+            var texture = new Texture(64, 32);
+            var handle = VL.Stride.StandIn.SharedTextures.Share(texture).ToString();
+            Start();
+            Run(0.3);
+
+            using (var udp = new UdpClient())
+            {
+                Send(udp, 4494, "/AuRe4VMSharedTextures", handle, "0");
+                Send(udp, 4496, "/AlneRel3DSharedTextures", handle);
+                Send(udp, 4493, "/AuRe4TCSharedTextures", "0", handle);
+                Send(udp, 4497, "/AuRe4ISSharedTextures", handle);
+            }
+            Run(0.5);
+
+            // A handle opens the texture shared under it; "0" (no source) keeps the placeholder.
+            Assert.Same(texture, App.SharedTextureSpread[0]);
+            Assert.NotSame(texture, App.SharedTextureSpread[1]);
+            Assert.Same(texture, Channel("Au43DShared")[0]);
+            Assert.NotSame(texture, Channel("Au4TCShared")[0]);
+            Assert.Same(texture, Channel("Au4TCShared")[1]);
+            Assert.Same(texture, Channel("Au4ISShared")[0]);
+        }
+
+        [Fact]
+        public void SavedSpoutAndNdiSourcesAreReceivedAndEachScreenSendsItselfByNdi()
+        {
+            var spoutTexture = new Texture(30, 10);
+            VL.Stride.StandIn.Spout.Publish("Cam1", spoutTexture);
+            var camera = new Subject<VideoFrame>();
+            var machine = Environment.MachineName.ToUpperInvariant();
+            using (var sender = new VL.IO.NDI.Sender("NDI Cam", false, false, new string[0], null) { VideoStream = new VideoStream(camera) })
+            using (var receiver = new VL.IO.NDI.Receiver())
+            {
+                SaveProject("Default", NewProject(TwoScreens, "Spout Cam1", machine + " (NDI Cam)"));
+                Start();
+                var frames = new ConcurrentQueue<VideoFrame>();
+                receiver.VideoStream.Subscribe(frames.Enqueue);
+                receiver.Connect(new VL.IO.NDI.Source(machine + " (A4PD SCREEN 0)"), "test", NewTek.NDIlib.recv_color_format_e.recv_color_format_BGRX_BGRA, NewTek.NDIlib.recv_bandwidth_e.recv_bandwidth_highest, false);
+                var clock = System.Diagnostics.Stopwatch.StartNew();
+                while (clock.Elapsed.TotalSeconds < 3)
+                {
+                    camera.OnNext(new VideoFrame(24, 8, VideoPixelFormat.B8G8R8A8, new byte[24 * 8 * 4]));
+                    Run(0.05);
+                }
+
+                var sources = Channel("SpoutTextures");
+                Assert.Same(spoutTexture, sources[0]);
+                Assert.Equal((24, 8), (sources[1].Width, sources[1].Height));
+                // Screen 0 has NDI on (its third value is 1) and sends its 800 x 600 window.
+                Assert.Contains(frames, f => f.Width == 800 && f.Height == 600);
+            }
+            VL.Stride.StandIn.Spout.Withdraw("Cam1");
+        }
+
+        [Fact]
+        public void EachSavedScreenHasItsWindowAndAThumbnailInTheControlPanel()
+        {
+            SaveProject("Default", NewProject(TwoScreens));
+            Start();
+            Run(2.5);
+
+            Assert.NotNull(Window("SCREEN 0"));
+            Assert.NotNull(Window("SCREEN 1"));
+            Assert.Null(Window("SCREEN 2"));
+            Assert.Equal(2, Channel("screenTextures").Count);
+            Assert.Equal(2, App.__p_FWBPgTwIoDSO5RuvwTCQxb.__cp_IFLT6RVqXtgMOnHYjZk4Q8.Count);
+        }
+
+        [Fact]
+        public void ExitAsksFirstAndYesEndsTheProgram()
+        {
+            Start();
+            Run(0.3);
+            var panel = Window(ControlPanel);
+
+            var exit = App.__p_FWBPgTwIoDSO5RuvwTCQxb.__p_Fbs7bpPsPJmMDFy8hTbxC2;
+            Click(panel, 1160, 24);   // EXIT: YES and NO! show
+            Run(0.2);
+            exit.GetValue(out bool asking);
+            Click(panel, 1088, 12);   // NO!
+            Run(0.5);
+            exit.GetValue(out bool stillAsking);
+            Assert.True(asking);
+            Assert.False(stillAsking);
+            Assert.False(App.Exit);
+
+            Click(panel, 1160, 24);   // EXIT
+            Run(0.2);
+            // YES: Exit reaches the application two frames after the press, and the frame after
+            // that would end this process (Kill of its own id), so the test stops there.
+            Click(panel, 1005, 12);
+            for (int frame = 0; frame < 10 && !App.Exit; frame++)
+                Host.Step();
+            Assert.True(App.Exit);
+        }
+
+        static void Send(UdpClient udp, int port, string address, params string[] arguments)
+        {
+            var message = Pad(address).Concat(Pad("," + new string('s', arguments.Length))).Concat(arguments.SelectMany(Pad)).ToArray();
+            udp.Send(message, message.Length, "127.0.0.1", port);
+        }
+
+        static byte[] Pad(string text)
+        {
+            var bytes = Encoding.ASCII.GetBytes(text);
+            Array.Resize(ref bytes, (bytes.Length / 4 + 1) * 4);
+            return bytes;
+        }
+    }
+}
