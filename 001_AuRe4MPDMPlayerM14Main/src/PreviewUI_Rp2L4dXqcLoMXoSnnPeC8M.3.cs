@@ -88,11 +88,11 @@ public sealed partial class PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M : VL.Core.PatchedOb
         var newSplineManager = bsplinemanager_VpPFRvQbB2vO0S2UfmM9OV.Create(nodeContext.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS","Vq54QYxmdWrSBYlYECKeom"));splineManager = newSplineManager;
         // The same object is returned, so callers keep the reference they created this on.
         var instance = this;
-        // The three child-input lists are reset to the default value of the LockableList type, not
+        // The three child-input lists are reset to the default value of their spread type, not
         // to empty lists. They are assumed to be filled again before use.
-        __pin_group_Child_In_Tvxi0S68IfoNsLSCnYO8Hv = default(VL.Core.LockableList<Stride.Rendering.IGraphicsRendererBase>);
-        __pin_group_Child_In_UGPYxquEx4wNQQzyaXmAw1 = default(VL.Core.LockableList<Stride.Rendering.IGraphicsRendererBase>);
-        __pin_group_Child_In_TFCaJzElSUpQM2SU4TsyJt = default(VL.Core.LockableList<_VL_Stride_Engine_.Stride.IComponents>);
+        __pin_group_Child_In_Tvxi0S68IfoNsLSCnYO8Hv = default(VL.Lib.Collections.Spread<Stride.Engine.Entity>);
+        __pin_group_Child_In_UGPYxquEx4wNQQzyaXmAw1 = default(VL.Lib.Collections.Spread<Stride.Engine.Entity>);
+        __pin_group_Child_In_TFCaJzElSUpQM2SU4TsyJt = default(VL.Lib.Collections.Spread<Stride.Engine.Entity>);
         // All child nodes are written to fields only after every Create call has returned. If any
         // creation throws, the fields keep their previous values instead of holding a half-built
         // set.
@@ -134,7 +134,7 @@ public sealed partial class PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M : VL.Core.PatchedOb
         // This vector slot starts from the library's default Vector2 rather than default(Vector2).
         __slot_SgMkJ6yTnt4Mh1PNeoyMpF = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
         // The scene system slot starts out as its type's default.
-        __slot_F0v2yah5B4sMAO2iUg43gN = default(Stride.Engine.SceneSystem);
+        __slot_F0v2yah5B4sMAO2iUg43gN = default(Stride.Engine.Entity);
         // All stored spreads are reset to empty. Code that indexes them, such as SelectedSlice or
         // SelecteScreen, must allow for a count of zero until they are filled.
         Globaltextures = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Graphics.Texture>();
@@ -151,26 +151,26 @@ public sealed partial class PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M : VL.Core.PatchedOb
         QuadParams = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<System.Single>>();
         EditMode = default(System.Int32);
         GradientColors = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Color4>();
-        CameraGlobal = default(Stride.Rendering.CameraComponent);
+        CameraGlobal = default(Stride.Engine.Entity);
         KeyPose = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>();
         ModifiedSceens = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<System.Int32>>();
         SelecteScreen = default(System.Int32);
         KeyModPose = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>();
         KeyPoseModified = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>();
         // The keyboard device starts as its type's default.
-        Keyboard_Device = default(Stride.Input.Keyboard);
-        // The three Int32Loop fields are reset to default, and their paired spread fields are
+        Keyboard_Device = default(Stride.Input.IKeyboardDevice);
+        // The three loop fields are reset to default, and their paired spread fields are
         // reset to empty spreads.
-        __loop_OQdFidBpPQFMhy6ZA1v1zH = default(VL.CoreLib.Int32Loop);
+        __loop_OQdFidBpPQFMhy6ZA1v1zH = default(VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager);
         __cp_H9UUhyJJbSzMwZNdcaHNs6 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Graphics.Texture>();
         __cp_BydVPNUtb7TOSugIzj3jnr = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector2>();
         __cp_Vma952DcHowM8aznteVEMb = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector2>();
         __cp_JDU7f7NiHCUQM9r2MJRiXm = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Single>();
         __cp_Agdlri4jeisOKROxTAssaR = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Int2>();
-        __loop_LyPc2nXc4JMM33O3flv85N = default(VL.CoreLib.Int32Loop);
+        __loop_LyPc2nXc4JMM33O3flv85N = default(VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager);
         __cp_NvSNachxQ94PcynZAAvRlM = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_BadMapper_.Mapping.IMappings_I>();
         __cp_JCxOFigyNfdOftxzbPHbyV = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Rendering.IGraphicsRendererBase>();
-        __loop_JlpjweLtBFKMfK7Uptf4GS = default(VL.CoreLib.Int32Loop);
+        __loop_JlpjweLtBFKMfK7Uptf4GS = default(VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager);
         __cp_AvCWxWv6GXDLGko8GnE4IG = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Boolean>();
         return instance;
     }
@@ -185,9 +185,9 @@ public sealed partial class PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M : VL.Core.PatchedOb
     {var instance = this;
         // The child-input lists are reset to the same default values as in __Create__, so both
         // paths begin from matching state.
-        __pin_group_Child_In_Tvxi0S68IfoNsLSCnYO8Hv = default(VL.Core.LockableList<Stride.Rendering.IGraphicsRendererBase>);
-        __pin_group_Child_In_UGPYxquEx4wNQQzyaXmAw1 = default(VL.Core.LockableList<Stride.Rendering.IGraphicsRendererBase>);
-        __pin_group_Child_In_TFCaJzElSUpQM2SU4TsyJt = default(VL.Core.LockableList<_VL_Stride_Engine_.Stride.IComponents>);
+        __pin_group_Child_In_Tvxi0S68IfoNsLSCnYO8Hv = default(VL.Lib.Collections.Spread<Stride.Engine.Entity>);
+        __pin_group_Child_In_UGPYxquEx4wNQQzyaXmAw1 = default(VL.Lib.Collections.Spread<Stride.Engine.Entity>);
+        __pin_group_Child_In_TFCaJzElSUpQM2SU4TsyJt = default(VL.Lib.Collections.Spread<Stride.Engine.Entity>);
         // The slot and spread defaults here mirror __Create__. When a new field is added, reset it
         // in both methods.
         __slot_DT0ST8C4TefMCuMi21sv4D = false;
@@ -196,7 +196,7 @@ public sealed partial class PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M : VL.Core.PatchedOb
         __slot_SK6U3kolXJgOuQ5k0tcq2Y = default(System.Int32);
         __slot_KvLvAX8DLkZPl3rAKy4Kz5 = default(System.Boolean);
         __slot_SgMkJ6yTnt4Mh1PNeoyMpF = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-        __slot_F0v2yah5B4sMAO2iUg43gN = default(Stride.Engine.SceneSystem);
+        __slot_F0v2yah5B4sMAO2iUg43gN = default(Stride.Engine.Entity);
         Globaltextures = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Graphics.Texture>();
         BelneVoQuads = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>();
         CreatedQuads = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>();
@@ -207,7 +207,7 @@ public sealed partial class PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M : VL.Core.PatchedOb
         QuadParams = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<System.Single>>();
         EditMode = default(System.Int32);
         GradientColors = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Color4>();
-        CameraGlobal = default(Stride.Rendering.CameraComponent);
+        CameraGlobal = default(Stride.Engine.Entity);
         KeyPose = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>();
         ModifiedSceens = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<System.Int32>>();
         SelecteScreen = default(System.Int32);
@@ -216,8 +216,8 @@ public sealed partial class PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M : VL.Core.PatchedOb
         // Unlike __Create__, no texture is read here, so WhiteTexture stays at its default. Code
         // that runs on a default instance must not assume it is set.
         WhiteTexture = default(Stride.Graphics.Texture);
-        Keyboard_Device = default(Stride.Input.Keyboard);
-        __loop_OQdFidBpPQFMhy6ZA1v1zH = default(VL.CoreLib.Int32Loop);
+        Keyboard_Device = default(Stride.Input.IKeyboardDevice);
+        __loop_OQdFidBpPQFMhy6ZA1v1zH = default(VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager);
         __cp_H9UUhyJJbSzMwZNdcaHNs6 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Graphics.Texture>();
         // Each child field is assigned on its own line and does not depend on any other, so the
         // order of these lines differs from __Create__ without effect.
@@ -232,7 +232,7 @@ public sealed partial class PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M : VL.Core.PatchedOb
         __p_CN4FCuEJc8WQEb0JI3DlKu = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Boolean>.CreateDefault();
         __p_EHFvbXOs1TBMJcjgXQq5ld = CameraInteract_IGNkgWBfmuwMygwFsAm1iT.CreateDefault();
         __p_TQEaUEUw9lcMr1c6m6OPMx = _VL_Stride_Engine_.Stride.Input.Keyboard_LQfCEZMTvWsL8yiBEZ05W2.CreateDefault();
-        __loop_LyPc2nXc4JMM33O3flv85N = default(VL.CoreLib.Int32Loop);
+        __loop_LyPc2nXc4JMM33O3flv85N = default(VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager);
         __cp_NvSNachxQ94PcynZAAvRlM = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_BadMapper_.Mapping.IMappings_I>();
         __cp_JCxOFigyNfdOftxzbPHbyV = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Rendering.IGraphicsRendererBase>();
         __p_VrW4aIatM3IOGzJBt98qja = _VL_BadMapper_.Mapping.ProjectionMapping_G2Mgwgr9JR3MKEZF2h5PKv.CreateDefault();
@@ -253,7 +253,7 @@ public sealed partial class PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M : VL.Core.PatchedOb
         __p_CbTIjKxiJTFLu0ZzUZLty8 = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Single>.CreateDefault();
         __p_D1UEh9dS4zsMBvhxY9zj8T = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<Stride.Core.Mathematics.Vector2>.CreateDefault();
         __p_OJxnH9Ga0iJPFE84mCptCB = _VL_Stride_Engine_.Stride.Cameras.OrthoCamera_C96tHOnkaQ3PrfJYDlcPwh.CreateDefault();
-        __loop_JlpjweLtBFKMfK7Uptf4GS = default(VL.CoreLib.Int32Loop);
+        __loop_JlpjweLtBFKMfK7Uptf4GS = default(VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager);
         __cp_AvCWxWv6GXDLGko8GnE4IG = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Boolean>();
         __p_Vq29JRtqyNyLKBrOHUMdud = bsplinemanager_VpPFRvQbB2vO0S2UfmM9OV.CreateDefault();
         // The Color node is left at the default of IVLNode, so no output pin exists to read from

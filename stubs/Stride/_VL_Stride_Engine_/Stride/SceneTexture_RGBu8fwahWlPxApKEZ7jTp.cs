@@ -66,5 +66,16 @@ namespace _VL_Stride_Engine_.Stride
             ViewportSettings = viewportSettings;
             return this;
         }
+
+        /// <summary>
+        /// Whether the depth buffer is bound while the transparent stage draws.
+        /// </summary>
+        public bool BindDepthDuringTransparentStage { get; private set; }
+
+        public SceneTexture_RGBu8fwahWlPxApKEZ7jTp SetBindDepthDuringTransparentStage(bool bind)
+        {
+            BindDepthDuringTransparentStage = bind;
+            return this;
+        }
     }
 }
