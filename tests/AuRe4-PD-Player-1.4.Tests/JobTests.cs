@@ -48,7 +48,7 @@ namespace AuRe4.PDPlayer.Tests
             Assert.Empty(App.SavedSpoutString);
 
             var project = NewProject(TwoScreens, "Spout A");
-            SaveProject("Default", project);
+            SaveDefaultProject(project);
             Click(Window(ControlPanel), 446, 23);   // REFRESH
             Run(2.5);
 
@@ -96,7 +96,7 @@ namespace AuRe4.PDPlayer.Tests
             using (var sender = new VL.IO.NDI.Sender("NDI Cam", false, false, new string[0], null) { VideoStream = new VideoStream(camera) })
             using (var receiver = new VL.IO.NDI.Receiver())
             {
-                SaveProject("Default", NewProject(TwoScreens, "Spout Cam1", machine + " (NDI Cam)"));
+                SaveDefaultProject(NewProject(TwoScreens, "Spout Cam1", machine + " (NDI Cam)"));
                 Start();
                 var frames = new ConcurrentQueue<VideoFrame>();
                 receiver.VideoStream.Subscribe(frames.Enqueue);
@@ -120,7 +120,7 @@ namespace AuRe4.PDPlayer.Tests
         [Fact]
         public void EachSavedScreenHasItsWindowAndAThumbnailInTheControlPanel()
         {
-            SaveProject("Default", NewProject(TwoScreens));
+            SaveDefaultProject(NewProject(TwoScreens));
             Start();
             Run(2.5);
 

@@ -84,13 +84,13 @@ namespace AuRe4.PDPlayer.Tests
         static void Invoke(System.Windows.Forms.Form window, string handler, System.Windows.Forms.MouseEventArgs args)
             => typeof(System.Windows.Forms.Control).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(window, new object[] { args });
 
-        /// <summary>Saves a project as the program does (its ParamReaderSaver writes &lt;Projects&gt;/&lt;name&gt;.xml).</summary>
-        protected static void SaveProject(string name, Project project)
+        /// <summary>Saves the Default project as the program does (its ParamReaderSaver writes &lt;Projects&gt;/Default.xml).</summary>
+        protected static void SaveDefaultProject(Project project)
         {
             using (VL.Core.AppHost.Global.MakeCurrent())
             {
                 var saver = _AuRe4MPDMPlayerM1_4_.Main.ParamReaderSaver_BuN4o80Wd82PDNXkQ0yaVB.Create(VL.Core.AppHost.Global.RootContext);
-                saver.Update("", false, new VL.Lib.IO.Path(Projects), name, true, project, out var file, out _, out _);
+                saver.Update("", false, new VL.Lib.IO.Path(Projects), "Default", true, project, out var file, out _, out _);
                 Assert.True(File.Exists(file.ToString()));
             }
         }
