@@ -9,6 +9,7 @@ using System.Net.Sockets;
 using System.Reactive.Subjects;
 using System.Text;
 using SkiaSharp;
+using Stride.Core.Mathematics;
 using Stride.Graphics;
 using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
@@ -129,6 +130,17 @@ namespace AuRe4.PDPlayer.Tests
             Assert.Null(Window("SCREEN 2"));
             Assert.Equal(2, Channel("screenTextures").Count);
             Assert.Equal(2, App.__p_FWBPgTwIoDSO5RuvwTCQxb.__cp_IFLT6RVqXtgMOnHYjZk4Q8.Count);
+
+            // The projection mapping (VL.BadMapper) gives each screen's scene texture a camera that
+            // puts the content's corners onto the saved quad's corners (in the output's space: the
+            // same scale for every corner).
+            var screen = App.__p_F9R8DqKIgDvPnaN3UNB5ZZ.__loop_Lfayi3AMUwVNtpz9EWvvC4.Items[0];
+            var sceneTexture = (_VL_Stride_Engine_.Stride.SceneTexture_RGBu8fwahWlPxApKEZ7jTp)screen.GetType().GetField("__p_ENZHNtvWTGhOd5eZMtazXu").GetValue(screen);
+            var camera = sceneTexture.ViewportSettings.Cameras.Single().Get<Stride.Engine.CameraComponent>();
+            var quad = NewProject(TwoScreens).Item2[0][0];
+            var corners = new[] { new Vector3(-1, 1, 0), new Vector3(1, 1, 0), new Vector3(1, -1, 0), new Vector3(-1, -1, 0) };
+            var scales = corners.Select((c, i) => Vector3.TransformCoordinate(c, camera.ViewProjectionMatrix)).Select((p, i) => new Vector2(p.X / quad[i].X, p.Y / quad[i].Y)).ToArray();
+            Assert.All(scales, s => Assert.True(Vector2.Distance(s, scales[0]) < 1e-3f, $"{s} and {scales[0]}"));
         }
 
         [Fact]

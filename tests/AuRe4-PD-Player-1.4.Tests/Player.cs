@@ -101,7 +101,8 @@ namespace AuRe4.PDPlayer.Tests
         /// </summary>
         protected static Project NewProject(Spread<Spread<int>> screens, params string[] sources)
         {
-            var quad = Spread.Create(new Vector2(-1, 1), new Vector2(1, 1), new Vector2(1, -1), new Vector2(-1, -1));
+            // A quad that is no rectangle: top left, top right, bottom right, bottom left.
+            var quad = Spread.Create(new Vector2(-0.9f, 0.9f), new Vector2(0.5f, 0.8f), new Vector2(0.6f, -0.7f), new Vector2(-0.8f, -0.6f));
             // A quad shape showing texture 0 uncropped: mesh type, texture, crop position and size,
             // pillow, rotation, resolution, slice, X and Y resolution, blend mode, alpha, blur.
             var shape = Spread.Create(0f, 0f, 0f, 0f, 1f, 1f, 0f, 0f, 1f, 0f, 1f, 1f, 0f, 1f, 0f);
