@@ -8,6 +8,10 @@ using Toggle = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7n
 using Slider = _VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_J9XGTLavRGIMGgTqGDlmn9;
 using TextField = _VL_Elementa_Widget_Textfield_.Elementa.Widget.TextField_IRGgOZCyNdaN5WikIvn2DO;
 using WinKeys = System.Windows.Forms.Keys;
+using StackY = _VL_Elementa_Layout_Stack_.Elementa.Layout.StackY_Gb5eWr0OB7PQST9drDFMSB;
+using DropdownGrid = _VL_Elementa_Widget_DropdownGrid_.Elementa.Widget.DropdownGrid_FYxb6jIhFIkQds4Htg9s7p<string>;
+using Columns = _VL_Elementa_Layout_ColumnsRows_.Elementa.Layout.Columns_M4oIkouv0txMGSTN3e2ss0;
+using Dropdown = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_FYxb6jIhFIkQds4Htg9s7p<string>;
 
 namespace VL.Elementa.Tests
 {
@@ -21,10 +25,13 @@ namespace VL.Elementa.Tests
         sealed class Window : SkiaRenderer
         {
             public readonly Root Root;
+            readonly System.Action everyFrame;
 
-            public Window(IElementum_I widget)
+            /// <param name="everyFrame">What the app does with its widget nodes in each frame (before the root updates).</param>
+            public Window(IElementum_I widget, System.Action everyFrame = null, CommonSpace space = CommonSpace.Normalized)
             {
-                Space = CommonSpace.Normalized;
+                this.everyFrame = everyFrame;
+                Space = space;
                 ClientSize = new System.Drawing.Size(200, 200);
                 Root = Root.Create(Context);
                 Root.SetInput(widget);
@@ -40,12 +47,23 @@ namespace VL.Elementa.Tests
             /// <summary>One frame of the app: the root updates, the window draws.</summary>
             public void Frame()
             {
+                everyFrame?.Invoke();
                 Root.Update(true);
                 RenderFrame();
             }
 
-            static System.Windows.Forms.MouseEventArgs At(Vector2 world, int clicks = 1)
-                => new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, clicks, (int)(world.X * 100 + 100), (int)(world.Y * 100 + 100), 0);
+            /// <summary>The pixel of the client area that shows the point of the layer's space.</summary>
+            SKPointI Pixel(Vector2 world)
+            {
+                var p = Caller.Transformation.MapPoint(world.X, world.Y);
+                return new SKPointI((int)System.Math.Round(p.X), (int)System.Math.Round(p.Y));
+            }
+
+            System.Windows.Forms.MouseEventArgs At(Vector2 world, int clicks = 1)
+            {
+                var pixel = Pixel(world);
+                return new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, clicks, pixel.X, pixel.Y, 0);
+            }
 
             public void Move(Vector2 world) { OnMouseMove(At(world)); Frame(); }
             public void Down(Vector2 world) { OnMouseDown(At(world)); Frame(); }
@@ -88,7 +106,8 @@ namespace VL.Elementa.Tests
                 canvas.SetMatrix(caller.Transformation);
                 Layer.Render(new CallerInfo(canvas, caller.Transformation, caller.ViewportBounds, caller.Scaling));
                 canvas.Flush();
-                return bitmap.GetPixel((int)(world.X * 100 + 100), (int)(world.Y * 100 + 100));
+                var pixel = Pixel(world);
+                return bitmap.GetPixel(pixel.X, pixel.Y);
             }
         }
 
@@ -110,6 +129,24 @@ namespace VL.Elementa.Tests
             Assert.True(afterFirst);
             Assert.False(afterSecond);
             Assert.False(afterMiss);
+        }
+
+        /// <summary>The programs' windows lay out their widgets in DIP from the top left corner.</summary>
+        [Fact]
+        public void AToggleTakesClicksInTheDIPTopLeftSpace()
+        {
+            var toggle = Toggle.Create(Context);
+            toggle.SetPositionSize(new Vector2(150, 50), new Vector2(40, 40), VL.Lib.Mathematics.RectangleAnchor.Center);
+            toggle.GetOutput(out var widget);
+            var window = new Window(widget, space: CommonSpace.DIPTopLeft);
+
+            window.Click(new Vector2(50, 150));
+            toggle.GetValue(out bool afterMiss);
+            window.Click(new Vector2(160, 60));
+            toggle.GetValue(out bool afterHit);
+
+            Assert.False(afterMiss);
+            Assert.True(afterHit);
         }
     
         [Fact]
@@ -152,6 +189,124 @@ namespace VL.Elementa.Tests
 
             Assert.Equal("", whileTyping);
             Assert.Equal("hi 2", taken);
+        }
+    
+        static int ValueOf(IElementum_I widget)
+        {
+            widget.GetComponents(out var components);
+            ((_VL_Elementa_Component_Common_.Elementa.Component.IValuePropertyT_I<int>)components["IValueProperty"]).GetValueT(out var value);
+            return value;
+        }
+
+        [Fact]
+        public void ADropdownPicksAnEntry()
+        {
+            var entries = VL.Lib.Collections.Spread.Create("red", "green", "blue");
+            var dropdown = Dropdown.Create(Context);
+            dropdown.SetPositionSize(new Vector2(0, -0.5f), new Vector2(1, 0.2f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            dropdown.SetEntries(entries).SetEntriesLabel(entries).SetEntriesHeight(0.2f);
+            dropdown.GetWidget(out var widget);
+            // The dropdown's node runs in every frame: it keeps the task that opens its menu.
+            var window = new Window(widget, () => dropdown.Update());
+            var closed = window.PixelAt(new Vector2(0, -0.1f));
+
+            window.Click(new Vector2(0, -0.5f));
+            var open = window.PixelAt(new Vector2(0, -0.1f));
+            // The menu opens under the dropdown, one entry each 0.2 high: red, green, blue.
+            window.Click(new Vector2(0, -0.1f));
+            var picked = ValueOf(widget);
+            var afterPick = window.PixelAt(new Vector2(0, -0.1f));
+
+            Assert.NotEqual(closed, open);
+            Assert.Equal(1, picked);
+            Assert.Equal(closed, afterPick);
+        }
+
+        static RectangleF BoundsOf(IElementum_I widget)
+        {
+            _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable._Operations_.GetLayoutComponent_IElementum(widget, out var layout, out _);
+            layout.GetGlobalBounds(out var bounds);
+            return bounds;
+        }
+
+        [Fact]
+        public void AStackArrangesItsChildrenOneUnderTheOther()
+        {
+            var top = Toggle.Create(Context);
+            top.SetPositionSize(new Vector2(0, 0), new Vector2(0.5f, 0.3f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            top.GetOutput(out var topWidget);
+            var bottom = Toggle.Create(Context);
+            bottom.SetPositionSize(new Vector2(0, 0), new Vector2(0.5f, 0.3f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            bottom.GetOutput(out var bottomWidget);
+            var stack = StackY.Create(Context, new _VL_Elementa_Core_.Elementa.Component.IComponent_I[0]);
+            stack.SetPositionSize(new Vector2(0, 0), new Vector2(1, 1), VL.Lib.Mathematics.RectangleAnchor.Center);
+            stack.SetMargin(0.1f);
+            stack.SetInput(VL.Lib.Collections.Spread.Create(topWidget, bottomWidget));
+            stack.GetElementum(out var widget);
+            var window = new Window(widget);
+
+            var topBounds = BoundsOf(topWidget);
+            var bottomBounds = BoundsOf(bottomWidget);
+            window.Click(bottomBounds.Center);
+            top.GetValue(out bool topValue);
+            bottom.GetValue(out bool bottomValue);
+
+            Assert.Equal(new Vector2(0.5f, 0.3f), topBounds.Size);
+            Assert.Equal(new Vector2(0.5f, 0.3f), bottomBounds.Size);
+            Assert.Equal(topBounds.Left, bottomBounds.Left, 4);
+            Assert.Equal(topBounds.Bottom + 0.1f, bottomBounds.Top, 4);
+            Assert.False(topValue);
+            Assert.True(bottomValue);
+        }
+
+        [Fact]
+        public void ColumnsStartANewColumnWhenTheHeightIsFull()
+        {
+            var widgets = new IElementum_I[3];
+            for (int i = 0; i < 3; i++)
+            {
+                var toggle = Toggle.Create(Context);
+                toggle.SetPositionSize(new Vector2(0, 0), new Vector2(0.5f, 0.3f), VL.Lib.Mathematics.RectangleAnchor.Center);
+                toggle.GetOutput(out widgets[i]);
+            }
+            var columns = Columns.Create(Context);
+            columns.SetPositionSize(new Vector2(0, 0), new Vector2(1.8f, 0.7f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            columns.SetInput(VL.Lib.Collections.Spread.Create(widgets));
+            // margin 0.05 between widgets: two 0.3 high widgets fit the 0.7 of a column, the third does not
+            columns.Update(0.05f, global::Elementa.VerticalAlignment.Left, true, VL.Lib.Mathematics.RectangleAnchor.TopLeft, false,
+                VL.Lib.Collections.Spread<float>.Empty, new Vector2(0, 0), VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>.Empty, false, 0.6f);
+            columns.GetOutput(out var widget);
+            var window = new Window(widget);
+
+            var first = BoundsOf(widgets[0]);
+            var second = BoundsOf(widgets[1]);
+            var third = BoundsOf(widgets[2]);
+
+            Assert.Equal(first.Left, second.Left, 4);
+            Assert.Equal(first.Bottom + 0.05f, second.Top, 4);
+            Assert.Equal(first.Top, third.Top, 4);
+            Assert.True(third.Left >= first.Right, $"{first} {third}");
+        }
+
+        [Fact]
+        public void ADropdownGridPicksAnEntryFromItsGrid()
+        {
+            var entries = VL.Lib.Collections.Spread.Create("a", "b", "c", "d", "e");
+            var dropdown = DropdownGrid.Create(Context);
+            dropdown.SetPositionSize(new Vector2(-0.5f, -0.7f), new Vector2(1, 0.2f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            dropdown.SetEntries(entries).SetEntriesLabel(entries);
+            dropdown.SetMaxRowCount(2).SetColumnWidth(VL.Lib.Collections.Spread.Create(0.4f)).SetRowHeight(VL.Lib.Collections.Spread.Create(0.2f));
+            dropdown.SetColumnsMargin(0).SetRowMargin(0);
+            dropdown.GetWidget(out var widget);
+            var window = new Window(widget, () => dropdown.Update());
+
+            // The menu opens under the dropdown's bottom left corner (-1, -0.6): two rows of
+            // 0.2 a column, columns 0.4 wide; "d" is the second row of the second column.
+            window.Click(new Vector2(-0.5f, -0.7f));
+            window.Click(new Vector2(-0.4f, -0.3f));
+            var picked = ValueOf(widget);
+
+            Assert.Equal(3, picked);
         }
     }
 }
