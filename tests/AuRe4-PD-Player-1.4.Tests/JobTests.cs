@@ -30,7 +30,7 @@ namespace AuRe4.PDPlayer.Tests
                 File.WriteAllBytes(Path.Combine(Projects, "Img", "SMPTE_Color_Bars.svg.png"), png.ToArray());
 
             Start();
-            Run(0.5);
+            RunUntil(() => App.SharedTextureSpread.Any(t => t?.Width == 40));
 
             Assert.Equal(Projects, App.ProjectsPath.ToString());
             // The colour bars picture as a texture of its size; the missing empty picture is a
@@ -51,7 +51,7 @@ namespace AuRe4.PDPlayer.Tests
             var project = NewProject(TwoScreens, "Spout A");
             SaveDefaultProject(project);
             Click(Window(ControlPanel), 446, 23);   // REFRESH
-            Run(2.5);
+            RunUntil(() => App.SavedScreens.Count > 0);
 
             Assert.Equal(new[] { new[] { 0, 0, 1 }, new[] { 0, 0, 0 } }, App.SavedScreens.Select(s => s.ToArray()));
             Assert.Equal(project.Item2[1][0], App.SavedQuads[1][0]);
@@ -76,7 +76,7 @@ namespace AuRe4.PDPlayer.Tests
                 Send(udp, 4493, "/AuRe4TCSharedTextures", "0", handle);
                 Send(udp, 4497, "/AuRe4ISSharedTextures", handle);
             }
-            Run(0.5);
+            RunUntil(() => App.SharedTextureSpread[0] == texture && Channel("Au4ISShared")[0] == texture);
 
             // A handle opens the texture shared under it; "0" (no source) keeps the placeholder.
             Assert.Same(texture, App.SharedTextureSpread[0]);
@@ -123,7 +123,7 @@ namespace AuRe4.PDPlayer.Tests
         {
             SaveDefaultProject(NewProject(TwoScreens));
             Start();
-            Run(2.5);
+            RunUntil(() => Window("SCREEN 1") != null && App.__p_FWBPgTwIoDSO5RuvwTCQxb.__cp_IFLT6RVqXtgMOnHYjZk4Q8.Count == 2);
 
             Assert.NotNull(Window("SCREEN 0"));
             Assert.NotNull(Window("SCREEN 1"));

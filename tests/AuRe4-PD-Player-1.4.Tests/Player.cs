@@ -67,6 +67,14 @@ namespace AuRe4.PDPlayer.Tests
             while (clock.Elapsed.TotalSeconds < seconds);
         }
 
+        /// <summary>Runs frames until the condition holds, for at most the time given.</summary>
+        protected void RunUntil(Func<bool> condition, double seconds = 5)
+        {
+            var clock = Stopwatch.StartNew();
+            while (!condition() && clock.Elapsed.TotalSeconds < seconds)
+                Run(0.05);
+        }
+
         /// <summary>
         /// A click of the left button at the pixel of the window's client area, as the user gives
         /// it: the mouse moves there, a frame later the button goes down and, a frame after that, up.
