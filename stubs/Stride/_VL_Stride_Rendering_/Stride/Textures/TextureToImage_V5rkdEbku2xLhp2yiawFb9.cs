@@ -1,25 +1,22 @@
-// Stand-in for the VL.Stride TextureToImage node (_VL_Stride_Rendering_.Stride.Textures): reads a
-// texture back into an image in memory. Textures here have no GPU memory, so the image has the
-// texture's size (or the size asked for) and blank, opaque black pixels; no texture gives no image.
+// Stand-in for VL.Stride's TextureToImage node (_VL_Stride_Rendering_.Stride.Textures): reads a
+// texture back into an image in memory. No GPU here to read pixels from: the image has the
+// texture's size (or the size asked for, where it is not zero), the format asked for, and black
+// pixels. No texture gives no image.
 using System;
 using Stride.Core.Mathematics;
-using Stride.Graphics;
 using VL.Core;
 using VL.Lib.Basics.Imaging;
+using StrideTexture = global::Stride.Graphics.Texture;
+using StridePixelFormat = global::Stride.Graphics.PixelFormat;
 
 namespace _VL_Stride_Rendering_.Stride.Textures
 {
     [Serializable]
     public sealed class TextureToImage_V5rkdEbku2xLhp2yiawFb9 : PatchedObject<TextureToImage_V5rkdEbku2xLhp2yiawFb9>, IDisposable
     {
-        [NonSerialized]
-        BlankImage image;
+        Image image;
 
-        public TextureToImage_V5rkdEbku2xLhp2yiawFb9()
-        {
-        }
-
-        public TextureToImage_V5rkdEbku2xLhp2yiawFb9(NodeContext context, uint identity) : base(context, identity)
+        TextureToImage_V5rkdEbku2xLhp2yiawFb9(NodeContext context, uint identity) : base(context, identity)
         {
         }
 
@@ -27,56 +24,58 @@ namespace _VL_Stride_Rendering_.Stride.Textures
 
         public static TextureToImage_V5rkdEbku2xLhp2yiawFb9 CreateDefault() => new TextureToImage_V5rkdEbku2xLhp2yiawFb9(NodeContext.CurrentRoot, NewIdentity());
 
-        /// <param name="Max_Pending">How many read-backs may be in flight (none are here).</param>
-        /// <param name="Size">The image size; zero takes the texture's size.</param>
-        /// <param name="Format">The texture format to read as.</param>
-        public TextureToImage_V5rkdEbku2xLhp2yiawFb9 Update(Texture Input, int Max_Pending, Int2 Size, global::Stride.Graphics.PixelFormat Format, out IImage Output, out bool Is_New, out Int2 Output_Size, out global::Stride.Graphics.PixelFormat Output_Format)
+        public TextureToImage_V5rkdEbku2xLhp2yiawFb9 Update(StrideTexture Input_In, int Preferred_Frame_Delay_In, Int2 Size_In, StridePixelFormat Format_In,
+            out IImage Output_Out, out bool Has_Changed_Out, out float Latency_Out, out bool Error_Out)
         {
-            Is_New = false;
-            if (Input is null || Input.IsDisposed)
+            Has_Changed_Out = false;
+            Latency_Out = 0f;
+            Error_Out = false;
+            if (Input_In == null || Input_In.IsDisposed)
             {
+                Has_Changed_Out = image != null;
                 image = null;
+                Output_Out = null;
+                return this;
             }
-            else
+            var width = Size_In.X > 0 ? Size_In.X : Input_In.Width;
+            var height = Size_In.Y > 0 ? Size_In.Y : Input_In.Height;
+            var format = Format_In == StridePixelFormat.B8G8R8A8_UNorm || Format_In == StridePixelFormat.B8G8R8A8_UNorm_SRgb ? PixelFormat.B8G8R8A8 : PixelFormat.R8G8B8A8;
+            if (image == null || image.Width != width || image.Height != height || image.Format != format)
             {
-                var width = Size.X > 0 ? Size.X : Input.Width;
-                var height = Size.Y > 0 ? Size.Y : Input.Height;
-                if (image is null || image.Width != width || image.Height != height)
-                {
-                    image = width > 0 && height > 0 ? new BlankImage(width, height) : null;
-                    Is_New = image != null;
-                }
+                image = width > 0 && height > 0 ? new Image(width, height, format) : null;
+                Has_Changed_Out = true;
             }
-            Output = image;
-            Output_Size = image != null ? new Int2(image.Width, image.Height) : default;
-            Output_Format = Input?.Format ?? Format;
+            Output_Out = image;
             return this;
         }
 
-        public void Dispose() => image = null;
-
-        sealed class BlankImage : IImage
+        public void Dispose()
         {
-            readonly byte[] bytes;
+            image = null;
+        }
 
-            public BlankImage(int width, int height)
+        // An image in memory with four bytes a pixel.
+        sealed class Image : IImage
+        {
+            readonly byte[] pixels;
+
+            public Image(int width, int height, PixelFormat format)
             {
                 Width = width;
                 Height = height;
-                bytes = new byte[width * height * 4];
-                for (int i = 3; i < bytes.Length; i += 4)
-                    bytes[i] = 255;
+                Format = format;
+                pixels = new byte[width * height * 4];
             }
 
             public int Width { get; }
 
             public int Height { get; }
 
-            public VL.Lib.Basics.Imaging.PixelFormat Format => VL.Lib.Basics.Imaging.PixelFormat.R8G8B8A8;
+            public PixelFormat Format { get; }
 
             public int ScanSize => Width * 4;
 
-            public byte[] GetBytes() => bytes;
+            public byte[] GetBytes() => pixels;
         }
     }
 }
