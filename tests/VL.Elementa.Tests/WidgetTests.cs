@@ -131,18 +131,18 @@ namespace VL.Elementa.Tests
             Assert.False(afterMiss);
         }
 
-        /// <summary>The programs' windows lay out their widgets in DIP from the top left corner.</summary>
+        /// <summary>The programs' windows lay out their widgets from the top left corner, one unit 100 DIP.</summary>
         [Fact]
         public void AToggleTakesClicksInTheDIPTopLeftSpace()
         {
             var toggle = Toggle.Create(Context);
-            toggle.SetPositionSize(new Vector2(150, 50), new Vector2(40, 40), VL.Lib.Mathematics.RectangleAnchor.Center);
+            toggle.SetPositionSize(new Vector2(1.5f, 0.5f), new Vector2(0.4f, 0.4f), VL.Lib.Mathematics.RectangleAnchor.Center);
             toggle.GetOutput(out var widget);
             var window = new Window(widget, space: CommonSpace.DIPTopLeft);
 
-            window.Click(new Vector2(50, 150));
+            window.Click(new Vector2(0.5f, 1.5f));
             toggle.GetValue(out bool afterMiss);
-            window.Click(new Vector2(160, 60));
+            window.Click(new Vector2(1.6f, 0.6f));
             toggle.GetValue(out bool afterHit);
 
             Assert.False(afterMiss);

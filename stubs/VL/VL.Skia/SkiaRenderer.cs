@@ -69,9 +69,11 @@ namespace VL.Skia
         /// <summary>
         /// Maps the layer's space to the client area's pixels (w x h, origin top left, y down), s
         /// being the pixels per DIP. Every space has y down, as Skia has:
-        /// PixelTopLeft: one unit a pixel, origin top left. DIPTopLeft: one unit a DIP, origin top
-        /// left. DIP: one unit a DIP, origin at the center of the client area. Normalized: origin
-        /// at the center, the height spans -1..1, the width as much as the aspect ratio gives.
+        /// PixelTopLeft: one unit a pixel, origin top left. DIPTopLeft: one unit 100 DIP, origin
+        /// top left. DIP: one unit 100 DIP, origin at the center of the client area. Normalized:
+        /// origin at the center, the height spans -1..1, the width as much as the aspect ratio
+        /// gives. (The patches lay out their DIPTopLeft windows so: a 1190 x 50 DIP window holds
+        /// widgets 0.4 high up to x = 11.35, with text 0.09 high.)
         /// </summary>
         public static SKMatrix SpaceToPixels(CommonSpace space, float width, float height, float scaling)
         {
@@ -80,9 +82,9 @@ namespace VL.Skia
                 case CommonSpace.PixelTopLeft:
                     return SKMatrix.CreateIdentity();
                 case CommonSpace.DIPTopLeft:
-                    return SKMatrix.CreateScale(scaling, scaling);
+                    return SKMatrix.CreateScale(100 * scaling, 100 * scaling);
                 case CommonSpace.DIP:
-                    return SKMatrix.CreateScaleTranslation(scaling, scaling, width / 2, height / 2);
+                    return SKMatrix.CreateScaleTranslation(100 * scaling, 100 * scaling, width / 2, height / 2);
                 default:
                     var unit = Math.Max(height, 1f) / 2;
                     return SKMatrix.CreateScaleTranslation(unit, unit, width / 2, height / 2);

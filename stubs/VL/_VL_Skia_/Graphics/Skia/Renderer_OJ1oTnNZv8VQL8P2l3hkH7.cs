@@ -6,8 +6,8 @@
 // Space: the Space input names the layer's space; the renderer maps it to the client area's pixels
 // (origin top left, y down; s = pixels per DIP, the screen's dpi / 96, 1 under Xvfb), always y down:
 //   PixelTopLeft  layer = pixel
-//   DIPTopLeft    layer = pixel / s
-//   DIP           layer = (pixel - clientSize / 2) / s          (origin at the center)
+//   DIPTopLeft    layer = pixel / (100 s)                         (one unit 100 DIP)
+//   DIP           layer = (pixel - clientSize / 2) / (100 s)    (origin at the center)
 //   Normalized    layer = (pixel - clientSize / 2) / (height / 2) (height spans -1..1)
 // A layer draws with CallerInfo.Transformation = that mapping (layer to pixels); a notification has
 // Position in pixels and PositionInWorldSpace in the layer's space. The window's bounds (Create's
