@@ -6,7 +6,7 @@ namespace VL.Elementa.Tests
 {
     public class CssTests : AppTest
     {
-        static _VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_R Parse(string css)
+        internal static _VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_R Parse(string css)
         {
             var file = Path.Combine(Path.GetTempPath(), "elementa-test-" + System.Guid.NewGuid().ToString("N") + ".css");
             File.WriteAllText(file, css);

@@ -7,6 +7,7 @@ using Root = _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl;
 using Toggle = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr;
 using Slider = _VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_J9XGTLavRGIMGgTqGDlmn9;
 using TextField = _VL_Elementa_Widget_Textfield_.Elementa.Widget.TextField_IRGgOZCyNdaN5WikIvn2DO;
+using TextLabel = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57;
 using WinKeys = System.Windows.Forms.Keys;
 using StackY = _VL_Elementa_Layout_Stack_.Elementa.Layout.StackY_Gb5eWr0OB7PQST9drDFMSB;
 using DropdownGrid = _VL_Elementa_Widget_DropdownGrid_.Elementa.Widget.DropdownGrid_FYxb6jIhFIkQds4Htg9s7p<string>;
@@ -96,19 +97,76 @@ namespace VL.Elementa.Tests
                 Up(world);
             }
 
-            /// <summary>The colour the window shows at a point (the layer drawn again as the window draws it).</summary>
-            public SKColor PixelAt(Vector2 world)
+            /// <summary>What the window shows (the layer drawn again as the window draws it).</summary>
+            public SKBitmap Snapshot()
             {
-                using var bitmap = new SKBitmap(200, 200);
+                var bitmap = new SKBitmap(200, 200);
                 using var canvas = new SKCanvas(bitmap);
                 canvas.Clear(ClearColor);
                 var caller = Caller;
                 canvas.SetMatrix(caller.Transformation);
                 Layer.Render(new CallerInfo(canvas, caller.Transformation, caller.ViewportBounds, caller.Scaling));
                 canvas.Flush();
+                return bitmap;
+            }
+
+            /// <summary>The colour the window shows at a point.</summary>
+            public SKColor PixelAt(Vector2 world)
+            {
+                using var bitmap = Snapshot();
                 var pixel = Pixel(world);
                 return bitmap.GetPixel(pixel.X, pixel.Y);
             }
+        }
+
+        /// <summary>How many pixels of the rectangle (in pixels) are not black.</summary>
+        static int LitPixels(SKBitmap bitmap, SKRectI rect)
+        {
+            int lit = 0;
+            for (int y = rect.Top; y < rect.Bottom; y++)
+                for (int x = rect.Left; x < rect.Right; x++)
+                    if (bitmap.GetPixel(x, y) != SKColors.Black)
+                        lit++;
+            return lit;
+        }
+
+        /// <summary>Elementa's default text (0.1 high) shows in the programs' space, where one unit is 100 DIP.</summary>
+        [Fact]
+        public void ALabelDrawsItsTextInTheDIPTopLeftSpace()
+        {
+            var label = TextLabel.Create(Context);
+            label.SetPositionSize(new Vector2(0.2f, 0.2f), new Vector2(1.6f, 0.4f));
+            label.SetText("Elementa 88");
+            label.GetWidget(out var widget);
+            var window = new Window(widget, () => label.Update(), CommonSpace.DIPTopLeft);
+
+            using var shown = window.Snapshot();
+
+            Assert.True(LitPixels(shown, new SKRectI(20, 20, 180, 60)) > 40);
+            Assert.Equal(0, LitPixels(shown, new SKRectI(0, 70, 200, 200)));
+        }
+
+        [Fact]
+        public void ACssRuleChangesTheColourAWidgetIsDrawnIn()
+        {
+            SKColor Shown(VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> rules)
+            {
+                var toggle = Toggle.Create(Context);
+                toggle.SetPositionSize(new Vector2(0, 0), new Vector2(0.5f, 0.5f), VL.Lib.Mathematics.RectangleAnchor.Center);
+                var style = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(Context);
+                style.SetStyleRules(rules).GetComponent(out var component);
+                toggle.SetExternalComponents(VL.Lib.Collections.Spread.Create(component));
+                toggle.GetOutput(out var widget);
+                // inside the bounds, outside the foreground (the middle, padded in)
+                return new Window(widget).PixelAt(new Vector2(-0.23f, -0.23f));
+            }
+            CssTests.Parse("Toggle { background-color: rgb(255,0,0); }").GetRules(out var red);
+
+            var plain = Shown(VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Empty);
+            var styled = Shown(red);
+
+            Assert.Equal(new SKColor(255, 0, 0), styled);
+            Assert.NotEqual(styled, plain);
         }
 
         [Fact]
