@@ -51,6 +51,27 @@ namespace VL.Elementa.Tests
             Assert.Equal(6f, union.Width, 4);
         }
 
+        /// <summary>The programs (and Tabs) gather placed widgets in Groups, Groups in Groups.</summary>
+        [Fact]
+        public void AWidgetInAGroupInAGroupKeepsItsPlace()
+        {
+            var toggle = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(Context);
+            toggle.SetPositionSize(new Vector2(4, 3), new Vector2(0.5f, 0.5f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            toggle.GetOutput(out var widget);
+            var inner = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_RNx7GPthkwsOsUCmsv4BZu.Create(Context);
+            inner.SetInput(Spread.Create(widget)).GetElementum(out var innerGroup);
+            var outer = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_RNx7GPthkwsOsUCmsv4BZu.Create(Context);
+            outer.SetInput(Spread.Create(innerGroup)).GetElementum(out var tree);
+            var root = _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.Create(Context);
+            root.SetInput(tree);
+            root.Update(true);
+            root.Update(true);
+
+            _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable._Operations_.GetLayoutComponent_IElementum(widget, out var layout, out _);
+            layout.GetGlobalBounds(out var bounds);
+            Assert.Equal(new RectangleF(3.75f, 2.75f, 0.5f, 0.5f), bounds);
+        }
+
         [Fact]
         public void TheGridFillsRowByRowOrColumnByColumn()
         {

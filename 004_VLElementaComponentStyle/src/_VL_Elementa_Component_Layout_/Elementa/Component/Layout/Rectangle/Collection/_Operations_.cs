@@ -116,19 +116,30 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Rectangle.Col
         }
 
         /// <summary>
-        /// Moves the rectangles together (keeping their arrangement) so that their union sits at
-        /// Anchor within Bounds. Without alignment the union's top left is put onto the top left of
-        /// Bounds. With Auto Size the container takes the size of its content, so the content
-        /// is put at the top left as well.
+        /// Moves the rectangles together (keeping their arrangement) into Bounds. With alignment
+        /// their union sits at Anchor within Bounds. With Auto Size the container takes the size
+        /// of its content, so the union's top left is put onto the top left of Bounds. A container
+        /// of its own size that does not align (a Group) keeps its content where it is, relative
+        /// to its top left: children placed at absolute positions in an unplaced Group (bounds at
+        /// 0, 0) stay there, however deep the Groups nest.
         /// </summary>
         public static void AlignRectanglesToBounds(Spread<RectangleF> Input_In, RectangleF Bounds_In, bool Align_In, bool Auto_Size_In, RectangleAnchor Anchor_In, out Spread<RectangleF> Output_Out)
         {
             if (Input_In == null || Input_In.Count == 0) { Output_Out = Spread<RectangleF>.Empty; return; }
             Union_Spectral(Input_In, out var union);
-            var anchor = Align_In && !Auto_Size_In ? Anchor_In : RectangleAnchor.TopLeft;
-            Single.AlignRectangle(union, anchor, Bounds_In, Vector2.One, out var aligned);
-            var dx = aligned.X - union.X;
-            var dy = aligned.Y - union.Y;
+            float dx, dy;
+            if (Align_In || Auto_Size_In)
+            {
+                var anchor = Align_In && !Auto_Size_In ? Anchor_In : RectangleAnchor.TopLeft;
+                Single.AlignRectangle(union, anchor, Bounds_In, Vector2.One, out var aligned);
+                dx = aligned.X - union.X;
+                dy = aligned.Y - union.Y;
+            }
+            else
+            {
+                dx = Bounds_In.X;
+                dy = Bounds_In.Y;
+            }
             if (dx == 0 && dy == 0) { Output_Out = Input_In; return; }
             var b = new SpreadBuilder<RectangleF>(Input_In.Count);
             foreach (var r in Input_In)
