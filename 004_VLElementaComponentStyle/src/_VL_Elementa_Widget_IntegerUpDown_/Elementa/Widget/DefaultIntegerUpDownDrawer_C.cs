@@ -363,7 +363,7 @@ namespace _VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget
                 int textIndex = Convert.ToInt32(focused);
                 var formatValue = textState.__p_AX7TuA1iBQdNWnMKne6HCY;
                 var formatComponents = __v_O8vTHkT2qzEONQRZv7vYJ4;
-                string formatDefault = " ";
+                string formatDefault = "";
                 formatValue = formatValue.Update<int, __AdaptiveImplementations__OHrDIOBYyOEMWtjx17Ka17>(value, formatComponents, formatDefault, out var formatted, out var hasFormat);
                 var textChoicesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<string>(textState.__pin_group_Input_In_GiC6nhzcYIGM3qXw8QLuuZ, 2);
                 textChoicesBuilder.Add(formatted);
