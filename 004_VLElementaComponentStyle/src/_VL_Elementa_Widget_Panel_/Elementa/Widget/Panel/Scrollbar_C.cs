@@ -63,11 +63,18 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel
             return this;
         }
 
-        /// <summary>Whether the content is taller than the panel (there is something to scroll).</summary>
+        /// <summary>
+        /// Whether the content is taller than the panel (there is something to scroll). The
+        /// default scrollbar (what a panel without one finds) has neither slider nor control
+        /// properties and is never enabled.
+        /// </summary>
         public Scrollbar_C IsEnabled(out bool Enabled_Out)
         {
+            Enabled_Out = false;
+            if (Slider is null || Control_Properties is null)
+                return this;
             Control_Properties.GetContextBounds(out var content, out var panel);
-            Enabled_Out = Slider != null && Control_Properties.Zoom * content.Height > panel.Height;
+            Enabled_Out = Control_Properties.Zoom * content.Height > panel.Height;
             return this;
         }
 
