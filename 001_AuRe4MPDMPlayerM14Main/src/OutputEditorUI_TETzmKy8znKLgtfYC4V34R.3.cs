@@ -110,7 +110,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             FinalScreensselected = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Int32>();
             HoveredStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
             // The loop field starts as null and is filled only while the panel runs.
-            __loop_HYJcoDiOWCpO70WoiEApXN = default(OutputEditorUI_TETzmKy8znKLgtfYC4V34R);
+            __loop_HYJcoDiOWCpO70WoiEApXN = default(global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager);
             // This texture spread and the string spread created further down are separate from
             // Globaltextures. They are owned here and start empty.
             __cp_TlbVf9yoqt7MgrYlCEq2U6 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Graphics.Texture>();

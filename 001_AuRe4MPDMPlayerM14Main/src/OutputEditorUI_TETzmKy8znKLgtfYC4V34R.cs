@@ -75,7 +75,9 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             // from a cache maps back to the same node.
             NodeContext SubContext(string id) => ctx.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", id);
             StyleRule_ABklNaEqNnrP3nDokg6gkL NewPropertyRule(string id) => StyleRule_ABklNaEqNnrP3nDokg6gkL.Create(SubContext(id));
-            SetStylePropertyValue_Enum_R<T> NewPropertySetter<T>(string id) => SetStylePropertyValue_Enum_R<T>.Create<__AdaptiveImplementations__G5UJdbDg747Mp6AAmjFdxS>(SubContext(id));
+            // The adaptive implementations cover every T used here (Color4, bool, float, Spread<float>),
+            // but a generic T cannot name that constraint, so Create<AdM> is bound when it is called.
+            SetStylePropertyValue_Enum_R<T> NewPropertySetter<T>(string id) => (SetStylePropertyValue_Enum_R<T>)typeof(SetStylePropertyValue_Enum_R<T>).GetMethod(nameof(SetStylePropertyValue_Enum_R<T>.Create)).MakeGenericMethod(typeof(__AdaptiveImplementations__G5UJdbDg747Mp6AAmjFdxS)).Invoke(null, new object[] { SubContext(id) });
 
             // Quad and parameters of the selected slice
             var selectedSlice = SelectedSlice;

@@ -45,11 +45,12 @@ namespace AuRe4.PDPlayer.Tests
         /// the libraries that the assembly of the create delegate names, so create is the
         /// application's own Create.
         /// </summary>
-        protected void Start()
+        protected void Start() => Start(new Func<VL.Core.NodeContext, object>(App.Create), state => ((App)state).Update());
+
+        /// <summary>Starts the host with another node of the program as its state.</summary>
+        protected void Start(Func<VL.Core.NodeContext, object> create, Func<object, object> update)
         {
-            Host = new WindowsFormsAppHost(
-                new Func<VL.Core.NodeContext, object>(App.Create),
-                new Func<object, object>(state => ((App)state).Update()));
+            Host = new WindowsFormsAppHost(create, update);
             Host.UseHighPrecisionTimer = true;
             Host.Start();
         }
