@@ -50,7 +50,8 @@ namespace AuRe4.PDPlayer.Tests
 
             var project = NewProject(TwoScreens, "Spout A");
             SaveDefaultProject(project);
-            Click(Window(ControlPanel), 446, 23);   // REFRESH
+            App.__p_FWBPgTwIoDSO5RuvwTCQxb.__p_GXlgjXvppZNOes5fZsVYuH.GetOutput(out var refresh);
+            Click(Window(ControlPanel), refresh);
             RunUntil(() => App.SavedScreens.Count > 0);
 
             Assert.Equal(new[] { new[] { 0, 0, 1 }, new[] { 0, 0, 0 } }, App.SavedScreens.Select(s => s.ToArray()));
@@ -150,22 +151,26 @@ namespace AuRe4.PDPlayer.Tests
             Run(0.3);
             var panel = Window(ControlPanel);
 
-            var exit = App.__p_FWBPgTwIoDSO5RuvwTCQxb.__p_Fbs7bpPsPJmMDFy8hTbxC2;
-            Click(panel, 1160, 24);   // EXIT: YES and NO! show
+            var ui = App.__p_FWBPgTwIoDSO5RuvwTCQxb;
+            var exit = ui.__p_Fbs7bpPsPJmMDFy8hTbxC2;
+            exit.GetOutput(out var exitWidget);
+            Click(panel, exitWidget);   // EXIT: YES and NO! show
             Run(0.2);
             exit.GetValue(out bool asking);
-            Click(panel, 1088, 12);   // NO!
+            ui.__p_R3aPJB3abPALalYm3XgwfO.GetOutput(out var no);
+            Click(panel, no);
             Run(0.5);
             exit.GetValue(out bool stillAsking);
             Assert.True(asking);
             Assert.False(stillAsking);
             Assert.False(App.Exit);
 
-            Click(panel, 1160, 24);   // EXIT
+            Click(panel, exitWidget);
             Run(0.2);
             // YES: Exit reaches the application two frames after the press, and the frame after
             // that would end this process (Kill of its own id), so the test stops there.
-            Click(panel, 1005, 12);
+            ui.__p_Vxr9b64sifbQaC4T0BWEH1.GetOutput(out var yes);
+            Click(panel, yes);
             for (int frame = 0; frame < 10 && !App.Exit; frame++)
                 Host.Step();
             Assert.True(App.Exit);

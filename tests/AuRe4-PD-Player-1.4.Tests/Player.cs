@@ -89,6 +89,20 @@ namespace AuRe4.PDPlayer.Tests
             Invoke(window, "OnMouseUp", args);
         }
 
+        /// <summary>
+        /// A click at the centre of the widget as the application lays it out (its global bounds;
+        /// the control panel's Skia space counts 100 DIP a unit, a DIP is a pixel at 96 dpi).
+        /// </summary>
+        protected void Click(System.Windows.Forms.Form window, _VL_Elementa_Core_.Elementa.Core.IElementum_I widget)
+        {
+            _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable._Operations_.GetLayoutComponent_IElementum(widget, out var layout, out _);
+            layout.GetGlobalBounds(out var bounds);
+            float pixels;
+            using (var graphics = window.CreateGraphics())
+                pixels = 100 * graphics.DpiX / 96;
+            Click(window, (int)(bounds.Center.X * pixels), (int)(bounds.Center.Y * pixels));
+        }
+
         static void Invoke(System.Windows.Forms.Form window, string handler, System.Windows.Forms.MouseEventArgs args)
             => typeof(System.Windows.Forms.Control).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(window, new object[] { args });
 
