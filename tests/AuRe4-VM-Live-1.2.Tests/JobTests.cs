@@ -1,7 +1,6 @@
 // VM Live's jobs from the running program (its app host, frame by frame).
 using System;
 using System.IO;
-using System.Threading;
 using Xunit;
 
 namespace AuRe4.VMLive.Tests
@@ -19,7 +18,7 @@ namespace AuRe4.VMLive.Tests
         {
             using (var vm = new VmLive(projects))
             {
-                vm.Run(3);
+                vm.RunFor(1.5);   // the start's project read reaches the mixer first
                 vm.Set("PDMixerControls", "FXPIPPoseX", 7);
                 vm.Run(2);
                 vm.Send("SaveProject", true);
@@ -29,33 +28,36 @@ namespace AuRe4.VMLive.Tests
             }
             Assert.True(File.Exists(Path.Combine(projects, "text.xml")));
 
+            // The project read at the start reaches the mixer a second later.
             using (var vm = new VmLive(projects))
             {
-                vm.Run(8);
+                vm.RunFor(1.5);
                 Assert.Equal(7, vm.Get("PDMixerControls", "FXPIPPoseX"));
             }
         }
 
-        // The project panel's NEW makes a project of the typed name and saves the mixer into it
-        // (a second later); its LOAD brings back the picked project.
+        // The project panel's NEW makes a project of the typed name and saves into it (a second
+        // later) the mixer as the program last read or saved it: the parameter finder reads the
+        // mixer on SAVE (and on a load), so the user saves first. A project read reaches the
+        // mixer a second after the read (NEW reads what it saved back); LOAD brings back the
+        // picked project.
         [Fact]
         public void ANewProjectIsSavedUnderItsNameAndLoadedBack()
         {
             using (var vm = new VmLive(projects))
             {
-                vm.Run(3);
+                vm.RunFor(1.5);   // the start's project read reaches the mixer first
                 vm.Set("PDMixerControls", "FXPIPPoseY", 5);
                 vm.Run(2);
+                vm.Send("SaveProject", true);
+                vm.Run(1);
+                vm.Send("SaveProject", false);
+                vm.RunFor(1.5);
                 vm.Send("NewProjectName", "show");
                 vm.Send("CreateProject", true);
                 vm.Run(1);
                 vm.Send("CreateProject", false);
-                var until = DateTime.Now.AddSeconds(1.5);
-                while (DateTime.Now < until)
-                {
-                    vm.Run(1);
-                    Thread.Sleep(20);
-                }
+                vm.RunFor(2.5);
                 Assert.True(File.Exists(Path.Combine(projects, "show.xml")));
 
                 vm.Set("PDMixerControls", "FXPIPPoseY", 9);
@@ -64,7 +66,7 @@ namespace AuRe4.VMLive.Tests
                 vm.Send("LoadProject", true);
                 vm.Run(1);
                 vm.Send("LoadProject", false);
-                vm.Run(6);
+                vm.RunFor(1.5);
                 Assert.Equal(5, vm.Get("PDMixerControls", "FXPIPPoseY"));
             }
         }

@@ -33,6 +33,21 @@ namespace AuRe4.VMLive.Tests
             }
         }
 
+        /// <summary>
+        /// Runs frames (about 50 a second) for the time given: the program's delays count seconds
+        /// of its clock, not frames (a project read reaches the mixer a second later).
+        /// </summary>
+        public void RunFor(double seconds)
+        {
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            do
+            {
+                Run(1);
+                System.Threading.Thread.Sleep(20);
+            }
+            while (clock.Elapsed.TotalSeconds < seconds);
+        }
+
         /// <summary>The shared model (PDModel) the panels read and write by path.</summary>
         public PDModel_R Model
         {
