@@ -72,10 +72,10 @@ namespace AuRe4.PDPlayer.Tests
 
             using (var udp = new UdpClient())
             {
-                Send(udp, 4494, "/AuRe4VMSharedTextures", handle, "0");
-                Send(udp, 4496, "/AlneRel3DSharedTextures", handle);
-                Send(udp, 4493, "/AuRe4TCSharedTextures", "0", handle);
-                Send(udp, 4497, "/AuRe4ISSharedTextures", handle);
+                Send(udp, OscPorts.VM, "/AuRe4VMSharedTextures", handle, "0");
+                Send(udp, OscPorts.ThreeD, "/AlneRel3DSharedTextures", handle);
+                Send(udp, OscPorts.TC, "/AuRe4TCSharedTextures", "0", handle);
+                Send(udp, OscPorts.IS, "/AuRe4ISSharedTextures", handle);
             }
             RunUntil(() => App.SharedTextureSpread[0] == texture && Channel("Au4ISShared")[0] == texture);
 

@@ -25,6 +25,7 @@ namespace AuRe4.PDPlayer.Tests
         static PlayerTest()
         {
             Environment.SetEnvironmentVariable("AURE4_PROJECTS", Projects);
+            OscPorts.Use();
         }
 
         protected PlayerTest()

@@ -10,7 +10,8 @@ namespace AuRe4.PDPlayer.Tests
         public void TheApplicationRunsFramesAndShowsTheControlPanel()
         {
             Start();
-            Run(0.5);
+            // Frames come slower while other test assemblies run.
+            RunUntil(() => Host.FrameCount > 5 && Window(ControlPanel) != null);
 
             Assert.True(Host.FrameCount > 5);
             var panel = Window(ControlPanel);

@@ -1,6 +1,6 @@
 // VM Live's video inputs from the running program: a texture another program shares (its handle
-// announced over OSC at "/AuRe4TCSharedTextures" on LocalHost 4493) comes in among the mixer's
-// textures.
+// announced over OSC at "/AuRe4TCSharedTextures" on LocalHost 4493, in the tests a free port) comes
+// in among the mixer's textures.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -46,7 +46,7 @@ namespace AuRe4.VMLive.Tests
                     Assert.DoesNotContain(titles, vm.App.SharedTextureSpread);
 
                     var message = OscMessage("/AuRe4TCSharedTextures", handle.ToString());
-                    titler.Send(message, message.Length, "127.0.0.1", 4493);
+                    titler.Send(message, message.Length, "127.0.0.1", OscPorts.TC);
                     for (int i = 0; i < 10 && !vm.App.SharedTextureSpread.Contains(titles); i++)
                     {
                         System.Threading.Thread.Sleep(50);

@@ -1,5 +1,5 @@
 // VM Live's outputs from the running program: its three NDI senders and the OSC message that
-// announces its shared textures to the PD Player (port 4494 on loopback).
+// announces its shared textures to the PD Player (port 4494 on loopback, in the tests a free port).
 using System;
 using System.IO;
 using System.Linq;
@@ -22,7 +22,7 @@ namespace AuRe4.VMLive.Tests
         [Fact]
         public void TheMixerSendsProgramPreviewAndControlAndAnnouncesItsSharedTextures()
         {
-            using (var player = new UdpClient(new IPEndPoint(IPAddress.Loopback, 4494)))
+            using (var player = new UdpClient(new IPEndPoint(IPAddress.Loopback, OscPorts.Player)))
             using (var vm = new VmLive(projects))
             {
                 vm.Run(5);

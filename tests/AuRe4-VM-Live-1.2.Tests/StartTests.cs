@@ -19,6 +19,7 @@ namespace AuRe4.VMLive.Tests
         {
             Directory.CreateDirectory(projects);
             Environment.SetEnvironmentVariable("AURE4_VM_PROJECTS", projects);
+            OscPorts.Use();
         }
 
         public void Dispose()

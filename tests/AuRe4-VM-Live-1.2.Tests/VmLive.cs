@@ -19,6 +19,7 @@ namespace AuRe4.VMLive.Tests
         {
             Environment.SetEnvironmentVariable("AURE4_VM_PROJECTS", projects);
             ForgetGlobalChannels();
+            OscPorts.Use();
             Host = new WindowsFormsAppHost(App.Create, s => ((App)s).Update());
         }
 
