@@ -70,14 +70,19 @@ namespace AuRe4.PDPlayer.Tests
             Start();
             Run(0.3);
 
+            // Sent again each try: a datagram that comes before a server opens is lost, as on a network.
             using (var udp = new UdpClient())
-            {
-                Send(udp, OscPorts.VM, "/AuRe4VMSharedTextures", handle, "0");
-                Send(udp, OscPorts.ThreeD, "/AlneRel3DSharedTextures", handle);
-                Send(udp, OscPorts.TC, "/AuRe4TCSharedTextures", "0", handle);
-                Send(udp, OscPorts.IS, "/AuRe4ISSharedTextures", handle);
-            }
-            RunUntil(() => App.SharedTextureSpread[0] == texture && Channel("Au4ISShared")[0] == texture);
+                RunUntil(() =>
+                {
+                    if (App.SharedTextureSpread[0] == texture && Channel("Au4ISShared")[0] == texture)
+                        return true;
+                    Send(udp, OscPorts.VM, "/AuRe4VMSharedTextures", handle, "0");
+                    Send(udp, OscPorts.ThreeD, "/AlneRel3DSharedTextures", handle);
+                    Send(udp, OscPorts.TC, "/AuRe4TCSharedTextures", "0", handle);
+                    Send(udp, OscPorts.IS, "/AuRe4ISSharedTextures", handle);
+                    return false;
+                });
+            Run(0.2);
 
             // A handle opens the texture shared under it; "0" (no source) keeps the placeholder.
             Assert.Same(texture, App.SharedTextureSpread[0]);
