@@ -1,9 +1,10 @@
 // VM Live's keyboard shortcuts from the running program: Ctrl+S in the mixer window saves the
-// project.
+// project; Ctrl+V pastes the clipboard's text into the camera panel's address.
 using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -41,5 +42,41 @@ namespace AuRe4.VMLive.Tests
                 Assert.True(File.Exists(Path.Combine(projects, "text.xml")));
             }
         }
-    }
+    
+        [Fact]
+        public void CtrlVPastesTheClipboardIntoTheCameraAddress()
+        {
+            // The clipboard answers only on a single-threaded apartment, as the program's Main is.
+            Exception failed = null;
+            var sta = new Thread(() =>
+            {
+                try
+                {
+                    using (var vm = new VmLive(projects))
+                    {
+                        vm.Run(3);
+                        var window = Application.OpenForms.Cast<Form>().First(f => f.Text == "AlneRel-VM-Live Video Mixer");
+                        Clipboard.SetText("localhost");
+                        vm.Run(2);
+                        Assert.NotEqual("localhost", vm.Get("PDIPNames", "Address1"));
+
+                        Key(window, "OnKeyDown", Keys.ControlKey | Keys.Control);
+                        Key(window, "OnKeyDown", Keys.V | Keys.Control);
+                        vm.Run(3);
+                        Key(window, "OnKeyUp", Keys.V | Keys.Control);
+                        Key(window, "OnKeyUp", Keys.ControlKey);
+                        vm.Run(3);
+
+                        Assert.Equal("localhost", vm.Get("PDIPNames", "Address1"));
+                    }
+                }
+                catch (Exception e) { failed = e; }
+            });
+            sta.SetApartmentState(ApartmentState.STA);
+            sta.Start();
+            sta.Join();
+            if (failed != null)
+                throw failed;
+        }
+}
 }
