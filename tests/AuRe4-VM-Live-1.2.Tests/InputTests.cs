@@ -1,13 +1,19 @@
 // VM Live's video inputs from the running program: a texture another program shares (its handle
-// announced over OSC at "/AuRe4TCSharedTextures" on LocalHost 4493, in the tests a free port) comes
+// announced over OSC at "/AuRe4TCSharedTextures" on LocalHost 4493, in the tests a free port), and
+// an NDI source of this machine saved in the source list of the project loaded at the start, come
 // in among the mixer's textures.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
+using System.Reactive.Subjects;
 using System.Text;
+using _AuRe4MVMMLiveM1_1_.Main;
 using Stride.Graphics;
+using VL.Core;
+using VL.Lib.Basics.Video;
+using VL.Lib.Collections;
 using VL.Stride.StandIn;
 using Xunit;
 
@@ -59,6 +65,37 @@ namespace AuRe4.VMLive.Tests
             {
                 SharedTextures.Unshare(titles);
                 titles.Dispose();
+            }
+        }
+
+        // The source list is the first part of a project: an NDI entry is a source's full name as
+        // the finder lists it, "COMPUTER (Name)". VM Live loads the project "text" at its start
+        // (the saver takes that name on a load, then saves under it), its source list a second later.
+        [Fact]
+        public void AnNdiSourceSavedInTheSourceListComesInAmongTheMixersTextures()
+        {
+            var entry = Environment.MachineName.ToUpperInvariant() + " (NDI Cam)";
+            var project = Tuple.Create(Spread.Create(entry), Spread<Spread<int>>.Empty, Spread<Spread<string>>.Empty, Spread<string>.Empty, Spread<Spread<float>>.Empty);
+            using (AppHost.Global.MakeCurrent())
+            {
+                var saver = ParamReaderSaver_NV3ERtDNI4yO22XuyMVaIb.Create(AppHost.Global.RootContext);
+                var folder = new VL.Lib.IO.Path(projects);
+                saver = saver.Update("", true, folder, "\\text", false, project, out _, out _, out _);
+                saver.Update("", false, folder, "\\text", true, project, out _, out _, out _);
+            }
+
+            var camera = new Subject<VideoFrame>();
+            using (var sender = new VL.IO.NDI.Sender("NDI Cam", false, false, new string[0], null) { VideoStream = new VideoStream(camera) })
+            using (var vm = new VmLive(projects))
+            {
+                var clock = System.Diagnostics.Stopwatch.StartNew();
+                do
+                {
+                    camera.OnNext(new VideoFrame(24, 8, VideoPixelFormat.B8G8R8A8, new byte[24 * 8 * 4]));
+                    vm.RunFor(0.05);
+                }
+                while (clock.Elapsed.TotalSeconds < 5 && !vm.App.SharedTextureSpread.Any(t => t?.Width == 24 && t.Height == 8));
+                Assert.Contains(vm.App.SharedTextureSpread, t => t?.Width == 24 && t.Height == 8);
             }
         }
     }
