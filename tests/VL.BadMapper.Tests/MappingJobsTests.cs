@@ -159,6 +159,52 @@ namespace VL.BadMapper.Tests
         }
 
         [Fact]
+        public void CalibratorFromClickedPixelsGivesTheProjectorThatHitsThem()
+        {
+            // a projector of 800 x 600 pixels looks at eight points of a model, not all in a plane
+            const float width = 800, height = 600;
+            var world = new[] { new Vector3(0, 0, 0), new Vector3(1, 0, 0), new Vector3(0, 1, 0), new Vector3(0, 0, 1), new Vector3(1, 1, 0), new Vector3(1, 0, 1), new Vector3(0, 1, 1), new Vector3(0.6f, 0.8f, 0.9f) };
+            var viewProjection = Matrix.LookAtRH(new Vector3(2.2f, 1.6f, 3.5f), new Vector3(0.4f, 0.5f, 0.3f), Vector3.UnitY) * Matrix.PerspectiveFovRH(0.8f, width / height, 0.1f, 100f);
+            Vector2 Pixel(Matrix m, Vector3 p)
+            {
+                var ndc = Project(m, p);
+                return new Vector2((ndc.X + 1) / 2 * width, (1 - ndc.Y) / 2 * height);
+            }
+            var clicked = world.Select(p => Pixel(viewProjection, p)).ToArray();
+
+            // a saved calibration of all points, clicked where the projector shows them: the calibrator keeps
+            // the clicks in the space of its overlay (origin at the window's centre, height -1..1, y down)
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "aure4-badmapper-calibrator.xml");
+            File.Delete(file);
+            var path = new VL.Lib.IO.Path(file);
+            var all = Spread.Create(world);
+            var overlay = Spread.Create(clicked.Select(c => new Vector2((c.X - width / 2) / (height / 2), (c.Y - height / 2) / (height / 2))).ToArray());
+            ProjectorCalibrationWriter_MVVsmzveLlGMCeVz2M72Ch.Create(Context).Update(path, all, all, overlay, Matrix.Identity, Matrix.Identity, true);
+
+            // the calibrator in its window of that size reads it, calibrates and writes its result
+            var model = new global::Stride.Rendering.Model();
+            model.Meshes.Add(new Mesh { Vertices = world });
+            var calibrator = ProjectorCalibrator_GgMbedQDXCsOAeP2giaP2G.Create(Context);
+            calibrator.__p_FjP4rqrlcPzL9KkJeYexZU.Mouse.ClientSize = new Vector2(width, height);
+            var camera = new Entity("Spectator");
+            foreach (var (read, write) in new[] { (false, false), (true, false), (false, false), (false, false), (false, true) })
+                calibrator.Update(camera, model, 0.02f, false, path, write, read, out _, out _);
+
+            var reader = ProjectorCalibrationReader_SVGSoMEzzu1Pyi0ukq1RPC.Create(Context);
+            reader.Update(path, false, out _, out _, out _, out _, out _);
+            reader.Update(path, true, out var ids, out _, out var view, out var projection, out var completed);
+            Assert.True(completed);
+            Assert.Equal(Enumerable.Range(0, world.Length), ids);
+            // its view and projection show each point within half a pixel of where it was clicked
+            for (int i = 0; i < world.Length; i++)
+            {
+                var pixel = Pixel(view * projection, world[i]);
+                Assert.True(Vector2.Distance(clicked[i], pixel) < 0.5f, $"point {i}: clicked at {clicked[i]}, shown at {pixel}");
+            }
+            File.Delete(file);
+        }
+
+        [Fact]
         public void MaskInEditModeMovesADraggedKnotAndWritesTheKnotsBack()
         {
             var knots = Spread.Create(new[] { new Vector2(-0.5f, -0.5f), new Vector2(0.5f, -0.5f), new Vector2(0f, 0.5f) }.Select(p => new BezierKnot_R<Vector2>(p, p, p, 0)).ToArray());

@@ -298,8 +298,9 @@ namespace _VL_ProjectorCalibrator_.Mapping
             var __VL_out2_Projected_Points_Out = default(global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>);
             var __VL_out3_Cursor_Out = default(global::Stride.Core.Mathematics.Vector2);
             var __v_csy61MbgVEBQYJdBvzARKn16 = __v_CAQzABTny2HLZjyeOMli9J15.Update(__VL_in1_Mesh_Points_In, __VL_in2_Cursor_Position_In, __VL_in3_Add_Enabled_In, __VL_in4_Add_And_Connect_Enabled_In, __VL_in5_Window_Intersection_In, __VL_in6_Radius_In, out __VL_out1_Labels_Out, out __VL_out2_Projected_Points_Out, out __VL_out3_Cursor_Out);
-            // The source range of the projected points is (-1/aspect, -1) to (1/aspect, 1). With a
-            // 16:9 window, aspect ≈ 1.778, so x spans about ±0.5625 and y spans ±1. An aspect of
+            // The source range of the projected points is (-1/aspect, -1) to (1/aspect, 1), the
+            // window in the overlay's normalized space. The Mouse's aspect is height over width: with
+            // a 16:9 window, aspect ≈ 0.5625, so x spans about ±1.778 and y spans ±1. An aspect of
             // zero gives an infinite bound. The calibration gate below excludes that case.
             global::_CoreLibBasics_.Primitive.Float32.@_Operations_.OperatorDivide(1f, __VL_out13_Aspect_Ratio_Out, out var __VL_out1_Quotient_Out);
             global::_CoreLibBasics_.Primitive.Float32.@_Operations_.OperatorMinus_Negate(__VL_out1_Quotient_Out, out var __v_XbH7WMW0dcySBLmvXY95id15);
@@ -362,7 +363,9 @@ namespace _VL_ProjectorCalibrator_.Mapping
             var __v_pfLcXt4YfnlPKcTCxgzuJf16 = this.__p_BD9wWdoQdQNL1wfHXTXnN3;
             var __VL_in1_World_Points_In = __v_YzLYG5v5NhKLmpGhDNwogm15;
             var __VL_in2_Projected_Points_In = __v_Rs4mwkW2Z8lKouwf3aWlKZ16;
-            var __VL_in3_Projection_Size_In = __v_PzPQFwwwukWOfSJklmRAZ1;
+            // The clicks were mapped into the window's pixels above, so the calibration is given the
+            // window's size as its image size.
+            global::_CoreLibBasics_.Primitive.Int2.@_Operations_.Int2_Create_Vector2(__VL_out12_Size_Out, out var __VL_in3_Projection_Size_In);
             var __VL_in4_Calibrate_In = __VL_out1_Output_Out_13;
             var __VL_out1_Extrinsics_Out = default(global::VL.Lib.Collections.Spread<global::_VL_OpenCV_.OpenCV.Calibration.Extrinsics_C>);
             var __VL_out2_Intrinsics_Out = default(global::_VL_OpenCV_.OpenCV.Calibration.Intrinsics_C);

@@ -41,7 +41,8 @@ namespace _VL_Stride_Engine_.Stride.Input
             xButton2Pressed = false;
             wheelDelta = Mouse.WheelDelta;
             clientSize = Mouse.ClientSize;
-            aspectRatio = clientSize.Y != 0 ? clientSize.X / clientSize.Y : 1f;
+            // height over width: the calibrator's overlay (height -1..1) spans ±1 / this across the window
+            aspectRatio = clientSize.X != 0 ? clientSize.Y / clientSize.X : 1f;
             mouse = Mouse;
             return this;
         }

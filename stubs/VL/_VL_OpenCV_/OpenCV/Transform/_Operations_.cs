@@ -33,7 +33,9 @@ namespace _VL_OpenCV_.OpenCV.Transform
         }
 
         /// <summary>
-        /// The view matrix of the pose: its camera axes turned to x right, y up, looking down -z.
+        /// The view matrix of the pose for Stride's world: the pose holds for world points in OpenCV's
+        /// axes (y and z of Stride's negated, as the calibrator hands them in), its camera axes are
+        /// turned to x right, y up, looking down -z.
         /// </summary>
         public static void ExtrinsicsToViewMatrix(Extrinsics_C Extrinsics_In, ref Matrix Result_Out)
         {
@@ -43,7 +45,7 @@ namespace _VL_OpenCV_.OpenCV.Transform
             var m = Matrix.Identity;
             for (int i = 0; i < 3; i++)
                 for (int j = 0; j < 3; j++)
-                    m[i, j] = (float)r[j, i] * flip[j];
+                    m[i, j] = flip[i] * (float)r[j, i] * flip[j];
             m.M41 = e.Translation.X;
             m.M42 = -e.Translation.Y;
             m.M43 = -e.Translation.Z;
