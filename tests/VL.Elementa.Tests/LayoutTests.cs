@@ -72,6 +72,55 @@ namespace VL.Elementa.Tests
             Assert.Equal(new RectangleF(3.75f, 2.75f, 0.5f, 0.5f), bounds);
         }
 
+        /// <summary>Rows and Columns sit where they are placed (not at 0, 0), each row or column at their top left.</summary>
+        [Fact]
+        public void RowsAndColumnsSitAtTheirPosition()
+        {
+            RectangleF[] Place(System.Func<Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>, _VL_Elementa_Core_.Elementa.Core.IElementum_I> layout)
+            {
+                var widgets = new _VL_Elementa_Core_.Elementa.Core.IElementum_I[3];
+                for (int i = 0; i < 3; i++)
+                {
+                    var toggle = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(Context);
+                    toggle.SetPositionSize(new Vector2(0, 0), new Vector2(0.5f, 0.3f), VL.Lib.Mathematics.RectangleAnchor.TopLeft);
+                    toggle.GetOutput(out widgets[i]);
+                }
+                var root = _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.Create(Context);
+                root.SetInput(layout(Spread.Create(widgets)));
+                root.Update(true);
+                root.Update(true);
+                return widgets.Select(w =>
+                {
+                    _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable._Operations_.GetLayoutComponent_IElementum(w, out var layout, out _);
+                    layout.GetGlobalBounds(out var bounds);
+                    return bounds;
+                }).ToArray();
+            }
+
+            // two 0.5 wide toggles fit a 1.2 wide row, the third starts the next row (0.4 high)
+            var inRows = Place(widgets =>
+            {
+                var rows = _VL_Elementa_Layout_ColumnsRows_.Elementa.Layout.Rows_VTtk3GMfOFXMBdsb6zcZnm.Create(Context);
+                rows.SetPositionSize(new Vector2(1, 2), new Vector2(1.2f, 1.8f), VL.Lib.Mathematics.RectangleAnchor.TopLeft).SetInput(widgets);
+                rows.Update(0.05f, global::Elementa.HorizontalAlignment.Top, Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>.Empty, false, 0.4f, false,
+                    Spread<float>.Empty, VL.Lib.Mathematics.RectangleAnchor.TopLeft, new Vector2(0, 0), out var output);
+                return output;
+            });
+            // two 0.3 high toggles fit a 0.7 high column, the third starts the next column (0.6 wide)
+            var inColumns = Place(widgets =>
+            {
+                var columns = _VL_Elementa_Layout_ColumnsRows_.Elementa.Layout.Columns_M4oIkouv0txMGSTN3e2ss0.Create(Context);
+                columns.SetPositionSize(new Vector2(1, 2), new Vector2(1.8f, 0.7f), VL.Lib.Mathematics.RectangleAnchor.TopLeft).SetInput(widgets);
+                columns.Update(0.05f, global::Elementa.VerticalAlignment.Left, true, VL.Lib.Mathematics.RectangleAnchor.TopLeft, false,
+                    Spread<float>.Empty, new Vector2(0, 0), Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>.Empty, false, 0.6f);
+                columns.GetOutput(out var output);
+                return output;
+            });
+
+            Assert.Equal(new[] { new Vector2(1, 2), new Vector2(1.55f, 2), new Vector2(1, 2.4f) }, inRows.Select(r => r.TopLeft).ToArray());
+            Assert.Equal(new[] { new Vector2(1, 2), new Vector2(1, 2.35f), new Vector2(1.6f, 2) }, inColumns.Select(r => r.TopLeft).ToArray());
+        }
+
         [Fact]
         public void TheGridFillsRowByRowOrColumnByColumn()
         {

@@ -4,8 +4,9 @@
 // in a StackX. Each column is a Column Width wide and as high as the bounds, has the column
 // flexibility, the "Columns"/"Column" tags and the column settings (widget margin, vertical
 // self alignment, alignment within the column, padding, clipping, auto size); the StackX carries
-// the container's settings (margin between columns, alignment within bounds, bounds padding,
-// clipping, helper) and its "Columns"/"Container" tags plus the bounds components a patch adds.
+// the container's settings (position and size, margin between columns, alignment within bounds,
+// bounds padding, clipping, helper) and its "Columns"/"Container" tags plus the bounds components
+// a patch adds.
 // Like the programs' patches, it changes in place (a mutable node context).
 using System;
 using System.Collections.Generic;
@@ -210,6 +211,7 @@ namespace _VL_Elementa_Layout_ColumnsRows_.Elementa.Layout
             Position = Position_In;
             Size = Size_In;
             Anchor = Anchor_In;
+            stackX = stackX.SetPositionSize(Position_In, Size_In, Anchor_In);
             return this;
         }
 

@@ -481,16 +481,20 @@ namespace _VL_Elementa_Layout_ColumnsRows_.Elementa.Layout
         public Rows_Spectral_NEZ80oaIK0oLj8DPtAnLfR SetPositionSize(Stride.Core.Mathematics.Vector2 Position_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("2, 2", false)] Stride.Core.Mathematics.Vector2 Size_In, VL.Lib.Mathematics.RectangleAnchor Anchor_In)
         {
             var _context = __GetContext__();
+            var result = __p_QfY90BTqA5zPvGyuV2w0c8;
+            result = result.SetPositionSize(Position_In, Size_In, Anchor_In);
             var _this = this;
             if (_context.IsImmutable)
             {
-                return Position_In == Position && Size_In == Size && System.Collections.Generic.EqualityComparer<VL.Lib.Mathematics.RectangleAnchor>.Default.Equals(Anchor_In, Anchor) ? _this : new Rows_Spectral_NEZ80oaIK0oLj8DPtAnLfR(this)
+                return System.Collections.Generic.EqualityComparer<_VL_Elementa_Layout_Stack_.Elementa.Layout.StackY_Spectral_OFYX4AkgjMRNn0PcurgiXv>.Default.Equals(result, __p_QfY90BTqA5zPvGyuV2w0c8) && Position_In == Position && Size_In == Size && System.Collections.Generic.EqualityComparer<VL.Lib.Mathematics.RectangleAnchor>.Default.Equals(Anchor_In, Anchor) ? _this : new Rows_Spectral_NEZ80oaIK0oLj8DPtAnLfR(this)
                 {
+                    __p_QfY90BTqA5zPvGyuV2w0c8 = result,
                     Position = Position_In,
                     Size = Size_In,
                     Anchor = Anchor_In
                 };
             }
+            __p_QfY90BTqA5zPvGyuV2w0c8 = result;
             Position = Position_In;
             Size = Size_In;
             Anchor = Anchor_In;
