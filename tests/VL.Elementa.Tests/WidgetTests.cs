@@ -230,6 +230,28 @@ namespace VL.Elementa.Tests
             Assert.Equal(8f, released, 3);
         }
     
+        /// <summary>The ends of a range are handles: dragging the low end moves it alone, the high end stays.</summary>
+        [Fact]
+        public void DraggingTheLowEndOfARangeMovesOnlyThatEnd()
+        {
+            var range = _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_T8ijcednirDNL1lK5zQLsj.Create(Context);
+            range.SetPositionSize(new Vector2(0, 0), new Vector2(1, 0.35f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            range.SetResizingRangeEnabled(true).SetRange(0, 1);
+            range.GetWidget(out var widget);
+            var window = new Window(widget);
+
+            // the range 0.25..0.75 of 0..1 spans -0.25..0.25; the low end is at -0.25
+            window.Move(new Vector2(-0.25f, 0));
+            window.Down(new Vector2(-0.25f, 0));
+            for (int i = 1; i <= 10; i++)
+                window.Move(new Vector2(-0.25f + 0.02f * i, 0));
+            window.Up(new Vector2(-0.05f, 0));
+            range.GetValue(out var value);
+
+            Assert.True(value.From > 0.35f, $"{value.From}");
+            Assert.Equal(0.75f, value.To, 4);
+        }
+    
         [Fact]
         public void ATextFieldTakesTheTypedText()
         {

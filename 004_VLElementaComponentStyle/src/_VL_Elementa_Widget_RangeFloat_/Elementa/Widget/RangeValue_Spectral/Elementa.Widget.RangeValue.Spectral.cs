@@ -193,7 +193,8 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral
             _CoreLibBasics_._2D.Collision._Operations_.RectContainsPoint(rangeRectangle, worldPosition, out bool isInsideRange);
             _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(dragMinActive, out bool notDraggingMin);
             _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(dragMaxActive, out bool notDraggingMax);
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(isPressedOnHit, isInsideRange, out bool startDragRange);
+            IdleRangeSliderState._Operations_.CanDragRangeRectangleByOrientation(isVertical, globalBounds, valueMin, rangeValue, worldPosition, out bool canDragRange);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(isPressedOnHit, canDragRange, out bool startDragRange);
             // The band drag is blocked while an edge drag is active. Where the band and an edge
             // area overlap under the pointer, the edge wins.
             _CoreLibBasics_.Primitive.Boolean._Operations_.AND(startDragRange, notDraggingMin, out startDragRange);
@@ -255,7 +256,6 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral
             _CoreLibBasics_.Control._Operations_.Switch_Boolean<bool>(enableResize, dragRangeActive, switchDefault, out bool switchResult);
             this.@__slot_SRcWaTZVtOvLLtMexxPSV2 = isDraggingRange;
             this.@__slot_LLe1YvX89AeQbfBBVZ8kAm = dragRangeActive;
-            IdleRangeSliderState._Operations_.CanDragRangeRectangleByOrientation(isVertical, globalBounds, valueMin, rangeValue, worldPosition, out bool canDragRange);
             this.@__slot_G7HdEEXG2JFNYWal21Ogqp = dragMaxActive;
             this.@__slot_N5W0Nq4czcQQYfiwVLNU1U = dragMinActive;
             // The global state reference is refreshed from the context on every notification.
