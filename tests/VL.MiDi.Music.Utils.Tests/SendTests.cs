@@ -66,5 +66,13 @@ namespace VL.MiDi.Music.Utils.Tests
             Assert.Equal(32, omni.Count);
             Assert.Equal(new[] { "B0 7B 00", "B0 78 00", "B1 7B 00" }, omni.Take(3));
         }
+
+        [Fact]
+        public void NrpnAtFullScaleSendsTheTopFourteenBitValue()
+        {
+            // 1.0 is 16383: data entry MSB 127 and LSB 127 (not 16256, LSB 0).
+            var nrpn = SendNRPN_PZYKM6bU8vmN9LFoWzhP6r.Create(Context);
+            Assert.Equal(new[] { "B3 63 01", "B3 62 02", "B3 06 7F", "B3 26 7F", "B3 64 7F", "B3 65 7F" }, Sent(s => { nrpn.Update(false, 3, 1, 2, 1f, s, out var r); return r; }));
+        }
     }
 }

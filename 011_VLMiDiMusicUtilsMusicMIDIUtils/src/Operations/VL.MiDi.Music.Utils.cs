@@ -80,10 +80,10 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations
 			_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(out__1, PositiveValue_128, out setin____sge___1);
 			Boolean if__393652137;
 			// This flag is true when the remainder is 127 or the quotient is 128, and only when
-			// the fractional part is also positive.
+			// there is no fractional part (the top of the range, 1.0, sends LSB 127).
 			_CoreLibBasics_.Primitive.Boolean._Operations_.OR(setin____sge__, setin____sge___1, out if__393652137);
 			Boolean if____sge__;
-			_CoreLibBasics_.Primitive.Boolean._Operations_.AND(if__393652137, __setin____sge__, out if____sge__);
+			_CoreLibBasics_.Primitive.Boolean._Operations_.AND(if__393652137, !__setin____sge__, out if____sge__);
 			int __switch_out_priority_test_2 = System.Convert.ToInt32(if____sge__);
 			int if__760407199 = 0;
 			// Switch picks entry 0 for a false flag and entry 1 for a true one, so this yields 0
@@ -96,7 +96,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations
 			_CoreLibBasics_.Control._Operations_.Switch<int, __AdaptiveImplementations__IcpYXjJZOH7LA7S3sTbR8U>(__switch_out_priority_test_2, __switch_StatusSwitch__, out return_priority_test_1);
 			// Entry 0 is the result of the previous switch and entry 1 is the raw remainder. When
 			// the fractional part is positive, the remainder is the one chosen. When it is zero,
-			// the flag above is also false, so the LSB becomes 0.
+			// the LSB is 127 at the top of the range and 0 otherwise.
 			VL.Core.Utils.CollectionBuilders.SpreadBuilder<int> __switch_TypeOut_2 = VL.Core.Utils.CollectionBuilders.GetBuilder(__switch_ready_ValueSwitch_back__, 2);
 			__switch_TypeOut_2.Add(return_priority_test_1);
 			__switch_TypeOut_2.Add(out__2);
