@@ -177,6 +177,40 @@ namespace VL.Audio.Tests
         }
 
         [Fact]
+        public void WavReader_buffered_keeps_the_whole_file_in_its_buffer()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "vl-audio-test-" + Guid.NewGuid().ToString("N") + ".wav");
+            try
+            {
+                // One second of a ramp: longer than the 0.1 s the reader's Buffer is created with.
+                using (var w = new NAudio.Wave.WaveFileWriter(file, NAudio.Wave.WaveFormat.CreateIeeeFloatWaveFormat(44100, 1)))
+                    for (int i = 0; i < 44100; i++)
+                        w.WriteSample(i / 44100f);
+                var reader = _VL_Audio_.Audio.Buffers.WavReaderBuffered_Buffer_P.Create(Context);
+                var path = new VL.Lib.IO.Path(file);
+                Buffer_C buffer = null;
+                var sampleCount = 0;
+                for (int frame = 0; frame < 300 && sampleCount == 0; frame++)
+                {
+                    reader.Update(frame == 0, path, out buffer, out _, out _, out sampleCount, out _, out _, out _);
+                    System.Threading.Thread.Sleep(10);
+                }
+                Assert.Equal(44100, sampleCount);
+                // Later frames leave what was read in place.
+                for (int frame = 0; frame < 3; frame++)
+                    reader.Update(false, path, out buffer, out _, out _, out _, out _, out _, out _);
+                buffer.GetBuffer(out var samples);
+                Assert.Equal(44100, samples.Length);
+                Assert.Equal(30000 / 44100f, samples[30000], 5);
+                reader.Dispose();
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void Named_source_nodes_are_registered_and_compute()
         {
             AudioLibraryStart();

@@ -58,5 +58,15 @@ namespace VL.Audio.Tests
                 File.Delete(file);
             }
         }
+
+        [Fact]
+        public void WasapiInfo_lists_the_devices_by_direction()
+        {
+            var info = _VL_Audio_.Audio.WasapiInfo_P.Create(Context);
+            info.Update(out var outputs, out var inputs, out _, out _);
+            Assert.Equal(new[] { "Output: " + AudioEngine.NullDriverName }, outputs);
+            Assert.Equal(new[] { "Input: " + AudioEngine.NullDriverName }, inputs);
+            info.Dispose();
+        }
     }
 }

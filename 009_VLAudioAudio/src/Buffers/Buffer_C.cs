@@ -14,6 +14,7 @@ namespace _VL_Audio_.Audio.Buffers
     public sealed class Buffer_C : PatchedObject<Buffer_C>, IAudioBuffer_I, IDisposable
     {
         string key;
+        int requestedLength = -1;
 
         public Buffer_C() { }
 
@@ -37,16 +38,20 @@ namespace _VL_Audio_.Audio.Buffers
             if (key != null)
             {
                 var current = storage[key] ?? new float[0];
+                var length = Sample_Count_In > 0
+                    ? Sample_Count_In
+                    : (int)Math.Max(0, Duration_In * global::VL.Audio.AudioService.Engine.Settings.SampleRate);
+                // The length is applied when it is asked for anew, so that data Set since keeps
+                // its own length (a file read into the buffer is not cut back to the Duration).
+                var lengthChanged = length != requestedLength;
+                requestedLength = length;
                 if (Set_In)
                 {
                     current = (Data_In ?? Enumerable.Empty<float>()).ToArray();
                     storage[key] = current;
                 }
-                else
+                else if (lengthChanged)
                 {
-                    var length = Sample_Count_In > 0
-                        ? Sample_Count_In
-                        : (int)Math.Max(0, Duration_In * global::VL.Audio.AudioService.Engine.Settings.SampleRate);
                     if (length != current.Length && length > 0)
                     {
                         var resized = new float[length];

@@ -392,9 +392,10 @@ namespace VL.Audio
         public static BufferStorage BufferStorage { get; } = new BufferStorage();
 
         /// <summary>
-        /// Names of the WASAPI devices; only the null device exists here.
+        /// The WASAPI devices, each named after its direction ("Output: ..." or "Input: ...", the
+        /// prefixes by which WasapiInfo sorts them); only the null device exists here, both ways.
         /// </summary>
-        public static IEnumerable<string> WasapiDeviceInfos => new[] { AudioEngine.NullDriverName };
+        public static IEnumerable<string> WasapiDeviceInfos => new[] { "Output: " + AudioEngine.NullDriverName, "Input: " + AudioEngine.NullDriverName };
 
         /// <summary>
         /// The driver names offered by the settings (output devices).
