@@ -13,6 +13,7 @@ using StackY = _VL_Elementa_Layout_Stack_.Elementa.Layout.StackY_Gb5eWr0OB7PQST9
 using DropdownGrid = _VL_Elementa_Widget_DropdownGrid_.Elementa.Widget.DropdownGrid_FYxb6jIhFIkQds4Htg9s7p<string>;
 using Columns = _VL_Elementa_Layout_ColumnsRows_.Elementa.Layout.Columns_M4oIkouv0txMGSTN3e2ss0;
 using Dropdown = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_FYxb6jIhFIkQds4Htg9s7p<string>;
+using IntegerPolar = _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m;
 
 namespace VL.Elementa.Tests
 {
@@ -250,6 +251,37 @@ namespace VL.Elementa.Tests
 
             Assert.True(value.From > 0.35f, $"{value.From}");
             Assert.Equal(0.75f, value.To, 4);
+        }
+
+        /// <summary>
+        /// An IntegerPolar turns with the mouse around its middle, one turn through all its values
+        /// (0..3: four, as it draws them), over the top where 3 goes on to 0.
+        /// </summary>
+        [Fact]
+        public void TurningAnIntegerPolarThreeQuartersAroundStepsThreeOfItsFourValues()
+        {
+            var polar = IntegerPolar.Create(Context);
+            polar.SetPositionSize(new Vector2(0, 0), new Vector2(1.5f, 1.5f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            polar.SetMin(0).SetMax(3);
+            polar.GetWidget(out var widget);
+            var window = new Window(widget);
+            // from the left, clockwise over the top and the right down to the bottom, in 24ths of a turn
+            Vector2 At(int step)
+            {
+                var angle = (0.5 + step / 24.0) * 2 * System.Math.PI;
+                return new Vector2((float)(0.5 * System.Math.Cos(angle)), (float)(0.5 * System.Math.Sin(angle)));
+            }
+
+            window.Move(At(0));
+            window.Down(At(0));
+            window.Move(At(0));
+            window.Move(At(0));
+            for (int i = 1; i <= 18; i++)
+                window.Move(At(i));
+            window.Up(At(18));
+            polar.GetValue(out int value);
+
+            Assert.Equal(3, value);
         }
     
         [Fact]

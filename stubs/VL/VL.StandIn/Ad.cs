@@ -125,7 +125,12 @@ namespace VL.StandIn
         public static T Wrap<T, AdM>(T x, T min, T max, bool viaStruct = true) where AdM : struct
         {
             if (viaStruct && default(AdM) is IAdaptiveWrap<T> a) { a.Wrap(x, min, max, out var r); return r; }
-            return Plus<T, AdM>(min, ZMod<T, AdM>(Minus<T, AdM>(x, min), Minus<T, AdM>(max, min)));
+            // Integers count both ends: 0..3 are four values (Wrap(4, 0, 3) = 0), as Elementa wraps
+            // a Vector4D's component index with (0, 3) and an IntegerPolar's 0..9 with (0, 9).
+            var span = Minus<T, AdM>(max, min);
+            if (typeof(T) == typeof(int))
+                span = Plus<T, AdM>(span, One<T, AdM>());
+            return Plus<T, AdM>(min, ZMod<T, AdM>(Minus<T, AdM>(x, min), span));
         }
 
         public static Range<T> UnitRange<T, AdM>(bool viaStruct = true) where AdM : struct

@@ -120,7 +120,7 @@ namespace _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_Spectra
 
 			_CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<int, __AdaptiveImplementations__F4rhP8LPNlnLsi3dX1fjit>(max, min, out int lower);
 			_CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__F4rhP8LPNlnLsi3dX1fjit>(max, min, out int upper);
-			_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(upper, 2, out int extendedUpper);
+			_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(upper, 1, out int extendedUpper);
 			_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(lower, extendedUpper, out bool isInverted);
 			_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(isInverted, out bool isNotInverted);
 

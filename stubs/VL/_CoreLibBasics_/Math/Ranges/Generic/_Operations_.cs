@@ -42,7 +42,7 @@ namespace _CoreLibBasics_.Math.Ranges.Generic
             Output_Out = ClampByOrder<T, AdM>(Input_In, unit.From, unit.To);
         }
 
-        /// <summary>Wraps into [Minimum, Maximum): Wrap(1.25, 0, 1) = 0.25.</summary>
+        /// <summary>Wraps into [Minimum, Maximum): Wrap(1.25, 0, 1) = 0.25; integers into [Minimum, Maximum]: Wrap(4, 0, 3) = 0.</summary>
         public static void Wrap<T, AdM>(T Input_In, T Minimum_In, T Maximum_In, out T Output_Out) where AdM : struct
             => Output_Out = Ad.Wrap<T, AdM>(Input_In, Minimum_In, Maximum_In, viaStruct: false);
 
