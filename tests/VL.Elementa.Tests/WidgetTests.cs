@@ -14,6 +14,9 @@ using DropdownGrid = _VL_Elementa_Widget_DropdownGrid_.Elementa.Widget.DropdownG
 using Columns = _VL_Elementa_Layout_ColumnsRows_.Elementa.Layout.Columns_M4oIkouv0txMGSTN3e2ss0;
 using Dropdown = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_FYxb6jIhFIkQds4Htg9s7p<string>;
 using IntegerPolar = _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m;
+using ContextMenu = _VL_Elementa_.Elementa.Component.ContextMenu.ContextMenu_OzedqJe1rvbPJOst1TBsQv<object>;
+using MenuEntry = _VL_Elementa_.Elementa.Component.ContextMenu.MenuEntry_K0vockNvRNALoNdjbQUeFp;
+using Taskable = _VL_Elementa_Component_Taskable_.Elementa.Component.Taskable_AK3EJvjj3IEQDGWCsLI8Fr;
 
 namespace VL.Elementa.Tests
 {
@@ -61,10 +64,10 @@ namespace VL.Elementa.Tests
                 return new SKPointI((int)System.Math.Round(p.X), (int)System.Math.Round(p.Y));
             }
 
-            System.Windows.Forms.MouseEventArgs At(Vector2 world, int clicks = 1)
+            System.Windows.Forms.MouseEventArgs At(Vector2 world, int clicks = 1, System.Windows.Forms.MouseButtons button = System.Windows.Forms.MouseButtons.Left)
             {
                 var pixel = Pixel(world);
-                return new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, clicks, pixel.X, pixel.Y, 0);
+                return new System.Windows.Forms.MouseEventArgs(button, clicks, pixel.X, pixel.Y, 0);
             }
 
             public void Move(Vector2 world) { OnMouseMove(At(world)); Frame(); }
@@ -89,6 +92,15 @@ namespace VL.Elementa.Tests
                     OnKeyUp(new System.Windows.Forms.KeyEventArgs(key));
                     Frame();
                 }
+            }
+
+            public void RightClick(Vector2 world)
+            {
+                Move(world);
+                OnMouseDown(At(world, button: System.Windows.Forms.MouseButtons.Right));
+                Frame();
+                OnMouseUp(At(world, button: System.Windows.Forms.MouseButtons.Right));
+                Frame();
             }
 
             public void Click(Vector2 world)
@@ -332,6 +344,46 @@ namespace VL.Elementa.Tests
             Assert.NotEqual(closed, open);
             Assert.Equal(1, picked);
             Assert.Equal(closed, afterPick);
+        }
+
+        /// <summary>
+        /// A widget's context menu (a task among its components) opens on a right click; pressing
+        /// an entry reports it and closes the menu.
+        /// </summary>
+        [Fact]
+        public void AContextMenuOpensOnARightClickAndAPickedEntryClosesIt()
+        {
+            var toggle = Toggle.Create(Context);
+            toggle.SetPositionSize(new Vector2(-0.5f, -0.5f), new Vector2(0.6f, 0.6f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            var menu = ContextMenu.Create<_VL_Elementa_.__AdaptiveImplementations__RFpVcPNN2izOKCgwQWWU6Q>(Context, true);
+            menu.GetTask(out var task);
+            Taskable.Create(Context).SetTasks(VL.Lib.Collections.Spread.Create(task)).GetOutput(out var taskable);
+            toggle.SetExternalComponents(VL.Lib.Collections.Spread.Create(taskable));
+            toggle.GetOutput(out var widget);
+            var entry = MenuEntry.Create(Context, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>.Empty, new Vector2(1, 0));
+            entry.SetPositionSize(new Vector2(0, 0), new Vector2(0.8f, 0.2f), VL.Lib.Mathematics.RectangleAnchor.TopLeft).SetText("Pick");
+            int picked = 0;
+            entry.SetAction(_ => picked++);
+            System.Func<object, System.Tuple<object, IElementum_I>> content = state =>
+            {
+                entry.Update().GetElementum(out var element);
+                return System.Tuple.Create(state, element);
+            };
+            // The menu's node runs in every frame, as the patch around it does.
+            var window = new Window(widget, () => menu.Update<_VL_Elementa_.__AdaptiveImplementations__RFpVcPNN2izOKCgwQWWU6Q>(() => new object(), content));
+            // the menu shows its entry in the band under the right click, left of the toggle
+            var closed = window.PixelAt(new Vector2(-0.9f, -0.4f));
+
+            window.RightClick(new Vector2(-0.5f, -0.5f));
+            var open = window.PixelAt(new Vector2(-0.9f, -0.4f));
+            window.Click(new Vector2(-0.3f, -0.4f));
+            var afterPick = window.PixelAt(new Vector2(-0.9f, -0.4f));
+            toggle.GetValue(out bool toggled);
+
+            Assert.NotEqual(closed, open);
+            Assert.Equal(1, picked);
+            Assert.Equal(closed, afterPick);
+            Assert.False(toggled);
         }
 
         static RectangleF BoundsOf(IElementum_I widget)

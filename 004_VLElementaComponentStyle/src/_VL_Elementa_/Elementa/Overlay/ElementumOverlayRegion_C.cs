@@ -52,6 +52,11 @@ namespace _VL_Elementa_.Elementa.Overlay
         public TransformSRTNode TransformSRT;
         public ILayer Layer;
 
+        /// <summary>What an element in the overlay sends on its context's command stream to close the overlays that hold it (a picked menu entry).</summary>
+        public static string CloseAncestorOverlaysCommand = "CloseAncestorOverlays";
+        IDisposable commandSubscription;
+        bool closeRequested;
+
         [CreateNew]
         [ShowCategory(true)]
         public static ElementumOverlayRegion_C<TState> Create<AdM>(NodeContext Node_Context, [SerializedDefaultValue("True", false)] bool Block_Background_Notification_In, [SerializedDefaultValue("True", false)] bool Close_On_Click_Outside_In)
@@ -98,6 +103,11 @@ namespace _VL_Elementa_.Elementa.Overlay
             elementa = elementa.GetLayer(out ILayer layer);
             elementa = elementa.GetContext(out Context_C context);
             Elementa = elementa;
+            if (commandSubscription == null && context != null)
+            {
+                context.GetCommandStream(out var commands);
+                commandSubscription = commands?.Subscribe(command => closeRequested |= command == CloseAncestorOverlaysCommand);
+            }
             Result = output;
 
             TransformSRT = TransformSRT.Update(layer, Scaling, 0f, TopLeft, out ILayer transformedLayer);
@@ -205,6 +215,8 @@ namespace _VL_Elementa_.Elementa.Overlay
             }
             finally
             {
+                commandSubscription?.Dispose();
+                commandSubscription = null;
                 CompilationHelper.ShieldedDisposeForManagedFields(TransformSRT);
                 CompilationHelper.ShieldedDisposeForManagedFields(Elementa);
                 Process?.Dispose();
@@ -230,6 +242,21 @@ namespace _VL_Elementa_.Elementa.Overlay
         bool Notify(INotification notification, CallerInfo caller)
         {
             var handled = Layer != null && Layer.Notify(notification, caller);
+            if (closeRequested)
+            {
+                // An element inside asked to close the overlays that hold it: this one goes, and
+                // the request goes on to the context this overlay is shown in (a menu in a menu).
+                closeRequested = false;
+                var provider = Overlay_Provider;
+                provider?.RemoveOverlay(This ?? this, out bool _);
+                Dispose_();
+                Context_C outer = null;
+                provider?.GetContext(out outer);
+                System.Reactive.Subjects.Subject<string> outerCommands = null;
+                outer?.GetCommandStream(out outerCommands);
+                outerCommands?.OnNext(CloseAncestorOverlaysCommand);
+                return true;
+            }
             if (!handled && Close_On_Click_Outside && notification is MouseDownNotification down && !Hits(down.Position))
             {
                 var provider = Overlay_Provider;
