@@ -386,6 +386,25 @@ namespace VL.Elementa.Tests
             Assert.False(toggled);
         }
 
+        /// <summary>
+        /// A SaveDialog hands its dialog attributes to the state that opens the file dialog, under
+        /// the names and types that state reads (the directory as text).
+        /// </summary>
+        [Fact]
+        public void ASaveDialogHandsItsInitialDirectoryToItsDialog()
+        {
+            var dialog = _VL_Elementa_Widget_SaveDialog_.Elementa.Widget.SaveDialog_OOzuo9zQlCtM4QzFUfgTJt.Create(Context);
+            dialog.SetDialogAttributes(false, new VL.Lib.IO.Path("/tmp/takes"));
+            dialog.GetWidget(out var widget);
+
+            _VL_Elementa_Component_Common_.Elementa.Component.Attributable._Operations_.GetAttributableComponentValue_IElementum(widget, out _, out _, out var attributes);
+            _CoreLibBasics_.Primitive.Object._Operations_.CastAs(attributes["Initial Directory"], "", out string directory, out _);
+            _CoreLibBasics_.Primitive.Object._Operations_.CastAs(attributes["Use Last Directory"], true, out bool useLast, out _);
+
+            Assert.Equal("/tmp/takes", directory);
+            Assert.False(useLast);
+        }
+
         static RectangleF BoundsOf(IElementum_I widget)
         {
             _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable._Operations_.GetLayoutComponent_IElementum(widget, out var layout, out _);

@@ -153,7 +153,8 @@ namespace _VL_Elementa_Widget_SaveDialog_.Elementa.Widget
             {
                 __p_Attributable
                     .SetAttribute("Use Last Directory", Use_Last_Directory_In)
-                    .SetAttribute("Initial Directory", Initial_Directory_In);
+                    // the browsing state reads the directory as text
+                    .SetAttribute("Initial Directory", Initial_Directory_In?.ToString() ?? "");
                 dialogAttributes = attributes;
             }
             return this;
