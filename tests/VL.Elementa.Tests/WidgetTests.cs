@@ -13,6 +13,10 @@ using StackY = _VL_Elementa_Layout_Stack_.Elementa.Layout.StackY_Gb5eWr0OB7PQST9
 using DropdownGrid = _VL_Elementa_Widget_DropdownGrid_.Elementa.Widget.DropdownGrid_FYxb6jIhFIkQds4Htg9s7p<string>;
 using Columns = _VL_Elementa_Layout_ColumnsRows_.Elementa.Layout.Columns_M4oIkouv0txMGSTN3e2ss0;
 using Dropdown = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_FYxb6jIhFIkQds4Htg9s7p<string>;
+using IntegerPolar = _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m;
+using ContextMenu = _VL_Elementa_.Elementa.Component.ContextMenu.ContextMenu_OzedqJe1rvbPJOst1TBsQv<object>;
+using MenuEntry = _VL_Elementa_.Elementa.Component.ContextMenu.MenuEntry_K0vockNvRNALoNdjbQUeFp;
+using Taskable = _VL_Elementa_Component_Taskable_.Elementa.Component.Taskable_AK3EJvjj3IEQDGWCsLI8Fr;
 
 namespace VL.Elementa.Tests
 {
@@ -60,10 +64,10 @@ namespace VL.Elementa.Tests
                 return new SKPointI((int)System.Math.Round(p.X), (int)System.Math.Round(p.Y));
             }
 
-            System.Windows.Forms.MouseEventArgs At(Vector2 world, int clicks = 1)
+            System.Windows.Forms.MouseEventArgs At(Vector2 world, int clicks = 1, System.Windows.Forms.MouseButtons button = System.Windows.Forms.MouseButtons.Left)
             {
                 var pixel = Pixel(world);
-                return new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, clicks, pixel.X, pixel.Y, 0);
+                return new System.Windows.Forms.MouseEventArgs(button, clicks, pixel.X, pixel.Y, 0);
             }
 
             public void Move(Vector2 world) { OnMouseMove(At(world)); Frame(); }
@@ -88,6 +92,15 @@ namespace VL.Elementa.Tests
                     OnKeyUp(new System.Windows.Forms.KeyEventArgs(key));
                     Frame();
                 }
+            }
+
+            public void RightClick(Vector2 world)
+            {
+                Move(world);
+                OnMouseDown(At(world, button: System.Windows.Forms.MouseButtons.Right));
+                Frame();
+                OnMouseUp(At(world, button: System.Windows.Forms.MouseButtons.Right));
+                Frame();
             }
 
             public void Click(Vector2 world)
@@ -251,6 +264,37 @@ namespace VL.Elementa.Tests
             Assert.True(value.From > 0.35f, $"{value.From}");
             Assert.Equal(0.75f, value.To, 4);
         }
+
+        /// <summary>
+        /// An IntegerPolar turns with the mouse around its middle, one turn through all its values
+        /// (0..3: four, as it draws them), over the top where 3 goes on to 0.
+        /// </summary>
+        [Fact]
+        public void TurningAnIntegerPolarThreeQuartersAroundStepsThreeOfItsFourValues()
+        {
+            var polar = IntegerPolar.Create(Context);
+            polar.SetPositionSize(new Vector2(0, 0), new Vector2(1.5f, 1.5f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            polar.SetMin(0).SetMax(3);
+            polar.GetWidget(out var widget);
+            var window = new Window(widget);
+            // from the left, clockwise over the top and the right down to the bottom, in 24ths of a turn
+            Vector2 At(int step)
+            {
+                var angle = (0.5 + step / 24.0) * 2 * System.Math.PI;
+                return new Vector2((float)(0.5 * System.Math.Cos(angle)), (float)(0.5 * System.Math.Sin(angle)));
+            }
+
+            window.Move(At(0));
+            window.Down(At(0));
+            window.Move(At(0));
+            window.Move(At(0));
+            for (int i = 1; i <= 18; i++)
+                window.Move(At(i));
+            window.Up(At(18));
+            polar.GetValue(out int value);
+
+            Assert.Equal(3, value);
+        }
     
         [Fact]
         public void ATextFieldTakesTheTypedText()
@@ -300,6 +344,65 @@ namespace VL.Elementa.Tests
             Assert.NotEqual(closed, open);
             Assert.Equal(1, picked);
             Assert.Equal(closed, afterPick);
+        }
+
+        /// <summary>
+        /// A widget's context menu (a task among its components) opens on a right click; pressing
+        /// an entry reports it and closes the menu.
+        /// </summary>
+        [Fact]
+        public void AContextMenuOpensOnARightClickAndAPickedEntryClosesIt()
+        {
+            var toggle = Toggle.Create(Context);
+            toggle.SetPositionSize(new Vector2(-0.5f, -0.5f), new Vector2(0.6f, 0.6f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            var menu = ContextMenu.Create<_VL_Elementa_.__AdaptiveImplementations__RFpVcPNN2izOKCgwQWWU6Q>(Context, true);
+            menu.GetTask(out var task);
+            Taskable.Create(Context).SetTasks(VL.Lib.Collections.Spread.Create(task)).GetOutput(out var taskable);
+            toggle.SetExternalComponents(VL.Lib.Collections.Spread.Create(taskable));
+            toggle.GetOutput(out var widget);
+            var entry = MenuEntry.Create(Context, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>.Empty, new Vector2(1, 0));
+            entry.SetPositionSize(new Vector2(0, 0), new Vector2(0.8f, 0.2f), VL.Lib.Mathematics.RectangleAnchor.TopLeft).SetText("Pick");
+            int picked = 0;
+            entry.SetAction(_ => picked++);
+            System.Func<object, System.Tuple<object, IElementum_I>> content = state =>
+            {
+                entry.Update().GetElementum(out var element);
+                return System.Tuple.Create(state, element);
+            };
+            // The menu's node runs in every frame, as the patch around it does.
+            var window = new Window(widget, () => menu.Update<_VL_Elementa_.__AdaptiveImplementations__RFpVcPNN2izOKCgwQWWU6Q>(() => new object(), content));
+            // the menu shows its entry in the band under the right click, left of the toggle
+            var closed = window.PixelAt(new Vector2(-0.9f, -0.4f));
+
+            window.RightClick(new Vector2(-0.5f, -0.5f));
+            var open = window.PixelAt(new Vector2(-0.9f, -0.4f));
+            window.Click(new Vector2(-0.3f, -0.4f));
+            var afterPick = window.PixelAt(new Vector2(-0.9f, -0.4f));
+            toggle.GetValue(out bool toggled);
+
+            Assert.NotEqual(closed, open);
+            Assert.Equal(1, picked);
+            Assert.Equal(closed, afterPick);
+            Assert.False(toggled);
+        }
+
+        /// <summary>
+        /// A SaveDialog hands its dialog attributes to the state that opens the file dialog, under
+        /// the names and types that state reads (the directory as text).
+        /// </summary>
+        [Fact]
+        public void ASaveDialogHandsItsInitialDirectoryToItsDialog()
+        {
+            var dialog = _VL_Elementa_Widget_SaveDialog_.Elementa.Widget.SaveDialog_OOzuo9zQlCtM4QzFUfgTJt.Create(Context);
+            dialog.SetDialogAttributes(false, new VL.Lib.IO.Path("/tmp/takes"));
+            dialog.GetWidget(out var widget);
+
+            _VL_Elementa_Component_Common_.Elementa.Component.Attributable._Operations_.GetAttributableComponentValue_IElementum(widget, out _, out _, out var attributes);
+            _CoreLibBasics_.Primitive.Object._Operations_.CastAs(attributes["Initial Directory"], "", out string directory, out _);
+            _CoreLibBasics_.Primitive.Object._Operations_.CastAs(attributes["Use Last Directory"], true, out bool useLast, out _);
+
+            Assert.Equal("/tmp/takes", directory);
+            Assert.False(useLast);
         }
 
         static RectangleF BoundsOf(IElementum_I widget)
