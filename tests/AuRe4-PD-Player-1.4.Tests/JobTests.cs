@@ -150,6 +150,23 @@ namespace AuRe4.PDPlayer.Tests
         }
 
         [Fact]
+        public void AScreenThatTheReloadedProjectNoLongerHasClosesItsWindow()
+        {
+            SaveDefaultProject(NewProject(TwoScreens));
+            Start();
+            RunUntil(() => Window("SCREEN 1") != null);
+
+            // The project keeps one screen; REFRESH reads it again.
+            SaveDefaultProject(NewProject(Spread.Create(Spread.Create(0, 0, 0))));
+            App.__p_FWBPgTwIoDSO5RuvwTCQxb.__p_GXlgjXvppZNOes5fZsVYuH.GetOutput(out var refresh);
+            Click(Window(ControlPanel), refresh);
+            RunUntil(() => App.SavedScreens.Count == 1 && Window("SCREEN 1") == null);
+
+            Assert.NotNull(Window("SCREEN 0"));
+            Assert.Null(Window("SCREEN 1"));
+        }
+
+        [Fact]
         public void ExitAsksFirstAndYesEndsTheProgram()
         {
             Start();

@@ -45,8 +45,7 @@ namespace _VL_Stride_Engine_.Stride
             return this;
         }
 
-        public void Dispose()
-        {
-        }
+        // The node's window closes with the node (a ForEach iteration that ends disposes it).
+        public void Dispose() => window.Dispose();
     }
 }
