@@ -5,6 +5,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 using _AuRe4MVMMLiveM1_1_.Main;
 using VL.Audio;
 using VL.Core;
@@ -59,6 +60,36 @@ namespace AuRe4.VMLive.Tests
                 var output = AudioService.Engine.LastOutput;
                 Assert.Equal(0.5f, output[0].Max(), 3);
                 Assert.Equal(0f, output[1].Max(Math.Abs), 3);
+            }
+        }
+
+        static void Click(VmLive vm, Form window, int x, int y)
+        {
+            var args = new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
+            foreach (var handler in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
+            {
+                typeof(Control).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(window, new object[] { args });
+                vm.Run(2);
+            }
+        }
+
+        // The user opens the audio panel with its icon, opens the driver list and picks the
+        // driver (pixels of the mixer window at its start size); the list, an overlay, draws and
+        // closes again while the mixer runs on.
+        [Fact]
+        public void TheAudioPanelsDriverListOpensAndPicksADriver()
+        {
+            using (var vm = new VmLive(projects))
+            {
+                vm.Run(5);
+                var window = Application.OpenForms.Cast<Form>().First(f => f.Text == "AlneRel-VM-Live Video Mixer");
+                Assert.Equal(new System.Drawing.Size(1030, 791), window.ClientSize);
+                Click(vm, window, 40, 151);
+                Click(vm, window, 241, 235);
+                vm.Run(5);
+                Click(vm, window, 112, 255);
+                vm.Run(5);
+                Assert.Equal(0f, vm.Receive<Spread<Spread<float>>>("AudiDatas")[4][0]);
             }
         }
     }

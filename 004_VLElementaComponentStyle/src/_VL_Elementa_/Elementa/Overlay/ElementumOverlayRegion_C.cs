@@ -113,18 +113,10 @@ namespace _VL_Elementa_.Elementa.Overlay
             TransformSRT = TransformSRT.Update(layer, Scaling, 0f, TopLeft, out ILayer transformedLayer);
             Layer = transformedLayer;
 
-            // The overlay's own elements open their overlays (menus in menus) where the element
-            // that opened this one does.
-            if (Elementum != null && context != null)
-            {
-                Elementum.GetContext(out Context_C elementumContext);
-                if (elementumContext != null)
-                {
-                    elementumContext.GetOverlayProvider(out IOverlayProvider_I overlayProvider);
-                    if (overlayProvider != null)
-                        context.SetOverlayProvider(overlayProvider);
-                }
-            }
+            // The overlay's own elements open their overlays (menus in menus) in the overlay's
+            // own Elementa root, which draws them inside this layer. Handing that root the
+            // provider of the element that opened this one would make it draw that provider's
+            // overlays, this one among them, from within this one's update (endless recursion).
             return this;
         }
 
