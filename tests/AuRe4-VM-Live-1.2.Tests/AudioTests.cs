@@ -5,7 +5,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Threading;
-using System.Windows.Forms;
 using _AuRe4MVMMLiveM1_1_.Main;
 using VL.Audio;
 using VL.Core;
@@ -63,16 +62,6 @@ namespace AuRe4.VMLive.Tests
             }
         }
 
-        static void Click(VmLive vm, Form window, int x, int y)
-        {
-            var args = new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
-            foreach (var handler in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
-            {
-                typeof(Control).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(window, new object[] { args });
-                vm.Run(2);
-            }
-        }
-
         // The user opens the audio panel with its icon, opens the driver list and picks the
         // driver (pixels of the mixer window at its start size); the list, an overlay, draws and
         // closes again while the mixer runs on.
@@ -82,12 +71,10 @@ namespace AuRe4.VMLive.Tests
             using (var vm = new VmLive(projects))
             {
                 vm.Run(5);
-                var window = Application.OpenForms.Cast<Form>().First(f => f.Text == "AlneRel-VM-Live Video Mixer");
-                Assert.Equal(new System.Drawing.Size(1030, 791), window.ClientSize);
-                Click(vm, window, 40, 151);
-                Click(vm, window, 241, 235);
+                vm.Click(40, 151);
+                vm.Click(241, 235);
                 vm.Run(5);
-                Click(vm, window, 112, 255);
+                vm.Click(112, 255);
                 vm.Run(5);
                 Assert.Equal(0f, vm.Receive<Spread<Spread<float>>>("AudiDatas")[4][0]);
             }

@@ -61,5 +61,19 @@ namespace AuRe4.VMLive.Tests
                 Assert.Single(stopped, "81-01-04-00-02-FF");
             }
         }
+
+        // The camera panel's first row (the enable switch "PTZ 1", the address) lies clear of the
+        // view labels above it: a click on the switch enables the camera in the model.
+        [Fact]
+        public void AClickOnThePanelsEnableSwitchEnablesTheCamera()
+        {
+            using (var vm = new VmLive(projects))
+            {
+                vm.Run(5);
+                vm.Click(64, 262);
+                vm.Run(3);
+                Assert.Equal(1, vm.Get("PTZControls1", "Enabled"));
+            }
+        }
     }
 }

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using VL.App.WindowsForms;
 using VL.Core;
@@ -84,6 +85,22 @@ namespace AuRe4.VMLive.Tests
         {
             _CoreLibBasics_.Control._Operations_.Receive_Global(AppHost.Global.RootContext, channel, default(T), true, out T value, out _);
             return value;
+        }
+
+        /// <summary>
+        /// A left click at a pixel of the mixer window (at its start size, 1030 x 791), as the
+        /// user gives it: the mouse moves there, then the button goes down and up, two frames apart.
+        /// </summary>
+        public void Click(int x, int y)
+        {
+            var window = Application.OpenForms.Cast<Form>().First(f => f.Text == "AlneRel-VM-Live Video Mixer");
+            Xunit.Assert.Equal(new System.Drawing.Size(1030, 791), window.ClientSize);
+            var args = new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
+            foreach (var handler in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
+            {
+                typeof(Control).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(window, new object[] { args });
+                Run(2);
+            }
         }
 
         public object Get(string record, string field)

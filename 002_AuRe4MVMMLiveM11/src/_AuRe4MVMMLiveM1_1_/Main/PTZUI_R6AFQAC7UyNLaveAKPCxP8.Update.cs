@@ -57,14 +57,16 @@ namespace _AuRe4MVMMLiveM1_1_.Main
             bool cameraChanged = camera != __slot_CLWto73fZFWQGvprA0eukV || !__slot_IKL0CGQuEL9PORxoGD3Q5p;
             selectedSource = camera;
 
-            // Layout: the panel fills the left column below the views, beside the camera selector.
+            // Layout: the panel fills the left column below the views and their labels, beside
+            // the camera selector; it starts level with the source row (a sixteenth of the height
+            // and 0.03 below the top quarter), whose labels end 0.03 above it.
             __p_SBXGWLS4JGyMJ9Kd8hTysf = __p_SBXGWLS4JGyMJ9Kd8hTysf.Update(clientBounds, out float width, out float height, out _, out float quarterX, out float eighthX, out float sixteenthX, out _, out float quarterY, out float eighthY, out float sixteenthY, out float rowHeight, out _);
             trentesize = rowHeight;
             SeizeX = sixteenthX;
             HeightX = eighthX;
             HeightY = eighthY;
             float left = sixteenthX / 2f + 0.05f;
-            float top = quarterY + rowHeight;
+            float top = quarterY + sixteenthY + 0.03f;
             float panelWidth = Math.Max(quarterX - left - 0.05f, 0.1f);
             float rowGap = 0.02f;
             Vector2 Cell(float share) => new Vector2(panelWidth * share, rowHeight);
