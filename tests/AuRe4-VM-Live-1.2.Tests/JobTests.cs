@@ -70,5 +70,20 @@ namespace AuRe4.VMLive.Tests
                 Assert.Equal(5, vm.Get("PDMixerControls", "FXPIPPoseY"));
             }
         }
+
+        // The user opens the setup panel with its icon and presses the project panel's SAVE
+        // (pixels of the mixer window at its start size): the project is saved.
+        [Fact]
+        public void TheProjectPanelsSaveButtonSavesTheProject()
+        {
+            using (var vm = new VmLive(projects))
+            {
+                vm.RunFor(1.5);
+                vm.Click(25, 106);
+                vm.Click(100, 279);
+                vm.Run(3);
+                Assert.True(File.Exists(Path.Combine(projects, "text.xml")));
+            }
+        }
     }
 }
