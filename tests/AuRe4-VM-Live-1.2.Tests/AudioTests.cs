@@ -62,6 +62,21 @@ namespace AuRe4.VMLive.Tests
             }
         }
 
+        // The camera selector column starts below the icon column: a click on the middle of the
+        // audio icon (the fourth icon, left column) opens the audio panel, which holds the
+        // mixer's own controls while it is open.
+        [Fact]
+        public void AClickOnTheAudioIconsMiddleOpensTheAudioPanel()
+        {
+            using (var vm = new VmLive(projects))
+            {
+                vm.Run(5);
+                vm.Click(25, 148);
+                vm.Run(2);
+                Assert.False(vm.App.__p_Fmyy3CeYy1GL2ye6mPuyV7.EnableInteraction);
+            }
+        }
+
         // The user opens the audio panel with its icon, opens the driver list and picks the
         // driver (pixels of the mixer window at its start size); the list, an overlay, draws and
         // closes again while the mixer runs on.
