@@ -75,5 +75,24 @@ namespace AuRe4.VMLive.Tests
                 Assert.Equal(1, vm.Get("PTZControls1", "Enabled"));
             }
         }
+
+        // The address field keeps its typing state while the panel is rebuilt each frame: the text
+        // being typed is what its drawer shows (the focusable's text, with the cursor mark).
+        [Fact]
+        public void TheAddressFieldShowsTheTextWhileItIsTyped()
+        {
+            using (var vm = new VmLive(projects))
+            {
+                vm.Run(5);
+                vm.DoubleClick(180, 262);
+                vm.Type("10.0.0.7");
+                vm.App.__p_Fmyy3CeYy1GL2ye6mPuyV7.__p_RO4Xu1JZcTXPDZyjlDzi18.__p_JHD53eekBxpQQ0AC1zcnWx.GetWidget(out var field);
+                field.GetComponents(out var components);
+                ((_VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C)components["Focusable"]).GetFocused(out var focused, out var shown);
+
+                Assert.True(focused);
+                Assert.Equal("10.0.0.7|", shown);
+            }
+        }
     }
 }

@@ -103,6 +103,33 @@ namespace AuRe4.VMLive.Tests
             }
         }
 
+        /// <summary>A left double click at a pixel of the mixer window: a click, then the second click.</summary>
+        public void DoubleClick(int x, int y)
+        {
+            Click(x, y);
+            Invoke("OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, x, y, 0));
+            Run(2);
+        }
+
+        /// <summary>Types the text as the keyboard gives it: key down, the character, key up.</summary>
+        public void Type(string text)
+        {
+            foreach (var c in text)
+            {
+                var key = c == '.' ? Keys.OemPeriod : (Keys)char.ToUpperInvariant(c);
+                Invoke("OnKeyDown", new KeyEventArgs(key));
+                Invoke("OnKeyPress", new KeyPressEventArgs(c));
+                Invoke("OnKeyUp", new KeyEventArgs(key));
+                Run(2);
+            }
+        }
+
+        void Invoke(string handler, EventArgs args)
+        {
+            var window = Application.OpenForms.Cast<Form>().First(f => f.Text == "AlneRel-VM-Live Video Mixer");
+            typeof(Control).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(window, new object[] { args });
+        }
+
         public object Get(string record, string field)
         {
             var part = typeof(PDLiveMixerModel_R).GetField(record).GetValue(Model.PDLiveMixer);

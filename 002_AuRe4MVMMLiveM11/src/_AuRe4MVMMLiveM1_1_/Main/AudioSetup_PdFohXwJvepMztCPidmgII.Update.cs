@@ -191,7 +191,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
 
                     // Volume (vertical) with its drawer.
                     strip.__p_ThPcMRKKFtgLEkgPmqlfm3 = strip.__p_ThPcMRKKFtgLEkgPmqlfm3.Update(out var volumeDrawer);
-                    strip.__pin_group_Component_In_Kz5OT7V32OTNBsZCwTrPFJ = Spread.Create<IComponent_I>(volumeDrawer);
+                    strip.__pin_group_Component_In_Kz5OT7V32OTNBsZCwTrPFJ = PinGroup.Of<IComponent_I>(strip.__pin_group_Component_In_Kz5OT7V32OTNBsZCwTrPFJ, volumeDrawer);
                     strip.__p_Kz5OT7V32OTNBsZCwTrPFJ = strip.__p_Kz5OT7V32OTNBsZCwTrPFJ.SetPositionSize(new Vector2(left, 1.85f), __v_MS9WI9m0AhuMuk0V6RoJ4a, __v_QV9QuplMrRuNs1XxKFMbGY);
                     strip.__p_Kz5OT7V32OTNBsZCwTrPFJ = strip.__p_Kz5OT7V32OTNBsZCwTrPFJ.SetOrientation(__v_RhKvD9LEDtmMtVZM1KrJRb);
                     strip.__p_Kz5OT7V32OTNBsZCwTrPFJ = strip.__p_Kz5OT7V32OTNBsZCwTrPFJ.SetExternalComponents(strip.__pin_group_Component_In_Kz5OT7V32OTNBsZCwTrPFJ);
@@ -202,7 +202,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
 
                     // Meter of the channel (what the audio manager measures).
                     strip.__p_ENoZwOz5QYINhneUfDEh78 = strip.__p_ENoZwOz5QYINhneUfDEh78.Update(out var meterDrawer);
-                    strip.__pin_group_Component_In_HiwRNbPIPIILsIaALZ7TxW = Spread.Create<IComponent_I>(meterDrawer);
+                    strip.__pin_group_Component_In_HiwRNbPIPIILsIaALZ7TxW = PinGroup.Of<IComponent_I>(strip.__pin_group_Component_In_HiwRNbPIPIILsIaALZ7TxW, meterDrawer);
                     strip.__p_HiwRNbPIPIILsIaALZ7TxW = strip.__p_HiwRNbPIPIILsIaALZ7TxW.SetPositionSize(new Vector2(left + 0.36f, 1.85f), __v_FdGcbqCzQhIPX5YBHfhBMt, __v_F2QqZrzhtKZPTKl9hfC9T0);
                     strip.__p_HiwRNbPIPIILsIaALZ7TxW = strip.__p_HiwRNbPIPIILsIaALZ7TxW.SetOrientation(__v_E7sihANlT6MLAx1Of9RjLQ);
                     strip.__p_HiwRNbPIPIILsIaALZ7TxW = strip.__p_HiwRNbPIPIILsIaALZ7TxW.SetExternalComponents(strip.__pin_group_Component_In_HiwRNbPIPIILsIaALZ7TxW);
@@ -261,7 +261,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
             __p_FCfMGewhTmPQR2QZbdKncg = __p_FCfMGewhTmPQR2QZbdKncg.GetElementum(out var background);
             elements.InsertRange(0, new[] { background, driverElement, inputElement, __slot_VhCvT3rIYpxPkto8UewcKt, masterElement, masterMeterElement, switchElement, addElement, removeElement, __slot_Mjy4ikMwKUCPFcyaKxhvn4, offsetElement });
             elements.RemoveAll(e => e == null);
-            __pin_group_Input_In_INXMCp6WtujLtmczAnvCrk = Spread.Create(elements.ToArray());
+            __pin_group_Input_In_INXMCp6WtujLtmczAnvCrk = PinGroup.Of(__pin_group_Input_In_INXMCp6WtujLtmczAnvCrk, elements.ToArray());
             var panelPosition = open ? position + new Vector2(0f, size.Y) : __slot_GICuelIuu8dNwjoyxEakUM;
             __slot_OC0vBihyAyvQEBw43KNlnP = panelPosition;
             __p_C4WJa3LWGEYOG4DDoFdtui = __p_C4WJa3LWGEYOG4DDoFdtui.SetPositionSize(panelPosition, __slot_JQxMxGjFazBOQkgT01UGa6, __v_S3aE7c02qoZMRkyykgD9c4);

@@ -95,7 +95,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
             IElementum_I PressButton(ref Press_FzL4zWmh22LNd7rUotrxdY press, ref multipush_QBmhI24n7FZPWFFm8sNuhP drawer, ref Spread<IComponent_I> components, int shape, string text, int index, float share)
             {
                 drawer = drawer.Update(shape, out var drawable);
-                components = Spread.Create<IComponent_I>(drawable);
+                components = PinGroup.Of<IComponent_I>(components, drawable);
                 press = press.SetPositionSize(Vector2.Zero, Cell(share), __v_U0oitEYxqchPCNGTzPIv3r);
                 press = press.SetDisplayText(text);
                 press = press.SetEnableInteraction(interaction);
@@ -152,7 +152,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
 
             IElementum_I Row(ref _VL_Elementa_Layout_Stack_.Elementa.Layout.StackX_FVUyUedzBkPLzoR6HNkPnT row, ref Spread<IElementum_I> children, params IElementum_I[] items)
             {
-                children = Spread.Create(items);
+                children = PinGroup.Of(children, items);
                 row = row.SetPositionSize(Vector2.Zero, new Vector2(panelWidth, rowHeight), __v_U0oitEYxqchPCNGTzPIv3r);
                 row = row.SetInput(children);
                 row = row.GetElementum(out var element);
@@ -161,7 +161,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
 
             IElementum_I SpectralRow(ref _VL_Elementa_Layout_Stack_.Elementa.Layout.StackX_Spectral_H95M0bqBFtdNs4nDed54G9 row, ref Spread<IElementum_I> children, params IElementum_I[] items)
             {
-                children = Spread.Create(items);
+                children = PinGroup.Of(children, items);
                 row = row.SetPositionSize(Vector2.Zero, new Vector2(panelWidth, rowHeight), __v_U0oitEYxqchPCNGTzPIv3r);
                 row = row.SetInput(children);
                 row = row.GetElementum(out var element);
@@ -277,7 +277,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
                 MakeSlider(ref __p_FCIMoJaM5qUOZcSHTEhkyj, __slot_KfpIGKqcAmVMenLtN2IVeS, PresetSpeed, 0.2f));
 
             // The whole panel, its rows top to bottom.
-            __pin_group_Input_In_U1ViZyNAtgDO0MHA40kLEG = Spread.Create(addressRow, powerRow, padTop, padMiddle, padBottom, speedRow, switchRow, exposureLabel, exposureRow, pictureLabel, pictureRow);
+            __pin_group_Input_In_U1ViZyNAtgDO0MHA40kLEG = PinGroup.Of(__pin_group_Input_In_U1ViZyNAtgDO0MHA40kLEG, addressRow, powerRow, padTop, padMiddle, padBottom, speedRow, switchRow, exposureLabel, exposureRow, pictureLabel, pictureRow);
             __p_VrdzNxEZwOLN8USfb8yvQT = __p_VrdzNxEZwOLN8USfb8yvQT.SetPositionSize(new Vector2(left, top), new Vector2(panelWidth, Math.Max(height - top, rowHeight)), __v_U0oitEYxqchPCNGTzPIv3r);
             __p_VrdzNxEZwOLN8USfb8yvQT = __p_VrdzNxEZwOLN8USfb8yvQT.SetMargin(rowGap);
             __p_VrdzNxEZwOLN8USfb8yvQT = __p_VrdzNxEZwOLN8USfb8yvQT.SetInput(__pin_group_Input_In_U1ViZyNAtgDO0MHA40kLEG);
