@@ -314,6 +314,24 @@ namespace VL.Elementa.Tests
             Assert.Equal("", whileTyping);
             Assert.Equal("hi 2", taken);
         }
+
+        /// <summary>The TextField types several lines (its states are the multi-line ones): Return starts a new line.</summary>
+        [Fact]
+        public void ReturnStartsANewLineInATextField()
+        {
+            var field = TextField.Create(Context);
+            field.SetPositionAndSize(new Vector2(0, 0), new Vector2(1.5f, 0.3f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            field.SetValue("", true, false);
+            field.GetWidget(out var widget);
+            var window = new Window(widget);
+
+            window.DoubleClick(new Vector2(0, 0));
+            window.Type("a\rb");
+            window.Click(new Vector2(0, 0.8f));
+            field.GetValue(out string taken);
+
+            Assert.Equal("a\nb", taken);
+        }
     
         static int ValueOf(IElementum_I widget)
         {

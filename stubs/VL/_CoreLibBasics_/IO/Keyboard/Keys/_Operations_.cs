@@ -5,9 +5,16 @@ namespace _CoreLibBasics_.IO.Keyboard.Keys
     {
         /// <summary>
         /// The name of the key without its modifiers, as the Keys enumeration names it
-        /// ("Return", "Back", "A", "Left"...).
+        /// ("Return", "Back", "A", "Left"...). Of a code with two names, the one the callers compare
+        /// with ("Return", "PageUp", "Next"): Mono's ToString gives "Enter" and "Prior".
         /// </summary>
         public static void ToKeyName(global::VL.Lib.IO.Keys Input_In, out string Name_Out)
-            => Name_Out = (Input_In & global::VL.Lib.IO.Keys.KeyCode).ToString();
+        {
+            var key = Input_In & global::VL.Lib.IO.Keys.KeyCode;
+            Name_Out = key == global::VL.Lib.IO.Keys.Return ? "Return"
+                : key == global::VL.Lib.IO.Keys.PageUp ? "PageUp"
+                : key == global::VL.Lib.IO.Keys.PageDown ? "Next"
+                : key.ToString();
+        }
     }
 }
