@@ -1,5 +1,5 @@
 // SaveDialog (Spectral): the element of the SaveDialog node (SaveDialog_OOzuo9zQlCtM4QzFUfgTJt),
-// missing from the repository; the save-file sibling of SaveDialog (Spectral). Its value is the
+// missing from the repository; the save-file sibling of PathDialog (Spectral). Its value is the
 // chosen path as a string; a click opens the save file dialog with the dialog attributes ("Use
 // Last Directory", "Initial Directory"); a double click lets the path be typed (the focused state).
 using System;
