@@ -60,17 +60,8 @@ namespace VL.Skia
             var inner = Inner(caller);
             // positions of the caller's space go to pixels, then into this space
             if (notification != null && inner.Transformation.TryInvert(out var toSpace))
-                notification = notification.Transform(new Transformer(caller.Transformation.PostConcat(toSpace)));
+                notification = notification.Transform(new TransformLayer.Transformer(caller.Transformation.PostConcat(toSpace)));
             return Input.Notify(notification, inner);
-        }
-
-        sealed class Transformer : INotificationSpaceTransformer
-        {
-            readonly SKMatrix matrix;
-
-            public Transformer(SKMatrix matrix) => this.matrix = matrix;
-
-            public Vector2 TransformPosition(Vector2 position) => matrix.MapPoint(position.X, position.Y).ToVector2();
         }
     }
 }

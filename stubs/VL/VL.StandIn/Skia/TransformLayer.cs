@@ -37,7 +37,8 @@ namespace VL.StandIn.Skia
             return Input.Notify(inner, caller.PushTransformation(Local));
         }
 
-        sealed class Transformer : INotificationSpaceTransformer
+        /// <summary>Maps notification positions through a matrix (also used by SetSpaceUpstream).</summary>
+        internal sealed class Transformer : INotificationSpaceTransformer
         {
             readonly SKMatrix matrix;
 

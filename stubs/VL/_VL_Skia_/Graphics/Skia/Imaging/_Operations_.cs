@@ -58,30 +58,7 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
             {
                 handle.Free();
             }
-            Output_Out = new PixelImage(info.Width, info.Height, info.RowBytes, bytes);
-        }
-
-        sealed class PixelImage : IImage
-        {
-            readonly byte[] bytes;
-
-            public PixelImage(int width, int height, int scanSize, byte[] bytes)
-            {
-                Width = width;
-                Height = height;
-                ScanSize = scanSize;
-                this.bytes = bytes;
-            }
-
-            public int Width { get; }
-
-            public int Height { get; }
-
-            public PixelFormat Format => PixelFormat.R8G8B8A8;
-
-            public int ScanSize { get; }
-
-            public byte[] GetBytes() => bytes;
+            Output_Out = new VL.StandIn.MemoryImage(info.Width, info.Height, PixelFormat.R8G8B8A8, info.RowBytes, bytes);
         }
     }
 }

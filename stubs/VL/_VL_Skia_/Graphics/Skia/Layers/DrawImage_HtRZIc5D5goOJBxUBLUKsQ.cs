@@ -26,7 +26,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         public DrawImage_HtRZIc5D5goOJBxUBLUKsQ Update(SKImage Image, Vector2 Left_Top, Vector2 Right_Bottom, SizeMode Size_Mode, RectangleAnchor Anchor, SkiaPaint_R Paint, bool Enabled, out ILayer Output, out RectangleF Used_Bounds)
         {
             var area = new RectangleF(Left_Top.X, Left_Top.Y, Right_Bottom.X - Left_Top.X, Right_Bottom.Y - Left_Top.Y);
-            Used_Bounds = Image is null ? area : Place(area, Image.Width, Image.Height, Size_Mode, Anchor);
+            Used_Bounds = Image is null ? area : Placement.Place(area, Image.Width, Image.Height, Size_Mode, Anchor);
             var bounds = Used_Bounds;
             var paint = Paint ?? SkiaPaint_R.CreateDefault();
             Output = !Enabled || Image is null ? (ILayer)EmptyLayer.Instance : new DrawLayer((canvas, caller) =>
@@ -35,25 +35,6 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                     canvas.DrawImage(Image, bounds.ToSKRect(), p);
             }, bounds);
             return this;
-        }
-
-        static RectangleF Place(RectangleF area, int width, int height, SizeMode mode, RectangleAnchor anchor)
-        {
-            if (width <= 0 || height <= 0 || mode == SizeMode.Size)
-                return area;
-            float aspect = (float)width / height, w = area.Width, h = area.Height;
-            switch (mode)
-            {
-                case SizeMode.AutoWidth: w = h * aspect; break;
-                case SizeMode.AutoHeight: h = w / aspect; break;
-                case SizeMode.FitIn: if (w / h > aspect) w = h * aspect; else h = w / aspect; break;
-                case SizeMode.FitOut: if (w / h > aspect) h = w / aspect; else w = h * aspect; break;
-            }
-            // The anchor names the point of the image that stands on the same point of the area.
-            var name = anchor.ToString();
-            float fx = name.EndsWith("Left") ? 0f : name.EndsWith("Right") ? 1f : 0.5f;
-            float fy = name.StartsWith("Top") ? 0f : name.StartsWith("Bottom") ? 1f : 0.5f;
-            return new RectangleF(area.X + (area.Width - w) * fx, area.Y + (area.Height - h) * fy, w, h);
         }
     }
 }

@@ -31,19 +31,9 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                 return this;
             }
             var cull = Picture.CullRect;
-            var sx = Bounds.Width / cull.Width;
-            var sy = Bounds.Height / cull.Height;
-            if (Size_Mode == SizeMode.FitIn)
-                sx = sy = Math.Min(sx, sy);
-            else if (Size_Mode == SizeMode.FitOut)
-                sx = sy = Math.Max(sx, sy);
-            else if (Size_Mode == SizeMode.AutoWidth)
-                sx = sy;
-            else if (Size_Mode == SizeMode.AutoHeight)
-                sy = sx;
-            var size = new Vector2(cull.Width * sx, cull.Height * sy);
-            _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(Bounds.Center, size, RectangleAnchor.Center, out var centered);
-            var actual = Align(Bounds, centered, Anchor);
+            var actual = Placement.Place(Bounds, cull.Width, cull.Height, Size_Mode, Anchor);
+            var sx = actual.Width / cull.Width;
+            var sy = actual.Height / cull.Height;
             Actual_Bounds = actual;
             var paint = Paint ?? SkiaPaint_R.CreateDefault();
             Output = new DrawLayer((canvas, caller) =>
@@ -53,14 +43,6 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                     canvas.DrawPicture(Picture, ref matrix, p);
             }, actual);
             return this;
-        }
-
-        static RectangleF Align(RectangleF bounds, RectangleF r, RectangleAnchor anchor)
-        {
-            var name = anchor.ToString();
-            var x = name.EndsWith("Left") ? bounds.Left : name.EndsWith("Right") ? bounds.Right - r.Width : r.X;
-            var y = name.StartsWith("Top") ? bounds.Top : name.StartsWith("Bottom") ? bounds.Bottom - r.Height : r.Y;
-            return new RectangleF(x, y, r.Width, r.Height);
         }
     }
 }

@@ -21,18 +21,8 @@ namespace _VL_Skia_.Graphics.Skia.Layers
 
         public Polygon_OpmdO5gZr3xLcHs8bYnFf1 Update(IEnumerable<Vector2> Points, bool Closed, SkiaPaint_R Paint, SKPathFillType FillType, bool Enabled, out PathLayer_C Output)
         {
-            var path = new SkiaSharp.SKPath { FillType = FillType };
-            var first = true;
-            foreach (var p in Points ?? Array.Empty<Vector2>())
-            {
-                if (first)
-                    path.MoveTo(p.X, p.Y);
-                else
-                    path.LineTo(p.X, p.Y);
-                first = false;
-            }
-            if (Closed && !first)
-                path.Close();
+            global::_VL_Skia_.Graphics.Skia.Paths._Operations_.AddPoly(null, Points, Closed, out var path);
+            path.FillType = FillType;
             Output = new PathLayer_C(path, Paint ?? SkiaPaint_R.CreateDefault(), Enabled);
             return this;
         }
