@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Reactive.Subjects;
-using System.Text;
 using SkiaSharp;
 using Stride.Core.Mathematics;
 using Stride.Graphics;
@@ -200,15 +199,8 @@ namespace AuRe4.PDPlayer.Tests
 
         static void Send(UdpClient udp, int port, string address, params string[] arguments)
         {
-            var message = Pad(address).Concat(Pad("," + new string('s', arguments.Length))).Concat(arguments.SelectMany(Pad)).ToArray();
+            var message = AuRe4.Tests.Osc.Message(address, arguments);
             udp.Send(message, message.Length, "127.0.0.1", port);
-        }
-
-        static byte[] Pad(string text)
-        {
-            var bytes = Encoding.ASCII.GetBytes(text);
-            Array.Resize(ref bytes, (bytes.Length / 4 + 1) * 4);
-            return bytes;
         }
     }
 }

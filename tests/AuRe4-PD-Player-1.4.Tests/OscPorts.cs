@@ -2,9 +2,6 @@
 // this machine: VM Live's tests run side by side, and VM Live listens on 4496, 4493 and 4497 too
 // (and its tests take 4494 as the player), so a message to the program's own ports could reach
 // the other process. The ports are the patch's static slots; the program reads them every frame.
-using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using Receiver = _AuRe4MPDMPlayerM1_4_.Main.textureReceiver_TBB5Jlujhs7O3BPy84Xr3a;
 
 namespace AuRe4.PDPlayer.Tests
@@ -16,11 +13,7 @@ namespace AuRe4.PDPlayer.Tests
 
         static OscPorts()
         {
-            // Free ports: bound all at once (so they differ), then let go for the program.
-            var sockets = Enumerable.Range(0, 4).Select(_ => new UdpClient(new IPEndPoint(IPAddress.Loopback, 0))).ToArray();
-            var ports = sockets.Select(s => ((IPEndPoint)s.Client.LocalEndPoint).Port).ToArray();
-            foreach (var socket in sockets)
-                socket.Dispose();
+            var ports = AuRe4.Tests.Loopback.FreePorts(4);
             Receiver.__slot_PPRfpbLkWc2OMahuwXFrD0 = VM = ports[0];
             Receiver.__slot_U1pojySymO0PVyILkgeubL = ThreeD = ports[1];
             Receiver.__slot_A4K66fVFSd1Nm5q3uUqj2K = TC = ports[2];

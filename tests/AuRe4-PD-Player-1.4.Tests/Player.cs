@@ -84,11 +84,11 @@ namespace AuRe4.PDPlayer.Tests
         protected void Click(System.Windows.Forms.Form window, int x, int y)
         {
             var args = new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, x, y, 0);
-            Invoke(window, "OnMouseMove", args);
+            AuRe4.Tests.FormEvents.Raise(window, "OnMouseMove", args);
             Host.Step();
-            Invoke(window, "OnMouseDown", args);
+            AuRe4.Tests.FormEvents.Raise(window, "OnMouseDown", args);
             Host.Step();
-            Invoke(window, "OnMouseUp", args);
+            AuRe4.Tests.FormEvents.Raise(window, "OnMouseUp", args);
         }
 
         /// <summary>
@@ -104,9 +104,6 @@ namespace AuRe4.PDPlayer.Tests
                 pixels = 100 * graphics.DpiX / 96;
             Click(window, (int)(bounds.Center.X * pixels), (int)(bounds.Center.Y * pixels));
         }
-
-        static void Invoke(System.Windows.Forms.Form window, string handler, System.Windows.Forms.MouseEventArgs args)
-            => typeof(System.Windows.Forms.Control).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(window, new object[] { args });
 
         /// <summary>Saves the Default project as the program does (its ParamReaderSaver writes &lt;Projects&gt;/Default.xml).</summary>
         protected static void SaveDefaultProject(Project project)

@@ -3,12 +3,10 @@
 // an NDI source of this machine saved in the source list of the project loaded at the start, come
 // in among the mixer's textures.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Reactive.Subjects;
-using System.Text;
 using _AuRe4MVMMLiveM1_1_.Main;
 using Stride.Graphics;
 using VL.Core;
@@ -27,17 +25,6 @@ namespace AuRe4.VMLive.Tests
 
         public void Dispose() => Directory.Delete(projects, true);
 
-        // An OSC string: its bytes, a 0, padded to a multiple of 4.
-        static IEnumerable<byte> OscString(string s)
-        {
-            var bytes = Encoding.ASCII.GetBytes(s).ToList();
-            do bytes.Add(0); while (bytes.Count % 4 != 0);
-            return bytes;
-        }
-
-        static byte[] OscMessage(string address, params string[] arguments)
-            => OscString(address).Concat(OscString("," + new string('s', arguments.Length))).Concat(arguments.SelectMany(OscString)).ToArray();
-
         [Fact]
         public void ATextureSharedOverOscComesInAmongTheMixersTextures()
         {
@@ -51,7 +38,7 @@ namespace AuRe4.VMLive.Tests
                     vm.Run(3);
                     Assert.DoesNotContain(titles, vm.App.SharedTextureSpread);
 
-                    var message = OscMessage("/AuRe4TCSharedTextures", handle.ToString());
+                    var message = AuRe4.Tests.Osc.Message("/AuRe4TCSharedTextures", handle.ToString());
                     titler.Send(message, message.Length, "127.0.0.1", OscPorts.TC);
                     for (int i = 0; i < 10 && !vm.App.SharedTextureSpread.Contains(titles); i++)
                     {

@@ -2,8 +2,6 @@
 // project; Ctrl+V pastes the clipboard's text into the camera panel's address.
 using System;
 using System.IO;
-using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -18,25 +16,19 @@ namespace AuRe4.VMLive.Tests
 
         public void Dispose() => Directory.Delete(projects, true);
 
-        // A key as the window gets it from the system.
-        static void Key(Form window, string handler, Keys key)
-            => typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { new KeyEventArgs(key) });
-
         [Fact]
         public void CtrlSSavesTheProject()
         {
             using (var vm = new VmLive(projects))
             {
-                vm.Run(3);
-                var window = Application.OpenForms.Cast<Form>().First(f => f.Text == "AlneRel-VM-Live Video Mixer");
-                vm.Run(3);
+                vm.Run(6);
                 Assert.False(File.Exists(Path.Combine(projects, "text.xml")));
 
-                Key(window, "OnKeyDown", Keys.ControlKey | Keys.Control);
-                Key(window, "OnKeyDown", Keys.S | Keys.Control);
+                vm.Invoke("OnKeyDown", new KeyEventArgs(Keys.ControlKey | Keys.Control));
+                vm.Invoke("OnKeyDown", new KeyEventArgs(Keys.S | Keys.Control));
                 vm.Run(3);
-                Key(window, "OnKeyUp", Keys.S | Keys.Control);
-                Key(window, "OnKeyUp", Keys.ControlKey);
+                vm.Invoke("OnKeyUp", new KeyEventArgs(Keys.S | Keys.Control));
+                vm.Invoke("OnKeyUp", new KeyEventArgs(Keys.ControlKey));
                 vm.Run(2);
 
                 Assert.True(File.Exists(Path.Combine(projects, "text.xml")));
@@ -55,16 +47,15 @@ namespace AuRe4.VMLive.Tests
                     using (var vm = new VmLive(projects))
                     {
                         vm.Run(3);
-                        var window = Application.OpenForms.Cast<Form>().First(f => f.Text == "AlneRel-VM-Live Video Mixer");
                         Clipboard.SetText("localhost");
                         vm.Run(2);
                         Assert.NotEqual("localhost", vm.Get("PDIPNames", "Address1"));
 
-                        Key(window, "OnKeyDown", Keys.ControlKey | Keys.Control);
-                        Key(window, "OnKeyDown", Keys.V | Keys.Control);
+                        vm.Invoke("OnKeyDown", new KeyEventArgs(Keys.ControlKey | Keys.Control));
+                        vm.Invoke("OnKeyDown", new KeyEventArgs(Keys.V | Keys.Control));
                         vm.Run(3);
-                        Key(window, "OnKeyUp", Keys.V | Keys.Control);
-                        Key(window, "OnKeyUp", Keys.ControlKey);
+                        vm.Invoke("OnKeyUp", new KeyEventArgs(Keys.V | Keys.Control));
+                        vm.Invoke("OnKeyUp", new KeyEventArgs(Keys.ControlKey));
                         vm.Run(3);
 
                         Assert.Equal("localhost", vm.Get("PDIPNames", "Address1"));

@@ -3,9 +3,6 @@
 // where VM Live announces its shared textures), so a message could reach the other process.
 // The ports are the patch's static slots; the program reads them when it creates its receiver
 // (and, for the listening ones, every frame).
-using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using Receiver = _AuRe4MVMMLiveM1_1_.Main.textureReceiver_QGYnzasKDgJLIcltR2rQHz;
 
 namespace AuRe4.VMLive.Tests
@@ -20,11 +17,7 @@ namespace AuRe4.VMLive.Tests
 
         static OscPorts()
         {
-            // Free ports: bound all at once (so they differ), then let go for the program.
-            var sockets = Enumerable.Range(0, 4).Select(_ => new UdpClient(new IPEndPoint(IPAddress.Loopback, 0))).ToArray();
-            var ports = sockets.Select(s => ((IPEndPoint)s.Client.LocalEndPoint).Port).ToArray();
-            foreach (var socket in sockets)
-                socket.Dispose();
+            var ports = AuRe4.Tests.Loopback.FreePorts(4);
             Receiver.__slot_LrccaaPfT4vPWtV13qLuPC = ports[0];
             Receiver.__slot_LdRDmctjlnROtTlp9TDPvN = TC = ports[1];
             Receiver.__slot_NCGuiJAtWEDP6CxkHf6HO9 = ports[2];

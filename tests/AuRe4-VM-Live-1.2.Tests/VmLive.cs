@@ -14,7 +14,7 @@ namespace AuRe4.VMLive.Tests
 {
     sealed class VmLive : IDisposable
     {
-        public readonly WindowsFormsAppHost Host;
+        readonly WindowsFormsAppHost Host;
 
         public VmLive(string projects)
         {
@@ -93,12 +93,11 @@ namespace AuRe4.VMLive.Tests
         /// </summary>
         public void Click(int x, int y)
         {
-            var window = Application.OpenForms.Cast<Form>().First(f => f.Text == "AlneRel-VM-Live Video Mixer");
-            Xunit.Assert.Equal(new System.Drawing.Size(1030, 791), window.ClientSize);
+            Xunit.Assert.Equal(new System.Drawing.Size(1030, 791), Window.ClientSize);
             var args = new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
             foreach (var handler in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
             {
-                typeof(Control).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(window, new object[] { args });
+                Invoke(handler, args);
                 Run(2);
             }
         }
@@ -124,11 +123,11 @@ namespace AuRe4.VMLive.Tests
             }
         }
 
-        void Invoke(string handler, EventArgs args)
-        {
-            var window = Application.OpenForms.Cast<Form>().First(f => f.Text == "AlneRel-VM-Live Video Mixer");
-            typeof(Control).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(window, new object[] { args });
-        }
+        /// <summary>The mixer window.</summary>
+        public Form Window => Application.OpenForms.Cast<Form>().First(f => f.Text == "AlneRel-VM-Live Video Mixer");
+
+        /// <summary>An event of the mixer window as the system gives it (OnKeyDown, OnMouseUp...).</summary>
+        public void Invoke(string handler, EventArgs args) => AuRe4.Tests.FormEvents.Raise(Window, handler, args);
 
         public object Get(string record, string field)
         {
