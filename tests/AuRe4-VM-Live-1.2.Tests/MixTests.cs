@@ -2,9 +2,7 @@
 // are asked): a take crosses the program from the source on air to the other side over the
 // transition time and swaps the preview; the picture-in-picture goes over the program when on.
 using System;
-using System.Diagnostics;
 using System.IO;
-using System.Threading;
 using VL.Stride.Shaders.ShaderFX;
 using VL.Stride.StandIn;
 using Xunit;
@@ -26,16 +24,6 @@ namespace AuRe4.VMLive.Tests
 
         static float Fader(TextureEffect program) => ((SetVar<float>)program.Inputs[4]).Value;
 
-        static void RunFor(VmLive vm, double seconds)
-        {
-            var clock = Stopwatch.StartNew();
-            while (clock.Elapsed.TotalSeconds < seconds)
-            {
-                vm.Run(1);
-                Thread.Sleep(20);
-            }
-        }
-
         [Fact]
         public void ATakeCrossesTheProgramOverTheTransitionTimeAndSwapsThePreview()
         {
@@ -55,7 +43,7 @@ namespace AuRe4.VMLive.Tests
                 vm.Set("PDMixerControls", "Take", 1);
                 vm.Run(3);
                 var crossing = Fader(Program(vm));
-                RunFor(vm, 1.5);
+                vm.RunFor(1.5);
 
                 Assert.InRange(crossing, 0f, 0.999f);
                 Assert.Equal(1f, Fader(Program(vm)), 2);

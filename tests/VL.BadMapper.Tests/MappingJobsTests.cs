@@ -25,12 +25,6 @@ namespace VL.BadMapper.Tests
 
         static NodeContext Context => NodeContext.CurrentRoot;
 
-        static Vector3 Project(Matrix m, Vector3 p)
-        {
-            var v = Vector4.Transform(new Vector4(p, 1f), m);
-            return new Vector3(v.X / v.W, v.Y / v.W, v.Z / v.W);
-        }
-
         [Fact]
         public void SoftEdgesOfTwoOverlappingScreensGiveTheirCroppingsAndSoftZones()
         {
@@ -76,7 +70,7 @@ namespace VL.BadMapper.Tests
             var corners = new[] { new Vector3(-0.5f, -0.5f, 0), new Vector3(0.5f, -0.5f, 0), new Vector3(0.5f, 0.5f, 0), new Vector3(-0.5f, 0.5f, 0) };
             for (int i = 0; i < 4; i++)
             {
-                var p = Project(transformation, corners[i]);
+                var p = Vector3.TransformCoordinate(corners[i], transformation);
                 Assert.Equal(points[i].X, p.X, 3);
                 Assert.Equal(points[i].Y, p.Y, 3);
             }
@@ -92,8 +86,8 @@ namespace VL.BadMapper.Tests
             var viewProjection = camera.Get<CameraComponent>().ViewProjectionMatrix;
 
             // 2 units away the image is 1 wide and 0.625 high, from the lens axis up
-            var axis = Project(viewProjection, new Vector3(0f, 0f, -2f));
-            var topRight = Project(viewProjection, new Vector3(0.5f, 0.625f, -2f));
+            var axis = Vector3.TransformCoordinate(new Vector3(0f, 0f, -2f), viewProjection);
+            var topRight = Vector3.TransformCoordinate(new Vector3(0.5f, 0.625f, -2f), viewProjection);
             Assert.Equal(0f, axis.X, 4);
             Assert.Equal(-1f, axis.Y, 4);
             Assert.Equal(1f, topRight.X, 4);
@@ -167,7 +161,7 @@ namespace VL.BadMapper.Tests
             var viewProjection = Matrix.LookAtRH(new Vector3(2.2f, 1.6f, 3.5f), new Vector3(0.4f, 0.5f, 0.3f), Vector3.UnitY) * Matrix.PerspectiveFovRH(0.8f, width / height, 0.1f, 100f);
             Vector2 Pixel(Matrix m, Vector3 p)
             {
-                var ndc = Project(m, p);
+                var ndc = Vector3.TransformCoordinate(p, m);
                 return new Vector2((ndc.X + 1) / 2 * width, (1 - ndc.Y) / 2 * height);
             }
             var clicked = world.Select(p => Pixel(viewProjection, p)).ToArray();

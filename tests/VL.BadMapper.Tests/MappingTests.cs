@@ -11,12 +11,6 @@ namespace VL.BadMapper.Tests
     {
         static NodeContext Context => NodeContext.CurrentRoot;
 
-        static Vector2 Project(Matrix m, Vector2 p)
-        {
-            var v = Vector4.Transform(new Vector4(p.X, p.Y, 0f, 1f), m);
-            return new Vector2(v.X / v.W, v.Y / v.W);
-        }
-
         [Fact]
         public void HomographyCameraProjectsItsReferencePointsOntoTheScreenPoints()
         {
@@ -29,7 +23,7 @@ namespace VL.BadMapper.Tests
             Assert.True(component.UseCustomProjectionMatrix);
             for (int i = 0; i < 4; i++)
             {
-                var p = Project(component.ViewProjectionMatrix, HomographyCamera_C.DefaultReferencePoints[i]);
+                var p = Vector2.TransformCoordinate(HomographyCamera_C.DefaultReferencePoints[i], component.ViewProjectionMatrix);
                 Assert.Equal(screen[i].X, p.X, 3);
                 Assert.Equal(screen[i].Y, p.Y, 3);
             }
@@ -44,7 +38,7 @@ namespace VL.BadMapper.Tests
             camera.Camera_(out Entity entity);
 
             // a quarter turn first, then the identity homography: (1, 1) goes to (-1, 1)
-            var p = Project(entity.Get<CameraComponent>().ViewProjectionMatrix, new Vector2(1f, 1f));
+            var p = Vector2.TransformCoordinate(new Vector2(1f, 1f), entity.Get<CameraComponent>().ViewProjectionMatrix);
             Assert.Equal(-1f, p.X, 3);
             Assert.Equal(1f, p.Y, 3);
         }

@@ -32,6 +32,14 @@ namespace VL.Elementa.Tests
 
         protected static NodeContext Context => NodeContext.CurrentRoot;
 
+        /// <summary>Where the layout placed the widget (its global bounds).</summary>
+        protected static Stride.Core.Mathematics.RectangleF BoundsOf(IElementum_I widget)
+        {
+            _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable._Operations_.GetLayoutComponent_IElementum(widget, out var layout, out _);
+            layout.GetGlobalBounds(out var bounds);
+            return bounds;
+        }
+
         public void Dispose() => frame.Dispose();
     }
 

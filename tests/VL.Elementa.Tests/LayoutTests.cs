@@ -67,9 +67,7 @@ namespace VL.Elementa.Tests
             root.Update(true);
             root.Update(true);
 
-            _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable._Operations_.GetLayoutComponent_IElementum(widget, out var layout, out _);
-            layout.GetGlobalBounds(out var bounds);
-            Assert.Equal(new RectangleF(3.75f, 2.75f, 0.5f, 0.5f), bounds);
+            Assert.Equal(new RectangleF(3.75f, 2.75f, 0.5f, 0.5f), BoundsOf(widget));
         }
 
         /// <summary>Rows and Columns sit where they are placed (not at 0, 0), each row or column at their top left.</summary>
@@ -89,12 +87,7 @@ namespace VL.Elementa.Tests
                 root.SetInput(layout(Spread.Create(widgets)));
                 root.Update(true);
                 root.Update(true);
-                return widgets.Select(w =>
-                {
-                    _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable._Operations_.GetLayoutComponent_IElementum(w, out var layout, out _);
-                    layout.GetGlobalBounds(out var bounds);
-                    return bounds;
-                }).ToArray();
+                return widgets.Select(BoundsOf).ToArray();
             }
 
             // two 0.5 wide toggles fit a 1.2 wide row, the third starts the next row (0.4 high)

@@ -423,13 +423,6 @@ namespace VL.Elementa.Tests
             Assert.False(useLast);
         }
 
-        static RectangleF BoundsOf(IElementum_I widget)
-        {
-            _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable._Operations_.GetLayoutComponent_IElementum(widget, out var layout, out _);
-            layout.GetGlobalBounds(out var bounds);
-            return bounds;
-        }
-
         [Fact]
         public void AStackArrangesItsChildrenOneUnderTheOther()
         {
