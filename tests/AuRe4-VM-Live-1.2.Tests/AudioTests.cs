@@ -31,14 +31,7 @@ namespace AuRe4.VMLive.Tests
         {
             var audio = Spread.Create(Spread.Create(0f, 3f), Spread.Create(1f, 1f), Spread.Create(0f, 1f), Spread.Create(0f, 0f),
                 Spread.Create(0f, 0f), Spread.Create(0.5f, 0f, 1f));
-            var project = Tuple.Create(Spread<string>.Empty, Spread<Spread<int>>.Empty, Spread<Spread<string>>.Empty, Spread<string>.Empty, audio);
-            using (AppHost.Global.MakeCurrent())
-            {
-                var saver = ParamReaderSaver_NV3ERtDNI4yO22XuyMVaIb.Create(AppHost.Global.RootContext);
-                var folder = new VL.Lib.IO.Path(projects);
-                saver = saver.Update("", true, folder, "\\text", false, project, out _, out _, out _);
-                saver.Update("", false, folder, "\\text", true, project, out _, out _, out _);
-            }
+            VmLive.SaveStartProject(projects, Tuple.Create(Spread<string>.Empty, Spread<Spread<int>>.Empty, Spread<Spread<string>>.Empty, Spread<string>.Empty, audio));
         }
 
         [Fact]

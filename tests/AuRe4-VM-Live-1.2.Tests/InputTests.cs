@@ -62,14 +62,7 @@ namespace AuRe4.VMLive.Tests
         public void AnNdiSourceSavedInTheSourceListComesInAmongTheMixersTextures()
         {
             var entry = Environment.MachineName.ToUpperInvariant() + " (NDI Cam)";
-            var project = Tuple.Create(Spread.Create(entry), Spread<Spread<int>>.Empty, Spread<Spread<string>>.Empty, Spread<string>.Empty, Spread<Spread<float>>.Empty);
-            using (AppHost.Global.MakeCurrent())
-            {
-                var saver = ParamReaderSaver_NV3ERtDNI4yO22XuyMVaIb.Create(AppHost.Global.RootContext);
-                var folder = new VL.Lib.IO.Path(projects);
-                saver = saver.Update("", true, folder, "\\text", false, project, out _, out _, out _);
-                saver.Update("", false, folder, "\\text", true, project, out _, out _, out _);
-            }
+            VmLive.SaveStartProject(projects, Tuple.Create(Spread.Create(entry), Spread<Spread<int>>.Empty, Spread<Spread<string>>.Empty, Spread<string>.Empty, Spread<Spread<float>>.Empty));
 
             var camera = new Subject<VideoFrame>();
             using (var sender = new VL.IO.NDI.Sender("NDI Cam", false, false, new string[0], null) { VideoStream = new VideoStream(camera) })

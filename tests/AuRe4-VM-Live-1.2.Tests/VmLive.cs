@@ -129,6 +129,21 @@ namespace AuRe4.VMLive.Tests
         /// <summary>An event of the mixer window as the system gives it (OnKeyDown, OnMouseUp...).</summary>
         public void Invoke(string handler, EventArgs args) => AuRe4.Tests.FormEvents.Raise(Window, handler, args);
 
+        /// <summary>
+        /// Saves the project VM Live loads at its start ("text" in the projects folder) as its
+        /// saver does: a load takes the name, a save writes under it.
+        /// </summary>
+        public static void SaveStartProject(string projects, Tuple<VL.Lib.Collections.Spread<string>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>, VL.Lib.Collections.Spread<string>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>> project)
+        {
+            using (AppHost.Global.MakeCurrent())
+            {
+                var saver = _AuRe4MVMMLiveM1_1_.Main.ParamReaderSaver_NV3ERtDNI4yO22XuyMVaIb.Create(AppHost.Global.RootContext);
+                var folder = new VL.Lib.IO.Path(projects);
+                saver = saver.Update("", true, folder, "\\text", false, project, out _, out _, out _);
+                saver.Update("", false, folder, "\\text", true, project, out _, out _, out _);
+            }
+        }
+
         public object Get(string record, string field)
         {
             var part = typeof(PDLiveMixerModel_R).GetField(record).GetValue(Model.PDLiveMixer);
