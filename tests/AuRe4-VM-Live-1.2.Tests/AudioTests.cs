@@ -13,16 +13,12 @@ using Xunit;
 
 namespace AuRe4.VMLive.Tests
 {
-    public class AudioTests : IDisposable
+    public class AudioTests : VmLiveTest
     {
-        readonly string projects = Path.Combine(Path.GetTempPath(), "aure4-vm-audio-" + Guid.NewGuid().ToString("N"));
-
-        public AudioTests() => Directory.CreateDirectory(projects);
-
-        public void Dispose()
+        public override void Dispose()
         {
             AudioService.Engine.SetInput(0, null);
-            Directory.Delete(projects, true);
+            base.Dispose();
         }
 
         // The project VM Live loads at its start ("text"), with only audio settings: mixer channel 1

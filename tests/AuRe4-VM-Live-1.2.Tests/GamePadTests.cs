@@ -7,16 +7,12 @@ using Xunit;
 
 namespace AuRe4.VMLive.Tests
 {
-    public class GamePadTests : IDisposable
+    public class GamePadTests : VmLiveTest
     {
-        readonly string projects = Path.Combine(Path.GetTempPath(), "aure4-vm-pad-" + Guid.NewGuid().ToString("N"));
-
-        public GamePadTests() => Directory.CreateDirectory(projects);
-
-        public void Dispose()
+        public override void Dispose()
         {
             Controller.Unplug(UserIndex.One);
-            Directory.Delete(projects, true);
+            base.Dispose();
         }
 
         [Fact]

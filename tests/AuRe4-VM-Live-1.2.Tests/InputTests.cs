@@ -17,14 +17,8 @@ using Xunit;
 
 namespace AuRe4.VMLive.Tests
 {
-    public class InputTests : IDisposable
+    public class InputTests : VmLiveTest
     {
-        readonly string projects = Path.Combine(Path.GetTempPath(), "aure4-vm-in-" + Guid.NewGuid().ToString("N"));
-
-        public InputTests() => Directory.CreateDirectory(projects);
-
-        public void Dispose() => Directory.Delete(projects, true);
-
         [Fact]
         public void ATextureSharedOverOscComesInAmongTheMixersTextures()
         {

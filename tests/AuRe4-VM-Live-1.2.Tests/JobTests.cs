@@ -5,14 +5,8 @@ using Xunit;
 
 namespace AuRe4.VMLive.Tests
 {
-    public class JobTests : IDisposable
+    public class JobTests : VmLiveTest
     {
-        readonly string projects = Path.Combine(Path.GetTempPath(), "aure4-vm-jobs-" + Guid.NewGuid().ToString("N"));
-
-        public JobTests() => Directory.CreateDirectory(projects);
-
-        public void Dispose() => Directory.Delete(projects, true);
-
         [Fact]
         public void AProjectSavedFromTheMixerIsLoadedAtTheNextStart()
         {

@@ -8,14 +8,8 @@ using Xunit;
 
 namespace AuRe4.VMLive.Tests
 {
-    public class KeyboardTests : IDisposable
+    public class KeyboardTests : VmLiveTest
     {
-        readonly string projects = Path.Combine(Path.GetTempPath(), "aure4-vm-keys-" + Guid.NewGuid().ToString("N"));
-
-        public KeyboardTests() => Directory.CreateDirectory(projects);
-
-        public void Dispose() => Directory.Delete(projects, true);
-
         [Fact]
         public void CtrlSSavesTheProject()
         {

@@ -9,14 +9,8 @@ using Xunit;
 
 namespace AuRe4.VMLive.Tests
 {
-    public class MixTests : IDisposable
+    public class MixTests : VmLiveTest
     {
-        readonly string projects = Path.Combine(Path.GetTempPath(), "aure4-vm-mix-" + Guid.NewGuid().ToString("N"));
-
-        public MixTests() => Directory.CreateDirectory(projects);
-
-        public void Dispose() => Directory.Delete(projects, true);
-
         // The mixer's outputs as the program shares them: program, preview, control.
         static TextureEffect Program(VmLive vm) => (TextureEffect)vm.App.SharedTextureSpread[0];
 

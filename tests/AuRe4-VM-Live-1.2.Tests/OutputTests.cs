@@ -11,14 +11,8 @@ using Xunit;
 
 namespace AuRe4.VMLive.Tests
 {
-    public class OutputTests : IDisposable
+    public class OutputTests : VmLiveTest
     {
-        readonly string projects = Path.Combine(Path.GetTempPath(), "aure4-vm-out-" + Guid.NewGuid().ToString("N"));
-
-        public OutputTests() => Directory.CreateDirectory(projects);
-
-        public void Dispose() => Directory.Delete(projects, true);
-
         [Fact]
         public void TheMixerSendsProgramPreviewAndControlAndAnnouncesItsSharedTextures()
         {

@@ -9,14 +9,8 @@ using Xunit;
 
 namespace AuRe4.VMLive.Tests
 {
-    public class PtzTests : IDisposable
+    public class PtzTests : VmLiveTest
     {
-        readonly string projects = Path.Combine(Path.GetTempPath(), "aure4-vm-ptz-" + Guid.NewGuid().ToString("N"));
-
-        public PtzTests() => Directory.CreateDirectory(projects);
-
-        public void Dispose() => Directory.Delete(projects, true);
-
         static List<string> Packets(UdpClient camera)
         {
             var packets = new List<string>();

@@ -165,4 +165,14 @@ namespace AuRe4.VMLive.Tests
             Environment.SetEnvironmentVariable("AURE4_VM_PROJECTS", null);
         }
     }
+
+    /// <summary>A test of the running program with a projects folder of its own (made for the test, deleted after it).</summary>
+    public abstract class VmLiveTest : IDisposable
+    {
+        protected readonly string projects = Path.Combine(Path.GetTempPath(), "aure4-vm-" + Guid.NewGuid().ToString("N"));
+
+        protected VmLiveTest() => Directory.CreateDirectory(projects);
+
+        public virtual void Dispose() => Directory.Delete(projects, true);
+    }
 }
