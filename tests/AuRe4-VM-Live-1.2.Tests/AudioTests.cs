@@ -2,12 +2,9 @@
 // project loaded at the start reach the audio manager through the audio panel; an input routed to
 // a mixer channel shows on its meter and comes out panned, at the channel's and the master's gain.
 using System;
-using System.IO;
 using System.Linq;
 using System.Threading;
-using _AuRe4MVMMLiveM1_1_.Main;
 using VL.Audio;
-using VL.Core;
 using VL.Lib.Collections;
 using Xunit;
 

@@ -1,7 +1,6 @@
 // VM Live's game pad from the running program: with the (stand-in) pad connected, its sticks and
 // buttons move the selected camera (camera 1) through the model.
 using System;
-using System.IO;
 using SharpDX.XInput;
 using Xunit;
 

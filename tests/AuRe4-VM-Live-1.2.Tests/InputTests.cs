@@ -3,13 +3,10 @@
 // an NDI source of this machine saved in the source list of the project loaded at the start, come
 // in among the mixer's textures.
 using System;
-using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Reactive.Subjects;
-using _AuRe4MVMMLiveM1_1_.Main;
 using Stride.Graphics;
-using VL.Core;
 using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
 using VL.Stride.StandIn;

@@ -2,7 +2,6 @@
 // are asked): a take crosses the program from the source on air to the other side over the
 // transition time and swaps the preview; the picture-in-picture goes over the program when on.
 using System;
-using System.IO;
 using VL.Stride.Shaders.ShaderFX;
 using VL.Stride.StandIn;
 using Xunit;

@@ -1,7 +1,6 @@
 // VM Live's outputs from the running program: its three NDI senders and the OSC message that
 // announces its shared textures to the PD Player (port 4494 on loopback, in the tests a free port).
 using System;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;

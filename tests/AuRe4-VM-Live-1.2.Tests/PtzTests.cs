@@ -2,7 +2,6 @@
 // controls reach the camera as VISCA packets (UDP 1259 at its address, here loopback).
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using Xunit;
