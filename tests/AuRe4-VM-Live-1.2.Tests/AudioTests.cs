@@ -2,27 +2,20 @@
 // project loaded at the start reach the audio manager through the audio panel; an input routed to
 // a mixer channel shows on its meter and comes out panned, at the channel's and the master's gain.
 using System;
-using System.IO;
 using System.Linq;
 using System.Threading;
-using _AuRe4MVMMLiveM1_1_.Main;
 using VL.Audio;
-using VL.Core;
 using VL.Lib.Collections;
 using Xunit;
 
 namespace AuRe4.VMLive.Tests
 {
-    public class AudioTests : IDisposable
+    public class AudioTests : VmLiveTest
     {
-        readonly string projects = Path.Combine(Path.GetTempPath(), "aure4-vm-audio-" + Guid.NewGuid().ToString("N"));
-
-        public AudioTests() => Directory.CreateDirectory(projects);
-
-        public void Dispose()
+        public override void Dispose()
         {
             AudioService.Engine.SetInput(0, null);
-            Directory.Delete(projects, true);
+            base.Dispose();
         }
 
         // The project VM Live loads at its start ("text"), with only audio settings: mixer channel 1
@@ -31,14 +24,7 @@ namespace AuRe4.VMLive.Tests
         {
             var audio = Spread.Create(Spread.Create(0f, 3f), Spread.Create(1f, 1f), Spread.Create(0f, 1f), Spread.Create(0f, 0f),
                 Spread.Create(0f, 0f), Spread.Create(0.5f, 0f, 1f));
-            var project = Tuple.Create(Spread<string>.Empty, Spread<Spread<int>>.Empty, Spread<Spread<string>>.Empty, Spread<string>.Empty, audio);
-            using (AppHost.Global.MakeCurrent())
-            {
-                var saver = ParamReaderSaver_NV3ERtDNI4yO22XuyMVaIb.Create(AppHost.Global.RootContext);
-                var folder = new VL.Lib.IO.Path(projects);
-                saver = saver.Update("", true, folder, "\\text", false, project, out _, out _, out _);
-                saver.Update("", false, folder, "\\text", true, project, out _, out _, out _);
-            }
+            VmLive.SaveStartProject(projects, Tuple.Create(Spread<string>.Empty, Spread<Spread<int>>.Empty, Spread<Spread<string>>.Empty, Spread<string>.Empty, audio));
         }
 
         [Fact]

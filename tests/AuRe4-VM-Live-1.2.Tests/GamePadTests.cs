@@ -1,22 +1,17 @@
 // VM Live's game pad from the running program: with the (stand-in) pad connected, its sticks and
 // buttons move the selected camera (camera 1) through the model.
 using System;
-using System.IO;
 using SharpDX.XInput;
 using Xunit;
 
 namespace AuRe4.VMLive.Tests
 {
-    public class GamePadTests : IDisposable
+    public class GamePadTests : VmLiveTest
     {
-        readonly string projects = Path.Combine(Path.GetTempPath(), "aure4-vm-pad-" + Guid.NewGuid().ToString("N"));
-
-        public GamePadTests() => Directory.CreateDirectory(projects);
-
-        public void Dispose()
+        public override void Dispose()
         {
             Controller.Unplug(UserIndex.One);
-            Directory.Delete(projects, true);
+            base.Dispose();
         }
 
         [Fact]

@@ -3,15 +3,10 @@
 // an NDI source of this machine saved in the source list of the project loaded at the start, come
 // in among the mixer's textures.
 using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Reactive.Subjects;
-using System.Text;
-using _AuRe4MVMMLiveM1_1_.Main;
 using Stride.Graphics;
-using VL.Core;
 using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
 using VL.Stride.StandIn;
@@ -19,25 +14,8 @@ using Xunit;
 
 namespace AuRe4.VMLive.Tests
 {
-    public class InputTests : IDisposable
+    public class InputTests : VmLiveTest
     {
-        readonly string projects = Path.Combine(Path.GetTempPath(), "aure4-vm-in-" + Guid.NewGuid().ToString("N"));
-
-        public InputTests() => Directory.CreateDirectory(projects);
-
-        public void Dispose() => Directory.Delete(projects, true);
-
-        // An OSC string: its bytes, a 0, padded to a multiple of 4.
-        static IEnumerable<byte> OscString(string s)
-        {
-            var bytes = Encoding.ASCII.GetBytes(s).ToList();
-            do bytes.Add(0); while (bytes.Count % 4 != 0);
-            return bytes;
-        }
-
-        static byte[] OscMessage(string address, params string[] arguments)
-            => OscString(address).Concat(OscString("," + new string('s', arguments.Length))).Concat(arguments.SelectMany(OscString)).ToArray();
-
         [Fact]
         public void ATextureSharedOverOscComesInAmongTheMixersTextures()
         {
@@ -51,7 +29,7 @@ namespace AuRe4.VMLive.Tests
                     vm.Run(3);
                     Assert.DoesNotContain(titles, vm.App.SharedTextureSpread);
 
-                    var message = OscMessage("/AuRe4TCSharedTextures", handle.ToString());
+                    var message = AuRe4.Tests.Osc.Message("/AuRe4TCSharedTextures", handle.ToString());
                     titler.Send(message, message.Length, "127.0.0.1", OscPorts.TC);
                     for (int i = 0; i < 10 && !vm.App.SharedTextureSpread.Contains(titles); i++)
                     {
@@ -75,14 +53,7 @@ namespace AuRe4.VMLive.Tests
         public void AnNdiSourceSavedInTheSourceListComesInAmongTheMixersTextures()
         {
             var entry = Environment.MachineName.ToUpperInvariant() + " (NDI Cam)";
-            var project = Tuple.Create(Spread.Create(entry), Spread<Spread<int>>.Empty, Spread<Spread<string>>.Empty, Spread<string>.Empty, Spread<Spread<float>>.Empty);
-            using (AppHost.Global.MakeCurrent())
-            {
-                var saver = ParamReaderSaver_NV3ERtDNI4yO22XuyMVaIb.Create(AppHost.Global.RootContext);
-                var folder = new VL.Lib.IO.Path(projects);
-                saver = saver.Update("", true, folder, "\\text", false, project, out _, out _, out _);
-                saver.Update("", false, folder, "\\text", true, project, out _, out _, out _);
-            }
+            VmLive.SaveStartProject(projects, Tuple.Create(Spread.Create(entry), Spread<Spread<int>>.Empty, Spread<Spread<string>>.Empty, Spread<string>.Empty, Spread<Spread<float>>.Empty));
 
             var camera = new Subject<VideoFrame>();
             using (var sender = new VL.IO.NDI.Sender("NDI Cam", false, false, new string[0], null) { VideoStream = new VideoStream(camera) })

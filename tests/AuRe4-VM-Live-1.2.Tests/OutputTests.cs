@@ -1,7 +1,6 @@
 // VM Live's outputs from the running program: its three NDI senders and the OSC message that
 // announces its shared textures to the PD Player (port 4494 on loopback, in the tests a free port).
 using System;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -11,14 +10,8 @@ using Xunit;
 
 namespace AuRe4.VMLive.Tests
 {
-    public class OutputTests : IDisposable
+    public class OutputTests : VmLiveTest
     {
-        readonly string projects = Path.Combine(Path.GetTempPath(), "aure4-vm-out-" + Guid.NewGuid().ToString("N"));
-
-        public OutputTests() => Directory.CreateDirectory(projects);
-
-        public void Dispose() => Directory.Delete(projects, true);
-
         [Fact]
         public void TheMixerSendsProgramPreviewAndControlAndAnnouncesItsSharedTextures()
         {

@@ -14,7 +14,7 @@ namespace AuRe4.VMLive.Tests
 {
     sealed class VmLive : IDisposable
     {
-        public readonly WindowsFormsAppHost Host;
+        readonly WindowsFormsAppHost Host;
 
         public VmLive(string projects)
         {
@@ -93,12 +93,11 @@ namespace AuRe4.VMLive.Tests
         /// </summary>
         public void Click(int x, int y)
         {
-            var window = Application.OpenForms.Cast<Form>().First(f => f.Text == "AlneRel-VM-Live Video Mixer");
-            Xunit.Assert.Equal(new System.Drawing.Size(1030, 791), window.ClientSize);
+            Xunit.Assert.Equal(new System.Drawing.Size(1030, 791), Window.ClientSize);
             var args = new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
             foreach (var handler in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
             {
-                typeof(Control).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(window, new object[] { args });
+                Invoke(handler, args);
                 Run(2);
             }
         }
@@ -124,10 +123,25 @@ namespace AuRe4.VMLive.Tests
             }
         }
 
-        void Invoke(string handler, EventArgs args)
+        /// <summary>The mixer window.</summary>
+        public Form Window => Application.OpenForms.Cast<Form>().First(f => f.Text == "AlneRel-VM-Live Video Mixer");
+
+        /// <summary>An event of the mixer window as the system gives it (OnKeyDown, OnMouseUp...).</summary>
+        public void Invoke(string handler, EventArgs args) => AuRe4.Tests.FormEvents.Raise(Window, handler, args);
+
+        /// <summary>
+        /// Saves the project VM Live loads at its start ("text" in the projects folder) as its
+        /// saver does: a load takes the name, a save writes under it.
+        /// </summary>
+        public static void SaveStartProject(string projects, Tuple<VL.Lib.Collections.Spread<string>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>, VL.Lib.Collections.Spread<string>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>> project)
         {
-            var window = Application.OpenForms.Cast<Form>().First(f => f.Text == "AlneRel-VM-Live Video Mixer");
-            typeof(Control).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(window, new object[] { args });
+            using (AppHost.Global.MakeCurrent())
+            {
+                var saver = _AuRe4MVMMLiveM1_1_.Main.ParamReaderSaver_NV3ERtDNI4yO22XuyMVaIb.Create(AppHost.Global.RootContext);
+                var folder = new VL.Lib.IO.Path(projects);
+                saver = saver.Update("", true, folder, "\\text", false, project, out _, out _, out _);
+                saver.Update("", false, folder, "\\text", true, project, out _, out _, out _);
+            }
         }
 
         public object Get(string record, string field)
@@ -150,5 +164,15 @@ namespace AuRe4.VMLive.Tests
             Host.Dispose();
             Environment.SetEnvironmentVariable("AURE4_VM_PROJECTS", null);
         }
+    }
+
+    /// <summary>A test of the running program with a projects folder of its own (made for the test, deleted after it).</summary>
+    public abstract class VmLiveTest : IDisposable
+    {
+        protected readonly string projects = Path.Combine(Path.GetTempPath(), "aure4-vm-" + Guid.NewGuid().ToString("N"));
+
+        protected VmLiveTest() => Directory.CreateDirectory(projects);
+
+        public virtual void Dispose() => Directory.Delete(projects, true);
     }
 }
