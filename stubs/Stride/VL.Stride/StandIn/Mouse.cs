@@ -1,5 +1,5 @@
 // Part of the Stride stand-in (no type of the product): the mouse over a window. Position (in the
-// camera's space, -1..1 across the window), buttons and wheel are set by whoever feeds the input.
+// camera's space, -1..1 across the window), buttons and wheel delta are set by whoever feeds the input.
 using System.Collections.Generic;
 using Stride.Core.Mathematics;
 using Stride.Input;
@@ -13,8 +13,6 @@ namespace VL.Stride.StandIn
         public Vector2 PositionInPixels { get; set; }
 
         public Vector2 ClientSize { get; set; }
-
-        public float Wheel { get; set; }
 
         public float WheelDelta { get; set; }
 

@@ -22,7 +22,7 @@ namespace _VL_Stride_Engine_.Stride
 
         public Group_TqwCZl6Gra4OmgvUg1POgm SetChildren(Spread<Entity> children)
         {
-            children = children ?? Spread<Entity>.Empty;
+            this.children = children ?? Spread<Entity>.Empty;
             return this;
         }
 
