@@ -6,7 +6,6 @@ namespace NewTek
         public struct source_t
         {
             public string p_ndi_name;
-            public string p_url_address;
         }
     }
 }
