@@ -13,8 +13,6 @@ namespace Stride.Core.Mathematics
 
         public Vector3 Center => (Minimum + Maximum) * 0.5f;
         // Half the size along each axis.
-        public Vector3 Extent => (Maximum - Minimum) * 0.5f;
-
         public bool Contains(Vector3 point) =>
             point.X >= Minimum.X && point.X <= Maximum.X &&
             point.Y >= Minimum.Y && point.Y <= Maximum.Y &&

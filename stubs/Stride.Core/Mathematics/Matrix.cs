@@ -66,16 +66,12 @@ namespace Stride.Core.Mathematics
             set { M41 = value.X; M42 = value.Y; M43 = value.Z; }
         }
 
-        public bool IsIdentity => Equals(Identity);
-
         public float[] ToArray()
         {
             var values = new float[16];
             for (int i = 0; i < 16; i++) values[i] = this[i / 4, i % 4];
             return values;
         }
-
-        public float Determinant() => (float)Eliminate(this, out _);
 
         public void Invert() => this = Invert(this);
         public void Transpose() => this = Transpose(this);
@@ -161,24 +157,6 @@ namespace Stride.Core.Mathematics
 
         // Rotations are counter-clockwise when looking from the positive axis towards the origin
         // (right-handed); angles are in radians.
-        public static Matrix RotationX(float angle)
-        {
-            float c = (float)Math.Cos(angle), s = (float)Math.Sin(angle);
-            var m = Identity;
-            m.M22 = c; m.M23 = s;
-            m.M32 = -s; m.M33 = c;
-            return m;
-        }
-
-        public static Matrix RotationY(float angle)
-        {
-            float c = (float)Math.Cos(angle), s = (float)Math.Sin(angle);
-            var m = Identity;
-            m.M11 = c; m.M13 = -s;
-            m.M31 = s; m.M33 = c;
-            return m;
-        }
-
         public static Matrix RotationZ(float angle)
         {
             float c = (float)Math.Cos(angle), s = (float)Math.Sin(angle);
@@ -240,7 +218,6 @@ namespace Stride.Core.Mathematics
 
         // View matrices: camera at eye looking at target. Right-handed looks down -Z of view space.
         public static Matrix LookAtRH(Vector3 eye, Vector3 target, Vector3 up) => View(eye, Vector3.Normalize(eye - target), up);
-        public static Matrix LookAtLH(Vector3 eye, Vector3 target, Vector3 up) => View(eye, Vector3.Normalize(target - eye), up);
 
         static Matrix View(Vector3 eye, Vector3 zAxis, Vector3 up)
         {

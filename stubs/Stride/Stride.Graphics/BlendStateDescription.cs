@@ -3,10 +3,6 @@ namespace Stride.Graphics
 {
     public struct BlendStateDescription
     {
-        public bool AlphaToCoverageEnable;
-
-        public bool IndependentBlendEnable;
-
         public bool BlendEnable;
 
         /// <summary>

@@ -9,8 +9,6 @@ namespace Stride.Graphics
 
         public Array Data { get; set; }
 
-        public int ElementCount => Data?.Length ?? 0;
-
         public void Dispose() => Data = null;
     }
 }

@@ -34,9 +34,5 @@ namespace Stride.Rendering
         public PrimitiveType PrimitiveType { get; set; } = PrimitiveType.TriangleList;
 
         public BoundingBox BoundingBox { get; set; }
-
-        public int VertexCount => Vertices?.Length ?? 0;
-
-        public int IndexCount => Indices?.Length ?? 0;
     }
 }

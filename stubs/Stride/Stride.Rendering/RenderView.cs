@@ -16,7 +16,5 @@ namespace Stride.Rendering
         public float NearClipPlane;
 
         public float FarClipPlane;
-
-        public RenderGroupMask CullingMask = RenderGroupMask.All;
     }
 }
