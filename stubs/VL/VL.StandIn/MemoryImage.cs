@@ -4,7 +4,7 @@ using VL.Lib.Basics.Imaging;
 
 namespace VL.StandIn
 {
-    internal sealed class MemoryImage : IImage
+    public sealed class MemoryImage : IImage
     {
         public static readonly MemoryImage Empty = new MemoryImage(0, 0, PixelFormat.R8G8B8A8, 0, new byte[0]);
 

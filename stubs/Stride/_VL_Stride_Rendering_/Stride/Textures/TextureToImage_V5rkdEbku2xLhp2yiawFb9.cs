@@ -14,7 +14,7 @@ namespace _VL_Stride_Rendering_.Stride.Textures
     [Serializable]
     public sealed class TextureToImage_V5rkdEbku2xLhp2yiawFb9 : PatchedObject<TextureToImage_V5rkdEbku2xLhp2yiawFb9>, IDisposable
     {
-        Image image;
+        VL.StandIn.MemoryImage image;
 
         TextureToImage_V5rkdEbku2xLhp2yiawFb9(NodeContext context, uint identity) : base(context, identity)
         {
@@ -42,7 +42,7 @@ namespace _VL_Stride_Rendering_.Stride.Textures
             var format = Format_In == StridePixelFormat.B8G8R8A8_UNorm || Format_In == StridePixelFormat.B8G8R8A8_UNorm_SRgb ? PixelFormat.B8G8R8A8 : PixelFormat.R8G8B8A8;
             if (image == null || image.Width != width || image.Height != height || image.Format != format)
             {
-                image = width > 0 && height > 0 ? new Image(width, height, format) : null;
+                image = width > 0 && height > 0 ? new VL.StandIn.MemoryImage(width, height, format, width * 4, new byte[width * height * 4]) : null;
                 Has_Changed_Out = true;
             }
             Output_Out = image;
@@ -52,30 +52,6 @@ namespace _VL_Stride_Rendering_.Stride.Textures
         public void Dispose()
         {
             image = null;
-        }
-
-        // An image in memory with four bytes a pixel.
-        sealed class Image : IImage
-        {
-            readonly byte[] pixels;
-
-            public Image(int width, int height, PixelFormat format)
-            {
-                Width = width;
-                Height = height;
-                Format = format;
-                pixels = new byte[width * height * 4];
-            }
-
-            public int Width { get; }
-
-            public int Height { get; }
-
-            public PixelFormat Format { get; }
-
-            public int ScanSize => Width * 4;
-
-            public byte[] GetBytes() => pixels;
         }
     }
 }
