@@ -120,7 +120,7 @@ namespace VL.Audio.Tests
             linToLog.Update(ramp, 8000, 1, 0, 0, out var output, out var count, out var frequencies);
             Assert.Equal(8, count);
             Assert.Equal(3.5f, output[4], 4);
-            Assert.Equal(3500f, frequencies[4], 1);
+            Assert.Equal(1750f, frequencies[4], 1);
             // Pow 2 crowds the low bands: band 4 reads from bin 7 * (4/8)^2.
             linToLog.Update(ramp, 8000, 2, 0, 0, out output, out _, out _);
             Assert.Equal(1.75f, output[4], 4);

@@ -74,6 +74,21 @@ namespace VL.Audio.Tests
         }
 
         [Fact]
+        public void FFT_bins_are_named_by_their_frequency()
+        {
+            // 1000 Hz peaks in bin 23 of 512 (990.5 Hz); the nodes name and pick that bin.
+            var fft = FFT_P.Create(Context);
+            var sine = new Sine(1000, 0.5f);
+            System.Collections.Generic.IReadOnlyList<float> spectrum = null;
+            Run(4, () => fft = fft.Update(sine, new FFTBinCountEnum("512"), WindowFunction.Hann, 0, 72, out spectrum));
+            var peak = Enumerable.Range(0, spectrum.Count).OrderByDescending(i => spectrum[i]).First();
+            GetFFTFrequenciesAndPitch_P.Create(Context).Update(spectrum, out var frequencies, out _);
+            Assert.InRange(frequencies[peak], 1000 - 44100 / 1024f, 1000 + 44100 / 1024f);
+            PickFFTFrequencyBand_P.Create(Context).Update(spectrum, 1000, 1, 1, out var level);
+            Assert.Equal(spectrum[peak], level);
+        }
+
+        [Fact]
         public void Meter_gives_the_dBFS_of_a_known_level()
         {
             var meter = Meter_UF5dEH2A8JiPAkhTTconda.Create(Context);

@@ -60,7 +60,7 @@ namespace _VL_Audio_.Audio.Analysis
                 var BinBalance = SpacewidthMap.Select(i => i % 1f)
                     .ToSpread();
 
-                var rates = SpacewidthMap.Select(x => SampleRate / count * x).ToSpread();
+                var rates = SpacewidthMap.Select(x => SampleRate / (2 * count) * x).ToSpread();
 
                 cache = new LinToLogState
                 {

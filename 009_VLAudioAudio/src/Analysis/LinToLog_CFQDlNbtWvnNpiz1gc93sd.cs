@@ -105,10 +105,10 @@ namespace _VL_Audio_.Audio.Analysis
                 // 0.42, values in 0..1.42 map onto Min..count-1, so the skewed distance (at most
                 // 1) never reaches the top and the last output bins stay below count-1.
                 float hi = (Max_In + 1.0f);
-                float fb_sz = (((float)(count)));
-                // Hertz per input bin: the sample rate divided by the bin count. With 48000 and
-                // 512 bins this is 93.75 Hz per bin, and each reported frequency is this times the
-                // fractional index.
+                float fb_sz = (((float)(2 * count)));
+                // Hertz per input bin: the sample rate divided by the transform size, twice the bin
+                // count. With 48000 and 512 bins this is 46.875 Hz per bin, and each reported
+                // frequency is this times the fractional index.
                 float one_over_n_min1 = (Sample_Rate_In / fb_sz);
                 // Divides i by count, not count-1, so dist runs from 0 up to (count-1)/count and
                 // never reaches 1. An empty input leaves this at zero, but the loop then never

@@ -144,7 +144,7 @@ namespace _VL_Audio_.Audio.Analysis {
                 var loopCount = inputCount;
                 var one = 1f;
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(max, one, out inputRangeMax);
-                var divisor = inputCount;
+                var divisor = 2 * inputCount;
                 // With zero inputs this divides by zero, but the loop below then runs zero times,
                 // so every layout list comes out empty.
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(sampleRate, (float)(divisor), out float binWidth);
@@ -188,8 +188,8 @@ namespace _VL_Audio_.Audio.Analysis {
                         _CoreLibBasics_.Primitive.Float32._Operations_.Frac(binPosition, out int lowIndex, out float weight);
                         _CoreLibBasics_.Primitive.Integer32._Operations_.Inc(lowIndex, out int highIndex);
                         // The band frequency uses the fractional bin position, not the low index.
-                        // In the 512-bin example at 48000 Hz, the bin width is 93.75 and 93.75 ×
-                        // 23.35 ≈ 2189 Hz.
+                        // In the 512-bin example at 48000 Hz, the bin width is 48000 / 1024 =
+                        // 46.875 and 46.875 × 23.35 ≈ 1095 Hz.
                         _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(binWidth, (float)(binPosition), out float frequency);
                         lowIndexBuilder.Add(lowIndex);
                         highIndexBuilder.Add(highIndex);

@@ -294,10 +294,11 @@ namespace _VL_Audio_.Audio.Utils
             var _context = global::VL.Core.NodeContext.Default;
 
             float _pin174_232 = default;
-            // The bin count is converted to float first so the width keeps its fraction. An
-            // integer division would give 43 instead of about 43.07 and drift by about 0.07 Hz per
-            // bin.
-            _CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(Input_FFT_Bins_Count_In, out _pin174_232);
+            // A bin spans the sample rate over the transform size, twice the bin count. That size
+            // is converted to float first so the width keeps its fraction: 44100 / 2048 for 1024
+            // bins is about 21.53 Hz, where an integer division would give 21 and drift by about
+            // 0.53 Hz per bin.
+            _CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(Input_FFT_Bins_Count_In * 2, out _pin174_232);
             float _pin174_116 = default;
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(Sample_Rate_In, _pin174_232, out _pin174_116);
             float _pin171_193 = default;
@@ -313,7 +314,7 @@ namespace _VL_Audio_.Audio.Utils
             var _context = global::VL.Core.NodeContext.Default;
 
             float _pin177_232 = default;
-            _CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(Input_FFT_Bins_Count_In, out _pin177_232);
+            _CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(Input_FFT_Bins_Count_In * 2, out _pin177_232);
             float _pin177_116 = default;
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(Sample_Rate_In, _pin177_232, out _pin177_116);
             float _pin176_193 = default;
