@@ -1,3 +1,6 @@
+// Stand-in for VL's Windows Forms app host (VL.App.WindowsForms.WindowsFormsAppHost), which
+// Program.cs of both programs starts: the app host, its frame loop on the Windows Forms message
+// loop, and the application state it creates once and updates every frame.
 using System;
 using System.Diagnostics;
 using System.Linq;

@@ -46,12 +46,9 @@ namespace AuRe4.PDPlayer.Tests
         /// the libraries that the assembly of the create delegate names, so create is the
         /// application's own Create.
         /// </summary>
-        protected void Start() => Start(new Func<VL.Core.NodeContext, object>(App.Create), state => ((App)state).Update());
-
-        /// <summary>Starts the host with another node of the program as its state.</summary>
-        protected void Start(Func<VL.Core.NodeContext, object> create, Func<object, object> update)
+        protected void Start()
         {
-            Host = new WindowsFormsAppHost(create, update);
+            Host = new WindowsFormsAppHost(new Func<VL.Core.NodeContext, object>(App.Create), state => ((App)state).Update());
             Host.UseHighPrecisionTimer = true;
             Host.Start();
         }

@@ -64,8 +64,9 @@ namespace AuRe4.VMLive.Tests
         }
 
         // The user opens the audio panel with its icon, opens the driver list and picks the
-        // driver (pixels of the mixer window at its start size); the list, an overlay, draws and
-        // closes again while the mixer runs on.
+        // driver (pixels of the mixer window at its start size); the list, an overlay, draws its
+        // entry's row below the list's field and closes again with the pick while the mixer runs
+        // on. The null device is the one driver, so the index stays 0.
         [Fact]
         public void TheAudioPanelsDriverListOpensAndPicksADriver()
         {
@@ -73,10 +74,15 @@ namespace AuRe4.VMLive.Tests
             {
                 vm.Run(5);
                 vm.Click(40, 151);
+                var closed = vm.PixelAt(150, 255);
                 vm.Click(241, 235);
                 vm.Run(5);
+                var open = vm.PixelAt(150, 255);
                 vm.Click(112, 255);
                 vm.Run(5);
+
+                Assert.NotEqual(closed, open);
+                Assert.Equal(closed, vm.PixelAt(150, 255));
                 Assert.Equal(0f, vm.Receive<Spread<Spread<float>>>("AudiDatas")[4][0]);
             }
         }

@@ -123,6 +123,16 @@ namespace AuRe4.VMLive.Tests
             }
         }
 
+        /// <summary>The colour the mixer window shows at a pixel.</summary>
+        public System.Drawing.Color PixelAt(int x, int y)
+        {
+            using (var bitmap = new System.Drawing.Bitmap(Window.ClientSize.Width, Window.ClientSize.Height))
+            {
+                Window.DrawToBitmap(bitmap, new System.Drawing.Rectangle(System.Drawing.Point.Empty, bitmap.Size));
+                return bitmap.GetPixel(x, y);
+            }
+        }
+
         /// <summary>The mixer window.</summary>
         public Form Window => Application.OpenForms.Cast<Form>().First(f => f.Text == "AlneRel-VM-Live Video Mixer");
 

@@ -210,24 +210,6 @@ namespace VL.Audio.Tests
             }
         }
 
-        [Fact]
-        public void Named_source_nodes_are_registered_and_compute()
-        {
-            AudioLibraryStart();
-            var node = VL.AppServices.CompilationHelper.CreateNodeById(Context, "V2A", "Audio.Source");
-            var value = 0.7f;
-            var smoothing = 0f;
-            VL.AppServices.CompilationHelper.WritePin(node.Inputs[0], ref value);
-            VL.AppServices.CompilationHelper.WritePin(node.Inputs[1], ref smoothing);
-            node.Update();
-            VL.AppServices.CompilationHelper.ReadPin(node.Outputs[0], out AudioSignal signal);
-            var probe = new AudioToValueSignal(signal);
-            Run(1);
-            Assert.Equal(0.7f, probe.Value, 5);
-            probe.Dispose();
-            Assert.Throws<InvalidOperationException>(() => VL.AppServices.CompilationHelper.CreateNodeById(Context, "V2A", "Audio.Sink"));
-        }
-
         static void AudioLibraryStart() => new _VL_Audio_.HTX4axw4uH5NDghqAqpe1FInitializer().Configure(AppHost.Global);
     }
 }

@@ -101,7 +101,7 @@ namespace VL.BadMapper.Tests
             var controlPoints = Spread.Create(Enumerable.Range(0, 4).Select(j =>
                 Spread.Create(Enumerable.Range(0, 4).Select(i => new Vector3(i / 3f, j / 3f, i == 0 && j == 0 ? 0.3f : i == 1 && j == 1 ? 0.5f : 0f)).ToArray())).ToArray());
             var surface = VallaTixSurfaceMesh_Flat_C2CwxKkXox8PtjnxUdD4Ei.Create(Context);
-            surface.Update(controlPoints, new Int2(4, 4), new Int2(5, 5), new Int2(3, 3), Vector3.UnitZ, false, out var mesh);
+            surface.Update(controlPoints, new Int2(4, 4), new Int2(5, 5), new Int2(3, 3), new Vector3(0, 0, 1), false, out var mesh);
 
             var vertices = (VertexPositionNormalTexture[])mesh.Vertices;
             Assert.Equal(25, vertices.Length);
@@ -122,7 +122,7 @@ namespace VL.BadMapper.Tests
             var all = Spread.Create(new[] { new Vector3(0, 0, 0), new Vector3(1, 0, 0), new Vector3(0, 1, 0), new Vector3(0, 0, 1), new Vector3(1, 1, 0), new Vector3(1, 0, 1), new Vector3(0, 1, 1) });
             var selected = Spread.Create(new[] { all[5], all[1], all[3], all[6], all[2], all[4] });
             var projected = Spread.Create(Enumerable.Range(0, 6).Select(i => new Vector2(0.1f * i + 0.25f, -0.2f * i)).ToArray());
-            var view = Matrix.LookAtRH(new Vector3(1, 2, 3), Vector3.Zero, Vector3.UnitY);
+            var view = Matrix.LookAtRH(new Vector3(1, 2, 3), Vector3.Zero, new Vector3(0, 1, 0));
             var projection = Matrix.PerspectiveFovRH(0.7f, 1.6f, 0.1f, 100f);
 
             var writer = ProjectorCalibrationWriter_MVVsmzveLlGMCeVz2M72Ch.Create(Context);
@@ -158,7 +158,7 @@ namespace VL.BadMapper.Tests
             // a projector of 800 x 600 pixels looks at eight points of a model, not all in a plane
             const float width = 800, height = 600;
             var world = new[] { new Vector3(0, 0, 0), new Vector3(1, 0, 0), new Vector3(0, 1, 0), new Vector3(0, 0, 1), new Vector3(1, 1, 0), new Vector3(1, 0, 1), new Vector3(0, 1, 1), new Vector3(0.6f, 0.8f, 0.9f) };
-            var viewProjection = Matrix.LookAtRH(new Vector3(2.2f, 1.6f, 3.5f), new Vector3(0.4f, 0.5f, 0.3f), Vector3.UnitY) * Matrix.PerspectiveFovRH(0.8f, width / height, 0.1f, 100f);
+            var viewProjection = Matrix.LookAtRH(new Vector3(2.2f, 1.6f, 3.5f), new Vector3(0.4f, 0.5f, 0.3f), new Vector3(0, 1, 0)) * Matrix.PerspectiveFovRH(0.8f, width / height, 0.1f, 100f);
             Vector2 Pixel(Matrix m, Vector3 p)
             {
                 var ndc = Vector3.TransformCoordinate(p, m);

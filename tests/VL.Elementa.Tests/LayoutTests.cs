@@ -3,8 +3,6 @@ using Stride.Core.Mathematics;
 using VL.Lib.Collections;
 using _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils;
 using Xunit;
-using Collection = _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Rectangle.Collection._Operations_;
-using Grid = _VL_Elementa_Layout_Grid_.Elementa.Layout.GridManager._Operations_;
 
 namespace VL.Elementa.Tests
 {
@@ -14,6 +12,28 @@ namespace VL.Elementa.Tests
             new RectangleF(0, 0, 2, 1),
             new RectangleF(0, 0, 3, 1),
             new RectangleF(0, 0, 1, 2));
+
+        /// <summary>Toggles of 0.5 x 0.3, each placed at 0, 0 from its top left.</summary>
+        static _VL_Elementa_Core_.Elementa.Core.IElementum_I[] Toggles(int count)
+        {
+            var widgets = new _VL_Elementa_Core_.Elementa.Core.IElementum_I[count];
+            for (int i = 0; i < count; i++)
+            {
+                var toggle = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(Context);
+                toggle.SetPositionSize(new Vector2(0, 0), new Vector2(0.5f, 0.3f), VL.Lib.Mathematics.RectangleAnchor.TopLeft);
+                toggle.GetOutput(out widgets[i]);
+            }
+            return widgets;
+        }
+
+        /// <summary>The root Elementa node lays the tree out (in its second frame).</summary>
+        static void Lay(_VL_Elementa_Core_.Elementa.Core.IElementum_I tree)
+        {
+            var root = _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.Create(Context);
+            root.SetInput(tree);
+            root.Update(true);
+            root.Update(true);
+        }
 
         [Fact]
         public void AHorizontalStackPlacesTheChildrenOneAfterAnother()
@@ -33,22 +53,21 @@ namespace VL.Elementa.Tests
         }
 
         [Fact]
-        public void AVerticalStackPlacesTheChildrenOneBelowAnother()
+        public void AStackAlignedWithinItsBoundsMovesItsChildrenToTheAnchor()
         {
-            Collection.StackY(Children, 1f, 0.25f, out var placed);
-            Assert.Equal(new[] { 1f, 2.25f, 3.5f }, placed.Select(r => r.Y).ToArray());
-            Assert.All(placed, r => Assert.Equal(0f, r.X));
-        }
+            var widgets = Toggles(2);
+            var stack = _VL_Elementa_Layout_Stack_.Elementa.Layout.StackY_Gb5eWr0OB7PQST9drDFMSB.Create(Context, new _VL_Elementa_Core_.Elementa.Component.IComponent_I[0]);
+            stack.SetPositionSize(new Vector2(0, 0), new Vector2(2, 2), VL.Lib.Mathematics.RectangleAnchor.Center);
+            stack.SetMargin(0.1f).SetAutoSize(false).SetAlignmentWithinBounds(true, VL.Lib.Mathematics.RectangleAnchor.BottomRight);
+            stack.SetInput(Spread.Create(widgets)).GetElementum(out var tree);
+            Lay(tree);
 
-        [Fact]
-        public void AlignedToBoundsTheStackKeepsItsShapeAndMovesToTheAnchor()
-        {
-            Collection.StackX(Children, 0f, 0f, out var stacked);
-            Collection.AlignRectanglesToBounds(stacked, new RectangleF(10, 10, 20, 20), true, false, VL.Lib.Mathematics.RectangleAnchor.BottomRight, out var aligned);
-            Collection.Union_Spectral(aligned, out var union);
-            Assert.Equal(30f, union.Right, 4);
-            Assert.Equal(30f, union.Bottom, 4);
-            Assert.Equal(6f, union.Width, 4);
+            // The stack of two 0.3 high toggles, 0.1 apart, sits in the bottom right corner of (-1, -1, 2, 2).
+            var top = BoundsOf(widgets[0]);
+            var bottom = BoundsOf(widgets[1]);
+            Assert.Equal(0.3f, top.Top, 4);
+            Assert.Equal(1f, bottom.Bottom, 4);
+            Assert.All(new[] { top, bottom }, r => Assert.Equal(1f, r.Right, 4));
         }
 
         /// <summary>The programs (and Tabs) gather placed widgets in Groups, Groups in Groups.</summary>
@@ -62,10 +81,7 @@ namespace VL.Elementa.Tests
             inner.SetInput(Spread.Create(widget)).GetElementum(out var innerGroup);
             var outer = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_RNx7GPthkwsOsUCmsv4BZu.Create(Context);
             outer.SetInput(Spread.Create(innerGroup)).GetElementum(out var tree);
-            var root = _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.Create(Context);
-            root.SetInput(tree);
-            root.Update(true);
-            root.Update(true);
+            Lay(tree);
 
             Assert.Equal(new RectangleF(3.75f, 2.75f, 0.5f, 0.5f), BoundsOf(widget));
         }
@@ -76,17 +92,8 @@ namespace VL.Elementa.Tests
         {
             RectangleF[] Place(System.Func<Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>, _VL_Elementa_Core_.Elementa.Core.IElementum_I> layout)
             {
-                var widgets = new _VL_Elementa_Core_.Elementa.Core.IElementum_I[3];
-                for (int i = 0; i < 3; i++)
-                {
-                    var toggle = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(Context);
-                    toggle.SetPositionSize(new Vector2(0, 0), new Vector2(0.5f, 0.3f), VL.Lib.Mathematics.RectangleAnchor.TopLeft);
-                    toggle.GetOutput(out widgets[i]);
-                }
-                var root = _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.Create(Context);
-                root.SetInput(layout(Spread.Create(widgets)));
-                root.Update(true);
-                root.Update(true);
+                var widgets = Toggles(3);
+                Lay(layout(Spread.Create(widgets)));
                 return widgets.Select(BoundsOf).ToArray();
             }
 
@@ -115,21 +122,22 @@ namespace VL.Elementa.Tests
         }
 
         [Fact]
-        public void TheGridFillsRowByRowOrColumnByColumn()
+        public void AGridFillsRowByRowOrColumnByColumn()
         {
-            Grid.IndexToCoord(5, 2, 3, false, out var rowFirstCell);
-            Assert.Equal(new Vector2(2, 1), rowFirstCell);
-            Grid.IndexToCoord(3, 2, 3, true, out var columnFirst);
-            Grid.SwapCoord(columnFirst, out var columnFirstCell);
-            Assert.Equal(new Vector2(1, 1), columnFirstCell);
-            Grid.CoordToIndex(new Vector2(2, 1), 3, out var index);
-            Assert.Equal(5, index);
+            Vector2[] Place(bool columnFirst)
+            {
+                var widgets = Toggles(3);
+                var grid = _VL_Elementa_Layout_Grid_.Elementa.Layout.Grid_C8OBOtcuKKGNByxLqHVnXj.Create(Context);
+                grid.SetPositionSize(new Vector2(0, 0), new Vector2(2, 2), VL.Lib.Mathematics.RectangleAnchor.TopLeft);
+                grid.SetRowColumnFirst(columnFirst).SetInput(Spread.Create(widgets)).GetOutput(out var tree);
+                Lay(tree);
+                return widgets.Select(w => BoundsOf(w).TopLeft).ToArray();
+            }
 
-            Grid.EvaluateRowColumnCountFromChildren(Spread.Create(1, 2, 3, 4, 5), 2, 2, false, out var rows, out var columns);
-            Assert.Equal((3, 2), (rows, columns));
-
-            Grid.NormalizeDimensionSpread(Spread.Create(1f, 3f), 2, 9f, 1f, out var widths);
-            Assert.Equal(new[] { 2f, 6f }, widths.ToArray());
+            // Two columns and two rows of 1 x 1: the third child starts the second row, or, column
+            // by column, the second column.
+            Assert.Equal(new[] { new Vector2(0, 0), new Vector2(1, 0), new Vector2(0, 1) }, Place(false));
+            Assert.Equal(new[] { new Vector2(0, 0), new Vector2(0, 1), new Vector2(1, 0) }, Place(true));
         }
     }
 }

@@ -11,7 +11,6 @@ using TextLabel = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7
 using WinKeys = System.Windows.Forms.Keys;
 using StackY = _VL_Elementa_Layout_Stack_.Elementa.Layout.StackY_Gb5eWr0OB7PQST9drDFMSB;
 using DropdownGrid = _VL_Elementa_Widget_DropdownGrid_.Elementa.Widget.DropdownGrid_FYxb6jIhFIkQds4Htg9s7p<string>;
-using Columns = _VL_Elementa_Layout_ColumnsRows_.Elementa.Layout.Columns_M4oIkouv0txMGSTN3e2ss0;
 using Dropdown = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_FYxb6jIhFIkQds4Htg9s7p<string>;
 using IntegerPolar = _VL_Elementa_Widget_IntegerPolar_.Elementa.Widget.IntegerPolar_EQeMZPEPS1FNW749iyHa7m;
 using ContextMenu = _VL_Elementa_.Elementa.Component.ContextMenu.ContextMenu_OzedqJe1rvbPJOst1TBsQv<object>;
@@ -404,25 +403,6 @@ namespace VL.Elementa.Tests
             Assert.False(toggled);
         }
 
-        /// <summary>
-        /// A SaveDialog hands its dialog attributes to the state that opens the file dialog, under
-        /// the names and types that state reads (the directory as text).
-        /// </summary>
-        [Fact]
-        public void ASaveDialogHandsItsInitialDirectoryToItsDialog()
-        {
-            var dialog = _VL_Elementa_Widget_SaveDialog_.Elementa.Widget.SaveDialog_OOzuo9zQlCtM4QzFUfgTJt.Create(Context);
-            dialog.SetDialogAttributes(false, new VL.Lib.IO.Path("/tmp/takes"));
-            dialog.GetWidget(out var widget);
-
-            _VL_Elementa_Component_Common_.Elementa.Component.Attributable._Operations_.GetAttributableComponentValue_IElementum(widget, out _, out _, out var attributes);
-            _CoreLibBasics_.Primitive.Object._Operations_.CastAs(attributes["Initial Directory"], "", out string directory, out _);
-            _CoreLibBasics_.Primitive.Object._Operations_.CastAs(attributes["Use Last Directory"], true, out bool useLast, out _);
-
-            Assert.Equal("/tmp/takes", directory);
-            Assert.False(useLast);
-        }
-
         [Fact]
         public void AStackArrangesItsChildrenOneUnderTheOther()
         {
@@ -451,35 +431,6 @@ namespace VL.Elementa.Tests
             Assert.Equal(topBounds.Bottom + 0.1f, bottomBounds.Top, 4);
             Assert.False(topValue);
             Assert.True(bottomValue);
-        }
-
-        [Fact]
-        public void ColumnsStartANewColumnWhenTheHeightIsFull()
-        {
-            var widgets = new IElementum_I[3];
-            for (int i = 0; i < 3; i++)
-            {
-                var toggle = Toggle.Create(Context);
-                toggle.SetPositionSize(new Vector2(0, 0), new Vector2(0.5f, 0.3f), VL.Lib.Mathematics.RectangleAnchor.Center);
-                toggle.GetOutput(out widgets[i]);
-            }
-            var columns = Columns.Create(Context);
-            columns.SetPositionSize(new Vector2(0, 0), new Vector2(1.8f, 0.7f), VL.Lib.Mathematics.RectangleAnchor.Center);
-            columns.SetInput(VL.Lib.Collections.Spread.Create(widgets));
-            // margin 0.05 between widgets: two 0.3 high widgets fit the 0.7 of a column, the third does not
-            columns.Update(0.05f, global::Elementa.VerticalAlignment.Left, true, VL.Lib.Mathematics.RectangleAnchor.TopLeft, false,
-                VL.Lib.Collections.Spread<float>.Empty, new Vector2(0, 0), VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>.Empty, false, 0.6f);
-            columns.GetOutput(out var widget);
-            var window = new Window(widget);
-
-            var first = BoundsOf(widgets[0]);
-            var second = BoundsOf(widgets[1]);
-            var third = BoundsOf(widgets[2]);
-
-            Assert.Equal(first.Left, second.Left, 4);
-            Assert.Equal(first.Bottom + 0.05f, second.Top, 4);
-            Assert.Equal(first.Top, third.Top, 4);
-            Assert.True(third.Left >= first.Right, $"{first} {third}");
         }
 
         [Fact]

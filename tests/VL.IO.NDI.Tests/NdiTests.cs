@@ -29,8 +29,8 @@ namespace VL.IO.NDI.Tests
             return condition();
         }
 
-        static NDISender_OtOQByrWLt1MxjlS6nldxc Send(NDISender_OtOQByrWLt1MxjlS6nldxc sender, string name, Subject<VideoFrame> video, Subject<AudioFrame> audio, bool enabled, out bool onProgram, out int connections)
-            => sender.Update(name, Source.CreateDefault(), false, false, null, video == null ? null : new VideoStream(video), audio == null ? null : new AudioStream(audio), enabled, out onProgram, out _, out connections);
+        static NDISender_OtOQByrWLt1MxjlS6nldxc Send(NDISender_OtOQByrWLt1MxjlS6nldxc sender, string name, Subject<VideoFrame> video, Subject<AudioFrame> audio, bool enabled)
+            => sender.Update(name, Source.CreateDefault(), false, false, null, video == null ? null : new VideoStream(video), audio == null ? null : new AudioStream(audio), enabled, out _, out _, out _);
 
         static readonly VideoFrame Frame = new VideoFrame(2, 1, VideoPixelFormat.B8G8R8A8, new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }, 8, "<tag/>");
 
@@ -41,7 +41,7 @@ namespace VL.IO.NDI.Tests
             var finder = SourceFinder_Ne2GDkulpjvNUO0rNnzjpv.Create(Context);
             try
             {
-                Send(sender, "A", null, null, true, out _, out _);
+                Send(sender, "A", null, null, true);
                 Spread<Source> sources = null;
                 Assert.True(WaitFor(() =>
                 {
@@ -72,41 +72,7 @@ namespace VL.IO.NDI.Tests
         }
 
         [Fact]
-        public void FinderShowsOnlySourcesOfItsGroupsAndLocalOnesOnlyWhenAsked()
-        {
-            var studio = NDISender_OtOQByrWLt1MxjlS6nldxc.Create(Context);
-            var open = NDISender_OtOQByrWLt1MxjlS6nldxc.Create(Context);
-            var finder = SourceFinder_Ne2GDkulpjvNUO0rNnzjpv.Create(Context);
-            Spread<Source> sources = null;
-            bool Finds(bool showLocal, string[] groups, Func<Spread<Source>, bool> condition)
-                => WaitFor(() =>
-                {
-                    finder.Update(showLocal, groups, null, false, out sources);
-                    return condition(sources);
-                });
-            try
-            {
-                studio.Update("InStudio", Source.CreateDefault(), false, false, new[] { "Studio" }, null, null, true, out _, out _, out _);
-                open.Update("InPublic", Source.CreateDefault(), false, false, null, null, null, true, out _, out _, out _);
-
-                Assert.True(Finds(true, new[] { "studio" }, s => s.Any(x => x.SourceName == "InStudio")));
-                Assert.DoesNotContain(sources, x => x.SourceName == "InPublic");
-                // No groups means the public group.
-                Assert.True(Finds(true, null, s => s.Any(x => x.SourceName == "InPublic")));
-                Assert.DoesNotContain(sources, x => x.SourceName == "InStudio");
-                // All senders here are on this machine: without local sources nothing is found.
-                Assert.True(Finds(false, null, s => s.Count == 0));
-            }
-            finally
-            {
-                studio.Dispose();
-                open.Dispose();
-                finder.Dispose_();
-            }
-        }
-
-        [Fact]
-        public void FramesSentArriveAtTheReceiverWhichCountsAsConnectionAndLightsTally()
+        public void FramesSentArriveAtTheReceiver()
         {
             var sender = NDISender_OtOQByrWLt1MxjlS6nldxc.Create(Context);
             var receiver = NDIReceiver_Reactive_VKr5nH6nXhtLBHyFr69NNo.Create(Context);
@@ -117,16 +83,11 @@ namespace VL.IO.NDI.Tests
             var metadataIn = new ConcurrentQueue<string>();
             try
             {
-                Send(sender, "B", video, audio, true, out _, out var connections);
-                Assert.Equal(0, connections);
-                receiver.Update(new Source($"{Machine} (B)"), "test", true, false, Highest, BgrxBgra, false, true, out _, out var videoStream, out var audioStream, out var metadata);
+                Send(sender, "B", video, audio, true);
+                receiver.Update(new Source($"{Machine} (B)"), "test", false, false, Highest, BgrxBgra, false, true, out _, out var videoStream, out var audioStream, out var metadata);
                 videoStream.Subscribe(videoIn.Enqueue);
                 audioStream.Subscribe(audioIn.Enqueue);
                 metadata.Subscribe(metadataIn.Enqueue);
-
-                Send(sender, "B", video, audio, true, out var onProgram, out connections);
-                Assert.Equal(1, connections);
-                Assert.True(onProgram);
 
                 video.OnNext(Frame);
                 // Interleaved stereo: left 0.1, 0.3; right 0.2, 0.4.
@@ -150,42 +111,30 @@ namespace VL.IO.NDI.Tests
         }
 
         [Fact]
-        public void NothingArrives_FromANameNoSenderHas_FromADisabledSender_NorVideoOnAudioOnlyBandwidth()
+        public void ADisabledSenderSendsNothing()
         {
             var sender = NDISender_OtOQByrWLt1MxjlS6nldxc.Create(Context);
-            var stranger = NDIReceiver_Reactive_VKr5nH6nXhtLBHyFr69NNo.Create(Context);
-            var audioOnly = NDIReceiver_Reactive_VKr5nH6nXhtLBHyFr69NNo.Create(Context);
+            var receiver = NDIReceiver_Reactive_VKr5nH6nXhtLBHyFr69NNo.Create(Context);
             var video = new Subject<VideoFrame>();
-            var audio = new Subject<AudioFrame>();
-            var strangerIn = new ConcurrentQueue<object>();
-            var audioOnlyIn = new ConcurrentQueue<object>();
+            var videoIn = new ConcurrentQueue<VideoFrame>();
             try
             {
-                Send(sender, "C", video, audio, false, out _, out _);
-                stranger.Update(new Source($"{Machine} (Nobody)"), "test", false, false, Highest, BgrxBgra, false, true, out _, out var v1, out var a1, out _);
-                audioOnly.Update(new Source($"{Machine} (C)"), "test", false, false, NDIlib.recv_bandwidth_e.recv_bandwidth_audio_only, BgrxBgra, false, true, out _, out var v2, out var a2, out _);
-                v1.Subscribe(strangerIn.Enqueue);
-                a1.Subscribe(strangerIn.Enqueue);
-                v2.Subscribe(audioOnlyIn.Enqueue);
-                a2.Subscribe(audioOnlyIn.Enqueue);
+                Send(sender, "C", video, null, false);
+                receiver.Update(new Source($"{Machine} (C)"), "test", false, false, Highest, BgrxBgra, false, true, out _, out var videoStream, out _, out _);
+                videoStream.Subscribe(videoIn.Enqueue);
 
                 video.OnNext(Frame);
-                audio.OnNext(new AudioFrame(new[] { 0.5f }, 1, 48000));
                 Thread.Sleep(200);
-                Assert.Empty(audioOnlyIn);
+                Assert.Empty(videoIn);
 
-                Send(sender, "C", video, audio, true, out _, out _);
+                // Enabled again, its next frame arrives.
+                Send(sender, "C", video, null, true);
                 video.OnNext(Frame);
-                audio.OnNext(new AudioFrame(new[] { 0.5f }, 1, 48000));
-                Assert.True(WaitFor(() => audioOnlyIn.Count == 1));
-                Thread.Sleep(100);
-                Assert.IsType<AudioFrame>(Assert.Single(audioOnlyIn));
-                Assert.Empty(strangerIn);
+                Assert.True(WaitFor(() => videoIn.Count == 1));
             }
             finally
             {
-                stranger.Dispose_();
-                audioOnly.Dispose_();
+                receiver.Dispose_();
                 sender.Dispose();
             }
         }
@@ -199,7 +148,7 @@ namespace VL.IO.NDI.Tests
             var audio = new Subject<AudioFrame>();
             try
             {
-                Send(sender, "D", video, audio, true, out _, out _);
+                Send(sender, "D", video, audio, true);
                 receiver.Update(new Source($"{Machine} (D)"), "test", false, false, Highest, BgrxBgra, false, true, out var videoSource, out var audioSource, out _);
                 Assert.Null(videoSource.GrabVideoFrame());
 

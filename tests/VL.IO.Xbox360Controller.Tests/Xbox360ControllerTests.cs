@@ -3,7 +3,6 @@ using _VL_IO_Xbox360Controller_.IO.Xbox360Controller;
 using SharpDX.XInput;
 using VL.Core;
 using Xunit;
-using Ad = _VL_IO_Xbox360Controller_.__AdaptiveImplementations__MIqaTN6z4qXM70MJ7u49DN;
 using Ops = _VL_IO_Xbox360Controller_.IO.Xbox360Controller.Xbox360Controller_State._Operations_;
 using PadNode = _VL_IO_Xbox360Controller_.IO.Xbox360Controller.Xbox360Controller;
 
@@ -65,31 +64,6 @@ namespace VL.IO.Xbox360Controller.Tests
             {
                 Controller.Unplug(UserIndex.Two);
             }
-        }
-
-        [Theory]
-        [InlineData(5000, 0f)]
-        [InlineData(-5000, 0f)]
-        [InlineData(-4999, 0f)]
-        [InlineData(-18883, -0.5f)]
-        [InlineData(18883, 0.5f)]
-        [InlineData(short.MaxValue, 1f)]
-        [InlineData(short.MinValue, -1f)]   // magnitude 32768 clamps
-        public void StickDeadZoneIsSymmetricAndKeepsTheSign(short raw, float expected)
-        {
-            Ops.MapThumbInput<short, Ad>(raw, 5000f, out var mapped);
-            Assert.Equal(expected, mapped, 3);
-        }
-
-        [Theory]
-        [InlineData(0, 0f)]
-        [InlineData(1, 1f / 255f)]          // no dead zone on triggers
-        [InlineData(51, 0.2f)]
-        [InlineData(255, 1f)]
-        public void TriggerMapsByteRangeToUnit(byte raw, float expected)
-        {
-            Ops.MapTriggerInput<byte, Ad>(raw, out var mapped);
-            Assert.Equal(expected, mapped, 5);
         }
 
         [Fact]

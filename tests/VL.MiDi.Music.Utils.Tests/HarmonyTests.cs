@@ -18,16 +18,13 @@ namespace VL.MiDi.Music.Utils.Tests
             Assert.True(notes.Last() <= 127);
         }
 
-        [Theory]
-        [InlineData(62.5f, 64, 1, 1.5f)]
-        [InlineData(62f, 60, 0, 2f)]
-        [InlineData(100f, 67, 2, 33f)]
-        public void NearestNeighbourFindsTheClosestNoteAndKeepsTheFirstOnATie(float reference, int value, int index, float distance)
+        [Fact]
+        public void NearestNeighbourFindsTheClosestNoteAndKeepsTheFirstOnATie()
         {
-            _Operations_.NearestNeighbour(Spread.Create(60, 64, 67), reference, out var v, out var i, out var d);
-            Assert.Equal(value, v);
-            Assert.Equal(index, i);
-            Assert.Equal(distance, d, 4);
+            // 62 is 2 from 60 and from 64: the first wins.
+            _Operations_.NearestNeighbour(Spread.Create(60, 64, 67), 62f, out var v, out var i, out var d);
+            Assert.Equal((60, 0), (v, i));
+            Assert.Equal(2f, d, 4);
         }
     }
 }

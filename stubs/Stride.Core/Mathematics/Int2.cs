@@ -11,8 +11,6 @@ namespace Stride.Core.Mathematics
 
         public static readonly Int2 Zero = new Int2(0, 0);
         public static readonly Int2 One = new Int2(1, 1);
-        public static readonly Int2 UnitX = new Int2(1, 0);
-        public static readonly Int2 UnitY = new Int2(0, 1);
 
         public Int2(int value) { X = value; Y = value; }
         public Int2(int x, int y) { X = x; Y = y; }

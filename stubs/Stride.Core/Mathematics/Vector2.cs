@@ -11,8 +11,6 @@ namespace Stride.Core.Mathematics
 
         public static readonly Vector2 Zero = new Vector2(0f, 0f);
         public static readonly Vector2 One = new Vector2(1f, 1f);
-        public static readonly Vector2 UnitX = new Vector2(1f, 0f);
-        public static readonly Vector2 UnitY = new Vector2(0f, 1f);
 
         public Vector2(float value) { X = value; Y = value; }
         public Vector2(float x, float y) { X = x; Y = y; }

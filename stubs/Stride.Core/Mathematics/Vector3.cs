@@ -12,9 +12,6 @@ namespace Stride.Core.Mathematics
 
         public static readonly Vector3 Zero = new Vector3(0f, 0f, 0f);
         public static readonly Vector3 One = new Vector3(1f, 1f, 1f);
-        public static readonly Vector3 UnitX = new Vector3(1f, 0f, 0f);
-        public static readonly Vector3 UnitY = new Vector3(0f, 1f, 0f);
-        public static readonly Vector3 UnitZ = new Vector3(0f, 0f, 1f);
 
         public Vector3(float value) { X = value; Y = value; Z = value; }
         public Vector3(float x, float y, float z) { X = x; Y = y; Z = z; }

@@ -25,8 +25,6 @@ namespace Stride.Core.Serialization
     {
         static readonly List<AssemblySerializers> registered = new List<AssemblySerializers>();
 
-        public static IReadOnlyList<AssemblySerializers> Registered => registered;
-
         public static void RegisterSerializationAssembly(AssemblySerializers assemblySerializers)
         {
             lock (registered)
@@ -49,12 +47,6 @@ namespace Stride.Core.Reflection
                     categories[assembly] = set = new HashSet<string>();
                 set.UnionWith(assemblyCategories);
             }
-        }
-
-        public static IReadOnlyCollection<string> GetCategories(Assembly assembly)
-        {
-            lock (categories)
-                return categories.TryGetValue(assembly, out var set) ? new List<string>(set) : new List<string>();
         }
     }
 }

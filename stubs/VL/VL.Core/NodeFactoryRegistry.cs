@@ -13,8 +13,6 @@ namespace VL.Core
         public static void Register(string name, string category, Func<NodeContext, IVLNode> factory)
             => factories[(name, category)] = factory;
 
-        public static bool IsRegistered(string name, string category) => factories.ContainsKey((name, category));
-
         public static IVLNode Create(NodeContext context, string name, string category)
         {
             if (factories.TryGetValue((name, category), out var factory))

@@ -16,8 +16,6 @@ namespace VL.Core
 
         public bool HasValue { get; }
 
-        public bool HasNoValue => !HasValue;
-
         public T Value => HasValue ? value : throw new InvalidOperationException("The optional has no value.");
 
         public T GetValueOrDefault(T defaultValue = default) => HasValue ? value : defaultValue;

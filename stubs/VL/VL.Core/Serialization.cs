@@ -39,8 +39,6 @@ namespace VL.Core
             return element;
         }
 
-        public static string SerializeToString<T>(T value) => Serialize(value).ToString();
-
         static object FromXml(Type type, XElement element)
         {
             if (IsSpread(type, out var itemType))

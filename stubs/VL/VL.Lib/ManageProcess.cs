@@ -12,8 +12,6 @@ namespace VL.Lib
 
         public TOutput Output { get; private set; }
 
-        public bool IsRunning => hasState;
-
         public void Update(Func<TState> create, Func<TState, Tuple<TState, TOutput>> update, bool enabled, bool reset)
         {
             if (reset || !enabled)

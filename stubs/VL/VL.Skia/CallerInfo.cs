@@ -47,12 +47,6 @@ namespace VL.Skia
         public CallerInfo PushTransformation(SKMatrix local)
             => WithTransformation(local.PostConcat(Transformation));
 
-        public CallerInfo WithViewportBounds(SKRect viewportBounds)
-            => new CallerInfo(Canvas, Transformation, viewportBounds, Scaling, GRContext);
-
-        public CallerInfo WithCanvas(SKCanvas canvas)
-            => new CallerInfo(canvas, Transformation, ViewportBounds, Scaling, GRContext);
-
         /// <summary>
         /// The default caller (the CoreLib's CreateDefault of CallerInfo): no canvas, the identity
         /// transformation, an empty viewport.

@@ -23,8 +23,6 @@ namespace VL.Lib.IO
 
         public bool IsEmpty => path.Length == 0;
 
-        public bool IsDirectory => path.Length > 0 && (path.EndsWith("\\") || path.EndsWith("/") || System.IO.Directory.Exists(path));
-
         public bool Exists => System.IO.File.Exists(path) || System.IO.Directory.Exists(path);
 
         public string Filename => SysPath.GetFileName(path.TrimEnd('\\', '/'));

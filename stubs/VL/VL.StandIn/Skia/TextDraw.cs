@@ -76,25 +76,5 @@ namespace VL.StandIn.Skia
                 }
             }
         }
-
-        /// <summary>
-        /// Draws the text at the point, aligned by the paint.
-        /// </summary>
-        public static void DrawAt(SKCanvas canvas, string text, Vector2 position, SkiaPaint_R paint)
-        {
-            using (var p = paint.CreatePaint())
-            {
-                var lines = Lines(text);
-                var m = p.FontMetrics;
-                var step = LineStep(paint);
-                var blockHeight = (lines.Length - 1) * step + (m.Descent - m.Ascent);
-                var y = FirstBaseline(m, paint.VerticalAlignment, position.Y, position.Y, blockHeight);
-                foreach (var line in lines)
-                {
-                    canvas.DrawText(line, position.X, y, p);
-                    y += step;
-                }
-            }
-        }
     }
 }

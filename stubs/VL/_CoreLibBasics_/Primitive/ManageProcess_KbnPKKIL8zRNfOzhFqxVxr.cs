@@ -19,9 +19,6 @@ namespace _CoreLibBasics_.Primitive
 
         public static ManageProcess_KbnPKKIL8zRNfOzhFqxVxr CreateDefault() => new ManageProcess_KbnPKKIL8zRNfOzhFqxVxr();
 
-        /// <summary>Whether the patch inside currently exists.</summary>
-        public bool IsRunning => created;
-
         public ManageProcess_KbnPKKIL8zRNfOzhFqxVxr Update(CustomRegion Region_In, bool Enabled_In, ProcessLifespan Lifespan_In, bool Always_On_In)
         {
             region = Region_In;

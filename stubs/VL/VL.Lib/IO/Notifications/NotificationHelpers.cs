@@ -9,11 +9,7 @@ namespace VL.Lib.IO.Notifications
 
         public static bool IsMouseMove(object notification) => notification is MouseMoveNotification;
 
-        public static bool IsMouseClick(object notification) => notification is MouseClickNotification;
-
         public static bool IsMouseDoubleClick(object notification) => notification is MouseClickNotification c && c.ClickCount == 2;
-
-        public static bool IsMouseWheel(object notification) => notification is MouseWheelNotification;
 
         public static bool IsMouseLost(object notification) => notification is MouseLostNotification;
 

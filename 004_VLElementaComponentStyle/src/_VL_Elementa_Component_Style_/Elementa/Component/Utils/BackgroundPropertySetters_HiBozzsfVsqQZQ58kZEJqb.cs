@@ -1,10 +1,3 @@
-// AuRe4 (issue 10): this patch stood in src/VL/Elementa/Component/Utils/BackgroundPropertySetters.cs
-// as `VL.Elementa.Component.Utils.BackgroundPropertySetters`, written against names under a
-// shifted namespace (VL.Elementa.*, VL.Graphics.Skia.*) that exist nowhere. The default style
-// sheet uses it as BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb in
-// _VL_Elementa_Component_Style_.Elementa.Component.Utils, so it was joined there under that name
-// and its references pointed at the types as they stand (the sibling
-// ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT is the model); the logic is unchanged.
 namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
 {
     using System;

@@ -1,9 +1,3 @@
-// AuRe4 (issue 10): these two states stood in src/VL/Elementa/Widget/ColorRGB_Spectral/Widgets_V2.vl.cs
-// under the shifted namespace VL.Elementa.Widget.ColorRGB_Spectral, written against
-// VL.Elementa.* and CoreLibBasics.* names that exist nowhere. RGBA_IdleState_C creates them as
-// RGBA_LeftDraggingState_C / RGBA_RightDraggingState_C in
-// _VL_Elementa_Widget_Color_.Elementa.Widget.ColorRGB_Spectral, so they were joined there and
-// their references pointed at the types as they stand; the logic is unchanged.
 namespace _VL_Elementa_Widget_Color_.Elementa.Widget.ColorRGB_Spectral
 {
     using System = global::System;

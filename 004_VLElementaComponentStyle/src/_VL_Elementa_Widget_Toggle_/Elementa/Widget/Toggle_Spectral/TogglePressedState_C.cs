@@ -2,13 +2,6 @@ using System;
 
 namespace _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_Spectral
 {
-    // AuRe4 (issue 10): this state stood in src/VL/Elementa/Widget/Toggle/Spectral/TogglePressedState.cs
-    // as `VL.Elementa.Widget.Toggle.Spectral.TogglePressedState`, written against short names
-    // (IState, IElementum, Context, Reference<T>, Operations, Graphics.Skia.Layer) that exist
-    // nowhere. ToggleIdleState_C creates it as TogglePressedState_C in this namespace, so it was
-    // joined here under that name, in the shape of ToggleIdleState_C, with its logic kept:
-    // on mouse release it goes back to the idle state; it never handles a notification itself.
-
     /// <summary>
     /// This is the state when user has actually pressed on a toggle.
     /// </summary>
