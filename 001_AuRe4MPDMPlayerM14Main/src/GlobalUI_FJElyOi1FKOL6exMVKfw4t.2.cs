@@ -444,7 +444,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
 
             // Dragging the window by the logo
             var mouseState = __p_EtfNu4j6evRQW7zCi3ouvR;
-            mouseState = mouseState.Update(mouse, out Vector2 _, out Vector2 _, out Vector2 mousePosition, out bool leftPressed, out bool _, out bool _, out Vector2 _, out int _, out Vector2 _, out object _);
+            mouseState = mouseState.Update(mouse, out Vector2 mousePosition, out Vector2 _, out Vector2 _, out bool _, out bool leftPressed, out bool _, out Vector2 _, out int _, out Vector2 _, out object _);
             var mouseDelta = __p_A8F3MPvTKIzOFMR3eJY3Ce;
             // This gives the change in mouse position since the previous call. The damper smooths
             // it with a time of 0.25 seconds before it is applied to the pose.

@@ -1,6 +1,6 @@
 // PD Player's jobs (issue 13), each through the running application: the projects folder and its
 // pictures, loading projects, shared textures announced by OSC, NDI in and out, the output
-// screens, and Exit.
+// screens, Exit, and dragging the control panel by its logo (issue 20).
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -196,6 +196,32 @@ namespace AuRe4.PDPlayer.Tests
                 Host.Step();
             Assert.True(App.Exit);
         }
+
+        [Fact]
+        public void DraggingTheLogoMovesTheControlPanel()
+        {
+            Start();
+            RunUntil(() => Window(ControlPanel) != null);
+            var panel = Window(ControlPanel);
+            var start = panel.Location;
+
+            // The logo spans the bar's left 184 pixels: the mouse goes there, presses and, held,
+            // moves by (300, 150), with frames between as the program's timer runs them.
+            Mouse(panel, "OnMouseMove", 90, 25);
+            Run(0.5);
+            Mouse(panel, "OnMouseDown", 90, 25);
+            Run(0.1);
+            Mouse(panel, "OnMouseMove", 390, 175);
+            // The damper takes the window there within its 0.25 s: about that far, as it damps the
+            // move on the clock, further or less far as the frame that brings it is longer or shorter.
+            Run(1);
+
+            Assert.InRange(panel.Location.X - start.X, 150, 600);
+            Assert.InRange(panel.Location.Y - start.Y, 75, 300);
+        }
+
+        static void Mouse(System.Windows.Forms.Form window, string handler, int x, int y)
+            => AuRe4.Tests.FormEvents.Raise(window, handler, new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 0, x, y, 0));
 
         static void Send(UdpClient udp, int port, string address, params string[] arguments)
         {
