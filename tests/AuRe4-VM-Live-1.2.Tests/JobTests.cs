@@ -66,7 +66,8 @@ namespace AuRe4.VMLive.Tests
         }
 
         // The user opens the setup panel with its icon and presses the project panel's SAVE
-        // (pixels of the mixer window at its start size): the project is saved.
+        // (pixels of the mixer window at its start size; the project column stands at the
+        // panel's left edge below PROJECT INPUTS): the project is saved.
         [Fact]
         public void TheProjectPanelsSaveButtonSavesTheProject()
         {
@@ -74,7 +75,7 @@ namespace AuRe4.VMLive.Tests
             {
                 vm.RunFor(1.5);
                 vm.Click(25, 106);
-                vm.Click(100, 279);
+                vm.Click(105, 424);
                 vm.Run(3);
                 Assert.True(File.Exists(Path.Combine(projects, "text.xml")));
             }

@@ -257,8 +257,12 @@ namespace _AuRe4MVMMLiveM1_1_.Main
             __pin_group_Input_In_VkbHOnPtQaPMSw04DKxMJT = Spread.Create(0, 0, 0, count);
             __p_SSljooQfplhQVpzf1FN7DF = __p_SSljooQfplhQVpzf1FN7DF.Update(__pin_group_Input_In_VkbHOnPtQaPMSw04DKxMJT, __slot_LsFqroG6cSrO7Jl8jPfqm9, out _);
 
-            // The panel: its background, titles and controls; closed, it waits off screen.
+            // The panel: its background, titles and controls; closed, it waits off screen. The
+            // titles stand apart: MASTER above the master column, Driver Inputs at the top left of
+            // the box below the driver and input choices.
             __p_FCfMGewhTmPQR2QZbdKncg = __p_FCfMGewhTmPQR2QZbdKncg.GetElementum(out var background);
+            __p_AXgF3YZuxdkPjSdyR7qE8L = __p_AXgF3YZuxdkPjSdyR7qE8L.SetPositionSize(__slot_EhRg8nw6cncPhmUQD06ROL, new Vector2(0.7f, 0.22f), __v_S3aE7c02qoZMRkyykgD9c4);
+            __p_Tey1F5JnzGUQT0fzvVKuj1 = __p_Tey1F5JnzGUQT0fzvVKuj1.SetPositionSize(new Vector2(0.09f, 0.28f), new Vector2(1.2f, 0.22f), __v_S3aE7c02qoZMRkyykgD9c4);
             elements.InsertRange(0, new[] { background, driverElement, inputElement, __slot_VhCvT3rIYpxPkto8UewcKt, masterElement, masterMeterElement, switchElement, addElement, removeElement, __slot_Mjy4ikMwKUCPFcyaKxhvn4, offsetElement });
             elements.RemoveAll(e => e == null);
             __pin_group_Input_In_INXMCp6WtujLtmczAnvCrk = PinGroup.Of(__pin_group_Input_In_INXMCp6WtujLtmczAnvCrk, elements.ToArray());

@@ -92,18 +92,25 @@ namespace _AuRe4MVMMLiveM1_1_.Main
                 ui[i] = ModelValue(i);
 
             // Momentary buttons: the value is 1 while the button is held.
-            IElementum_I PressButton(ref Press_FzL4zWmh22LNd7rUotrxdY press, ref multipush_QBmhI24n7FZPWFFm8sNuhP drawer, ref Spread<IComponent_I> components, int shape, string text, int index, float share)
+            IElementum_I PressButton(ref Press_FzL4zWmh22LNd7rUotrxdY press, string text, int index, float share)
             {
-                drawer = drawer.Update(shape, out var drawable);
-                components = PinGroup.Of<IComponent_I>(components, drawable);
                 press = press.SetPositionSize(Vector2.Zero, Cell(share), __v_U0oitEYxqchPCNGTzPIv3r);
                 press = press.SetDisplayText(text);
                 press = press.SetEnableInteraction(interaction);
-                press = press.SetExternalComponents(components);
                 press = press.GetValue(out bool held);
                 press = press.GetWidget(out var element);
                 ui[index] = held ? 1 : 0;
                 return element;
+            }
+
+            // The pad's arrows: momentary buttons drawn as the multipush shape of their direction
+            // (0 right, then clockwise by eighths: 1 down-right, 2 down ... 6 up, 7 up-right).
+            IElementum_I ArrowButton(ref Press_FzL4zWmh22LNd7rUotrxdY press, ref multipush_QBmhI24n7FZPWFFm8sNuhP drawer, ref Spread<IComponent_I> components, int shape, int index)
+            {
+                drawer = drawer.Update(shape, out var drawable);
+                components = PinGroup.Of<IComponent_I>(components, drawable);
+                press = press.SetExternalComponents(components);
+                return PressButton(ref press, "", index, 0.18f);
             }
 
             // One-frame buttons: the value is 1 in the frame of the click.
@@ -209,12 +216,12 @@ namespace _AuRe4MVMMLiveM1_1_.Main
             __p_UMXmkgEsAm0MC8auVSMvHJ = __p_UMXmkgEsAm0MC8auVSMvHJ.GetWidget(out var powerElement);
             ui[OnOff] = powerIndex == 0 ? 1 : 0;
 
-            // Presets: the slot (1..10), recall, store and the speed of the move.
+            // Presets: the slot (1..10) with its name, then recall and store.
             int modelPreset = 1;
             for (int i = 0; i < selectorValues.Count; i++)
                 if (selectorValues[i] != 0) { modelPreset = i + 1; break; }
             __p_EukwF8kaorKLEXhx9V5iHD = __p_EukwF8kaorKLEXhx9V5iHD.Update(modelPreset, out bool presetFromModel, out _);
-            __p_GLFsICrNYgcNz9zUJF0Iqf = __p_GLFsICrNYgcNz9zUJF0Iqf.SetPositionSize(Vector2.Zero, Cell(0.2f), __v_U0oitEYxqchPCNGTzPIv3r);
+            __p_GLFsICrNYgcNz9zUJF0Iqf = __p_GLFsICrNYgcNz9zUJF0Iqf.SetPositionSize(Vector2.Zero, Cell(0.3f), __v_U0oitEYxqchPCNGTzPIv3r);
             __p_GLFsICrNYgcNz9zUJF0Iqf = __p_GLFsICrNYgcNz9zUJF0Iqf.SetMin(1);
             __p_GLFsICrNYgcNz9zUJF0Iqf = __p_GLFsICrNYgcNz9zUJF0Iqf.SetMax(PresetCount);
             __p_GLFsICrNYgcNz9zUJF0Iqf = __p_GLFsICrNYgcNz9zUJF0Iqf.SetEnableInteractions(interaction);
@@ -225,41 +232,44 @@ namespace _AuRe4MVMMLiveM1_1_.Main
             __p_ULLE6wwLgTCOEvGgjDl7Sw = __p_ULLE6wwLgTCOEvGgjDl7Sw.SetValue(preset, true);
             var presetName = preset - 1 < presetNames.Count ? presetNames[preset - 1] : "";
             var powerRow = SpectralRow(ref __p_P2oBEXuMNQUNVlWWzN2tqA, ref __pin_group_Input_In_PHtC4oFa3xUMZaTxooTAZo, powerElement,
-                MakeLabel(ref __p_NnRRUhM7EYnO4SSiJSDgZy, string.IsNullOrEmpty(presetName) ? "PRESET" : presetName, 0.2f), presetWidget,
-                MakeBang(ref __p_OmKm7PkHF64LvHpREZ6LfY, "LOAD", Load, 0.1f), MakeBang(ref __p_A03fr5fgwSVLH7OVudf9dk, "SAVE", Save, 0.1f));
+                MakeLabel(ref __p_NnRRUhM7EYnO4SSiJSDgZy, string.IsNullOrEmpty(presetName) ? "PRESET" : presetName, 0.3f), presetWidget);
+            var presetRow = SpectralRow(ref __p_D2yhmPLe9GBL2r1L68dcBi, ref __pin_group_Input_In_OYJRprla6KRP3V3bx2B8kv,
+                MakeBang(ref __p_OmKm7PkHF64LvHpREZ6LfY, "LOAD", Load, 0.5f), MakeBang(ref __p_A03fr5fgwSVLH7OVudf9dk, "SAVE", Save, 0.5f));
 
             // Pan and tilt: eight directions around the home button; zoom and focus beside them.
             var padTop = Row(ref __p_UqEIbz5tIfWLw0kau1KYGz, ref __pin_group_Input_In_OVxKrjQHJ5xLsSlBeKYvqV,
-                PressButton(ref __p_GDxwYi7OIuCPMDqY4qGdkj, ref __p_SuOX9I9uVsnQNcDgGGjWBy, ref __pin_group_Component_In_GDxwYi7OIuCPMDqY4qGdkj, 0, "", UpLeft, 0.16f),
-                PressButton(ref __p_TXzJUDibQGmORAWE7J1SMi, ref __p_AzmCcQMIQfAMuw7xhcLmQe, ref __pin_group_Component_In_TXzJUDibQGmORAWE7J1SMi, 1, "", Up, 0.16f),
-                PressButton(ref __p_SVXN7dmY7dOMV2loB2x0Pl, ref __p_LiaWh1GiyCSNuFE9drWTTR, ref __pin_group_Component_In_SVXN7dmY7dOMV2loB2x0Pl, 2, "", UpRight, 0.16f),
-                PressButton(ref __p_GGClbbbhFK7QD5T4tn9uAw, ref __p_LM8PbYF7XuNLxaExxs5G48, ref __pin_group_Component_In_GGClbbbhFK7QD5T4tn9uAw, 7, __slot_SQJurbPzWuVP3yLWCgrgz9, ZoomTele, 0.24f),
-                PressButton(ref __p_C2qxSgNyjOaN56UGzvTIeC, ref __p_Kh3czozP194NW7UjvyyxME, ref __pin_group_Component_In_C2qxSgNyjOaN56UGzvTIeC, 7, __slot_IYJZ9DE0C2vN0JpdoBU5xp, ZoomWide, 0.24f));
+                ArrowButton(ref __p_GDxwYi7OIuCPMDqY4qGdkj, ref __p_SuOX9I9uVsnQNcDgGGjWBy, ref __pin_group_Component_In_GDxwYi7OIuCPMDqY4qGdkj, 5, UpLeft),
+                ArrowButton(ref __p_TXzJUDibQGmORAWE7J1SMi, ref __p_AzmCcQMIQfAMuw7xhcLmQe, ref __pin_group_Component_In_TXzJUDibQGmORAWE7J1SMi, 6, Up),
+                ArrowButton(ref __p_SVXN7dmY7dOMV2loB2x0Pl, ref __p_LiaWh1GiyCSNuFE9drWTTR, ref __pin_group_Component_In_SVXN7dmY7dOMV2loB2x0Pl, 7, UpRight),
+                PressButton(ref __p_GGClbbbhFK7QD5T4tn9uAw, __slot_SQJurbPzWuVP3yLWCgrgz9, ZoomTele, 0.23f),
+                PressButton(ref __p_C2qxSgNyjOaN56UGzvTIeC, __slot_IYJZ9DE0C2vN0JpdoBU5xp, ZoomWide, 0.23f));
             var padMiddle = Row(ref __p_TkY01VpvGetLA5lqXhVQ58, ref __pin_group_Input_In_SiWbbMgS7huPv5oEbHFGOW,
-                PressButton(ref __p_IC54XgZXgduNlCyEpsMwvu, ref __p_Inulc4B1bMKPJgNUCLCJ4U, ref __pin_group_Component_In_IC54XgZXgduNlCyEpsMwvu, 3, "", Left, 0.16f),
-                MakeBang(ref __p_LNyHsviHoVDLYeYKBBXIAQ, __slot_KVSNtHCSjiKPJXlRx3uNOS, Center, 0.16f),
-                PressButton(ref __p_G88CWriAanxOiBbhsU5vZE, ref __p_HEbhljOetZ3OI7Td4mKF7I, ref __pin_group_Component_In_G88CWriAanxOiBbhsU5vZE, 4, "", Right, 0.16f),
-                PressButton(ref __p_VbIcy1Jsx3bLmClRV3Xkmg, ref __p_VPFBOK6OBuoOZoGUyP4wsi, ref __pin_group_Component_In_VbIcy1Jsx3bLmClRV3Xkmg, 7, __slot_DkxXJi5BrbJOawPPjhSDLs, FocusNear, 0.24f),
-                PressButton(ref __p_FZnsd8625j0OHn4gkQU9vh, ref __p_AHdwgvTWCfiObtCatF58Wb, ref __pin_group_Component_In_FZnsd8625j0OHn4gkQU9vh, 7, __slot_Akr5FS8cu2eLDuCG28MJpS, FocusFar, 0.24f));
+                ArrowButton(ref __p_IC54XgZXgduNlCyEpsMwvu, ref __p_Inulc4B1bMKPJgNUCLCJ4U, ref __pin_group_Component_In_IC54XgZXgduNlCyEpsMwvu, 4, Left),
+                MakeBang(ref __p_LNyHsviHoVDLYeYKBBXIAQ, __slot_KVSNtHCSjiKPJXlRx3uNOS, Center, 0.18f),
+                ArrowButton(ref __p_G88CWriAanxOiBbhsU5vZE, ref __p_HEbhljOetZ3OI7Td4mKF7I, ref __pin_group_Component_In_G88CWriAanxOiBbhsU5vZE, 0, Right),
+                PressButton(ref __p_VbIcy1Jsx3bLmClRV3Xkmg, __slot_DkxXJi5BrbJOawPPjhSDLs, FocusNear, 0.23f),
+                PressButton(ref __p_FZnsd8625j0OHn4gkQU9vh, __slot_Akr5FS8cu2eLDuCG28MJpS, FocusFar, 0.23f));
             var padBottom = Row(ref __p_U6nohLJMhwMNeZAY6jXdGH, ref __pin_group_Input_In_GNB1KFNdj3bNffFinYGbXf,
-                PressButton(ref __p_DkN5j34jvDCPZmMreo0GJx, ref __p_RC7r6DrPmw5QSxCblaxPMf, ref __pin_group_Component_In_DkN5j34jvDCPZmMreo0GJx, 5, "", DownLeft, 0.16f),
-                PressButton(ref __p_E4oBe0Lq7jCMoVBfkqXjD0, ref __p_HgK7JrJvBDSNyvjvcjOwRB, ref __pin_group_Component_In_E4oBe0Lq7jCMoVBfkqXjD0, 6, "", Down, 0.16f),
-                PressButton(ref __p_UtbfEaFbSVxLU5ZjNhfMOn, ref __p_RgAybFMZUDoL7h7PXOHKPT, ref __pin_group_Component_In_UtbfEaFbSVxLU5ZjNhfMOn, 7, "", DownRight, 0.16f));
+                ArrowButton(ref __p_DkN5j34jvDCPZmMreo0GJx, ref __p_RC7r6DrPmw5QSxCblaxPMf, ref __pin_group_Component_In_DkN5j34jvDCPZmMreo0GJx, 3, DownLeft),
+                ArrowButton(ref __p_E4oBe0Lq7jCMoVBfkqXjD0, ref __p_HgK7JrJvBDSNyvjvcjOwRB, ref __pin_group_Component_In_E4oBe0Lq7jCMoVBfkqXjD0, 2, Down),
+                ArrowButton(ref __p_UtbfEaFbSVxLU5ZjNhfMOn, ref __p_RgAybFMZUDoL7h7PXOHKPT, ref __pin_group_Component_In_UtbfEaFbSVxLU5ZjNhfMOn, 1, DownRight));
 
             // Speeds of pan/tilt and zoom/focus.
             var speedRow = Row(ref __p_BU2MyLuKC35OmWlY9dgMOZ, ref __pin_group_Input_In_MIhgRTx7g4dMuqeNG4lAfA,
                 MakeLabel(ref __p_I8dKCYa88piPXrvkmvpoEU, __slot_LeyMM2JRar0NUVZiHKDrS2 ?? "", 0.2f), MakeSlider(ref __p_MvZfA2X6dF6OpEajek7qUV, __slot_KfpIGKqcAmVMenLtN2IVeS, PanTiltSpeed, 0.3f),
                 MakeLabel(ref __p_AG2FDZa7QyANgPplG464QV, __slot_Boudyaf2PMqNu6dNeQD89R ?? "", 0.2f), MakeSlider(ref __p_V8fZgvuqtihLMjPrRFSisS, 7f, ZoomFocusSpeed, 0.3f));
 
-            // Picture switches.
+            // Picture switches, two rows.
             var switchRow = SpectralRow(ref __p_ApPfORbEvMsN8ofsINHyt9, ref __pin_group_Input_In_CesbV47MbLcLhdqAt9RP7L,
-                MakeToggle(ref __p_P5NkSDtPC42LACn5P1XtGQ, __slot_H8Vu9q2NPhSPGtVXyV1FPU, AutoFocus, 0.2f),
-                MakeToggle(ref __p_VlEU31eQViyPno6J8d0emI, __slot_AH2zlXF6dF7OC1MYfQ1Bsv, BackLight, 0.2f),
-                MakeToggle(ref __p_QbShOhxmOmUM3WnjM0xiGK, __slot_UTos0vRXKTTOdThxwB1E6w, BlackWhite, 0.2f),
-                MakeToggle(ref __p_Ahonnq4NinvPKCz6QLd7sB, __slot_EXqhkOiwdzfQLUjB5BRxPy, FlipHZ, 0.2f),
-                MakeToggle(ref __p_NnLek09OuC2LAK5tGHyoVC, __slot_GQXjOFWOAYvOkQQ6eHWlVz, FlipVT, 0.2f));
+                MakeToggle(ref __p_P5NkSDtPC42LACn5P1XtGQ, __slot_H8Vu9q2NPhSPGtVXyV1FPU, AutoFocus, 0.5f),
+                MakeToggle(ref __p_VlEU31eQViyPno6J8d0emI, __slot_AH2zlXF6dF7OC1MYfQ1Bsv, BackLight, 0.5f));
+            var flipRow = SpectralRow(ref __p_SFk4mfHee4nN45eSi0mYIr, ref __pin_group_Input_In_EycuMXmd9DEOAzMF1iLsqL,
+                MakeToggle(ref __p_QbShOhxmOmUM3WnjM0xiGK, __slot_UTos0vRXKTTOdThxwB1E6w, BlackWhite, 0.33f),
+                MakeToggle(ref __p_Ahonnq4NinvPKCz6QLd7sB, __slot_EXqhkOiwdzfQLUjB5BRxPy, FlipHZ, 0.33f),
+                MakeToggle(ref __p_NnLek09OuC2LAK5tGHyoVC, __slot_GQXjOFWOAYvOkQQ6eHWlVz, FlipVT, 0.33f));
 
-            // Exposure and picture settings, a labelled row each.
+            // Exposure and picture settings, a labelled row each (the picture captions short, to
+            // stand over their sliders in the panel's width).
             var exposureLabel = MakeLabel(ref __p_EK3FmQqX43tQRp6X6bKxdP, "EXPOSURE  FLICKER  SHUTTER  IRIS  BRIGHT", 1f);
             var exposureRow = SpectralRow(ref __p_A8T2lUtiaWJOW4niMWiHhK, ref __pin_group_Input_In_DIABD1vx8qiLLCQ1LBY4FA,
                 MakeSlider(ref __p_CFRgbiWWifMOIOSv9GZYXO, 3f, ExposureMode, 0.2f),
@@ -267,7 +277,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
                 MakeSlider(ref __p_QyERZn5nULcQCwEsL6I9J0, 21f, Shutter, 0.2f),
                 MakeSlider(ref __p_Mnfb43EZDlmOx6NPrLmpjZ, 17f, Iris, 0.2f),
                 MakeSlider(ref __p_ViIRgMsmz1XM9PJsowxnKY, 14f, BrightPos, 0.2f));
-            var pictureLabel = MakeLabel(ref __p_PxGii915xx4NNz8Q302Gfb, "BRIGHTNESS  CONTRAST  SATURATION  SHARPNESS  GAIN  PRESET SPEED", 1f);
+            var pictureLabel = MakeLabel(ref __p_PxGii915xx4NNz8Q302Gfb, "BRIGHT  CONTR  SATUR  SHARP  GAIN  P.SPEED", 1f);
             var pictureRow = SpectralRow(ref __p_IdPHsZXnmdTLXZ29HZ8m1l, ref __pin_group_Input_In_TRAq6Y2vw6WQMtI36PGTXh,
                 MakeSlider(ref __p_Peh2eoLdQwbNb80mjQdJzx, 14f, Brightness, 0.16f),
                 MakeSlider(ref __p_O4LVcGzypuiQcDIilSqqfV, 14f, Contrast, 0.16f),
@@ -277,7 +287,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
                 MakeSlider(ref __p_FCIMoJaM5qUOZcSHTEhkyj, __slot_KfpIGKqcAmVMenLtN2IVeS, PresetSpeed, 0.2f));
 
             // The whole panel, its rows top to bottom.
-            __pin_group_Input_In_U1ViZyNAtgDO0MHA40kLEG = PinGroup.Of(__pin_group_Input_In_U1ViZyNAtgDO0MHA40kLEG, addressRow, powerRow, padTop, padMiddle, padBottom, speedRow, switchRow, exposureLabel, exposureRow, pictureLabel, pictureRow);
+            __pin_group_Input_In_U1ViZyNAtgDO0MHA40kLEG = PinGroup.Of(__pin_group_Input_In_U1ViZyNAtgDO0MHA40kLEG, addressRow, powerRow, presetRow, padTop, padMiddle, padBottom, speedRow, switchRow, flipRow, exposureLabel, exposureRow, pictureLabel, pictureRow);
             __p_VrdzNxEZwOLN8USfb8yvQT = __p_VrdzNxEZwOLN8USfb8yvQT.SetPositionSize(new Vector2(left, top), new Vector2(panelWidth, Math.Max(height - top, rowHeight)), __v_U0oitEYxqchPCNGTzPIv3r);
             __p_VrdzNxEZwOLN8USfb8yvQT = __p_VrdzNxEZwOLN8USfb8yvQT.SetMargin(rowGap);
             __p_VrdzNxEZwOLN8USfb8yvQT = __p_VrdzNxEZwOLN8USfb8yvQT.SetInput(__pin_group_Input_In_U1ViZyNAtgDO0MHA40kLEG);
