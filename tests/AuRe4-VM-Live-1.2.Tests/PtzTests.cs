@@ -69,6 +69,27 @@ namespace AuRe4.VMLive.Tests
             }
         }
 
+        // The camera selector serves every camera of the project: a click on camera 5 of its column
+        // gives camera 5's panel (its enable switch) and sends to camera 5's address.
+        [Fact]
+        public void PickingCameraFiveGivesItsPanelAndItsAddress()
+        {
+            using (var camera = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.5"), 1259)))
+            using (var vm = new VmLive(projects))
+            {
+                vm.Run(5);
+                vm.Set("PDIPNames", "Address5", "127.0.0.5");
+                vm.Click(16, 400);
+                vm.Click(64, 262);
+                vm.Run(3);
+                Assert.Equal(1, vm.Get("PTZControls5", "Enabled"));
+
+                vm.Set("PTZControls5", "Up", 1);
+                vm.Run(2);
+                Assert.Contains(Packets(camera), p => p.StartsWith("81-01-06-01-") && p.EndsWith("-03-01-FF"));
+            }
+        }
+
         // The address field keeps its typing state while the panel is rebuilt each frame: the text
         // being typed is what its drawer shows (the focusable's text, with the cursor mark).
         [Fact]

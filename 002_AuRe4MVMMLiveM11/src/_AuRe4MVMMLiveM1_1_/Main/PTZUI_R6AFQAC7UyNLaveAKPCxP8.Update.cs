@@ -59,7 +59,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
 
             // Layout: the panel fills the left column below the views and their labels, beside
             // the camera selector; it starts level with the source row (a sixteenth of the height
-            // and 0.03 below the top quarter), whose labels end 0.03 above it.
+            // and 0.03 below the top quarter), whose labels end above it.
             __p_SBXGWLS4JGyMJ9Kd8hTysf = __p_SBXGWLS4JGyMJ9Kd8hTysf.Update(clientBounds, out float width, out float height, out _, out float quarterX, out float eighthX, out float sixteenthX, out _, out float quarterY, out float eighthY, out float sixteenthY, out float rowHeight, out _);
             trentesize = rowHeight;
             SeizeX = sixteenthX;
