@@ -63,6 +63,7 @@ namespace AuRe4.VMLive.Tests
             using (var vm = new VmLive(projects))
             {
                 vm.Run(5);
+                vm.RunFor(1.5);   // the start's project read reaches the mixer first
                 vm.Click(64, 262);
                 vm.Run(3);
                 Assert.Equal(1, vm.Get("PTZControls1", "Enabled"));
@@ -78,6 +79,7 @@ namespace AuRe4.VMLive.Tests
             using (var vm = new VmLive(projects))
             {
                 vm.Run(5);
+                vm.RunFor(1.5);   // the start's project read reaches the mixer first
                 vm.Set("PDIPNames", "Address5", "127.0.0.5");
                 vm.Click(16, 400);
                 vm.Click(64, 262);
@@ -90,6 +92,25 @@ namespace AuRe4.VMLive.Tests
             }
         }
 
+        // The address field edits the address it shows: BackSpace, the field's first key, takes its
+        // last character; a click outside gives the camera the typed address, where CENTER arrives.
+        [Fact]
+        public void TypingOverTheAddressReachesTheCameraThere()
+        {
+            using (var vm = new VmLive(projects))
+            using (var camera = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.7"), 1259)))
+            {
+                vm.Run(5);
+                vm.RunFor(1.5);   // the start's project read gives camera 1 its address, 127.0.0.1
+                vm.DoubleClick(180, 262);
+                vm.Type("\b7");
+                vm.Click(600, 500);
+                vm.Click(64, 262);
+                vm.Click(98, 374);
+                Assert.Contains("81-01-06-04-FF", Packets(camera));
+            }
+        }
+
         // The address field keeps its typing state while the panel is rebuilt each frame: the text
         // being typed is what its drawer shows (the focusable's text, with the cursor mark).
         [Fact]
@@ -98,6 +119,7 @@ namespace AuRe4.VMLive.Tests
             using (var vm = new VmLive(projects))
             {
                 vm.Run(5);
+                vm.RunFor(1.5);   // the start's project read reaches the mixer first
                 vm.DoubleClick(180, 262);
                 vm.Type("10.0.0.7");
                 vm.App.__p_Fmyy3CeYy1GL2ye6mPuyV7.__p_RO4Xu1JZcTXPDZyjlDzi18.__p_JHD53eekBxpQQ0AC1zcnWx.GetWidget(out var field);
@@ -105,7 +127,7 @@ namespace AuRe4.VMLive.Tests
                 ((_VL_Elementa_Component_Focus_.Elementa.Component.Focusable_C)components["Focusable"]).GetFocused(out var focused, out var shown);
 
                 Assert.True(focused);
-                Assert.Equal("10.0.0.7|", shown);
+                Assert.Equal("127.0.0.110.0.0.7|", shown);
             }
         }
     }

@@ -232,7 +232,7 @@ namespace _VL_Elementa_Core_
                     flipFlop_CJjTkCTbntqL2s5d9CL0vC_Value_2 = flipFlop_CJjTkCTbntqL2s5d9CL0vC_Value_2.Set();
                 }
 
-                _CoreLibBasics_.Primitive.Boolean._Operations_.AND(b, b_38, out var b_40);
+                _CoreLibBasics_.Primitive.Boolean._Operations_.AND(flag, b_38, out var b_40);
                 if (b_40)
                 {
                     flipFlop_CJjTkCTbntqL2s5d9CL0vC_Value_2 = flipFlop_CJjTkCTbntqL2s5d9CL0vC_Value_2.Reset();

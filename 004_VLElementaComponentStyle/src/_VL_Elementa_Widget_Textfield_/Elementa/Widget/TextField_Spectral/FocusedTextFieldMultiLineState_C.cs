@@ -73,6 +73,8 @@ namespace _VL_Elementa_Widget_Textfield_.Elementa.Widget.TextField_Spectral
             Edited_Text = Initial_Text;
             Cursor = Initial_Text.Length;
             TypeWriter = _VL_Elementa_Core_.Elementa.Core.Device.TypeWriter_Elementa_C.Create(Node_Context.CreateSubContext("LzMjUaykIQNQZVZRqZbfsT", "TypeWriter"));
+            // The typewriter opens on the text in its first update and drops that update's key: open it now.
+            TypeWriter = TypeWriter.Update(new KeyUpNotification(Keys.None), Initial_Text, true, false, out _, out _, out _, out _, out _, out _, out _, out _, out _);
             return this;
         }
 
