@@ -1,6 +1,9 @@
 // VM Live's jobs from the running program (its app host, frame by frame).
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
+using System.Windows.Forms;
 using Xunit;
 
 namespace AuRe4.VMLive.Tests
@@ -78,6 +81,44 @@ namespace AuRe4.VMLive.Tests
                 vm.Click(105, 424);
                 vm.Run(3);
                 Assert.True(File.Exists(Path.Combine(projects, "text.xml")));
+            }
+        }
+
+        // A plain click gives the window its button's down and up within one frame: on the setup
+        // icon it opens the setup panel (which holds the mixer's own controls while it is open)
+        // as a click held over frames does.
+        [Fact]
+        public void APlainClickOnTheSetupIconOpensTheSetupPanel()
+        {
+            using (var vm = new VmLive(projects))
+            {
+                vm.Run(5);
+                var args = new MouseEventArgs(MouseButtons.Left, 1, 25, 106, 0);
+                vm.Invoke("OnMouseMove", args);
+                vm.Run(2);
+                vm.Invoke("OnMouseDown", args);
+                vm.Invoke("OnMouseUp", args);
+                vm.Run(2);
+                Assert.False(vm.App.__p_Fmyy3CeYy1GL2ye6mPuyV7.EnableInteraction);
+            }
+        }
+
+        // The full screen icon, the second square of the top-left column, shows Full.png of the
+        // projects folder's Img folder.
+        [Fact]
+        public void TheFullScreenIconShowsItsPicture()
+        {
+            Directory.CreateDirectory(Path.Combine(projects, "Img"));
+            using (var picture = new Bitmap(64, 64))
+            {
+                using (var graphics = Graphics.FromImage(picture))
+                    graphics.Clear(Color.Red);
+                picture.Save(Path.Combine(projects, "Img", "Full.png"), ImageFormat.Png);
+            }
+            using (var vm = new VmLive(projects))
+            {
+                vm.Run(5);
+                Assert.Equal(Color.Red.ToArgb(), vm.PixelAt(20, 61).ToArgb());
             }
         }
     }

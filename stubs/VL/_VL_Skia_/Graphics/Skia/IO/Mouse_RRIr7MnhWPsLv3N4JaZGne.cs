@@ -1,8 +1,9 @@
 // Stand-in for the Skia Mouse node (_VL_Skia_.Graphics.Skia.IO): its layer draws nothing and
 // watches the mouse notifications handed down to it (it never marks one as handled); Update reads
 // what they left: the position in the layer's space and in pixels, the client area, the summed
-// wheel delta, which buttons are held (down until up or until the device is lost) and the last
-// notification.
+// wheel delta, which buttons are held (down until up or until the device is lost; a button that
+// went down since the last Update counts as held for that Update, though it is up again, so that a
+// click whose down and up come within one frame is seen) and the last notification.
 using System;
 using Stride.Core.Mathematics;
 using VL.Core;
@@ -36,9 +37,11 @@ namespace _VL_Skia_.Graphics.Skia.IO
             Position_In_Pixels = l.PositionInPixels;
             Client_Area = l.ClientArea;
             Wheel_Delta = l.WheelDelta;
-            Left_Pressed = (l.Pressed & MouseButtons.Left) != 0;
-            Middle_Pressed = (l.Pressed & MouseButtons.Middle) != 0;
-            Right_Pressed = (l.Pressed & MouseButtons.Right) != 0;
+            var pressed = l.Pressed | l.WentDown;
+            l.WentDown = MouseButtons.None;
+            Left_Pressed = (pressed & MouseButtons.Left) != 0;
+            Middle_Pressed = (pressed & MouseButtons.Middle) != 0;
+            Right_Pressed = (pressed & MouseButtons.Right) != 0;
             Notification = l.Last;
             return this;
         }
@@ -47,7 +50,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
         {
             public Vector2 Position, PositionInPixels, ClientArea;
             public int WheelDelta;
-            public MouseButtons Pressed;
+            public MouseButtons Pressed, WentDown;
             public INotification Last;
 
             public RectangleF? Bounds => null;
@@ -71,6 +74,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
                         break;
                     case MouseDownNotification down:
                         Pressed |= down.Buttons;
+                        WentDown |= down.Buttons;
                         break;
                     case MouseUpNotification up:
                         Pressed &= ~up.Buttons;
