@@ -15,7 +15,6 @@ namespace AuRe4.VMLive.Tests
         {
             using (var vm = new VmLive(projects))
             {
-                vm.RunFor(1.5);   // the start's project read reaches the mixer first
                 vm.Set("PDMixerControls", "FXPIPPoseX", 7);
                 vm.Run(2);
                 vm.Send("SaveProject", true);
@@ -28,7 +27,6 @@ namespace AuRe4.VMLive.Tests
             // The project read at the start reaches the mixer a second later.
             using (var vm = new VmLive(projects))
             {
-                vm.RunFor(1.5);
                 Assert.Equal(7, vm.Get("PDMixerControls", "FXPIPPoseX"));
             }
         }
@@ -43,18 +41,17 @@ namespace AuRe4.VMLive.Tests
         {
             using (var vm = new VmLive(projects))
             {
-                vm.RunFor(1.5);   // the start's project read reaches the mixer first
                 vm.Set("PDMixerControls", "FXPIPPoseY", 5);
                 vm.Run(2);
                 vm.Send("SaveProject", true);
                 vm.Run(1);
                 vm.Send("SaveProject", false);
-                vm.RunFor(1.5);
+                vm.RunUntilRead();
                 vm.Send("NewProjectName", "show");
                 vm.Send("CreateProject", true);
                 vm.Run(1);
                 vm.Send("CreateProject", false);
-                vm.RunFor(2.5);
+                vm.RunUntilRead();
                 Assert.True(File.Exists(Path.Combine(projects, "show.xml")));
 
                 vm.Set("PDMixerControls", "FXPIPPoseY", 9);
@@ -63,7 +60,7 @@ namespace AuRe4.VMLive.Tests
                 vm.Send("LoadProject", true);
                 vm.Run(1);
                 vm.Send("LoadProject", false);
-                vm.RunFor(1.5);
+                vm.RunUntilRead();
                 Assert.Equal(5, vm.Get("PDMixerControls", "FXPIPPoseY"));
             }
         }
@@ -76,7 +73,6 @@ namespace AuRe4.VMLive.Tests
         {
             using (var vm = new VmLive(projects))
             {
-                vm.RunFor(1.5);
                 vm.Click(25, 106);
                 vm.Click(105, 424);
                 vm.Run(3);

@@ -63,7 +63,6 @@ namespace AuRe4.VMLive.Tests
             using (var vm = new VmLive(projects))
             {
                 vm.Run(5);
-                vm.RunFor(1.5);   // the start's project read reaches the mixer first
                 vm.Click(64, 262);
                 vm.Run(3);
                 Assert.Equal(1, vm.Get("PTZControls1", "Enabled"));
@@ -79,7 +78,6 @@ namespace AuRe4.VMLive.Tests
             using (var vm = new VmLive(projects))
             {
                 vm.Run(5);
-                vm.RunFor(1.5);   // the start's project read reaches the mixer first
                 vm.Set("PDIPNames", "Address5", "127.0.0.5");
                 vm.Click(16, 400);
                 vm.Click(64, 262);
@@ -101,7 +99,7 @@ namespace AuRe4.VMLive.Tests
             using (var camera = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.7"), 1259)))
             {
                 vm.Run(5);
-                vm.RunFor(1.5);   // the start's project read gives camera 1 its address, 127.0.0.1
+                // the start's project read gave camera 1 its address, 127.0.0.1
                 vm.DoubleClick(180, 262);
                 vm.Type("\b7");
                 vm.Click(600, 500);
@@ -119,7 +117,6 @@ namespace AuRe4.VMLive.Tests
             using (var vm = new VmLive(projects))
             {
                 vm.Run(5);
-                vm.RunFor(1.5);   // the start's project read reaches the mixer first
                 vm.DoubleClick(180, 262);
                 vm.Type("10.0.0.7");
                 vm.App.__p_Fmyy3CeYy1GL2ye6mPuyV7.__p_RO4Xu1JZcTXPDZyjlDzi18.__p_JHD53eekBxpQQ0AC1zcnWx.GetWidget(out var field);

@@ -22,6 +22,9 @@ namespace AuRe4.VMLive.Tests
             ForgetGlobalChannels();
             OscPorts.Use();
             Host = new WindowsFormsAppHost(App.Create, s => ((App)s).Update());
+            // A test begins on the program as it stands once the start's project read reached the
+            // mixer (the start's first frames alone may take longer than a fixed wait).
+            RunUntilRead();
         }
 
         public App App => (App)Host.State;
@@ -48,6 +51,22 @@ namespace AuRe4.VMLive.Tests
                 System.Threading.Thread.Sleep(20);
             }
             while (clock.Elapsed.TotalSeconds < seconds);
+        }
+
+        /// <summary>
+        /// Runs frames until a project read (at the start, after SAVE, NEW or LOAD) reaches the
+        /// mixer: a second of the program's clock after the read, in the frame that sends
+        /// DelayedAsRead, which takes long itself (the finders put the project into the model).
+        /// </summary>
+        public void RunUntilRead()
+        {
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            do
+            {
+                Run(1);
+                System.Threading.Thread.Sleep(20);
+            }
+            while (!Receive<bool>("DelayedAsRead") && clock.Elapsed.TotalSeconds < 10);
         }
 
         /// <summary>The shared model (PDModel) the panels read and write by path.</summary>
