@@ -42,23 +42,17 @@ namespace AuRe4.VMLive.Tests
         /// Runs frames (about 50 a second) for the time given: the program's delays count seconds
         /// of its clock, not frames (a project read reaches the mixer a second later).
         /// </summary>
-        public void RunFor(double seconds)
-        {
-            var clock = System.Diagnostics.Stopwatch.StartNew();
-            do
-            {
-                Run(1);
-                System.Threading.Thread.Sleep(20);
-            }
-            while (clock.Elapsed.TotalSeconds < seconds);
-        }
+        public void RunFor(double seconds) => RunUntil(() => false, seconds);
 
         /// <summary>
         /// Runs frames until a project read (at the start, after SAVE, NEW or LOAD) reaches the
         /// mixer: a second of the program's clock after the read, in the frame that sends
         /// DelayedAsRead, which takes long itself (the finders put the project into the model).
         /// </summary>
-        public void RunUntilRead()
+        public void RunUntilRead() => RunUntil(() => Receive<bool>("DelayedAsRead"), 10);
+
+        // Frames 20 ms apart until the condition holds or the seconds have passed.
+        void RunUntil(Func<bool> done, double seconds)
         {
             var clock = System.Diagnostics.Stopwatch.StartNew();
             do
@@ -66,7 +60,7 @@ namespace AuRe4.VMLive.Tests
                 Run(1);
                 System.Threading.Thread.Sleep(20);
             }
-            while (!Receive<bool>("DelayedAsRead") && clock.Elapsed.TotalSeconds < 10);
+            while (!done() && clock.Elapsed.TotalSeconds < seconds);
         }
 
         /// <summary>The shared model (PDModel) the panels read and write by path.</summary>
