@@ -304,32 +304,15 @@ namespace VL.Elementa.Tests
             field.GetWidget(out var widget);
             var window = new Window(widget);
 
+            // Its states are the multi-line ones: Return starts a new line.
             window.DoubleClick(new Vector2(0, 0));
-            window.Type("hi 2");
+            window.Type("hi 2\r3");
             field.GetValue(out string whileTyping);
             window.Click(new Vector2(0, 0.8f));
             field.GetValue(out string taken);
 
             Assert.Equal("", whileTyping);
-            Assert.Equal("hi 2", taken);
-        }
-
-        /// <summary>The TextField types several lines (its states are the multi-line ones): Return starts a new line.</summary>
-        [Fact]
-        public void ReturnStartsANewLineInATextField()
-        {
-            var field = TextField.Create(Context);
-            field.SetPositionAndSize(new Vector2(0, 0), new Vector2(1.5f, 0.3f), VL.Lib.Mathematics.RectangleAnchor.Center);
-            field.SetValue("", true, false);
-            field.GetWidget(out var widget);
-            var window = new Window(widget);
-
-            window.DoubleClick(new Vector2(0, 0));
-            window.Type("a\rb");
-            window.Click(new Vector2(0, 0.8f));
-            field.GetValue(out string taken);
-
-            Assert.Equal("a\nb", taken);
+            Assert.Equal("hi 2\n3", taken);
         }
     
         static int ValueOf(IElementum_I widget)

@@ -12,7 +12,7 @@ namespace Stride.Core.Mathematics
         public BoundingBox(Vector3 minimum, Vector3 maximum) { Minimum = minimum; Maximum = maximum; }
 
         public Vector3 Center => (Minimum + Maximum) * 0.5f;
-        // Half the size along each axis.
+
         public bool Contains(Vector3 point) =>
             point.X >= Minimum.X && point.X <= Maximum.X &&
             point.Y >= Minimum.Y && point.Y <= Maximum.Y &&

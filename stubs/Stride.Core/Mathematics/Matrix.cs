@@ -76,16 +76,9 @@ namespace Stride.Core.Mathematics
         public void Invert() => this = Invert(this);
         public void Transpose() => this = Transpose(this);
 
-        // A singular matrix has no inverse; the result is then all zeros.
+        // A singular matrix has no inverse; the result is then all zeros. Gauss-Jordan elimination
+        // with partial pivoting in double precision.
         public static Matrix Invert(Matrix m)
-        {
-            Eliminate(m, out var inverse);
-            return inverse;
-        }
-
-        // Gauss-Jordan elimination with partial pivoting in double precision: returns the determinant
-        // and the inverse (zero when the matrix is singular).
-        static double Eliminate(Matrix m, out Matrix inverse)
         {
             var a = new double[4, 8];
             for (int r = 0; r < 4; r++)
@@ -93,20 +86,15 @@ namespace Stride.Core.Mathematics
                 for (int c = 0; c < 4; c++) a[r, c] = m[r, c];
                 a[r, 4 + r] = 1.0;
             }
-            double det = 1.0;
             for (int col = 0; col < 4; col++)
             {
                 int pivot = col;
                 for (int r = col + 1; r < 4; r++)
                     if (Math.Abs(a[r, col]) > Math.Abs(a[pivot, col])) pivot = r;
-                if (a[pivot, col] == 0.0) { inverse = Zero; return 0.0; }
+                if (a[pivot, col] == 0.0) return Zero;
                 if (pivot != col)
-                {
-                    det = -det;
                     for (int c = 0; c < 8; c++) { var t = a[col, c]; a[col, c] = a[pivot, c]; a[pivot, c] = t; }
-                }
                 double p = a[col, col];
-                det *= p;
                 for (int c = 0; c < 8; c++) a[col, c] /= p;
                 for (int r = 0; r < 4; r++)
                 {
@@ -115,10 +103,10 @@ namespace Stride.Core.Mathematics
                     for (int c = 0; c < 8; c++) a[r, c] -= f * a[col, c];
                 }
             }
-            inverse = default;
+            var inverse = default(Matrix);
             for (int r = 0; r < 4; r++)
                 for (int c = 0; c < 4; c++) inverse[r, c] = (float)a[r, 4 + c];
-            return det;
+            return inverse;
         }
 
         public static Matrix Transpose(Matrix m) => new Matrix(
