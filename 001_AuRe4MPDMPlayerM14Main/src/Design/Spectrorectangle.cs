@@ -279,10 +279,10 @@ namespace _AuRe4MPDMPlayerM1_4_.Main.Design.Spectrorectangle
         public static void CreateSpectrorectangle(Stride.Core.Mathematics.Vector2 Position_In, Stride.Core.Mathematics.Vector2 Size_In, out VL.Skia.ILayer LayerOut_Out)
         {
             var __local__LayerOut = default(VL.Skia.ILayer);
-            // Each call creates a new instance, so the layer is built with the defaults present at
-            // creation; SetPOse and SetSize arrive after the build and are not reflected in
-            // LayerOut.
-            global::_AuRe4MPDMPlayerM1_4_.Main.Design.Spectrorectangle_C.Create(VL.Core.NodeContext.CurrentRoot.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "HZYisVgV5fBMVC4iKzX1Pi")).SetPOse(Position_In).SetSize(Size_In).GetSpectroRectangle(out __local__LayerOut);
+            // Each call creates a new instance; SetPOse and SetSize run before __Create__, so the
+            // layer is built with the given position and size.
+            var __node_Context = VL.Core.NodeContext.CurrentRoot.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "HZYisVgV5fBMVC4iKzX1Pi").WithDefinitionId("G5UJdbDg747Mp6AAmjFdxS", "QXtMVrcTy3oQpIhF8hcmCH").WithIsImmutable(false);
+            new global::_AuRe4MPDMPlayerM1_4_.Main.Design.Spectrorectangle_C(__node_Context, VL.Core.PatchedObject.NewIdentity()).SetPOse(Position_In).SetSize(Size_In).__Create__(__node_Context).GetSpectroRectangle(out __local__LayerOut);
             LayerOut_Out = __local__LayerOut;
         }
     }
