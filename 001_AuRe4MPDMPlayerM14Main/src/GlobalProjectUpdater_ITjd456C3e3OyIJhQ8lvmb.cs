@@ -133,13 +133,13 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
 			// inputs. The saved inputs supply only the entry appended by Add_In.
 			var savedQuads = SavedQuads_In;
 			var currentQuads = this.Globalprojectquads;
-			var screen = SelecteScreen;
+			var screen = SelecteScreen_In;
 			var savedParameters = SavedParameters_In;
 			var currentParameters = this.Globalprojectparameters;
 			var defaultScreenQuads = __v_AKnTkSim2RiLMvKMLKT3go;
-			// Reads the saved setup for the screen index held in SelecteScreen, which is the value
-			// stored by the previous Update, not SelecteScreen_In. The new index is written back
-			// only at the end of this method, so a changed selection takes effect one call later.
+			// Reads the saved setup for the screen index given by SelecteScreen_In, so a changed
+			// selection takes effect in the same call. The new index is stored in SelecteScreen
+			// at the end of this method.
 			// If the index is outside savedQuads, GetSlice returns the empty default spread
 			// instead.
 			_VL_Collections_.Collections.Spread._Operations_.GetSlice<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>>(savedQuads, defaultScreenQuads, screen, out var savedScreenQuads);
@@ -281,8 +281,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
 			else
 			{
 				// In a mutable context the fields are overwritten in place. The next call then
-				// reads the new SelecteScreen and the new Globalprojectquads as its starting
-				// state.
+				// reads the new Globalprojectquads as its starting state.
 				this.SavedQuads = SavedQuads_In;
 				this.SavedParameters = SavedParameters_In;
 				this.__slot_EtSyPGGsLRDL9Nnjs1fCGP = Add_In;
