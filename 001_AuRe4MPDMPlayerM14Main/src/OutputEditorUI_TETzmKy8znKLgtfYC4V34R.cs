@@ -398,7 +398,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             screenParamDropdown = screenParamDropdown.SetExternalComponents(screenParamComponents).GetWidget(out var screenParamWidget);
 
             // Fullscreen toggle
-            SpreadOps.GetSlice(finalScreensSelected, 0, 0, out var fullscreenFlag);
+            SpreadOps.GetSlice(finalScreensSelected, 0, 1, out var fullscreenFlag);
             // The toggle shows fullscreen only when the stored flag equals exactly 1; any other
             // value counts as off.
             IntOps.OperatorEquals(fullscreenFlag, 1, out var isFullscreen);
