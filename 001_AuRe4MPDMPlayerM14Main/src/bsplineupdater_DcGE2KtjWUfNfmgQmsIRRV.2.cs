@@ -642,9 +642,9 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             // Detects the press and release moments of the mouse button.
             pressEdge = pressEdge.Update(leftPressedForEdit, out risingEdge, out fallingEdge);
             global::_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz editToggle = this.__p_BxITJuVsjXzMaIUaAx9bqy;
-            // Flip on press and reset on release. Editing is true exactly from a press until the
-            // matching release.
-            if (risingEdge)
+            // Flip on a press over a box and reset on release. Editing is true exactly from such
+            // a press until the matching release.
+            if (risingEdge && hasHit)
                 editToggle = editToggle.Flip();
             if (fallingEdge)
                 editToggle = editToggle.Reset();
