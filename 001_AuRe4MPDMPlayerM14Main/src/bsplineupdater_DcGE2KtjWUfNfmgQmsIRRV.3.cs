@@ -61,10 +61,9 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             bsplineupdater_DcGE2KtjWUfNfmgQmsIRRV __result__ = this;
             // No group entity is connected yet, so the input stays null until one arrives.
             __pin_group_Input_In_TGbMIB7PT5cO0qp0FLEA3K = ((VL.Lib.Collections.Spread<bool>)(null));
-            // The field receives a freshly created colour value under the same sub-context ids,
-            // while the material above keeps the local one that was already set to the stored
-            // colour.
-            this.__monadicValue_OZMxqoTECVeMeqeuwNDqID = (VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(c.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS", "OZMxqoTECVeMeqeuwNDqID")));
+            // The field keeps the same colour value the material above was built from, which was
+            // already set to the stored colour.
+            this.__monadicValue_OZMxqoTECVeMeqeuwNDqID = __monadicValue_OZMxqoTECVeMeqeuwNDqID;
             // Both counts are taken from the same slot, so the grid always starts with as many
             // rows as columns. For example, a slot value of 4 gives a 4 by 4 grid of control
             // points.
