@@ -225,10 +225,10 @@ namespace _AuRe4MVMMLiveM1_1_.Main
             // position of the first float that changed this frame.
             _VL_Collections_.Collections.Spread._Operations_.IndexOf<bool>(db, bv, out int dc);
             int dd = 0;
-            // The sample-and-hold stores dc only when it is strictly greater than zero. Otherwise
+            // The sample-and-hold stores dc only when it is zero or greater. Otherwise
             // it keeps the previous index. For example, if only Right Thumbstick X (index 2)
             // moves, dc is 2 and is held. On a frame where nothing moves, the held value stays.
-            bool de = (dc > dd);
+            bool de = (dc >= dd);
             var df = __p_LWkF0YKrbIoMrHeohp1UT9;
             df = df.SetValue(dc, de);
             // dg is the held index, starting at 0 as set in __Create__. The sniffer output
@@ -264,10 +264,10 @@ namespace _AuRe4MVMMLiveM1_1_.Main
             // a change. dm is the first button currently down.
             _VL_Collections_.Collections.Spread._Operations_.IndexOf<bool>(dl, bv, out int dm);
             int dn = 0;
-            // The same strictly-greater-than-zero gate as for the floats. With two buttons held,
+            // The same zero-or-greater gate as for the floats. With two buttons held,
             // the lower index wins. For example, if A Button (4) and Start (12) are both down, 4
             // is held.
-            bool @do = (dm > dn);
+            bool @do = (dm >= dn);
             var dp = __p_HHA10AJF8J9MukCW8Y2fV0;
             dp = dp.SetValue(dm, @do);
             dp = dp.GetValue(out int dq);
