@@ -90,6 +90,25 @@ namespace AuRe4.VMLive.Tests
             }
         }
 
+        // The selector follows the model's one-hot selection (PDPreviewSelector), its first entry
+        // too: camera 5 picked, then camera 1 selected in the model, the panel is camera 1's.
+        [Fact]
+        public void CameraOneSelectedInTheModelGivesItsPanel()
+        {
+            using (var vm = new VmLive(projects))
+            {
+                vm.Run(5);
+                vm.Click(16, 400);
+                vm.Set("PDPreviewSelector", "SelectSource5", 0);
+                vm.Set("PDPreviewSelector", "SelectSource1", 1);
+                vm.Run(3);
+                vm.Click(64, 262);
+                vm.Run(3);
+                Assert.Equal(1, vm.Get("PTZControls1", "Enabled"));
+                Assert.Equal(0, vm.Get("PTZControls5", "Enabled"));
+            }
+        }
+
         // The address field edits the address it shows: BackSpace, the field's first key, takes its
         // last character; a click outside gives the camera the typed address, where CENTER arrives.
         [Fact]

@@ -307,9 +307,9 @@ namespace _AuRe4MVMMLiveM1_1_.Main
             // sits in the first slot.
             SpreadOps.IndexOf<int>(selectorChannelValues, 1, out int selectedIndex);
             IntSampleAndHold selectorHold = __p_HLWKQK9kWOjOkWlJlG79Ga;
-            // The held value is updated only for indices above 0, so both "not found" and slot 0
-            // keep the previous selection instead of clearing it.
-            selectorHold = selectorHold.SetValue(selectedIndex, selectedIndex > 0);
+            // The held value is updated only for indices of 0 or above, so "not found" keeps the
+            // previous selection instead of clearing it.
+            selectorHold = selectorHold.SetValue(selectedIndex, selectedIndex >= 0);
             selectorHold = selectorHold.GetValue(out int heldSelection);
             controlSelectorGroup = controlSelectorGroup.SetValue(heldSelection, false, false);
             LocalStyle selectorStyle = __p_VBR11dT02XxQWdB1TSvSgP;
