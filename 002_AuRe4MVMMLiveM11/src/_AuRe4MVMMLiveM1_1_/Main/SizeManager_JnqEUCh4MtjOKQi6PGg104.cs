@@ -25,8 +25,8 @@ namespace _AuRe4MVMMLiveM1_1_.Main
         [global::System.ThreadStatic]
         public static global::_AuRe4MVMMLiveM1_1_.Main.SizeManager_JnqEUCh4MtjOKQi6PGg104 __instanceBeingConstructed__;
         /// <summary>
-        /// Stored bounds; Update uses the value held here as the cache key and then stores
-        /// ClientBounds_In, so a new input takes part in the key on the following call.
+        /// Stored bounds; Update uses ClientBounds_In as the cache key and then stores it here,
+        /// so a new input takes part in the key on the same call.
         /// </summary>
         [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 14483U, DocumentId = "SdGl60J7EADPZlJQFKYKy5", PersistentId = "ATYTWgsmjyNMliD6U45zCH", Name = "ClientBounds")]
         public global::Stride.Core.Mathematics.RectangleF ClientBounds;
@@ -80,7 +80,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
         public global::_AuRe4MVMMLiveM1_1_.Main.SizeManager_JnqEUCh4MtjOKQi6PGg104 Update(global::Stride.Core.Mathematics.RectangleF ClientBounds_In, out global::System.Single XSize_Out, out global::System.Single YSize_Out, out global::System.Single HalfX_Out, out global::System.Single QuarteX_Out, out global::System.Single HeightX_Out, out global::System.Single SeizeX_Out, out global::System.Single HalfY_Out, out global::System.Single QuartY_Out, out global::System.Single HeightY_Out, out global::System.Single SeizeY_Out, out global::System.Single trentesize_Out, out global::Stride.Core.Mathematics.Vector2 Size1_Out)
         {
             var __node__ = __GetContext__();
-            var __input__1__ = ClientBounds;
+            var __input__1__ = ClientBounds_In;
             // Both flags are constant, so recomputation depends only on InputsChanged, and
             // DisposeOutputs is not reached.
             var __local___CompTitle_this_1__ = 0;
