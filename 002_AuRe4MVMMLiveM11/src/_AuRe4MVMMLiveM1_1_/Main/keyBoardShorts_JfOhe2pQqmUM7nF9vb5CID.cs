@@ -155,14 +155,14 @@ namespace _AuRe4MVMMLiveM1_1_.Main
             
             var _constBOOLEANa21e4952daa72bae42b1 = true;
             
+            var _p_E19DUXsgAtENzOq4f5RmnT = __p_E19DUXsgAtENzOq4f5RmnT;
+            var _KeyPress7_this_p_E19DUXsgAtENzOq4f5RmnT_Update_t6JxLdVTYAYOKmByNZNFm4 = _p_E19DUXsgAtENzOq4f5RmnT.Update<VL.Lib.IO.IKeyboard>(Keyboard_Device_In, _slot_Alt, out var _p_E19DUXsgAtENzOq4f5RmnT_Update_t6JxLdVTYAYOKmByNZNFm4);
+            
             _CoreLibBasics_.Primitive.Boolean._Operations_.AND(_p_EZE0Nn3gUp2LX1Bnj3l98u_Update_vHPjWnSfOzDNMlekawqPHb, _p_Pt6mGjfoCBzLS3GGlYUyXd_Update_vHPjWnSfOzDNMlekawqPHb, out var _AND2_vHPjWnSfOzDNMlekawqPHb);
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(_AND2_vHPjWnSfOzDNMlekawqPHb, _constBOOLEANa21e4952daa72bae42b1, out var _AND4_vHPjWnSfOzDNMlekawqPHb);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(_AND2_vHPjWnSfOzDNMlekawqPHb, _p_E19DUXsgAtENzOq4f5RmnT_Update_t6JxLdVTYAYOKmByNZNFm4, out var _AND4_vHPjWnSfOzDNMlekawqPHb);
             
             var _p_U6TB9bQegBVMVs2dg1l2QM = __p_U6TB9bQegBVMVs2dg1l2QM;
             var _TogEdge_this_p_U6TB9bQegBVMVs2dg1l2QM_Update_QhvbEaNo9bGLwnAukzayJ7 = _p_U6TB9bQegBVMVs2dg1l2QM.Update(_AND4_vHPjWnSfOzDNMlekawqPHb, out var _p_U6TB9bQegBVMVs2dg1l2QM_Update_QhvbEaNo9bGLwnAukzayJ7, out var _p_U6TB9bQegBVMVs2dg1l2QM_Update_QhvbEaNo9bGLwnAukzayJ72);
-            
-            var _p_E19DUXsgAtENzOq4f5RmnT = __p_E19DUXsgAtENzOq4f5RmnT;
-            var _KeyPress7_this_p_E19DUXsgAtENzOq4f5RmnT_Update_t6JxLdVTYAYOKmByNZNFm4 = _p_E19DUXsgAtENzOq4f5RmnT.Update<VL.Lib.IO.IKeyboard>(Keyboard_Device_In, _slot_Alt, out var _p_E19DUXsgAtENzOq4f5RmnT_Update_t6JxLdVTYAYOKmByNZNFm4);
             
             var _p_AnRFySyB73uMnmrBXn645l = __p_AnRFySyB73uMnmrBXn645l;
             var _KeyPress8_this_p_AnRFySyB73uMnmrBXn645l_Update_kkZ5yrLuXebQhY6JgRzkId = _p_AnRFySyB73uMnmrBXn645l.Update<VL.Lib.IO.IKeyboard>(Keyboard_Device_In, _slot_ControlKey3, out var _p_AnRFySyB73uMnmrBXn645l_Update_kkZ5yrLuXebQhY6JgRzkId);
