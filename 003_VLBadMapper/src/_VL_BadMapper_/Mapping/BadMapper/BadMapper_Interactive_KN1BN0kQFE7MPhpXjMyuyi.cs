@@ -748,7 +748,7 @@ namespace _VL_BadMapper_.Mapping.BadMapper
                     resultMapping = screenMapping;
                     active = previousActive;
                     viewPoints = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector2>();
-                    editing = false;
+                    editing = previousActive;
                 }
 
                 System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector2> viewPointSequence = viewPoints;
