@@ -368,7 +368,7 @@ namespace _VL_BadMapper_.Mapping.BadMapper
                     _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<global::Stride.Graphics.VertexPositionNormalTexture>(extendedBuilder, firstCorner, out extendedBuilder);
                     _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<global::Stride.Graphics.VertexPositionNormalTexture>(extendedBuilder, secondCorner, out extendedBuilder);
                     triangleBuilder = extendedBuilder;
-                    segmentIndex = followingIndex;
+                    segmentIndex = nextIndex;
                 }
 
                 _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.ToSpread<global::Stride.Graphics.VertexPositionNormalTexture>(triangleBuilder, out _, out var triangleVertices);
