@@ -115,7 +115,7 @@ namespace _VL_BadMapper_.Mapping.BadMapper
             _CoreLibBasics_._2D.Circle._Operations_.Circle_Join(__v_M4HL6gRTnmFPg4CeK792lc, 1f, out var circle);
 
             var circleRenderer = __p_VnyFulsXt6kL8kr3uzjGPr;
-            circleRenderer = circleRenderer.Update(circleTransformation, circle, __v_N1YB2IIhvtyMG4WDb63uXi, Circle_Resolution_In, out var circleMesh);
+            circleRenderer = circleRenderer.Update(circleTransformation, circle, Color_In, Circle_Resolution_In, out var circleMesh);
 
             _CoreLibBasics_.Control._Operations_.Switch_Boolean<_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C>(Is_Circle_In, rectangleMesh, circleMesh, out var shapeMesh);
 
