@@ -173,7 +173,7 @@ namespace _VL_BadMapper_.Mapping.BadMapper
 
                 var columnSpread = gridState.__p_TI5UlQvBOo5P9UcYJZoR7e;
                 var columnCenter = 0f;
-                var columnWidth = 3f;
+                var columnWidth = 2f;
                 var columnAlignment = __v_UMnEDwAorIuM5lCrI72Js0;
                 var columnPhase = 0f;
                 columnSpread = columnSpread.Update(columnCenter, columnWidth, columnAlignment, columnPhase, gridColumns, out var columnValues);
