@@ -264,7 +264,7 @@ namespace _VL_BadMapper_.Mapping
             var Texture = this.Texture;
             var __p_NA1S9ii2kujOhFIVXBDPqA = this.__p_NA1S9ii2kujOhFIVXBDPqA;
             __p_NA1S9ii2kujOhFIVXBDPqA = __p_NA1S9ii2kujOhFIVXBDPqA.SetTexture(Texture);
-            var contentDimensionsParam = __v_BIVDh399pHmOddmbz86FUE;
+            var contentDimensionsParam = Content_Dimensions_In;
             __p_NA1S9ii2kujOhFIVXBDPqA = __p_NA1S9ii2kujOhFIVXBDPqA.RenderDebugLayer(contentDimensionsParam, out Stride.Rendering.IGraphicsRendererBase graphicsrendererbaseParam);
             this.__p_NA1S9ii2kujOhFIVXBDPqA = __p_NA1S9ii2kujOhFIVXBDPqA;
             Stride.Rendering.IGraphicsRendererBase GraphicsRendererBaseParam = graphicsrendererbaseParam;
