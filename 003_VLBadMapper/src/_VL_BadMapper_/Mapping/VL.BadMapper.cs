@@ -132,7 +132,7 @@ public sealed class GridMapping_C : VL.Core.PatchedObject<GridMapping_C>, IMappi
         }
         this.Objects = mappings;
 
-        var previousSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan<IMapping_I>(Objects);
+        var previousSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan<IMapping_I>(mappings);
         for (int index = 0; index < previousSpan.Length; index++)
         {
             previousSpan[index].SetTexture(Texture);
