@@ -308,7 +308,7 @@ public sealed class ProjectedPointsEditor_S69P3th0rGYOmHSLtG3wg8 : VL.Core.Patch
                 pairsBuilder.Add(editedPair);
                 positionsBuilder.Add(newCorner);
                 draggingBuilder.Add(isDragging);
-                previousDragging = isDragging;
+                previousDragging = previousDragging || isDragging;
             }
         }
         finally
