@@ -215,9 +215,9 @@ namespace _VallaTix_.Mapping.VallaTix
 
         #region 'EBQDvQRqpwCMHExmChHmj1'
         /// <summary>
-        /// Returns the basis values at u, together with the index range they cover. Below the first
-        /// knot, only basis 0 is one. Above the last knot, only basis n-1 is one. Otherwise p+1
-        /// values are computed for the span that holds u.
+        /// Returns the basis values at u, together with the index range they cover. Below knot p,
+        /// only basis 0 is one. Above the knot at the basis count, only the last basis is one.
+        /// Otherwise p+1 values are computed for the span that holds u.
         /// </summary>
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = @"MaDxqKNuJY7PUY24zBBmLL", PersistentId = @"EBQDvQRqpwCMHExmChHmj1", Name = "ComputeBase"), global::VL.Core.CompilerServices.ShowCategoryAttribute(false), global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)16)]
         public static void ComputeBase<T, AdM>(T u_In, int p_In, int knotcount_mP1_In, global::VL.Lib.Collections.Spread<T> knots_In, int Basis_Count_nP1_In, out BigBase_R<T, int> Base_Out) where AdM : struct, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorLessThan<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorPlus<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorGreater<T>, global::_CoreLibBasics_.Math.IAdaptiveOne<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorMinus<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorGreaterThan<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorMultiply<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorLess<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorDivide<T>
@@ -225,21 +225,21 @@ namespace _VallaTix_.Mapping.VallaTix
             AdM w_0;
             w_0 = default(AdM);
             T firstKnot;
-            global::_VL_Collections_.Collections.Spread._Operations_.GetItem<T>(knots_In, 0, out firstKnot);
+            global::_VL_Collections_.Collections.Spread._Operations_.GetItem<T>(knots_In, p_In, out firstKnot);
             bool belowDomain /*v<U0*/;
-            // The bound checks compare u against the first and last knot, not against the domain.
-            // For open knot vectors those knots lie outside the domain.
-            w_0.OperatorLessThan(u_In, firstKnot, out belowDomain);
+            // The bound checks compare u against the knots that start and end the domain, which
+            // for open knot vectors lie inside the first and last knot.
+            w_0.OperatorLess(u_In, firstKnot, out belowDomain);
             bool notBelowDomain;
             global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(belowDomain, out notBelowDomain);
             T zero;
             w_0.CreateDefault(out zero);
             global::VL.Lib.Collections.SpreadBuilder<T> zeros;
-            // Every result starts from n zeros. Outside the knots, only the end basis is set to
+            // Every result starts from n zeros. Outside the domain, only the end basis is set to
             // one: index 0 below, index n-1 above.
             global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Repeat<T>(zero, Basis_Count_nP1_In, out zeros);
             // This result is used only in the above and inside branches, and only after it has
-            // been replaced. When u is below the first knot, the lower result is returned
+            // been replaced. When u is below the domain, the lower result is returned
             // directly.
             BigBase_R<T, int> defaultBase = BigBase_R<T, int>.CreateDefault<__AdaptiveImplementations__MaDxqKNuJY7PUY24zBBmLL>();
             BigBase_R<T, int> lowerBase;
@@ -263,9 +263,9 @@ namespace _VallaTix_.Mapping.VallaTix
                 lowerBasis = zeros;
             }
             int lastKnotIndex;
-            // For a knot count m+1, the last knot is at index m. The basis count n+1 gives a last
-            // basis index of n.
-            global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(knotcount_mP1_In, 1, out lastKnotIndex);
+            // The domain ends at the knot whose index equals the basis count. The basis count n+1
+            // gives a last basis index of n.
+            lastKnotIndex = Basis_Count_nP1_In;
             int lastBasisIndex /*n*/;
             global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(Basis_Count_nP1_In, 1, out lastBasisIndex);
             BigBase_R<T, int> result;
@@ -274,7 +274,7 @@ namespace _VallaTix_.Mapping.VallaTix
                 T lastKnot;
                 global::_VL_Collections_.Collections.Spread._Operations_.GetItem<T>(knots_In, lastKnotIndex, out lastKnot);
                 bool aboveDomain /*v>Un*/;
-                w_0.OperatorGreaterThan(u_In, lastKnot, out aboveDomain);
+                w_0.OperatorGreater(u_In, lastKnot, out aboveDomain);
                 bool insideDomain;
                 global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(aboveDomain, out insideDomain);
                 BigBase_R<T, int> upperBase;
@@ -303,9 +303,9 @@ namespace _VallaTix_.Mapping.VallaTix
                 {
                     int span = 0;
                     // The knots are scanned from the last one down, and the scan stops at the
-                    // first knot that u is strictly greater than. Equal knots are skipped, so u
-                    // lying on a knot picks the span to its left. If u equals the first knot,
-                    // nothing is greater and span ends at 0.
+                    // first knot that u is greater than or equal to, so u lying on a knot picks
+                    // the span that starts there. u equal to the domain end finds a span past the
+                    // last basis, so the span is capped at n-1.
                     for (var i = 0; i < knotcount_mP1_In; i++)
                     {
                         int index;
@@ -321,14 +321,14 @@ namespace _VallaTix_.Mapping.VallaTix
                             break;
                         }
                     }
+                    span = Math.Min(span, lastBasisIndex);
                     global::VL.Lib.Collections.SpreadBuilder<T> basis;
                     // upperBasis has Basis_Count_nP1_In entries, and inside the range it is still
                     // all zeros. ComputeBase_ writes only into indices span-p through span, which
                     // is the range passed to Join below.
                     ComputeBase_<T, AdM>(knots_In, span, p_In, upperBasis, u_In, out basis);
                     int firstIndex;
-                    // firstIndex is span-p. It goes negative when span < p, which happens for
-                    // spans near the start of the knot vector, since span can be 0.
+                    // firstIndex is span-p. It is not negative, since span is at least p.
                     global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(span, p_In, out firstIndex);
                     global::VL.Lib.Mathematics.Range<int> range;
                     global::_CoreLibBasics_.Math.Ranges.Range._Operations_.Range_Join<int>(firstIndex, span, out range);
@@ -373,27 +373,25 @@ namespace _VallaTix_.Mapping.VallaTix
             global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(n, pBar, out knotCount);
             global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(knotCount, 1, out knotCount);
             int spanCount;
-            global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(knotCount, 1, out spanCount);
+            global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(n, pBar, out spanCount);
             float spanScale = /*numknots*/ spanCount;
             T delta /*delta0*/;
-            // Spacing is width/(m), with m+1 knots over the domain. For example, with n=4 and
-            // pBar=2 there are 7 knots, so the spacing is width/6.
+            // Spacing is width/(n-pBar). For example, with n=4 and pBar=2 the spacing is
+            // width/2.
             w_6.OperatorDivide_Scale(width, spanScale, out delta);
             int innerCount;
-            // Only n-pBar-1 knots are produced. With n=4 and pBar=2 that is one knot, at
-            // min+3*delta, which is the midpoint for the range 0..1. knotCount still reports
-            // n+pBar+1, so it does not match the length of the spread.
-            global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(n, pBar, out innerCount);
-            global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(innerCount, 1, out innerCount);
+            // All n+pBar+1 knots are produced. The first pBar+1 clamp to min and the last pBar+1
+            // clamp to max, so the length matches knotCount.
+            global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(n, pBar, out innerCount);
+            global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(innerCount, 1, out innerCount);
             var knotBuilder = /*knotvectors*/ global::VL.Core.Utils.CollectionBuilders.GetBuilder<T>(empty, 16);
             global::VL.Lib.Collections.Spread<T> knots;
             try
             {
                 for (var k = 0; k < innerCount; k++)
                 {
-                    int index /*k+p_bar+1*/;
-                    global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(k, pBar, out index);
-                    global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(index, 1, out index);
+                    int index /*k-p_bar*/;
+                    global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(k, pBar, out index);
                     float scale = index;
                     T offset;
                     w_6.OperatorMultiply_Scale(delta, scale, out offset);
