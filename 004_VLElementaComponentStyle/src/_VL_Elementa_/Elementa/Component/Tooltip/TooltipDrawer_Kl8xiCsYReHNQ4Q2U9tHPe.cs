@@ -430,7 +430,7 @@ namespace _VL_Elementa_.Elementa.Component.Tooltip
                     global::Stride.Core.Mathematics.RectangleF __p_6_tde_TOl1n0h3TKmwHtd5Kw1__ = default(global::Stride.Core.Mathematics.RectangleF);
                     _VL_Elementa_Utils_.Elementa.Utils._Operations_.ApplyPadding_Rectangle(Output_13, Output_18, out __p_6_tde_TOl1n0h3TKmwHtd5Kw1__);
                     float __p_6_5Nw29wyF7EgoDAsHnBHMU3__ = default(global::System.Single);
-                    _CoreLibBasics_._2D.Rectangle._Operations_.Width(Output_13, out __p_6_5Nw29wyF7EgoDAsHnBHMU3__);
+                    _CoreLibBasics_._2D.Rectangle._Operations_.Width(__p_6_tde_TOl1n0h3TKmwHtd5Kw1__, out __p_6_5Nw29wyF7EgoDAsHnBHMU3__);
                     _VL_Skia_.Graphics.Skia.Text.BreakAtWidth_O6BNnKOQUTEMxNdfgCRJ1w __p_T0NreGnCWNpLZICH4hinTA_27 = __state_120.__p_T0NreGnCWNpLZICH4hinTA;
                     __p_T0NreGnCWNpLZICH4hinTA_27 = __p_T0NreGnCWNpLZICH4hinTA_27.Update(__pad_LO2RJONByj7NyEOLoxyUXv_0, __p_6_5Nw29wyF7EgoDAsHnBHMU3__, false, true, Output_16, out string TextToDraw_5, out global::VL.Lib.Collections.Spread<string> Lines_5, out string Diagnostics_7);
                     _VL_Skia_.Graphics.Skia.Layers.Text.Text_Bounds_BF8wwA0GV1NLPYvGsYUsL4 __p_KQU0ph4G9YaOp3K1l3VK7g_27 = __state_120.__p_KQU0ph4G9YaOp3K1l3VK7g;
