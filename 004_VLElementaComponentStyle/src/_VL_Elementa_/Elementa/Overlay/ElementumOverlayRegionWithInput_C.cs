@@ -226,7 +226,7 @@ namespace _VL_Elementa_.Elementa.Overlay
         [Name("GetContext")]
         public ElementumOverlayRegionWithInput_C<TState> GetContext_(out Context_C Context_Out)
         {
-            Context_Out = Context_C.CreateDefault();
+            Elementa = Elementa.GetContext(out Context_Out);
             return this;
         }
 
