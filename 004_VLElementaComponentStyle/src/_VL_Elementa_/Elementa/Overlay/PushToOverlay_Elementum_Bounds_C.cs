@@ -191,9 +191,10 @@ namespace _VL_Elementa_.Elementa.Overlay
 						Stride.Core.Mathematics.RectangleF Overlay_Bounds;
 						_VL_Elementa_Component_Layout_.Elementa.Component.Layoutable._Operations_.GetGlobalBounds_IElementum(Elementum_Out, out Overlay_Bounds);
 						_CoreLibBasics_._2D.Rectangle._Operations_.Split(Overlay_Bounds, OverlayAnchor, out Stride.Core.Mathematics.Vector2 Overlay_Position_Out, out Stride.Core.Mathematics.Vector2 Overlay_Size_Out);
-						Output1.SetPosition(Overlay_Position_Out);
 						_CoreLibBasics_._2D.Rectangle._Operations_.Split(__auto_1, __auto_3, out Stride.Core.Mathematics.Vector2 Caller_Position_Out, out Stride.Core.Mathematics.Vector2 Caller_Size_Out);
 						_CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(Caller_Position_Out, Overlay_Size_Out, JoinAnchor, out Stride.Core.Mathematics.RectangleF Rectangle_Out);
+						_CoreLibBasics_._2D.Rectangle._Operations_.Split(Rectangle_Out, OverlayAnchor, out Stride.Core.Mathematics.Vector2 Placed_Position_Out, out Stride.Core.Mathematics.Vector2 Placed_Size_Out);
+						Output1.SetPosition(Placed_Position_Out);
 						__auto_2.GetClientBounds(out _VL_Elementa_ToSkia_.Main.ViewportData_C Data, out Stride.Core.Mathematics.RectangleF Client_Bounds_Out, out Stride.Core.Mathematics.RectangleF Max_Bounds_Out, out Stride.Core.Mathematics.Vector2 Top_Left_Max_Out, out Stride.Core.Mathematics.Vector2 Bottom_Right_Max_Out);
 						_VL_Elementa_.Elementa.Overlay.PushToOverlay_Elementum_Bounds._Operations_.OutsideCheck(Rectangle_Out, Max_Bounds_Out);
 						_CoreLibBasics_._2D.Rectangle._Operations_.Split(Max_Bounds_Out, MaxBoundsAnchor, out Stride.Core.Mathematics.Vector2 Max_Bounds_Offset_Out, out Stride.Core.Mathematics.Vector2 Bottom_Right_Max_Offset_Out);
