@@ -89,11 +89,11 @@ namespace _VL_Elementa_.Elementa.ToSkiaLayerInternal.NotifyContext
             Mouse_State_In.GetXButton1(out var xButton1, out _, out _, out _);
             var forwardStream = @Command_Stream_In;
             if (xButton1)
-                global::_VL_Reactive_.Reactive.Subjects.Subject._Operations_.OnNext(@Command_Stream_In, forwardCommand, out forwardStream);
+                global::_VL_Reactive_.Reactive.Subjects.Subject._Operations_.OnNext(@Command_Stream_In, backwardsCommand, out forwardStream);
             Mouse_State_In.GetXButton2(out var xButton2, out _, out _, out _);
             var backwardsStream = @Command_Stream_In;
             if (xButton2)
-                global::_VL_Reactive_.Reactive.Subjects.Subject._Operations_.OnNext(@Command_Stream_In, backwardsCommand, out backwardsStream);
+                global::_VL_Reactive_.Reactive.Subjects.Subject._Operations_.OnNext(@Command_Stream_In, forwardCommand, out backwardsStream);
             Keyboard_State_In.CheckGesture(controlKind, controlKey, out var controlHeld);
             Keyboard_State_In.CheckGesture(undoKeyKind, undoKey, out var undoKeyDown);
             Keyboard_State_In.CheckGesture(shiftKind, shiftKey, out var shiftHeld);
