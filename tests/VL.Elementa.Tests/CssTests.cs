@@ -49,5 +49,30 @@ namespace VL.Elementa.Tests
             setters[1].GetPropertyName(out var second);
             Assert.Equal("", second);
         }
+
+        /// <summary>A chain of elements, outermost first (its parent is the default, as a root's is); the innermost is returned.</summary>
+        static _VL_Elementa_Core_.Elementa.Core.IElementum_I Nested(params string[] elements)
+        {
+            var parent = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
+            foreach (var element in elements)
+                parent = new TestElement(element).SetParent(parent);
+            return parent;
+        }
+
+        [Fact]
+        public void AThreePartDescendantRuleAppliesToTheLastElementInsideTheOthers()
+        {
+            var sheet = Parse("Panel Stack Button { color: rgb(255,0,0); }");
+            sheet.GetRules(out var rules);
+            var rule = Assert.Single(rules);
+
+            rule.CheckRule(Nested("Panel", "Stack", "Button"), out var onButton);
+            onButton.GetIsValid(out bool appliesToButton);
+            rule.CheckRule(Nested("Button", "Stack", "Panel"), out var onPanel);
+            onPanel.GetIsValid(out bool appliesToPanel);
+
+            Assert.True(appliesToButton);
+            Assert.False(appliesToPanel);
+        }
     }
 }

@@ -558,7 +558,7 @@ namespace _VL_Elementa_CSS_.Elementa.CSS
         /// Handles space-separated descendant chains. The text is split on single spaces. With one
         /// token, only this element is checked. With two tokens, this element must match the second
         /// token and some ancestor must match the first. With more than two tokens, this element
-        /// must match the first token and some ancestor must match the rest of the chain, checked
+        /// must match the last token and some ancestor must match the chain before it, checked
         /// recursively.
         /// </summary>
         [ElementAttribute(DocumentId = "PvowaB2LI0tPu4VJ67vWHh", PersistentId = "JGpr1AsZddUOVyEvymWsfC", Name = "ParseSelectors")]
@@ -572,9 +572,9 @@ namespace _VL_Elementa_CSS_.Elementa.CSS
             var __local__2 = " ";
             var __local__3 = __v_NHA2t3pwYvVMzZP0YY2nYR;
             int __local__4; 
-            // The remainder after the first space is used only in the more-than-two-tokens branch.
-            // Example: "a b c" gives the remainder "b c".
-            StringOps.IndexOf(Selector_In, __local__2, __local__3, out __local__4);
+            // The text before the last space is used only in the more-than-two-tokens branch.
+            // Example: "a b c" gives the remainder "a b".
+            __local__4 = Selector_In.LastIndexOf(__local__2, __local__3);
             var __local__5 = -1;
             Boolean __local__6; 
             Integer32Ops.NE(__local__4, __local__5, out __local__6);
@@ -583,7 +583,7 @@ namespace _VL_Elementa_CSS_.Elementa.CSS
             string __local__8;
             if (__local__6) 
             {
-                StringOps.Substring(Selector_In, __local__7, out __local__8);
+                __local__8 = Selector_In.Substring(0, __local__4);
                 __auto_7 = __local__8;
             }
             else
@@ -612,14 +612,14 @@ namespace _VL_Elementa_CSS_.Elementa.CSS
                     using (AppHost.Frame __frame__ = __fallback.MakeCurrentIfNone())
                     {
                         Validation_R __returnValue__;
-                        // This recursion ends because each level drops the first token. A
+                        // This recursion ends because each level drops the last token. A
                         // remainder of one or two tokens is then handled by the branches below.
                         ParseSelectors(Input_In_18, __auto_7, out __returnValue__);
                         return __returnValue__;
                     }
                 }), Elementum_In, out __local__17);
                 String __local__18; 
-                SpreadOps.GetSlice(Output_10, "", 0, out __local__18);
+                SpreadOps.GetSlice(Output_10, "", __local__12 - 1, out __local__18);
                 Validation_R __local__20; 
                 // The element's own check runs through ParsePseudoClasses, so forms like
                 // "div:hover" work on it.
