@@ -123,7 +123,7 @@ namespace _VL_Elementa_Component_Behaviour_.Elementa.Component.Processor
                 global::_CoreLibBasics_.Primitive.Object._Operations_.CastAs<global::_VL_Elementa_Core_.Elementa.Core.IIdleState_I>((global::System.Object)state, idleDefault, out idleState, out isIdle);
                 global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(isIdle, out isEditing);
                 global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(isEditing, backgroundAllowed, out editingAllowed);
-                if (isEditing)
+                if (editingAllowed)
                 {
                     global::_VL_Elementa_Core_.Elementa.Core.IElementum_I elementum;
                     bool stateHandled;
