@@ -284,7 +284,8 @@ namespace _VL_Elementa_Component_Drawer_.Elementa.Component
             var textInputs = global::System.ValueTuple.Create(globalBounds, text, widgetProperties);
             var textOutputs = textCache.Outputs;
             
-            if (textCache.InputsChanged(textInputs))
+            var textChanged = textCache.InputsChanged(textInputs);
+            if (textChanged)
             {
                 var textState = global::VL.AppServices.CompilationHelper.Restore<__UeDoMoVldoCNyRrCIlW4lg>((object)textCache.State, ctx);
                 if (textState == null)
@@ -330,11 +331,11 @@ namespace _VL_Elementa_Component_Drawer_.Elementa.Component
             }
             
             // The key holds the bounds, the boolean value and the style. It does not hold the text
-            // string or the background layer.
+            // string or the background layer, so a new text layer rebuilds the combination as well.
             var foregroundInputs = global::System.ValueTuple.Create(globalBounds, value, widgetProperties);
             var foregroundOutputs = foregroundCache.Outputs;
             
-            if (foregroundCache.InputsChanged(foregroundInputs))
+            if (foregroundCache.InputsChanged(foregroundInputs) || textChanged)
             {
                 var foregroundState = global::VL.AppServices.CompilationHelper.Restore<__QKtM5CE1pxvQGPdfxd9veh>((object)foregroundCache.State, ctx);
                 if (foregroundState == null)
