@@ -573,7 +573,7 @@ namespace _VL_Elementa_Component_Guides_.Elementa.Component.Processor
                     var __out__47 = default(_VL_Elementa_Component_Layout_.Elementa.Component.ILayoutComponent_I);
                     var __out__48 = default(bool);
                     _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable._Operations_.GetLayoutComponent(Components_43, out __out__47, out __out__48);
-                    if (__out__45)
+                    if (__out__45 && __out__48)
                     {
                         Elementa_Builder.Add(Elementum_With_Components);
                         Guides_Builder.Add(__out__44);
