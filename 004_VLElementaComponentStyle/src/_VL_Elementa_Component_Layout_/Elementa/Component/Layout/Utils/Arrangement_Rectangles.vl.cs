@@ -456,7 +456,7 @@ namespace _VL_Elementa_Component_Layout_.Elementa.Component.Layout.Utils
                 {
                     foreach (var rectangle in VL.Core.CompilerServices.CollectionExtensions.AsSpan<Stride.Core.Mathematics.RectangleF>(horizontallyAligned))
                     {
-                        _CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1._Operations_.Invoke(verticalAligner, rectangle, __v_Iwj3SbX1YzmOxfJd2Hpbe5, out var aligned);
+                        _CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1._Operations_.Invoke(verticalAligner, rectangle, union, out var aligned);
                         verticalBuilder.Add(aligned);
                     }
                 }
