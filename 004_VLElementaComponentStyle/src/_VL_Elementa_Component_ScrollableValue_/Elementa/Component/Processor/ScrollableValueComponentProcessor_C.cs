@@ -456,7 +456,10 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor
                     VL.Lib.Mathematics.Range<int> valueRange;
                     numericValue.GetValueRange(out valueRange);
                     bool clamp = (bool)true;
-                    bool cycle = (bool)true;
+                    _VL_Elementa_Component_Common_.Elementa.Component.Cycleable_C cycleable;
+                    bool isCycleable;
+                    _VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent_Elementum<_VL_Elementa_Component_Common_.Elementa.Component.Cycleable_C, __AdaptiveImplementations__USt4s0m2FAKOj8XieugAiP>(Input_1_In_39, out cycleable, out isCycleable);
+                    bool cycle = isCycleable;
                     int validatedValue;
                     _VL_Elementa_Component_Common_.Elementa.Component.ValueProperty._Operations_.ValidateValue<int, __AdaptiveImplementations__USt4s0m2FAKOj8XieugAiP>(newValue, valueRange, clamp, cycle, out validatedValue);
                     bool notify = (bool)true;
