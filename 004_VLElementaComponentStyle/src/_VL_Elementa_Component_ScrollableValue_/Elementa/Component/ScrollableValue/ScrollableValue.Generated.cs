@@ -161,7 +161,7 @@ namespace _VL_Elementa_Component_ScrollableValue_.Elementa.Component.ScrollableV
 
         protected override object __ReadProperty__(string key)
         {
-            if (key == "__p_LkW8WLkU8PjGKNu8yVUzDx")
+            if (key == nameof(__p_LkJ4MXiP9WzOUDe8oRFfEg))
                 return __p_LkJ4MXiP9WzOUDe8oRFfEg;
             return null;
         }
