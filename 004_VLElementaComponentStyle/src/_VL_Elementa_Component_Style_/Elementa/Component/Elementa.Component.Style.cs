@@ -216,7 +216,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component
         public Elementa.Component.Styleable_C ContainsStyleSheet(out bool Result_Out)
         {
             this.Style_Sheet.IsEmpty(out bool @out);
-            Result_Out = @out;
+            Result_Out = !@out;
             return this;
         }
 
