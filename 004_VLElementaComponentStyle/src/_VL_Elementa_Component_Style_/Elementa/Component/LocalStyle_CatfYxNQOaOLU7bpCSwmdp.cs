@@ -199,7 +199,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component
         
         protected override object __ReadProperty__(string key)
         {
-            if (key == "__p_QWNx0OtknUfJfTb2upAQfy")
+            if (key == nameof(__p_QWIg8GyaaJjOlUx7zmQHuy))
             {
                 return this.__p_QWIg8GyaaJjOlUx7zmQHuy;
             }
