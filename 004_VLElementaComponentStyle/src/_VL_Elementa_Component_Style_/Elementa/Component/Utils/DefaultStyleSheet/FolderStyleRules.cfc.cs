@@ -172,11 +172,9 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleShe
             value_3 = value_3.Update(GlobalStyleProperties_UI_Folder_SetBackgroundEnabled_In, UpdateStyleRule_Output, out var UpdateStyleRule_StyleRule_Out);
             
             var Input_Value = __v_OdhDJd9vMCoPEGedpiZnbU;
-            VL.Core.Utils.CollectionBuilders.SpreadBuilder<StyleRule_Spectral_R> Cons_Input = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(this.__pin_group_Input_In_CE7tiL4xZRxL7cR66Vmp1x, 2);
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<StyleRule_Spectral_R> Cons_Input = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(this.__pin_group_Input_In_CE7tiL4xZRxL7cR66Vmp1x, 3);
             Cons_Input.Add(Input_Value);
             Cons_Input.Add(UpdateStyleRule_StyleRule_Out);
-            var Cons_Input_Spread = Cons_Input.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons<StyleRule_Spectral_R>(Cons_Input_Spread, out var Cons_Result);
             
             var value_4 = this.__p_I4QaAlkvNYbLKXV64cuyTS;
             value_4 = value_4.Update(SetBackgroundEnabled_Create_flags, GlobalStyleProperties_UI_Folder_SetBackgroundEnabled_Value);
@@ -192,6 +190,9 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleShe
             UpdateStyleRule_Input_1.Add(IPropertyEditor_Output_Out_4);
             var UpdateStyleRule_Output_1 = UpdateStyleRule_Input_1.Commit();
             value_6 = value_6.Update(GlobalStyleProperties_UI_Folder_SetBackgroundStrokeEnabled_In, UpdateStyleRule_Output_1, out var UpdateStyleRule_StyleRule_Out_1);
+            Cons_Input.Add(UpdateStyleRule_StyleRule_Out_1);
+            var Cons_Input_Spread = Cons_Input.Commit();
+            _VL_Collections_.Collections.Spread._Operations_.Cons<StyleRule_Spectral_R>(Cons_Input_Spread, out var Cons_Result);
             Output_Out = Cons_Result;
             
             FolderStyleRules_DHFkhxep6sCQbrW9vSQ1ph __result__ = this;
