@@ -207,12 +207,6 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleShe
             var __local_PropertySetters__1 = __local_SetterBuilder__1.Commit();
             var __local_E0veJJPoHJzLzFiChOiLv7 = __p_E0veJJPoHJzLzFiChOiLv7.Update(__local_5eqxtSntfYEGKVdMbzo4Rs, __local_PropertySetters__1, out var __local_AnyOutput__1);
             var __local_AnyInput__0 = __v_AinnPndC3JXP8JsETaVj0G;
-            var __local_InputBuilder__0 = VL.Core.Utils.CollectionBuilders.GetBuilder(__pin_group_Input_In_Opzz2i9b7CsQHmf51izOz0, 3);
-            __local_InputBuilder__0.Add(__local_AnyInput__0);
-            __local_InputBuilder__0.Add(__local_AnyOutput__0);
-            __local_InputBuilder__0.Add(__local_AnyOutput__1);
-            global::VL.Lib.Collections.Spread<StyleRule_Spectral_R> Spectral = __local_InputBuilder__0.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons<StyleRule_Spectral_R>(Spectral, out var __local_Output__0);
             var __local_Gpng3Uj6dqKMszm2UrjsGd = __p_Gpng3Uj6dqKMszm2UrjsGd.Update(__local_Hb8BG42lT9fQgUBRlPm35n, __local_YEPqx5BHCznODbKzmJSuYs);
             global::_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I __local_PropertySetter__4 = __local_Gpng3Uj6dqKMszm2UrjsGd;
             var __local_JhRfNpGvGTGMPlArF1Amu0 = __p_JhRfNpGvGTGMPlArF1Amu0.Update(__local_LUgsRr2O2dUObpiDJzap56, __local_TeVMSYrkDGtbmaXsKgZypX);
@@ -222,6 +216,13 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils.DefaultStyleShe
             __local_SetterBuilder__2.Add(__local_PropertySetter__5);
             var __local_PropertySetters__2 = __local_SetterBuilder__2.Commit();
             var __local_TzF385uCgvwPPrhqYSYH0f = __p_TzF385uCgvwPPrhqYSYH0f.Update(__local_Hk08G2GDGlwQwAj0jOo048, __local_PropertySetters__2, out var __local_AnyOutput__2);
+            var __local_InputBuilder__0 = VL.Core.Utils.CollectionBuilders.GetBuilder(__pin_group_Input_In_Opzz2i9b7CsQHmf51izOz0, 4);
+            __local_InputBuilder__0.Add(__local_AnyInput__0);
+            __local_InputBuilder__0.Add(__local_AnyOutput__0);
+            __local_InputBuilder__0.Add(__local_AnyOutput__1);
+            __local_InputBuilder__0.Add(__local_AnyOutput__2);
+            global::VL.Lib.Collections.Spread<StyleRule_Spectral_R> Spectral = __local_InputBuilder__0.Commit();
+            _VL_Collections_.Collections.Spread._Operations_.Cons<StyleRule_Spectral_R>(Spectral, out var __local_Output__0);
             Output_Out = __local_Output__0;
             #region node body
             if (__GetContext__().IsImmutable)
