@@ -242,7 +242,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component
 			
 			StyleSheet_In.GetRules(out var Rules_Out_1);
 			
-			ComputeStyle._Operations_.SeparateStaticFromDynamic(Rules_Out_1, Node, out var Dynamic_Rules_2, out var Static_Rules_3, out var maxSortValue_4);
+			ComputeStyle._Operations_.SeparateStaticFromDynamic(Rules_Out_1, Node_In, out var Dynamic_Rules_2, out var Static_Rules_3, out var maxSortValue_4);
 			Dynamic_Rules = Dynamic_Rules_2;
 			
 			var dynamicRules_5 = Dynamic_Rules_2;
