@@ -132,10 +132,6 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor
                         {
                             list_intermediate.Add(Snapper_intermediate);
                         }
-                        else
-                        {
-                            i.Remove();
-                        }
                     }
                 }
                 finally
