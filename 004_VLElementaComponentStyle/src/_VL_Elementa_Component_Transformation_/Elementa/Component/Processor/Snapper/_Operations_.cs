@@ -33,7 +33,7 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor.Sn
       float scaled;
       _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(shifted, Cycle_Size_In, out scaled);
       float wrapped;
-      _CoreLibBasics_.Primitive.Float32._Operations_.ZMOD(scaled, Cycle_Size_In, out wrapped);
+      _CoreLibBasics_.Primitive.Float32._Operations_.ZMOD(scaled, 1.0f, out wrapped);
       int whole;
       float fraction;
       _CoreLibBasics_.Primitive.Float32._Operations_.Frac(wrapped, out whole, out fraction);
