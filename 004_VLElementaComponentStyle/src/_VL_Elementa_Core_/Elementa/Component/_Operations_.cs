@@ -50,8 +50,8 @@ public static class _Operations_
                 // component, and this happens even when the result is not stored.
                 var component_withElementum = component_merged.SetElementum(Elementum_In);
 
-                // When a name repeats and the later component does not ask for replacement, the
-                // first stored component stays and the merged value is dropped.
+                // When a name repeats, the later component does not ask for replacement and no
+                // merger exists, the first stored component stays.
                 if (set_component)
                 {
                     resultDictionary = resultDictionary.SetItem(compName, component_withElementum);
@@ -92,7 +92,7 @@ public static class _Operations_
         {
             _ElementaFactory_.GetComponentMerger(Component_Name_In, out var hasComponentMerger, out var componentMerger);
             // The component is asked for a replace flag; that flag decides both the merge order
-            // and whether the caller stores the result.
+            // and, when no merger exists, whether the caller stores the result.
             var newComponent_ReplaceInternal = New_Component_In.GetReplaceInternal(out var isReplace);
             Component_Dictionary_In.TryGetValue(Component_Name_In, out var exstingComponent);
             // With replace set, the new component goes first and the stored one second; without
@@ -111,9 +111,9 @@ public static class _Operations_
             {
                 selectedComponent = firstComponent;
             }
-            // Stored only on replace, so a merged result built from a non-replacing duplicate is
-            // returned but never written back.
-            hSet = isReplace;
+            // Stored on replace or when a merger combined both components, so a merged result is
+            // always written back.
+            hSet = isReplace || hasComponentMerger;
             newComponent = selectedComponent;
         }
         else
