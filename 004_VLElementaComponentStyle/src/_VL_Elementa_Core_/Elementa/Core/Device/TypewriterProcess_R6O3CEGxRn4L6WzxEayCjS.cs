@@ -173,7 +173,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Device
                     else
                         sda0d6191c004434f86c2bc08d544a747_Result = s656cfe3bf6224cbbaf49dae4a4b76999_Result;
                     string stringSizeed_Result;
-                    stringSizeed_Result="";
+                    stringSizeed_Result=stringSize119_Result;
                     global::_VL_Typewriter_.Text.TextBuilder_C sdf97396507e44a15b09f8e033c5d01f0_Result;
                     global::_VL_Typewriter_.Text.TextBuilder_C sa279b81de5034e48ad96c039e63ded66_Result=sda0d6191c004434f86c2bc08d544a747_Result;
                     if (s6b824526debe4a9bb1b2b6f22d4131ae_Result)
