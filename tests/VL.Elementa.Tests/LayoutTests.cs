@@ -139,5 +139,29 @@ namespace VL.Elementa.Tests
             Assert.Equal(new[] { new Vector2(0, 0), new Vector2(1, 0), new Vector2(0, 1) }, Place(false));
             Assert.Equal(new[] { new Vector2(0, 0), new Vector2(0, 1), new Vector2(1, 0) }, Place(true));
         }
+
+        [Fact]
+        public void AGridWithRowsAsHighAsTheirChildrenFollowsAChildThatGrows()
+        {
+            var toggle = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(Context);
+            toggle.SetPositionSize(new Vector2(0, 0), new Vector2(0.5f, 0.3f), VL.Lib.Mathematics.RectangleAnchor.TopLeft);
+            toggle.GetOutput(out var first);
+            var widgets = new[] { first }.Concat(Toggles(2)).ToArray();
+            var grid = _VL_Elementa_Layout_Grid_.Elementa.Layout.Grid_C8OBOtcuKKGNByxLqHVnXj.Create(Context);
+            grid.SetPositionSize(new Vector2(0, 0), new Vector2(2, 2), VL.Lib.Mathematics.RectangleAnchor.TopLeft);
+            grid.SetAutoHeight(true).SetRowMargin(0).SetInput(Spread.Create(widgets)).GetOutput(out var tree);
+            var root = _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.Create(Context);
+            root.SetInput(tree);
+            root.Update(true);
+            root.Update(true);
+
+            // The first child grows to 0.6: the first row grows with it and the third child (the
+            // second row) moves down.
+            toggle.SetPositionSize(new Vector2(0, 0), new Vector2(0.5f, 0.6f), VL.Lib.Mathematics.RectangleAnchor.TopLeft);
+            root.Update(true);
+
+            Assert.Equal(new RectangleF(0, 0, 0.5f, 0.6f), BoundsOf(first));
+            Assert.Equal(new Vector2(0, 0.6f), BoundsOf(widgets[2]).TopLeft);
+        }
     }
 }

@@ -383,7 +383,7 @@ namespace _VL_Elementa_Layout_Grid_.Elementa.Layout
             var inputs325 = System.ValueTuple.Create<VL.Lib.Collections.Spread<_VL_Elementa_Layout_Grid_.Elementa.Layout.GridManager.GridCell_C>, System.Boolean, VL.Lib.Collections.Spread<System.Single>, System.Boolean, VL.Lib.Collections.Spread<System.Single>>
                 (collectedCells, Inherit_Height_from_children_In, Row_Height_In, Inherit_Width_from_children_In, Column_Width_In);
             var output77 = fbaa.Outputs;
-            var dimensionsChanged = cellsAssigned || fbaa.InputsChanged(inputs325);
+            var dimensionsChanged = layoutDirty || fbaa.InputsChanged(inputs325);
             
             if (dimensionsChanged)
             {
