@@ -436,5 +436,50 @@ namespace VL.Elementa.Tests
 
             Assert.Equal(3, picked);
         }
+
+        /// <summary>A dropdown, closed or as a grid, shows the label of its entry as the app renames it.</summary>
+        [Fact]
+        public void ADropdownShowsTheNewLabelOfItsEntry()
+        {
+            var labels = VL.Lib.Collections.Spread.Create("i", "j");
+            var renamed = VL.Lib.Collections.Spread.Create("WWWWWWWW", "j");
+            var box = new SKRectI(0, 80, 200, 120);
+
+            var dropdown = Dropdown.Create(Context);
+            dropdown.SetPositionSize(new Vector2(0, 0), new Vector2(2, 0.2f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            dropdown.SetEntries(labels);
+            var shownLabels = labels;
+            dropdown.GetWidget(out var widget);
+            var window = new Window(widget, () => dropdown.SetEntriesLabel(shownLabels).Update());
+            using var before = window.Snapshot();
+            shownLabels = renamed;
+            window.Frame();
+            using var after = window.Snapshot();
+
+            var grid = DropdownGrid.Create(Context);
+            grid.SetPositionSize(new Vector2(0, 0), new Vector2(2, 0.2f), VL.Lib.Mathematics.RectangleAnchor.Center);
+            grid.SetEntries(labels);
+            var gridLabels = labels;
+            grid.GetWidget(out var gridWidget);
+            var gridWindow = new Window(gridWidget, () => grid.SetEntriesLabel(gridLabels).Update());
+            using var gridBefore = gridWindow.Snapshot();
+            gridLabels = renamed;
+            gridWindow.Frame();
+            using var gridAfter = gridWindow.Snapshot();
+
+            Assert.True(ChangedPixels(before, after, box) > 40);
+            Assert.True(ChangedPixels(gridBefore, gridAfter, box) > 40);
+        }
+
+        /// <summary>How many pixels of the rectangle (in pixels) differ between two pictures.</summary>
+        static int ChangedPixels(SKBitmap a, SKBitmap b, SKRectI rect)
+        {
+            int changed = 0;
+            for (int y = rect.Top; y < rect.Bottom; y++)
+                for (int x = rect.Left; x < rect.Right; x++)
+                    if (a.GetPixel(x, y) != b.GetPixel(x, y))
+                        changed++;
+            return changed;
+        }
     }
 }

@@ -159,6 +159,7 @@ namespace _VL_Elementa_Widget_DropdownGrid_.Elementa.Widget
             __p_TAURZAV1gSCOpEFsQq6v18 = __p_TAURZAV1gSCOpEFsQq6v18_result;
 
             int __content_U1jfuaNnKPrLqYqYypMbBn = 0;
+            var __itemsChanged_0 = false;
             var __managedState_U1jfuaNnKPrLqYqYypMbBn = false;
             {
                 var cache_0 = __cache_U1jfuaNnKPrLqYqYypMbBn;
@@ -246,6 +247,7 @@ namespace _VL_Elementa_Widget_DropdownGrid_.Elementa.Widget
                     __restoredState_0.__cp_A0bAvrKKuxIN9A07Wsk385 = loopResult;
                     cacheValues = System.ValueTuple.Create(loop_OrderBy_Collections_Spread_KwAKTIDIZIPP4dsTwbWWL0);
                     cache_0 = cache_0.Update(inputValues, nodeContext.IsImmutable, __managedState_U1jfuaNnKPrLqYqYypMbBn, __restoredState_0, cacheValues);
+                    __itemsChanged_0 = true;
                 }
                 else
                 {
@@ -265,7 +267,7 @@ namespace _VL_Elementa_Widget_DropdownGrid_.Elementa.Widget
             __GetAttributableComponentValue_IElementum__result_Dictionary_Q9nDioNIyitLeJgnMj8f5d.TryGetValue(__slot_U6RBv51jD5cLAVRl7WYw9f_result, out var __GetAttribute_NN9NjElN1aCMdAGJHBq8YP_result_Value_xTRFNON9QB2OoF1DC4UcG5);
             _CoreLibBasics_.Primitive.Object._Operations_.CastAs<string>(__GetAttribute_NN9NjElN1aCMdAGJHBq8YP_result_Value_xTRFNON9QB2OoF1DC4UcG5, "", out var __CastAs_String__result_obj_hwkeapaEv6FO85XphXQILf, out var __CastAs_String__result_cast_jxSLJ4QrupUQXymqyr3xrq);
             _CoreLibBasics_.Primitive.Boolean._Operations_.TryParse(__CastAs_String__result_obj_hwkeapaEv6FO85XphXQILf, out var __Boolean_TryParse__result_fail_LD0xjGPmwrWNDnBnsxI3Gh, out var __Boolean_TryParse__result_bool_8Z89K9sOV8SLxc1k0dI9TO);
-            int __content_n1GuY8nsjx1PUyYO0uOvpa = 0;
+            int __content_n1GuY8nsjx1PUyYO0uOvpa = __itemsChanged_0 ? 1 : 0;
             var __p_B0lqELUzRosPVAEys6pgOa_result = false;
             {
                 var cache_2 = __cache_DojSiPNmfGRLCeLyzbFcJf;

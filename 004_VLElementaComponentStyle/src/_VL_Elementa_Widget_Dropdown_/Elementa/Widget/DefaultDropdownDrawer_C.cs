@@ -148,6 +148,7 @@ namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
             __p_TAURZAV1gSCOpEFsQq6v18 = __p_TAURZAV1gSCOpEFsQq6v18.Update(__input___2, out Attributable_Spectral_C Attributable, out ImmutableDictionary<string, object>  Value, out bool HasChanged_1);
             
             
+            var itemsChanged = false;
             var cache = __cache_U1jfuaNnKPrLqYqYypMbBn;
             if (cache == null)
             {
@@ -224,6 +225,7 @@ namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
                 
                 outputs = System.ValueTuple.Create(__o__);
                 cache = cache.Update(__inputs__, __context__.IsImmutable, false, state, outputs);
+                itemsChanged = true;
             }
             else
             {
@@ -257,7 +259,7 @@ namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
             
             var __inputs___1 = System.ValueTuple.Create(GlobalBounds, Value_1, RequiredProperties, Boolean);
             var outputs_1 = cache_1.Outputs;
-            if (cache_1.InputsChanged(__inputs___1))
+            if (itemsChanged || cache_1.InputsChanged(__inputs___1))
             {
                 __FHp3mOXdKqxNdnV1DJfBu5 state_1 = VL.AppServices.CompilationHelper.Restore<__FHp3mOXdKqxNdnV1DJfBu5>(cache_1.State, __context__);
                 
