@@ -586,8 +586,7 @@ namespace _VL_Elementa_Widget_Label_.Elementa.Widget
         {
             using (var ____appFrame = this.__GetAppHost__().MakeCurrentIfNone())
             {
-                Context_Out = _VL_Elementa_Core_.Elementa.Core.Context_C.CreateDefault();
-                return this;
+                return GeContext(out Context_Out);
             }
         }
         global::_VL_Elementa_Core_.Elementa.Core.IElementum_I _VL_Elementa_Core_.Elementa.Core.IElementum_I.SetMe(_VL_Elementa_Core_.Elementa.Core.IElementum_I Me_In)
