@@ -263,7 +263,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa
             {
                 this.__p_EdoOHesTNgoLP1k8bFPZNI = this.__p_EdoOHesTNgoLP1k8bFPZNI.Update();
                 this.__p_GJE9ld5pqVoLoqHzvQdzm1 = this.__p_GJE9ld5pqVoLoqHzvQdzm1.Update();
-                this.__p_PHXLzK1wTyJNS5FyDV0qQ5 = this.__p_PHXLzK1wTyJNS5FyDV0qQ5;
+                this.__p_PHXLzK1wTyJNS5FyDV0qQ5 = this.__p_PHXLzK1wTyJNS5FyDV0qQ5.Update();
                 this.__p_CEvtxl3jpAoQOzQLcxUZLI = this.__p_CEvtxl3jpAoQOzQLcxUZLI.Update();
                 return this;
             }
