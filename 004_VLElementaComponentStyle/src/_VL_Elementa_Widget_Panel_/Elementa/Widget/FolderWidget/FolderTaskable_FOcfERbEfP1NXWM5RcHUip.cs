@@ -272,7 +272,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.FolderWidget
                             bool Value_47;
                             ValueProperty_45.GetValueT_(out Value_47);
                             bool OR_48;
-                            global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(Value_47, AncestorsOpen_37, out OR_48);
+                            global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(Value_47, AncestorsOpen_37, out OR_48);
                             if (__GetContext__().IsImmutable)
                             {
                                 __HusjbJsjpPzOe9KVGuKQ5z __after__;
