@@ -118,7 +118,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent
                     var uu_element20 = s19[i18];
                     var  uu_handled22 = default(bool);
                     uu_element20.ProcessNotification(Notification_In, out uu_handled22);
-                    handledAny17 = uu_handled22;
+                    handledAny17 = handledAny17 || uu_handled22;
                     i18++;
                 }
                 handled = handledAny17;
