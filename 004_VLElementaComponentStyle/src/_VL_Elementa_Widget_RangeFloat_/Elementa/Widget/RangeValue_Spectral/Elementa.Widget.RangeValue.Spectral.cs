@@ -191,8 +191,10 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral
             positionedMouseState.GetMiddle(out bool middlePressed, out bool middleDown, out bool middleUp, out bool middleDoubleClick);
             IdleRangeSliderState._Operations_.GetRangeRectangleByOrientation(isVertical, globalBounds, valueMin, rangeValue, out RectangleF rangeRectangle);
             _CoreLibBasics_._2D.Collision._Operations_.RectContainsPoint(rangeRectangle, worldPosition, out bool isInsideRange);
-            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(dragMinActive, out bool notDraggingMin);
-            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(dragMaxActive, out bool notDraggingMax);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(isDraggingMin, enableResize, out bool edgeMinHeld);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(isDraggingMax, enableResize, out bool edgeMaxHeld);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(edgeMinHeld, out bool notDraggingMin);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(edgeMaxHeld, out bool notDraggingMax);
             IdleRangeSliderState._Operations_.CanDragRangeRectangleByOrientation(isVertical, globalBounds, valueMin, rangeValue, worldPosition, out bool canDragRange);
             _CoreLibBasics_.Primitive.Boolean._Operations_.AND(isPressedOnHit, canDragRange, out bool startDragRange);
             // The band drag is blocked while an edge drag is active. Where the band and an edge
