@@ -124,7 +124,7 @@ namespace _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_Spectral
             _VL_Elementa_Component_Common_.Elementa.Component.IValuePropertyT_I<bool> _nv2 = _nv;
             if (_fin) { var __v = _nv2.GetDefaultT(out var _curr_3); __v.SetValueT(_curr_3, true); }
             Elementum_Out = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
-            Handled_Out = false;
+            Handled_Out = _hand;
             return this;
         }
         
