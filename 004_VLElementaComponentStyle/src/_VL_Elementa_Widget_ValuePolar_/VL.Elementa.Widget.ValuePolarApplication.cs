@@ -26,6 +26,7 @@ namespace _VL_Elementa_Widget_ValuePolar_
         _CoreLibBasics_.Math.IAdaptiveZMOD<float>,
         _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<_VL_Elementa_Component_Common_.Elementa.Component.Cycleable_C>,
         _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<_VL_Elementa_Component_Common_.Elementa.Component.EditingMode_C>,
+        _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<_VL_Elementa_Component_Common_.Elementa.Component.StepSize_C>,
         _CoreLibBasics_.Math.IAdaptiveOperatorMultiply_Scale<float>,
         _CoreLibBasics_.Math.IAdaptiveFloor<float>,
         _CoreLibBasics_.Math.IAdaptiveOperatorDivide<float>,
@@ -194,6 +195,12 @@ namespace _VL_Elementa_Widget_ValuePolar_
         out _VL_Elementa_Component_Common_.Elementa.Component.EditingMode_C Output_Out)
         {
             var __Output_Out__ = _VL_Elementa_Component_Common_.Elementa.Component.EditingMode_C.CreateDefault();
+            Output_Out = __Output_Out__;
+        }
+        public void CreateDefault(
+        out _VL_Elementa_Component_Common_.Elementa.Component.StepSize_C Output_Out)
+        {
+            var __Output_Out__ = _VL_Elementa_Component_Common_.Elementa.Component.StepSize_C.CreateDefault();
             Output_Out = __Output_Out__;
         }
         public void OperatorMultiply_Scale(

@@ -249,8 +249,9 @@ namespace _VL_Elementa_Widget_ValuePolar_.Elementa.Widget.ValuePolar_Spectral
 			__Changed_A8JGbead2bxNdnPybiEqVS_25 = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::System.Single>.Create<__AdaptiveImplementations__EhBEA6YEItbNdlc2pCD8P4>(__Node_Context__.CreateSubContext("EhBEA6YEItbNdlc2pCD8P4", "VVa6LZEopj5Kb5gpblPlU2"), true);
 			__p_VVw9ZUEkxl0Mn7gylmKjR0 = __Changed_A8JGbead2bxNdnPybiEqVS_25;
 			__slot_GARyuxJwUzzOg4VQnisT4Z = false;
-			StepSize_Found = false;
-			StepSize = _VL_Elementa_Component_Common_.Elementa.Component.StepSize_C.CreateDefault();
+			_VL_Elementa_Core_.Elementa.Component._Operations_.GetComponent<_VL_Elementa_Component_Common_.Elementa.Component.StepSize_C, __AdaptiveImplementations__EhBEA6YEItbNdlc2pCD8P4>(components_9, out var comp_16, out var found_16);
+			StepSize_Found = found_16;
+			StepSize = comp_16;
 			return this;
 		}
 		
