@@ -401,7 +401,7 @@ namespace _VL_Elementa_Widget_Value_.Elementa.Widget.Value_Spectral
 				}
 			};
 		_VL_Elementa_Core_.Elementa.Core._Operations_.GoToState<_VL_Elementa_Core_.Elementa.Core.IState_I>(leaveDragging, STATE_OUT_64, createIdleState, globalState);
-		Elementum_Out = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
+		Elementum_Out = Element_OUT_53;
 		Handled_Out = false;
 		return this;
 		}
