@@ -74,6 +74,23 @@ namespace VL.Audio.Tests
         }
 
         [Fact]
+        public void PickFFTFrequencyBand_follows_a_new_sample_rate()
+        {
+            // A ramp of 8 bins reads back the bin it is taken from. At 16000 Hz the bins are
+            // 1000 Hz apart, so 2000 Hz is bin 2; at 32000 Hz they are 2000 Hz apart: bin 1.
+            var ramp = Spread.Create(Enumerable.Range(0, 8).Select(i => (float)i).ToArray());
+            var frequencies = Spread.Create(2000f);
+            var pick = PickFFTFrequencyBand_Ld4qspWT0kcOEHHkMBULY1.Create(Context);
+            var picks = PickFFTFrequenciesBand_UcnaTSPCP4cPGciq6LOl8R.Create(Context);
+            pick = pick.Update(ramp, 16000, 2000, 1, 1, out var level);
+            picks = picks.Update(ramp, 16000, frequencies, Spread.Create(1), Spread.Create(1f), out var levels, out _);
+            Assert.Equal((2f, 2f), (level, levels[0]));
+            pick.Update(ramp, 32000, 2000, 1, 1, out level);
+            picks.Update(ramp, 32000, frequencies, Spread.Create(1), Spread.Create(1f), out levels, out _);
+            Assert.Equal((1f, 1f), (level, levels[0]));
+        }
+
+        [Fact]
         public void NormalizeFFT_maps_the_tracked_range_to_0_1()
         {
             var normalize = NormalizeFFT_P.Create(Context);

@@ -52,14 +52,13 @@ namespace _VL_Audio_.Audio.Analysis
             var cache = __cache_KVRsayvNO27MdZZbOBESzZ ?? new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float>, System.ValueTuple<int>>(System.ValueTuple.Create<int>(0));
             var cacheInputs = System.ValueTuple.Create<float>(Frequencies_In);
             var cacheOutputs = cache.Outputs;
-            // Only the requested frequency is the cache key, so the nearest-bin search runs again
-            // only when Frequencies changes. A new FFT size or sample rate alone does not refresh
-            // the index, and the old bin is read from the new spectrum.
-            if (cache.InputsChanged(cacheInputs))
+            // Searches the bin frequencies produced for this FFT and sample rate; only the
+            // index is kept, the matched frequency and distance are dropped.
+            _CoreLibBasics_.Math.Generic._Operations_.NearestNeighbour<float, __AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>(frequencies_Out, Frequencies_In, out var nearestFrequency, out var nearestIndex, out var distance);
+            // Only the requested frequency is the cache key, so the stored index is also refreshed
+            // when a new FFT size or sample rate moves the nearest bin.
+            if (cache.InputsChanged(cacheInputs) || cacheOutputs.Item1 != nearestIndex)
             {
-                // Searches the bin frequencies produced for this FFT and sample rate; only the
-                // index is kept, the matched frequency and distance are dropped.
-                _CoreLibBasics_.Math.Generic._Operations_.NearestNeighbour<float, __AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>(frequencies_Out, Frequencies_In, out var nearestFrequency, out var nearestIndex, out var distance);
                 cacheOutputs = System.ValueTuple.Create<int>(nearestIndex);
                 // Update may return a new manager, so the result is reassigned and later stored
                 // back in the field; the discarded return in the else branch relies on the
