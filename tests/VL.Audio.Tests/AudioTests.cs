@@ -160,6 +160,17 @@ namespace VL.Audio.Tests
         }
 
         [Fact]
+        public void BufferPlayerOneShot_without_a_buffer_is_idle()
+        {
+            // No buffer connected yet: the player has no signal and reports idle at sample 0.
+            var player = BufferPlayerOneShot_P.Create(Context);
+            player.Update(null, 0, 1, true, false, out var output, out var playing, out var sample, out _, out _, out var length);
+            Assert.Null(output);
+            Assert.Equal((false, 0, 0), (playing, sample, length));
+            player.Dispose();
+        }
+
+        [Fact]
         public void A_wav_file_written_then_read_gives_its_samples_back()
         {
             var file = Path.Combine(Path.GetTempPath(), "vl-audio-test-" + Guid.NewGuid().ToString("N") + ".wav");

@@ -88,8 +88,12 @@ namespace _VL_Audio_.Audio.Buffers
             var signal = outputs.Item1;
             
             // Get buffer info
-            Buffer_In.GetBuffer(out float[] samples);
-            var totalSamples = samples.Length;
+            var totalSamples = 0;
+            if (Buffer_In != null)
+            {
+                Buffer_In.GetBuffer(out float[] samples);
+                totalSamples = samples.Length;
+            }
 
             bool isPlaying;
             int currentSample;
