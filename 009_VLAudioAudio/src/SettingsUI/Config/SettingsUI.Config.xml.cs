@@ -506,7 +506,7 @@ namespace _VL_Audio_.Audio.SettingsUI.Config
 			settingsChildrenBuilder.Add(
 				driverElement);
 			VL.Lib.Collections.Spread<global::System.Xml.Linq.XElement> settingsChildrenSpread;
-			_VL_Collections_.Collections.Spread._Operations_.FromValue<global::System.Xml.Linq.XElement>(
+			_VL_Collections_.Collections.Spread._Operations_.Cons<global::System.Xml.Linq.XElement>(
 				settingsChildrenBuilder.Commit(),
 				out settingsChildrenSpread);
 			System.Collections.Generic.IEnumerable<global::System.Xml.Linq.XElement> settingsChildren = settingsChildrenSpread;
