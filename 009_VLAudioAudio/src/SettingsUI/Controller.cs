@@ -354,7 +354,7 @@ namespace _VL_Audio_.Audio.SettingsUI
                                 _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>(),
                                 currentSampleRate,
                                 _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>(),
-                                0, currentValue10, currentValue13, currentValue14, currentValue12, 0, 0, false,
+                                0, currentValue10, currentValue13, 0, currentValue12, currentValue14, 0, false,
                                 _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>(),
                                 currentWasapiDevice, currentWasapiDefault, "", false);
 
