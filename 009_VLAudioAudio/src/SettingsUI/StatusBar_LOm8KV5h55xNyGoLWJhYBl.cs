@@ -481,9 +481,9 @@ namespace _VL_Audio_.Audio.SettingsUI
             var MainColumnBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C>(MainColumnItems, 1);
             MainColumnBuilder.Add(ContentRow_Result);
             var MainColumnItems_Result = MainColumnBuilder.Commit();
-            // The main column has a single row. FromValue wraps the committed spread as its input,
-            // where the other containers use Cons.
-            global::_VL_Collections_.Collections.Spread._Operations_.FromValue<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C>(MainColumnItems_Result, out var MainColumn_Input);
+            // The main column has a single row. Cons builds its input from the committed spread,
+            // as with the other containers.
+            global::_VL_Collections_.Collections.Spread._Operations_.Cons<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C>(MainColumnItems_Result, out var MainColumn_Input);
             var Boolean_MainColumn = true;
             var MainColumn_Operator = global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator._Operations_.CreateDefault();
             var If_BlockIndex_12 = 1;
