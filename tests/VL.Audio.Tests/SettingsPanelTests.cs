@@ -111,6 +111,14 @@ namespace VL.Audio.Tests
         }
 
         [Fact]
+        public void The_timing_position_counts_sixteenths_of_the_beat()
+        {
+            // Beat 5.5 (counted from 0) is measure 2, beat 2, half a beat in: its third sixteenth.
+            _VL_Audio_.Audio.SettingsUI._Operations_.BeatSplit(5.5f, out var measure, out var beat, out var sixteenth);
+            Assert.Equal((2, 2, 3), (measure, beat, sixteenth));
+        }
+
+        [Fact]
         public void Piano_keyboard_lays_out_its_keys_and_draws_the_played_ones()
         {
             // Two octaves and a note from C3 (48): 15 white and 10 black keys over 7 x 1 units.

@@ -23,7 +23,7 @@ namespace _VL_Audio_.Audio.SettingsUI
         /// this) + 1, so the value sets how many steps one beat is divided into.
         /// </summary>
         [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 314030, DocumentId = "HTX4axw4uH5NDghqAqpe1F", Name = "__slot_DjdcZY4wBtdLqTy973xW3M", PersistentId = "DjdcZY4wBtdLqTy973xW3M")]
-        public static float SixteenthsPerBeat = 16;
+        public static float SixteenthsPerBeat = 4;
         
         /// <summary>
         /// Reads the subject's current value, maps it through Input and pushes the result. The new
@@ -102,8 +102,8 @@ namespace _VL_Audio_.Audio.SettingsUI
         /// <summary>
         /// Splits a position counted in beats into 1-based measure, beat and step numbers. For
         /// example, 5.5 gives whole beats 5 and fraction 0.5. 5 divmod 4 gives measure index 1 and
-        /// beat index 1, so the output is measure 2, beat 2. Then 0.5 × 16 = 8, floored to 8, gives
-        /// step 9.
+        /// beat index 1, so the output is measure 2, beat 2. Then 0.5 × 4 = 2, floored to 2, gives
+        /// step 3.
         /// </summary>
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HTX4axw4uH5NDghqAqpe1F", Name = "BeatSplit", PersistentId = "H3frFxea80PNHiGJKVperZ")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
