@@ -94,9 +94,9 @@ public sealed class MatrixMixer_R3HUiMXrx7bM9H43lpEF2s : VL.Core.PatchedObject, 
                     collection.Add(gain);
                 }
             }
-            var gainMatrix = (System.Collections.Generic.IReadOnlyList<float>)values;
-            // The signal gets the list itself as a read-only view, not a copy, so the next Clear
-            // and refill changes what the signal sees.
+            var gainMatrix = (System.Collections.Generic.IReadOnlyList<float>)values.ToArray();
+            // The signal gets a copy of the list, so the next Clear and refill does not change
+            // what the signal sees.
             signal.GainMatrix = gainMatrix;
             cacheOutputs = System.ValueTuple.Create();
             cache = cache.Update(cacheInputs, nodeContext.IsImmutable, cacheChanged, state, cacheOutputs);
