@@ -260,10 +260,10 @@ namespace _VL_Audio_.Audio.Utils
                     _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(pitch, lowestPitch, out keyIndex);
                     int zero = 0;
                     bool aboveLowest;
-                    // A key exactly at lowestPitch gives keyIndex 0, and 0 > 0 is false, so the
-                    // lowest key of the layout is never highlighted. Keys shown span keyIndex 1 to
+                    // A key exactly at lowestPitch gives keyIndex 0, which is included, so the
+                    // lowest key of the layout is highlighted. Keys shown span keyIndex 0 to
                     // pitchRange - 1.
-                    _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreaterThan(keyIndex, zero, out aboveLowest);
+                    aboveLowest = keyIndex >= zero;
                     bool belowHighest;
                     // Upper bound is exclusive: with lowestPitch 21 and pitchRange 88, pitch 109
                     // gives keyIndex 88 and is hidden, while pitch 108 (index 87) is shown.
