@@ -824,7 +824,7 @@ namespace _VL_Audio_.Audio.Utils
             _VL_Collections_.Collections.Spread._Operations_.GetSlice(Input_In, _pin427_96, _pin427_161, out _pin427_133);
             int _pin428_137 = 0;
             global::VL.Lib.Collections.Spread<float> _pin428_190 = default;
-            _VL_Collections_.Collections.Spread._Operations_.SetSlice(Input_In, _pin427_133, _pin428_137, out _pin428_190);
+            _VL_Collections_.Collections.Spread._Operations_.RemoveAt(Input_In, _pin428_137, out _pin428_190);
             Result_Out = _pin428_190;
         }
 
