@@ -135,6 +135,12 @@ namespace _VL_Audio_
             				// items a, b, c, d writes 1, 2 and 3, then stops, so d is never
             				// written.
             				_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(offset, insertAt, out index);
+            				
+            				if (index > lastIndex)
+            				{
+            					break;
+            				}
+            				
             				var value = item;
             				float[] resultArray;
             				_VL_Collections_.Collections.Mutable.MutableArray._Operations_.SetItem<float>(data, index, value, out resultArray);
