@@ -136,6 +136,12 @@ namespace _VL_Audio_
             				int index;
             				// Target index is Insert At plus the number of items already written.
             				_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(offset, insertAt, out index);
+            				
+            				if (index > lastIndex)
+            				{
+            					break;
+            				}
+            				
             				var value = item;
             				float[] resultArray;
             				_VL_Collections_.Collections.Mutable.MutableArray._Operations_.SetItem<float>(data, index, value, out resultArray);
