@@ -101,13 +101,13 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.BPM
             // that static applies to all instances on their next update.
             beatCounter = beatCounter.Update(1, 0, 0, counterLimit);
 
-            // Up and Down are separate checks, so when a tap lands while CounterDown is set, both
-            // are applied in the same frame.
-            if (tapRising)
+            // Up and Down are separate checks on the tap edge, and CounterDown picks which one a
+            // tap applies.
+            if (tapRising && !counterDown)
             {
                 beatCounter = beatCounter.Up();
             }
-            if (counterDown)
+            if (tapRising && counterDown)
             {
                 beatCounter = beatCounter.Down();
             }
