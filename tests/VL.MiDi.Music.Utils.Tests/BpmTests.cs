@@ -31,5 +31,21 @@ namespace VL.MiDi.Music.Utils.Tests
             // Eight taps 0.2 s apart (the tracker averages when its count of 8 wraps): 300 BPM.
             Assert.InRange(bpm, 270, 330);
         }
+
+        [Fact]
+        public void BpmTrackerKeepsTheTempoOnceItsTapHistoryIsFull()
+        {
+            var tracker = BpmTracker.Create(Context);
+            float bpm = 0;
+            for (int tap = 0; tap < 16; tap++)
+            {
+                tracker.Update(true, 0, 0, 0, 0, false, false, 120, false, out bpm, out _, out _, out _, out _);
+                tracker.Update(false, 0, 0, 0, 0, false, false, 120, false, out bpm, out _, out _, out _, out _);
+                Thread.Sleep(200);
+            }
+            // The second wrap, at tap 16, averages over the history of the last 9 taps: still
+            // 300 BPM, with no early taps left behind in the history.
+            Assert.InRange(bpm, 270, 330);
+        }
     }
 }

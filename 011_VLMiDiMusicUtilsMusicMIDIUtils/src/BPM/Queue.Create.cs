@@ -48,9 +48,8 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.BPM
             // The slice length is the smaller of the current count and MaxCount, so an empty queue
             // or MaxCount 0 gives a length of 0.
             _CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<int, __AdaptiveImplementations__IcpYXjJZOH7LA7S3sTbR8U>(count, MaxCount_In, out int toremove);
-            // Takes the slice starting at index toremove, with toremove items; the same number
-            // serves as both start and length.
-            _VL_Collections_.Collections.Spread._Operations_.GetSpread<T>(queue_or_empty, toremove, toremove, out Spread<T> queue_truncated);
+            // Takes the last toremove items of the current queue.
+            _VL_Collections_.Collections.Spread._Operations_.GetSpread<T>(queue_or_empty, count - toremove, toremove, out Spread<T> queue_truncated);
 
             Spread<T> newQueue;
             // The new item is appended only on the frames where Insert is set, so frames without
@@ -60,10 +59,12 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.BPM
             else
                 newQueue = queue_truncated;
 
-            int startindex = 0;
-            // The output holds at most toremove items, taken from the front of the new queue; the
+            _VL_Collections_.Collections.Spread._Operations_.Count<T>(newQueue, out int newcount);
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<int, __AdaptiveImplementations__IcpYXjJZOH7LA7S3sTbR8U>(newcount, MaxCount_In, out int outcount);
+            int startindex = newcount - outcount;
+            // The output holds at most MaxCount items, taken from the end of the new queue; the
             // stored queue itself is not shortened by this step.
-            _VL_Collections_.Collections.Spread._Operations_.GetSpread<T>(newQueue, startindex, toremove, out Spread<T> output_spread);
+            _VL_Collections_.Collections.Spread._Operations_.GetSpread<T>(newQueue, startindex, outcount, out Spread<T> output_spread);
             Output_Out = output_spread;
 
             if (this.__GetContext__().IsImmutable)
