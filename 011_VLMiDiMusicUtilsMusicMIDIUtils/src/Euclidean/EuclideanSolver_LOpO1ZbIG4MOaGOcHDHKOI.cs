@@ -181,7 +181,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Euclidean
                 int __result___3;
                 // The enum ordinal selects the slot in Operations. The order of BooleanOperation
                 // values and the order of entries built by BooleanOperations must therefore match.
-                _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<int>(EuclideanBooleanOperation_In, out __result___3);
+                __result___3 = (int)EuclideanBooleanOperation_In;
                 global::System.Func<VL.Lib.Collections.Spread<int>, VL.Lib.Collections.Spread<int>, VL.Lib.Collections.Spread<int>> input = DefaultValue;
                 global::System.Func<VL.Lib.Collections.Spread<int>, VL.Lib.Collections.Spread<int>, VL.Lib.Collections.Spread<int>> __call___4;
                 // An ordinal that has no entry in Operations, or an empty Operations spread,
