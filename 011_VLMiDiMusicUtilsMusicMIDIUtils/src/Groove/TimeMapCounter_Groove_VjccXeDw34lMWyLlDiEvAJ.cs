@@ -119,8 +119,8 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Groove
             int minDivisions;
             minDivisions = 1;
             int divisions;
-            // Clamps the division count to at least 1 for the groove stage only. The counter, the
-            // interpolator and the step-length division below still receive the raw Divisions_In,
+            // Clamps the division count to at least 1 for the groove stage and the step-length
+            // division. The counter and the interpolator below still receive the raw Divisions_In,
             // so zero or a negative count passes through to them.
             _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__IcpYXjJZOH7LA7S3sTbR8U>(Divisions_In, minDivisions, out divisions);
             float humanizeThreshold;
@@ -263,11 +263,10 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Groove
             // Stores this frame's absolute phase so it becomes the position fed to the counter on
             // the next call.
             positionTarget.SetData(absPhase);
-            // Integer division of the total length by the raw Divisions_In, not by the clamped
-            // divisions value, so the step length rounds down: a total of 1536 with 16 divisions
-            // gives 96, and 1536 with 10 gives 153. A Divisions_In of zero reaches this division
-            // even though the groove stage was given at least 1.
-            _CoreLibBasics_.Primitive.Integer32._Operations_.DIV(totalLength, Divisions_In, out stepLengthAbs);
+            // Integer division of the total length by the clamped divisions value, so the step
+            // length rounds down: a total of 1536 with 16 divisions gives 96, and 1536 with 10
+            // gives 153.
+            _CoreLibBasics_.Primitive.Integer32._Operations_.DIV(totalLength, divisions, out stepLengthAbs);
             Index_Out = index;
             StepFrame_Out = stepFrame;
             StepLength_Out = stepLength;
