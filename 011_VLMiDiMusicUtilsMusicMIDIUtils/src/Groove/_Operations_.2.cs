@@ -193,7 +193,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Groove
             _CoreLibBasics_.Math.Generic._Operations_.Abs<float, __AdaptiveImplementations__IcpYXjJZOH7LA7S3sTbR8U>(Input_In, out var Result_3);
             float one = 1f;
             _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<float, __AdaptiveImplementations__IcpYXjJZOH7LA7S3sTbR8U>(Result_3, one, out var Result_4);
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide_Integer(1f, Result_4, out var Divider_2);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(1f, Result_4, out var Divider_2);
             VL.Lib.Collections.Spread<float> Result_5;
             {
                 var __builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder(emptySpread, 0x2);
@@ -236,7 +236,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Groove
                         using (appHost.MakeCurrentIfNone())
                         {
                             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorLess(b0, Result_5, out var Result_1);
-                            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreaterThan(b0, Result_7, out var Result_2);
+                            bool Result_2 = b0 >= Result_7;
                             _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Result_2, Result_1, out var Result_3);
                             return Result_3;
                         }
@@ -329,9 +329,9 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Groove
                 foreach (var position in Positions_In)
                 {
                     var i = index;
-                    // Only positions strictly below the key pass, so a key equal to a position
-                    // counts toward the previous segment.
-                    _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreaterThan(KeySelector_In, position, out var Result_1);
+                    // Only positions at or below the key pass, so a key equal to a position
+                    // starts that position's segment.
+                    bool Result_1 = KeySelector_In >= position;
                     if (Result_1)
                     {
                         __builder__.Add(position);
@@ -360,8 +360,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Groove
             // Maps the key from [lower, upper] into [0, 1) with wrapping. preCache is 1 and is
             // passed through as MapWrap's last argument.
             _CoreLibBasics_.Math.Ranges.Generic._Operations_.MapWrap<float, __AdaptiveImplementations__IcpYXjJZOH7LA7S3sTbR8U>(KeySelector_In, Result_30, upperPosition, wrapMinimum, preCache, out var Result_31);
-            // Because passing positions are strictly below the key, this is never true from the
-            // lower value itself.
+            // True when the key sits exactly on the lower value itself.
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(Result_29, KeySelector_In, out var Result_32);
             OnFrame_Out = Result_32;
             Index_Out = Result_22;
