@@ -137,12 +137,13 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.MiDiClock
                     // with the default PPQN of 384 that is 4 input ticks per emitted clock pulse.
                     var au = MidiClockOut_PPQN_CQItSOIcZxtLrgrMJDclew.__slot_CjyoDoVuit6PaXP2MYDoL9;
                     // Integer division of a float: for PPQN 384 this gives 4, but any PPQN below
-                    // 96 gives 0, and the DIVMOD below then divides by zero.
+                    // 96 gives 0, so the divisor is raised to at least 1 before the DIVMOD below.
                     _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide_Integer(PpqnInput, au, out Single av);
                     Int64 aw;
                     // Truncating to Int64 keeps the counter arithmetic exact; a PPQN that is not a
                     // multiple of 96 loses its fraction here (e.g. 200 / 96 yields 2).
                     _CoreLibBasics_.Primitive.Float32._Operations_.ToInt64(av, out aw);
+                    aw = Math.Max(aw, 1L);
                     Int64 ax, ay;
                     // Splits the incoming counter into the clock index (ax) and the position
                     // inside that clock (ay); e.g. counter 10 with 4 ticks per clock gives index
