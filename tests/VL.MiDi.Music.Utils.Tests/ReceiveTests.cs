@@ -76,5 +76,15 @@ namespace VL.MiDi.Music.Utils.Tests
             Assert.Equal(new[] { "95 3C 64", "95 5A 32", "85 3C 00", "B5 07 40" },
                 Run(i => { ChangeMidiChannel_G786RqbWI2OLnooCd2ISDf.Create(Context).Update(i, 5, out var o); return o; }, notes));
         }
+
+        [Fact]
+        public void GainKeepsANoteOnOfVelocityZeroAsTheRelease()
+        {
+            // Many devices release a note with a note-on of velocity 0; mapped onto 20..127 it
+            // would start the note again, and the note would hang.
+            var notes = new IMidiMessage[] { Midi.NoteOn(0, 60, 127), Midi.NoteOn(0, 60, 0) };
+            Assert.Equal(new[] { "90 3C 7F", "90 3C 00" },
+                Run(i => { Gain_ADGWBzqx9R5LvO9FKj0JAY.Create(Context).Update(i, 0, 127, 20, 127, out var o); return o; }, notes));
+        }
     }
 }

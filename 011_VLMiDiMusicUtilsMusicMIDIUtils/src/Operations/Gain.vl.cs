@@ -207,7 +207,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations
                         // already admits only commands in the slot list; if that list is ever
                         // widened, non-note-on messages are still rebuilt here with their velocity
                         // byte unchanged.
-                        if (command == noteOn)
+                        if (command == noteOn && data2 > 0)
                         {
                             int mapped;
                             // Only the velocity byte is rescaled. Command, channel and data1 (the
