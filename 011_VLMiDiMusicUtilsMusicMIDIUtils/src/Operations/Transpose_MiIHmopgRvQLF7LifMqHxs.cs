@@ -197,13 +197,13 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations
                         // Taking Min and Max makes the range independent of input order, so From
                         // 72, To 60 behaves like From 60, To 72.
                         _CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<System.Int32, __AdaptiveImplementations__IcpYXjJZOH7LA7S3sTbR8U>(NoteFrom, NoteTo, out var lowest);
-                        // The lower bound is exclusive. With From 60 and To 72, note 60 is dropped
-                        // and note 61 passes.
-                        _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreaterThan(note, lowest, out var aboveLowest);
+                        // The lower bound is inclusive. With From 60 and To 72, note 60 passes
+                        // and note 59 is dropped.
+                        var aboveLowest = note >= lowest;
                         _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<System.Int32, __AdaptiveImplementations__IcpYXjJZOH7LA7S3sTbR8U>(NoteTo, NoteFrom, out var highest);
-                        // The upper bound is exclusive too. With From 60 and To 72, only notes 61
-                        // to 71 pass, and 72 is dropped.
-                        _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorLessThan(note, highest, out var belowHighest);
+                        // The upper bound is inclusive too. With From 60 and To 72, notes 60
+                        // to 72 pass, and 73 is dropped.
+                        var belowHighest = note <= highest;
                         _CoreLibBasics_.Primitive.Boolean._Operations_.AND(isAllowed, aboveLowest, out var passes);
                         _CoreLibBasics_.Primitive.Boolean._Operations_.AND(passes, belowHighest, out passes);
                         return passes;
