@@ -1,6 +1,6 @@
-// PD Player's jobs (issue 13), each through the running application: the projects folder and its
+// PD Player's jobs, each through the running application: the projects folder and its
 // pictures, loading projects, shared textures announced by OSC, NDI in and out, the output
-// screens, Exit, and dragging the control panel by its logo (issue 20).
+// screens, Exit, and dragging the control panel by its logo.
 using System;
 using System.Collections.Concurrent;
 using System.IO;

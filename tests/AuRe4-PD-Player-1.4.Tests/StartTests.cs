@@ -1,4 +1,4 @@
-// The program's start path (issue 12): the app host creates the application and runs its frames;
+// The program's start path: the app host creates the application and runs its frames;
 // the control panel window shows.
 using Xunit;
 

@@ -15,7 +15,7 @@ using TransformSRTNode = _VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4
 
 namespace _VL_Elementa_.Elementa.Overlay
 {
-    // Written for AuRe4 (issue 10): the overlay region that OverlayCaller_C and
+    // Written for AuRe4: the overlay region that OverlayCaller_C and
     // PushToOverlay_ElementumOverlay_C open was not among the generated files. It follows its
     // sibling ElementumOverlayRegionWithInput_C: a process made of Create and Update gives an
     // element tree, which an Elementa root turns into a layer moved to TopLeft. Unlike the

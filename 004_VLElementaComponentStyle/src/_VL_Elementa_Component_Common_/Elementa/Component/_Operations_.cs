@@ -2,7 +2,7 @@ namespace _VL_Elementa_Component_Common_.Elementa.Component
 {
     using VL.Core;
 
-    // Written for AuRe4 (issue 10): the RegisterServices operation of the Common components
+    // Written for AuRe4: the RegisterServices operation of the Common components
     // document (BVi7VB7VelzMOyn3KqIBel) was not among the generated files; the assembly
     // initializer (_Initialize_.cs) calls it like those of the other component areas. The Common
     // document has no component processor; what it registers are the default mergers of its

@@ -1,4 +1,4 @@
-// Written for AuRe4 (issue 10): the snapping settings record of the Transformation component
+// Written for AuRe4: the snapping settings record of the Transformation component
 // (Snapping) was not among the generated files. It holds what Transformation_C and the snapper
 // computation (Op_ComputeSnappers, SnapperProvider_C, FilterGuides) read: whether snapping is on,
 // which of a rectangle's three anchor lines per axis snap (as GetAnchorLines (Rectangle) lists

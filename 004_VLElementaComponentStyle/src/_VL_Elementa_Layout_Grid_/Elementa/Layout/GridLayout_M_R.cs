@@ -1,4 +1,4 @@
-// Written for AuRe4 (issue 10): the Grid layout's model record (GridLayout_M) was not among the
+// Written for AuRe4: the Grid layout's model record (GridLayout_M) was not among the
 // generated files. It holds what the Grid editor (GridTechnique_M_Editor_C) sets and what the
 // Grid technique (Grid.vl.cs) splits and hands to the GridManager, in the order of
 // GridManager.Update's inputs; written in the shape of CommonLayoutTechnique_M_R.

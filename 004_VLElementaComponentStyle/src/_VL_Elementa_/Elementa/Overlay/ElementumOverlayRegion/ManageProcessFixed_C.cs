@@ -4,7 +4,7 @@ using VL.Core.CompilerServices;
 
 namespace _VL_Elementa_.Elementa.Overlay.ElementumOverlayRegion
 {
-    // Written for AuRe4 (issue 10): the process node of the overlay document
+    // Written for AuRe4: the process node of the overlay document
     // (ElementumOverlayRegion.ManageProcessFixed) was not among the generated files. The tooltip
     // runs its content through it: a state made by Create and advanced by Update each frame, with
     // an output of a fixed type, started while enabled and started over on reset; the CoreLib's

@@ -4,7 +4,7 @@ namespace _VL_Elementa_.Elementa.Overlay.OverlayCaller
     using _VL_Elementa_Core_.Elementa.Overlay;
     using OverlayReference = _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Core_.Elementa.Overlay.IOverlay_I>;
 
-    // Written for AuRe4 (issue 10): the operations of the overlay caller
+    // Written for AuRe4: the operations of the overlay caller
     // (OverlayCaller_C, PushToOverlay_ElementumOverlay_C) were not among the generated files.
     // A caller keeps the overlay it opened in a reference; the reference is cleared when the
     // overlay is closed. An overlay counts as open in a provider while the provider still lists

@@ -2,7 +2,7 @@ namespace _VL_Elementa_.Elementa.Overlay.PushToOverlay_Elementum_Bounds
 {
     using Stride.Core.Mathematics;
 
-    // Written for AuRe4 (issue 10): the check of PushToOverlay_Elementum_Bounds_C was not among the
+    // Written for AuRe4: the check of PushToOverlay_Elementum_Bounds_C was not among the
     // generated files; the caller uses it as a statement.
 
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]

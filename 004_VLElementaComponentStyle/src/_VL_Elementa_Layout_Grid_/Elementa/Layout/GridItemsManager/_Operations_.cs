@@ -1,4 +1,4 @@
-// Written for AuRe4 (issue 10): the GridItemsManager's operation was not among the generated files.
+// Written for AuRe4: the GridItemsManager's operation was not among the generated files.
 namespace _VL_Elementa_Layout_Grid_.Elementa.Layout.GridItemsManager
 {
     using System;

@@ -1,4 +1,4 @@
-// Written for AuRe4 (issue 10): the Grid's item class (GridManager.CellItem) was not among the
+// Written for AuRe4: the Grid's item class (GridManager.CellItem) was not among the
 // generated files. One item per element of the grid: its index, the element and the cell
 // coordinate it goes to (x = column, y = row), as GridManager_EB8cNiYe2s0LPN13fhzBss creates it;
 // once placed (GridCell_C.AddItem) it gives its cell's bounds and alignment to the

@@ -1,4 +1,4 @@
-// Written for AuRe4 (issue 10): the Grid's cell class (GridManager.GridCell) was not among the
+// Written for AuRe4: the Grid's cell class (GridManager.GridCell) was not among the
 // generated files. Its members are the ones GridManager_EB8cNiYe2s0LPN13fhzBss calls: the cell
 // collects the items placed into it (AddItem, ClearItems), gathers their local bounds
 // (CollectItemsRectangles, GetRectangles) so rows and columns can take the size of their

@@ -1,4 +1,4 @@
-// Written for AuRe4 (issue 10): the GridManager's operations were not among the generated files.
+// Written for AuRe4: the GridManager's operations were not among the generated files.
 // Cells are kept row by row (index = row * column count + column); a coordinate is
 // (x = column, y = row). With "Row/Column First" the elements fill the grid column by column:
 // IndexToCoord then gives (row, column) and the caller swaps it (SwapCoord).

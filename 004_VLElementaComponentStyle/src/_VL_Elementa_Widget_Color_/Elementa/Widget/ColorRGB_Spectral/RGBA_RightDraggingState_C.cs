@@ -8,7 +8,7 @@ namespace _VL_Elementa_Widget_Color_.Elementa.Widget.ColorRGB_Spectral
     using StateReference = global::_CoreLibBasics_.Primitive.Reference_C<global::_VL_Elementa_Core_.Elementa.Core.IState_I>;
     using Adaptive = global::_VL_Elementa_Widget_Color_.__AdaptiveImplementations__DYUt6UjCT3MMOms765nTFX;
 
-    // Written for AuRe4 (issue 10): RGBA_IdleState_C goes to this state on a right-button drag, but
+    // Written for AuRe4: RGBA_IdleState_C goes to this state on a right-button drag, but
     // it was not among the generated files (its left-button sibling, RGBA_LeftDraggingState_C,
     // stands in Widgets_V2.vl.cs). It is written in that sibling's shape. Where the left drag
     // moves the one component under the cursor, the right drag moves red, green and blue together

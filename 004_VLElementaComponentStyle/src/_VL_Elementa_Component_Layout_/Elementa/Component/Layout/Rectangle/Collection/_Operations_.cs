@@ -1,4 +1,4 @@
-// Written for AuRe4 (issue 10): the Rectangle (Collection) operations of Elementa's layout
+// Written for AuRe4: the Rectangle (Collection) operations of Elementa's layout
 // document (RMTR8CMlYASLcOSoOqZ9td) were not among the generated files. The single-rectangle
 // operations beside them (Rectangle/_Operations_.cs) are the model: each collection operation
 // here applies its single counterpart per slice, the way VL spreads a node over a spread:
