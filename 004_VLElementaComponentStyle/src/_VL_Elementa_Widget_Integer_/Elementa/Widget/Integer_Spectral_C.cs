@@ -288,11 +288,11 @@ namespace _VL_Elementa_Widget_Integer_.Elementa.Widget
         {
             __p_DESG1SIxRxoOe28qm8cH99 = __p_DESG1SIxRxoOe28qm8cH99.Update(Value_In, out var Changed, out var _);
             __p_AwUsiplKtyVQZfHCRLOcvy.IsIdle(out var Is_Idle);
-            __p_NXitqyGYUbNPt5b36Qtk2H = __p_NXitqyGYUbNPt5b36Qtk2H.Update(Is_Idle, out var Open);
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Changed, Open, out var on);
-            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(on, Set_Value_In, out var _or1);
+            __p_NXitqyGYUbNPt5b36Qtk2H = __p_NXitqyGYUbNPt5b36Qtk2H.Update(Is_Idle, out var Idle_Or_First_Call);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Changed, Idle_Or_First_Call, out var Changed_While_Idle);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(Changed_While_Idle, Set_Value_In, out var Apply_Value);
             __p_Vzk8U0FrCDPNAxFwfx4dDa = 
-            _or1 ? 
+            Apply_Value ? 
             __p_Vzk8U0FrCDPNAxFwfx4dDa.SetValueT_(Value_In, Push_Input_Value_To_Observable_In)
             : 
             __p_Vzk8U0FrCDPNAxFwfx4dDa;
