@@ -323,9 +323,9 @@ namespace _VL_Elementa_Widget_Color_.Elementa.Widget
             
             this.__p_MbyK6S1wsfAMh5t6VoGIyB.IsIdle(out var Interaction_Idle);
             
-            this.__p_DauSfObFjuTLeRjbaXfywU = this.__p_DauSfObFjuTLeRjbaXfywU.Update(Interaction_Idle, out var Idle_Became_True);
+            this.__p_DauSfObFjuTLeRjbaXfywU = this.__p_DauSfObFjuTLeRjbaXfywU.Update(Interaction_Idle, out var Idle_Or_First_Call);
             
-            global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(Value_Changed, Idle_Became_True, out var Changed_While_Idle);
+            global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(Value_Changed, Idle_Or_First_Call, out var Changed_While_Idle);
             global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(Changed_While_Idle, Set_Value_In, out var Apply_Value);
             
             var Value_Component = this.__p_O48ZZw2gW9GO8z7c4ovuKn;
