@@ -238,12 +238,10 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel
             _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel.PanelContent.LayoutablePanel_C _op4 = _instance7.Update(rect, true, Panel_Controller_In, Control_Properties_In);
             __p_R3UpzvnfRE0O6piSSq7rtY = _op4;
 
-            _VL_Elementa_Component_Behaviour_.Elementa.Component.Behaviour_C _instance8 = __p_G61zGaJTYVTQFmxansCyjr;
-            __p_G61zGaJTYVTQFmxansCyjr = _instance8;
-            _instance8.GetCurrentState(out var currentState);
+            __p_G61zGaJTYVTQFmxansCyjr.GetCurrentState(out var currentState);
             PanelContent.Panel_IdleState_C obj = PanelContent.Panel_IdleState_C.CreateDefault();
-            _CoreLibBasics_.Primitive.Object._Operations_.CastAs<PanelContent.Panel_IdleState_C>(currentState, obj, out var idleState, out var result);
-            if (result)
+            _CoreLibBasics_.Primitive.Object._Operations_.CastAs<PanelContent.Panel_IdleState_C>(currentState, obj, out var idleState, out var isIdleState);
+            if (isIdleState)
             {
                 idleState.Update(calcResult6, Panel_Controller_In);
             }
