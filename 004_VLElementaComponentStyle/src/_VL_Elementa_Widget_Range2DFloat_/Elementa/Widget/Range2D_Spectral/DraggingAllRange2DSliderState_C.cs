@@ -111,8 +111,8 @@ namespace _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget.Range2D_Spectral {
 
             _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3 GetGlobalBounds_State = __p_RsOXXTCUtRRQPrizY8YGkU;
             Stride.Core.Mathematics.RectangleF Rectangle_Out;
-            bool Reference_Out;
-            GetGlobalBounds_State = GetGlobalBounds_State.Update(Elementum, out Rectangle_Out, out Reference_Out);
+            bool Found_Out;
+            GetGlobalBounds_State = GetGlobalBounds_State.Update(Elementum, out Rectangle_Out, out Found_Out);
             __p_RsOXXTCUtRRQPrizY8YGkU = GetGlobalBounds_State;
 
             Stride.Core.Mathematics.Vector2 boundsSize;
@@ -141,23 +141,21 @@ namespace _VL_Elementa_Widget_Range2DFloat_.Elementa.Widget.Range2D_Spectral {
 
             _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<VL.Lib.Mathematics.Range<Stride.Core.Mathematics.Vector2>> Changed_State = __p_MjIFYLDkg8MNzbQtFfyCTG;
             bool Changed_Out;
-            bool Set_Changed_Out;
-            Changed_State = Changed_State.Update(newValue, out Changed_Out, out Set_Changed_Out);
+            bool Unchanged_Out;
+            Changed_State = Changed_State.Update(newValue, out Changed_Out, out Unchanged_Out);
             __p_MjIFYLDkg8MNzbQtFfyCTG = Changed_State;
             bool forceChanged = true;
             if (Changed_Out)
                 valueProperty.SetValueT(validatedValue, forceChanged);
 
-            bool MouseMove_E, MouseWheel_E, Pressed_E, Released_E, MouseCancel_E;
-            mouseState.GetMouseEventKind(out MouseMove_E, out MouseWheel_E, out Pressed_E, out Released_E, out MouseCancel_E);
+            bool Move_E, Down_E, Up_E, DoubleClick_E, Lost_E;
+            mouseState.GetMouseEventKind(out Move_E, out Down_E, out Up_E, out DoubleClick_E, out Lost_E);
             _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Core_.Elementa.Core.IState_I> globalState;
             context.GetGlobalState(out globalState);
 
             VL.Core.AppHost msp_91 = VL.Core.AppHost.Current;
             Func<_CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Core_.Elementa.Core.IState_I>, IdleRange2DSliderState_C> calc_5 = Arg_In_50 => { using (msp_91.MakeCurrentIfNone()) { return IdleRange2DSliderState_C.Create(nc_51.CreateSubContext("AldNHNCuuyiMcpZavigqwn", "HFpkWznshSzPMWzMiPunvT"), Arg_In_50, Manager_In); } };
-            bool If_In_8 = Pressed_E;
-            _CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Core_.Elementa.Core.IState_I> Underlying_State = State_Reference;
-            _VL_Elementa_Core_.Elementa.Core._Operations_.GoToState<_VL_Elementa_Core_.Elementa.Core.IState_I>(If_In_8, Underlying_State, calc_5, globalState);
+            _VL_Elementa_Core_.Elementa.Core._Operations_.GoToState<_VL_Elementa_Core_.Elementa.Core.IState_I>(Up_E, State_Reference, calc_5, globalState);
 
             Elementum_Out = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
             Handled_Out = false;
