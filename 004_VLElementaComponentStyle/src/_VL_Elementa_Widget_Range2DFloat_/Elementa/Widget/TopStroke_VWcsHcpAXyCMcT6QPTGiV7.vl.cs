@@ -56,15 +56,15 @@ public sealed class TopStroke_VWcsHcpAXyCMcT6QPTGiV7 : global::VL.Core.PatchedOb
         , out VL.Skia.ILayer Output_Out
         )
     {
-        System.Single X;
-        System.Single Y;
-        System.Single X2;
-        System.Single Y2;
-        _CoreLibBasics_._2D.Rectangle._Operations_.Split_Edges(Rectangle_In, out X, out Y, out X2, out Y2);
+        System.Single Left;
+        System.Single Right;
+        System.Single Top;
+        System.Single Bottom;
+        _CoreLibBasics_._2D.Rectangle._Operations_.Split_Edges(Rectangle_In, out Left, out Right, out Top, out Bottom);
         Stride.Core.Mathematics.Vector2 Start;
-        _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(X, X2, out Start);
+        _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(Left, Top, out Start);
         Stride.Core.Mathematics.Vector2 End;
-        _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(Y, X2, out End);
+        _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(Right, Top, out End);
         var __p_DelXcX96tcsPZkAHqVwaUF1 = __p_DelXcX96tcsPZkAHqVwaUF;
         VL.Skia.ILayer __p_DelXcX96tcsPZkAHqVwaUF3;
         __p_DelXcX96tcsPZkAHqVwaUF1 = __p_DelXcX96tcsPZkAHqVwaUF1.Update(Start, End, Paint_In, Enabled_In, out __p_DelXcX96tcsPZkAHqVwaUF3);
