@@ -291,13 +291,14 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget
         [global::VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)20)]
         public _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral_C SetRange(System.Single Min_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("1", false)] System.Single Max_In)
         {
-            _CoreLibBasics_.Math.Ranges.Range._Operations_.Range_Join<System.Single>(Min_In, Max_In, out var rangeJoinOutput);
-            _CoreLibBasics_.Math.Ranges.Range._Operations_.Range_Join<System.Single>(Min_In, Max_In, out var rangeJoinOutput1);
-            _VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<Range<System.Single>> setMinOutput = __p_Hap3Ft2WYMzO1eDflPciW7;
-            setMinOutput = setMinOutput.SetMin(rangeJoinOutput);
-            __p_Hap3Ft2WYMzO1eDflPciW7 = setMinOutput;
-            setMinOutput = setMinOutput.SetMax(rangeJoinOutput1);
-            __p_Hap3Ft2WYMzO1eDflPciW7 = setMinOutput;
+            // Min holds the whole limits interval (the states and the drawer read the limits from it);
+            // Max gets the same interval.
+            _CoreLibBasics_.Math.Ranges.Range._Operations_.Range_Join<System.Single>(Min_In, Max_In, out var limits);
+            _VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<Range<System.Single>> numericValue = __p_Hap3Ft2WYMzO1eDflPciW7;
+            numericValue = numericValue.SetMin(limits);
+            __p_Hap3Ft2WYMzO1eDflPciW7 = numericValue;
+            numericValue = numericValue.SetMax(limits);
+            __p_Hap3Ft2WYMzO1eDflPciW7 = numericValue;
             return this;
         }
 
@@ -306,19 +307,19 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget
         [global::VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)20)]
         public _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral_C SetValue([VL.AppServices.CompilerServices.SerializedDefaultValue("0.25", false)] System.Single Input_Minimum_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("0.75", false)] System.Single Input_Maximum_In, System.Boolean Set_Value_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("False", false)] System.Boolean Push_Input_To_Observable_In)
         {
-            _CoreLibBasics_.Math.Ranges.Range._Operations_.Range_Join<System.Single>(Input_Minimum_In, Input_Maximum_In, out var rangeJoinOutput);
+            _CoreLibBasics_.Math.Ranges.Range._Operations_.Range_Join<System.Single>(Input_Minimum_In, Input_Maximum_In, out var inputRange);
             _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<Range<System.Single>> updateOutput1 = __p_S9OZFZJxXFUQMcgMa0qfXw;
-            updateOutput1 = updateOutput1.Update(rangeJoinOutput, out var updateOutput4, out var updateOutput5);
+            updateOutput1 = updateOutput1.Update(inputRange, out var changed, out var unchanged);
             __p_S9OZFZJxXFUQMcgMa0qfXw = updateOutput1;
-            __p_JPRBXycIb7WNuXOlJ8NufP.IsIdle(out var isIdleOutput1);
+            __p_JPRBXycIb7WNuXOlJ8NufP.IsIdle(out var isIdle);
             _CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz updateOutput6 = __p_KjUEbowmW7OMWvM6Dfshb1;
-            updateOutput6 = updateOutput6.Update(isIdleOutput1, out var updateOutput7);
+            updateOutput6 = updateOutput6.Update(isIdle, out var idleOrFirstCall);
             __p_KjUEbowmW7OMWvM6Dfshb1 = updateOutput6;
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(updateOutput4, updateOutput7, out var andOutput2);
-            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(andOutput2, Set_Value_In, out var orOutput1);
-            if (orOutput1)
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(changed, idleOrFirstCall, out var changedWhileIdle);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(changedWhileIdle, Set_Value_In, out var applyValue);
+            if (applyValue)
             {
-                __p_Hap3Ft2WYMzO1eDflPciW7 = __p_Hap3Ft2WYMzO1eDflPciW7.SetValueT_(rangeJoinOutput, Push_Input_To_Observable_In);
+                __p_Hap3Ft2WYMzO1eDflPciW7 = __p_Hap3Ft2WYMzO1eDflPciW7.SetValueT_(inputRange, Push_Input_To_Observable_In);
             }
             return this;
         }
