@@ -189,9 +189,9 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral
 			_CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(position, out var x, out var y);
 			orientable.GetOrientation(out var orientation);
 			var isVertical = orientation == __v_Eu84hs6eWfEMQMKoh9ogUa;
-			// Y is negated so that moving the pointer upward increases the value on the
-			// non-vertical branch; the switch picks x when the orientation equals the stored
-			// "Vertical" value.
+			// Y is negated so that moving the pointer upward increases the value on the vertical
+			// branch; Switch_Boolean gives its second input when true, so the switch picks the
+			// negated y when the orientation equals the stored "Vertical" value and x otherwise.
 			_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus_Negate(y, out var negatedY);
 			_CoreLibBasics_.Control._Operations_.Switch_Boolean<float>(isVertical, x, negatedY, out var pointerPosition);
 			
