@@ -93,15 +93,15 @@ namespace _VL_Elementa_Widget_RangeFloat_.Elementa.Widget.RangeValue_Spectral
             var __auto_6 = Elementum;
             Context_C Context_Out_344; Elementum_In_32.GetContext(out Context_Out_344);
             MouseState_C MouseState_Out_344; Reference_C<IState_I> Reference_Out_344; Context_Out_344.GetMouseState(out MouseState_Out_344).GetGlobalState(out Reference_Out_344);
-            bool LeftButtonDragStarted_Out_344, LeftButtonPressed_Out_344, LeftButtonDragged_Out_344, LeftButtonReleased_Out_344, MouseOver_Out_344;
-            MouseState_Out_344.GetMouseEventKind(out LeftButtonDragStarted_Out_344, out LeftButtonPressed_Out_344, out LeftButtonDragged_Out_344, out LeftButtonReleased_Out_344, out MouseOver_Out_344);
+            bool MouseMove_Out_344, MouseDown_Out_344, MouseUp_Out_344, DoubleClick_Out_344, IsLost_Out_344;
+            MouseState_Out_344.GetMouseEventKind(out MouseMove_Out_344, out MouseDown_Out_344, out MouseUp_Out_344, out DoubleClick_Out_344, out IsLost_Out_344);
             var __fallback___19 = AppHost.Current;
             Func<Reference_C<IState_I>, IdleRangeSliderState_C> Create_Idle_State = (Reference_C<IState_I> Arg_In_21) =>
             {
                 using (var frame = __fallback___19.MakeCurrentIfNone())
                     return IdleRangeSliderState_C.Create(nc_22.CreateSubContext("DJnoc1TkkmVMVnnHNn6T3X", "S7TMdlVtOrOEnaH02G82Z5"), Arg_In_21, __auto_6);
             };
-            _VL_Elementa_Core_.Elementa.Core._Operations_.GoToState<IState_I>(LeftButtonDragged_Out_344, State_Reference_In_204, Create_Idle_State, Reference_Out_344);
+            _VL_Elementa_Core_.Elementa.Core._Operations_.GoToState<IState_I>(MouseUp_Out_344, State_Reference_In_204, Create_Idle_State, Reference_Out_344);
             
             Vector2 Position_Out_119, Position2_Out_119; MouseState_Out_344.GetWorldPosition(out Position_Out_119, out Position2_Out_119);
             float X_Out_3, Y_Out_3; _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(Position_Out_119, out X_Out_3, out Y_Out_3);
