@@ -100,8 +100,8 @@ namespace _VL_Elementa_Widget_Textfield_.Elementa.Widget
         {
             VL.Core.NodeContext nodeContext = __GetContext__();
             var inputElementum_69 = this.Elementum;
-            var inputPropertyKey_68 = __slot_K4gwSmZYtc7LznpG9WAiI8;
-            var inputValueLabel_70 = __slot_C13Uci2tcyLQHPAqUQg76n;
+            var breakAtWordsKey = __slot_K4gwSmZYtc7LznpG9WAiI8;
+            var removeEmptyLinesKey = __slot_C13Uci2tcyLQHPAqUQg76n;
             var outputElements_137 = inputElementum_69.GetComponents(out var outputComponents_139);
             _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3 node_V1gIfedehcWMeBkHY2dEkZ = this.__p_V1gIfedehcWMeBkHY2dEkZ;
             node_V1gIfedehcWMeBkHY2dEkZ = node_V1gIfedehcWMeBkHY2dEkZ.Update(outputElements_137, out var global_bounds_Rectangle_130, out var changed_873);
@@ -184,14 +184,14 @@ namespace _VL_Elementa_Widget_Textfield_.Elementa.Widget
             node_Hznvn0lToqHLK8O20pQiPr = node_Hznvn0lToqHLK8O20pQiPr.Update<__AdaptiveImplementations__LzMjUaykIQNQZVZRqZbfsT>(outputElements_137, out var Component_778, out var HasValue_779);
             this.__p_Hznvn0lToqHLK8O20pQiPr = node_Hznvn0lToqHLK8O20pQiPr;
             Component_778.GetAttributes(out var attributes_System_Collections_Immutable_ImmutableDictionary_String_System_Object_768);
-            attributes_System_Collections_Immutable_ImmutableDictionary_String_System_Object_768.TryGetValue(inputValueLabel_70, out var valueObj_960);
+            attributes_System_Collections_Immutable_ImmutableDictionary_String_System_Object_768.TryGetValue(removeEmptyLinesKey, out var valueObj_960);
             var declaration_958 = "";
             _CoreLibBasics_.Primitive.Object._Operations_.CastAs<string>(valueObj_960, declaration_958, out var value_961, out var successfulCast_965);
-            _CoreLibBasics_.Primitive.Boolean._Operations_.TryParse(value_961, out var Value_20, out var HasValue_960);
-            attributes_System_Collections_Immutable_ImmutableDictionary_String_System_Object_768.TryGetValue(inputPropertyKey_68, out var valueObj_966);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.TryParse(value_961, out var removeEmptyLinesParsed, out var removeEmptyLines);
+            attributes_System_Collections_Immutable_ImmutableDictionary_String_System_Object_768.TryGetValue(breakAtWordsKey, out var valueObj_966);
             var declaration_964 = "";
             _CoreLibBasics_.Primitive.Object._Operations_.CastAs<string>(valueObj_966, declaration_964, out var value_967, out var successfulCast_971);
-            _CoreLibBasics_.Primitive.Boolean._Operations_.TryParse(value_967, out var Value_21, out var HasValue_962);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.TryParse(value_967, out var breakAtWordsParsed, out var breakAtWords);
             int nodeIndex_656 = 0;
             var requireRecompute_657 = false;
             var node_MobN4Q0aqC2LSRdJQn9up6 = this.__cache_MobN4Q0aqC2LSRdJQn9up6;
@@ -199,7 +199,7 @@ namespace _VL_Elementa_Widget_Textfield_.Elementa.Widget
             {
                 node_MobN4Q0aqC2LSRdJQn9up6 = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<(Stride.Core.Mathematics.RectangleF, string, bool, bool, bool, string, System.Collections.Immutable.ImmutableDictionary<string, _VL_Elementa_Component_Style_.Elementa.Component.Property.Property_M_R>), (VL.Skia.ILayer, string)>(new System.ValueTuple<VL.Skia.ILayer, string>(_VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault(), ""));
             }
-            var inputs_658 = (global_bounds_Rectangle_130, value_String_63, HasValue_960, HasValue_962, is_focused_Boolean_851, focused_key_String_848, Properties_781);
+            var inputs_658 = (global_bounds_Rectangle_130, value_String_63, removeEmptyLines, breakAtWords, is_focused_Boolean_851, focused_key_String_848, Properties_781);
             var outputs_665 = node_MobN4Q0aqC2LSRdJQn9up6.Outputs;
             if (nodeIndex_656 != 0 || node_MobN4Q0aqC2LSRdJQn9up6.InputsChanged(inputs_658))
             {
@@ -237,7 +237,7 @@ namespace _VL_Elementa_Widget_Textfield_.Elementa.Widget
                 _CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__LzMjUaykIQNQZVZRqZbfsT>(focusedIndex_830, __pin_group_Input_In_Qbh2wuZdXIMPNEW3d6wFBi, out var text_To_Measure_920);
                 var node_NUkEzg7t2OKOqQLVwL0eDI_863 = state.__p_NUkEzg7t2OKOqQLVwL0eDI;
                 var reset_864 = false;
-                node_NUkEzg7t2OKOqQLVwL0eDI_863 = node_NUkEzg7t2OKOqQLVwL0eDI_863.Update(text_To_Measure_920, output_global_bounds_inner_bounds_Rectangle_865, HasValue_960, HasValue_962, reset_864, out_color_CSS_Color_688, out var Text_Break, out var Text_No_Break);
+                node_NUkEzg7t2OKOqQLVwL0eDI_863 = node_NUkEzg7t2OKOqQLVwL0eDI_863.Update(text_To_Measure_920, output_global_bounds_inner_bounds_Rectangle_865, removeEmptyLines, breakAtWords, reset_864, out_color_CSS_Color_688, out var Text_Break, out var Text_No_Break);
                 var node_PVJtFYulRa7MoDqxaoUdyI_867 = state.__p_PVJtFYulRa7MoDqxaoUdyI;
                 node_PVJtFYulRa7MoDqxaoUdyI_867 = node_PVJtFYulRa7MoDqxaoUdyI_867.Update(output_global_bounds_inner_bounds_Rectangle_865, Text_Break, out_color_CSS_Color_688, out_has_color_Boolean_18, out var Layers_826, out var Point_Position);
                 var node_AETRZW617aUPilcbujit7z_868 = state.__p_AETRZW617aUPilcbujit7z;
