@@ -123,18 +123,18 @@ namespace _VL_Elementa_Widget_Value_.Elementa.Widget.Value_Spectral
 
 
             var UpdateEventKind_59 = mouseState_48.GetMouseEventKind(
-                   out var IsMouseDown_16, out var IsMouseMove_17, out var IsMouseUp_18,  out var IsWheelScroll_19, out var IsClick_20);
+                   out var IsMouseMove_16, out var IsMouseDown_17, out var IsMouseUp_18,  out var IsDoubleClick_19, out var IsLost_20);
 
-            bool IsMouseButtonLeft_21;
-            bool IsMouseButtonRight_23;
-            mouseState_48.GetMouseButtons(out _, out IsMouseButtonLeft_21, out _, out _, out _, out _, out _, out _, out IsMouseButtonRight_23, out _, out _, out _, out _, out _, out _);
+            bool IsLeftPressed_21;
+            bool IsMiddleUp_23;
+            mouseState_48.GetMouseButtons(out _, out IsLeftPressed_21, out _, out _, out _, out _, out _, out _, out IsMiddleUp_23, out _, out _, out _, out _, out _, out _);
 
-            bool _71;
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(IsHovered_64, IsMouseMove_17, out _71);
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(_71, IsMouseButtonLeft_21, out _71);
+            bool armDrag;
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(IsHovered_64, IsMouseDown_17, out armDrag);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(armDrag, IsLeftPressed_21, out armDrag);
 
             var __p_IBwt2KhVHIRMJvQCo2CSel_8 = __p_IBwt2KhVHIRMJvQCo2CSel;
-            if (_71)
+            if (armDrag)
                 __p_IBwt2KhVHIRMJvQCo2CSel_8 = __p_IBwt2KhVHIRMJvQCo2CSel_8.Set();
             __p_IBwt2KhVHIRMJvQCo2CSel = __p_IBwt2KhVHIRMJvQCo2CSel_8;
             if (IsMouseUp_18)
@@ -145,7 +145,7 @@ namespace _VL_Elementa_Widget_Value_.Elementa.Widget.Value_Spectral
             __p_IBwt2KhVHIRMJvQCo2CSel = __p_IBwt2KhVHIRMJvQCo2CSel_8;
 
             bool IsResetToDefault_81;
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(IsHovered_64, IsMouseButtonRight_23, out IsResetToDefault_81);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(IsHovered_64, IsMiddleUp_23, out IsResetToDefault_81);
 
             UpdateEventKind_59.GetLeft(out _, out _, out _, out var leftFocusTrigger_79);
             _VL_Elementa_Component_Common_.Elementa.Component.IValuePropertyT_I<float> ValuePropertyAgent_86 = VPC_LineChart_74__Numeric_ValueT_AsNumericValue_61;
@@ -155,7 +155,7 @@ namespace _VL_Elementa_Widget_Value_.Elementa.Widget.Value_Spectral
             if (IsHovered_64)
             {
                 bool enter;
-                _CoreLibBasics_.Primitive.Boolean._Operations_.AND(IsMouseDown_16, IsFlipped_6, out enter);
+                _CoreLibBasics_.Primitive.Boolean._Operations_.AND(IsMouseMove_16, IsFlipped_6, out enter);
                 var fallbackAppHost_53 = VL.Core.AppHost.Current;
 
                 Func<_CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Core_.Elementa.Core.IState_I>, DraggingValueState_C> createDragging = arg =>
