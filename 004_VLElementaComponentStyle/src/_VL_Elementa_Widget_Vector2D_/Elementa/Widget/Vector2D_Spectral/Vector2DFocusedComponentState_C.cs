@@ -184,7 +184,7 @@ namespace _VL_Elementa_Widget_Vector2D_.Elementa.Widget.Vector2D_Spectral
 			var maximum = Max;
 			global::VL.Lib.IO.Notifications.KeyNotification keyNotification;
 			bool isKeyNotification;
-			global::_CoreLibBasics_.Primitive.Object._Operations_.CastAs<global::VL.Lib.IO.Notifications.KeyNotification>((object)Notification_In, __v_Di875ySgFjePFEztbcz66E, out keyNotification, out isKeyNotification);
+			global::_CoreLibBasics_.Primitive.Object._Operations_.CastAs<global::VL.Lib.IO.Notifications.KeyNotification>(Notification_In, __v_Di875ySgFjePFEztbcz66E, out keyNotification, out isKeyNotification);
 			string editedText;
 			int cursor;
 			var typeWriterScope = global::VL.AppServices.CompilationHelper.Restore<global::_VL_Elementa_Widget_Vector2D_.Elementa.Widget.Vector2D_Spectral.Vector2DFocusedComponentState_C.__LdOgUFuLgQDOCIFr4aCPBg>(__if_GUOXfFwDulNQXDCPjuj3iK, nc);
@@ -227,12 +227,8 @@ namespace _VL_Elementa_Widget_Vector2D_.Elementa.Widget.Vector2D_Spectral
 			elementum.GetContext(out context);
 			global::_VL_Elementa_Core_.Elementa.Core.Device.MouseState_C mouseState;
 			context.GetMouseState(out mouseState);
-			bool mouseEvent1;
 			bool mouseDown;
-			bool mouseEvent3;
-			bool mouseEvent4;
-			bool mouseEvent5;
-			mouseState.GetMouseEventKind(out mouseEvent1, out mouseDown, out mouseEvent3, out mouseEvent4, out mouseEvent5);
+			mouseState.GetMouseEventKind(out _, out mouseDown, out _, out _, out _);
 			global::Stride.Core.Mathematics.Vector2 mousePosition;
 			global::Stride.Core.Mathematics.Vector2 mousePosition2;
 			mouseState.GetWorldPosition(out mousePosition, out mousePosition2);
@@ -436,7 +432,7 @@ namespace _VL_Elementa_Widget_Vector2D_.Elementa.Widget.Vector2D_Spectral
 			var defaultNumericValue = global::_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<global::Stride.Core.Mathematics.Vector2>.CreateDefault<__AdaptiveImplementations__T5zaVsHp4CDLADErxm6CS3>();
 			global::_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<global::Stride.Core.Mathematics.Vector2> numericRange;
 			bool isNumericValue;
-			global::_CoreLibBasics_.Primitive.Object._Operations_.CastAs<global::_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<global::Stride.Core.Mathematics.Vector2>>((object)valueProperty, defaultNumericValue, out numericRange, out isNumericValue);
+			global::_CoreLibBasics_.Primitive.Object._Operations_.CastAs<global::_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<global::Stride.Core.Mathematics.Vector2>>(valueProperty, defaultNumericValue, out numericRange, out isNumericValue);
 			global::Stride.Core.Mathematics.Vector2 minimum;
 			global::Stride.Core.Mathematics.Vector2 maximum;
 			numericRange.GetMin(out minimum).GetMax(out maximum);
