@@ -224,7 +224,7 @@ namespace _VL_Elementa_Widget_Vector4D_.Elementa.Widget.Vector4D_Spectral
 
             VL.Lib.IO.Notifications.KeyNotification res_8;
             bool res_8_Out2;
-            _CoreLibBasics_.Primitive.Object._Operations_.CastAs<VL.Lib.IO.Notifications.KeyNotification>((object)Notification_In, __v_JYf1rdv4Ai5LY5NHXNVBri, out res_8, out res_8_Out2);
+            _CoreLibBasics_.Primitive.Object._Operations_.CastAs<VL.Lib.IO.Notifications.KeyNotification>(Notification_In, __v_JYf1rdv4Ai5LY5NHXNVBri, out res_8, out res_8_Out2);
 
             string res_28;
             int res_28_Out5;
@@ -439,7 +439,7 @@ namespace _VL_Elementa_Widget_Vector4D_.Elementa.Widget.Vector4D_Spectral
             this.Numeric_Value = (res_17);
             _VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<Stride.Core.Mathematics.Vector4> res_23 = _VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<Stride.Core.Mathematics.Vector4>.CreateDefault<__AdaptiveImplementations__GHLHS1sO9G0PtwMfINN9NG>();
             _VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<Stride.Core.Mathematics.Vector4> res_25;
-            _CoreLibBasics_.Primitive.Object._Operations_.CastAs<_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<Stride.Core.Mathematics.Vector4>>((object)res_20, res_23, out res_25, out bool res_26);
+            _CoreLibBasics_.Primitive.Object._Operations_.CastAs<_VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<Stride.Core.Mathematics.Vector4>>(res_20, res_23, out res_25, out bool res_26);
             _VL_Elementa_Component_Common_.Elementa.Component.NumericValue_C<Stride.Core.Mathematics.Vector4> numericValue = res_25;
             Stride.Core.Mathematics.Vector4 res_30;
             Stride.Core.Mathematics.Vector4 res_31;
