@@ -154,38 +154,38 @@ namespace _VL_Elementa_Widget_Vector4D_.Elementa.Widget.Vector4D_Spectral
                 }
                 index++;
             }
-            _VL_Elementa_Core_.Elementa.Core.Device.MouseState_C MouseState_254 = MouseState_248.GetMouseButtons(out bool Left_49, out bool Right_56, out bool Middle_63, out bool XButton164_70, out bool XButton265_77, out bool Shift_84, out bool Control_90, out bool Alt_95, out bool Super_99, out bool Caps_102, out bool Num_104, out bool Scroll_106, out bool Pen_108, out bool Secondary_110, out bool Tertiary_112);
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Contains_57, Left_49, out bool __bool3__);
+            _VL_Elementa_Core_.Elementa.Core.Device.MouseState_C MouseState_254 = MouseState_248.GetMouseButtons(out bool LeftDown_49, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Contains_57, LeftDown_49, out bool __bool3__);
             global::_CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC _____1__ = this.__p_J6d3vMfKpiINjgkBMRVFAy;
             if (__bool3__)
             {
                 _____1__ = _____1__.Set();
             }
             this.__p_J6d3vMfKpiINjgkBMRVFAy = _____1__;
-            _VL_Elementa_Core_.Elementa.Core.Device.MouseState_C MouseState_256 = MouseState_248.GetMouseEventKind(out bool Click_2, out bool DoubleClick_2, out bool MouseDown_2, out bool MouseUp_2, out bool MouseMove_2);
-            if (MouseDown_2)
+            _VL_Elementa_Core_.Elementa.Core.Device.MouseState_C MouseState_256 = MouseState_248.GetMouseEventKind(out bool Move_2, out bool Down_2, out bool Up_2, out bool DoubleClick_2, out bool Lost_2);
+            if (Up_2)
             {
                 _____1__ = _____1__.Reset();
             }
             this.__p_J6d3vMfKpiINjgkBMRVFAy = _____1__;
             _____1__ = _____1__.GetState(out bool State_324);
             this.__p_J6d3vMfKpiINjgkBMRVFAy = _____1__;
-            MouseState_254.GetMiddle(out bool Pressed_1, out bool Down_3, out bool Released_1, out bool Changed_2);
-            MouseState_256.GetLeft(out bool Click_3, out bool DoubleClick_3, out bool Down_1, out bool Changed_3);
+            MouseState_254.GetMiddle(out bool MiddleDown_1, out bool MiddlePressed_3, out bool MiddleUp_1, out bool MiddleDoubleClick_2);
+            MouseState_256.GetLeft(out bool LeftDown_3, out bool LeftPressed_3, out bool LeftUp_1, out bool LeftDoubleClick_3);
             global::_VL_Elementa_Component_Common_.Elementa.Component.IValuePropertyT_I<Stride.Core.Mathematics.Vector4> Get_Value_20 = Numeric_Value_48;
             if (Contains_57)
             {
-                _CoreLibBasics_.Primitive.Boolean._Operations_.AND(State_324, Click_2, out bool __bool4__);
+                _CoreLibBasics_.Primitive.Boolean._Operations_.AND(State_324, Move_2, out bool __bool4__);
                 VL.Core.AppHost __fallback___65 = VL.Core.AppHost.Current;
                 System.Func<_CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Core_.Elementa.Core.IState_I>, Vector4DDraggingComponentState_C> __fn1__ = (global::_CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Core_.Elementa.Core.IState_I> Arg_In_67) => { using (VL.Core.AppHost.Frame __auto0__ = __fallback___65.MakeCurrentIfNone()) { return _VL_Elementa_Widget_Vector4D_.Elementa.Widget.Vector4D_Spectral.Vector4DDraggingComponentState_C.Create(nc_68.CreateSubContext("GHLHS1sO9G0PtwMfINN9NG", "U0cPLSXGvHSFZGW1m6x9Tj"), Arg_In_67, __auto_3); } };
                 _VL_Elementa_Core_.Elementa.Core._Operations_.GoToState<_VL_Elementa_Core_.Elementa.Core.IState_I>(__bool4__, State_Reference_44, __fn1__, Global_State_Reference);
                 System.Func<_CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Core_.Elementa.Core.IState_I>, Vector4DFocusedComponentState_C> __fn2__ = (global::_CoreLibBasics_.Primitive.Reference_C<_VL_Elementa_Core_.Elementa.Core.IState_I> Arg_In_73) => { using (VL.Core.AppHost.Frame __auto0__ = __fallback___65.MakeCurrentIfNone()) { return _VL_Elementa_Widget_Vector4D_.Elementa.Widget.Vector4D_Spectral.Vector4DFocusedComponentState_C.Create(nc_68.CreateSubContext("GHLHS1sO9G0PtwMfINN9NG", "FoGDBs3qUyLRKBHfgYjSPo"), Arg_In_73, __auto_3); } };
-                _VL_Elementa_Core_.Elementa.Core._Operations_.GoToState<_VL_Elementa_Core_.Elementa.Core.IState_I>(Changed_3, State_Reference_44, __fn2__, Global_State_Reference);
-                if (Released_1)
+                _VL_Elementa_Core_.Elementa.Core._Operations_.GoToState<_VL_Elementa_Core_.Elementa.Core.IState_I>(LeftDoubleClick_3, State_Reference_44, __fn2__, Global_State_Reference);
+                if (MiddleUp_1)
                 {
-                    global::_VL_Elementa_Component_Common_.Elementa.Component.IValuePropertyT_I<Stride.Core.Mathematics.Vector4> Pressed_5 = Get_Value_20.GetDefaultT(out Stride.Core.Mathematics.Vector4 Pressed_6);
-                    bool Pressed_7 = true;
-                    Pressed_5.SetValueT(Pressed_6, Pressed_7);
+                    global::_VL_Elementa_Component_Common_.Elementa.Component.IValuePropertyT_I<Stride.Core.Mathematics.Vector4> valueProperty = Get_Value_20.GetDefaultT(out Stride.Core.Mathematics.Vector4 defaultValue);
+                    bool pushToObservable = true;
+                    valueProperty.SetValueT(defaultValue, pushToObservable);
                 }
             }
             _VL_Elementa_Component_Subdividable_.Elementa.Component.Subdividable._Operations_.SetInteractingElementIndex(__dictionary2__, __int2__);
