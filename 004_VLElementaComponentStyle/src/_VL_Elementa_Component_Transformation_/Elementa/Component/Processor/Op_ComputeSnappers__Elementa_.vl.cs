@@ -99,8 +99,8 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor
             
             var __P__NKweXTwIQxGMq0nTGYhCBg = this.__p_NKweXTwIQxGMq0nTGYhCBg;
             global::Stride.Core.Mathematics.RectangleF Global_Bounds;
-            global::System.Boolean Layout_Changed_Out;
-            __P__NKweXTwIQxGMq0nTGYhCBg = __P__NKweXTwIQxGMq0nTGYhCBg.Update(Element___element_, out Global_Bounds, out Layout_Changed_Out);
+            global::System.Boolean Bounds_Found_Out;
+            __P__NKweXTwIQxGMq0nTGYhCBg = __P__NKweXTwIQxGMq0nTGYhCBg.Update(Element___element_, out Global_Bounds, out Bounds_Found_Out);
             
             var __P__MwJwbe0POJUQSxJ0wyT8s5 = this.__p_MwJwbe0POJUQSxJ0wyT8s5;
             __P__MwJwbe0POJUQSxJ0wyT8s5 = __P__MwJwbe0POJUQSxJ0wyT8s5.SetValue(Global_Bounds, Start_Transformation_In);
@@ -111,19 +111,19 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor
             _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.Invoke<global::Stride.Core.Mathematics.RectangleF, global::Stride.Core.Mathematics.RectangleF>(Transformed_Rectangle_Before_Snapping_Func_In, heldBounds, out transformedBounds);
             
             Snapping_R Snapping_Data_Out;
-            System.Boolean Snapping_Changed_Out;
-            Transformable_In.GetSnapping(out Snapping_Data_Out, out Snapping_Changed_Out);
+            System.Boolean Snapping_Enabled_Out;
+            Transformable_In.GetSnapping(out Snapping_Data_Out, out Snapping_Enabled_Out);
             
             var __P__Ok3vCRicqObNxVSGzuqkJo = this.__p_Ok3vCRicqObNxVSGzuqkJo;
             System.Boolean handlersChanged;
-            System.Boolean handlersAdded;
-            __P__Ok3vCRicqObNxVSGzuqkJo = __P__Ok3vCRicqObNxVSGzuqkJo.Update<global::VL.Lib.Collections.Spread<System.Boolean>>(Active_Handlers_In, out handlersChanged, out handlersAdded);
+            System.Boolean handlersCountChanged;
+            __P__Ok3vCRicqObNxVSGzuqkJo = __P__Ok3vCRicqObNxVSGzuqkJo.Update<global::VL.Lib.Collections.Spread<System.Boolean>>(Active_Handlers_In, out handlersChanged, out handlersCountChanged);
             
             global::System.Boolean forceRecompute;
             _CoreLibBasics_.Primitive.Boolean._Operations_.AND(TranslatingDScaling_In, handlersChanged, out forceRecompute);
             
             global::System.Boolean snappingEnabled;
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Snapping_Changed_Out, Enabled_In, out snappingEnabled);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Snapping_Enabled_Out, Enabled_In, out snappingEnabled);
             
             global::VL.Lib.Collections.SpreadBuilder<Snapper_C> clearedVerticalSnappers;
             global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Clear<Snapper_C>(b_Active_Snappers___Active_Vertical_Snappers, out clearedVerticalSnappers);
@@ -208,19 +208,19 @@ namespace _VL_Elementa_Component_Transformation_.Elementa.Component.Processor
                     global::VL.Lib.Collections.Spread<System.Single> Out_Source_X_Positions;
                     global::_VL_Collections_.Collections.Spread._Operations_.Select<global::VL.Lib.Collections.Spread<System.Single>, System.Single, global::VL.Lib.Collections.Spread<System.Boolean>>(rectangleAnchorsX, TranslatingAnchors_Horizontal, out Out_Source_X_Positions);
                     
-                    global::VL.Lib.Collections.Spread<System.Single> TranslatingHorizontal,
-                        TranslatingVertical;
+                    global::VL.Lib.Collections.Spread<System.Single> customHorizontal,
+                        customVertical;
                     
-                    Snapping_Data_Out.GetCustomAnchorLines(out TranslatingHorizontal, out TranslatingVertical);
+                    Snapping_Data_Out.GetCustomAnchorLines(out customHorizontal, out customVertical);
                     
                     global::VL.Lib.Collections.Spread<System.Single> Out_Combined_X_Positions;
-                    global::_VL_Collections_.Collections.Spread._Operations_.AddRange<System.Single>(Out_Source_X_Positions, TranslatingHorizontal, out Out_Combined_X_Positions);
+                    global::_VL_Collections_.Collections.Spread._Operations_.AddRange<System.Single>(Out_Source_X_Positions, customHorizontal, out Out_Combined_X_Positions);
                     
                     global::VL.Lib.Collections.Spread<System.Single> Out_Source_Y_Positions;
                     global::_VL_Collections_.Collections.Spread._Operations_.Select<global::VL.Lib.Collections.Spread<System.Single>, System.Single, global::VL.Lib.Collections.Spread<System.Boolean>>(rectangleAnchorsY, TranslatingAnchors_Vertical, out Out_Source_Y_Positions);
                     
                     global::VL.Lib.Collections.Spread<System.Single> Out_Combined_Y_Positions;
-                    global::_VL_Collections_.Collections.Spread._Operations_.AddRange<System.Single>(Out_Source_Y_Positions, TranslatingVertical, out Out_Combined_Y_Positions);
+                    global::_VL_Collections_.Collections.Spread._Operations_.AddRange<System.Single>(Out_Source_Y_Positions, customVertical, out Out_Combined_Y_Positions);
                     
                     anchorLines = new global::System.ValueTuple<global::VL.Lib.Collections.Spread<System.Single>, global::VL.Lib.Collections.Spread<System.Single>>(Out_Combined_X_Positions, Out_Combined_Y_Positions);
                     
