@@ -29,6 +29,9 @@ namespace _VL_Elementa_Core_.Elementa.Core.Device.Utils
 		[global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Standard)]
 		public static void HasFlag(int Flag_In, int Input_In, out bool Result_Out)
 		{
+			// An equality test of the two values (through their string forms), not a bit test:
+			// callers pass single enum values such as a MouseEventKind, which counts up and is not
+			// a flag set.
 			_CoreLibBasics_.Primitive.Object._Operations_.ToString(Flag_In, out var flagStr);
 			_CoreLibBasics_.Primitive.Object._Operations_.ToString(Input_In, out var inStr);
 			_CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(inStr, flagStr, out var result);
