@@ -652,9 +652,9 @@ public sealed class Bang_Spectral_C: VL.Core.PatchedObject<Bang_Spectral_C>, IEl
         __p_VP0RZXg0s7VOTRrlkztDMtW = __p_VP0RZXg0s7VOTRrlkztDMtW.GetValueT_(out bool Value_Out_Out);
         this.__p_VP0RZXg0s7VOTRrlkztDMt = __p_VP0RZXg0s7VOTRrlkztDMtW;
         var __p_TbzWmCKKuEDObtQU9k1cBMW = this.__p_TbzWmCKKuEDObtQU9k1cBM;
-        __p_TbzWmCKKuEDObtQU9k1cBMW = __p_TbzWmCKKuEDObtQU9k1cBMW.Update(Value_Out_Out, out bool valueOut, out bool Changed_Out_Out);
+        __p_TbzWmCKKuEDObtQU9k1cBMW = __p_TbzWmCKKuEDObtQU9k1cBMW.Update(Value_Out_Out, out bool valueChanged, out bool valueUnchanged);
         this.__p_TbzWmCKKuEDObtQU9k1cBM = __p_TbzWmCKKuEDObtQU9k1cBMW;
-        Value_Out = valueOut;
+        Value_Out = valueChanged;
         return this;
     }
     
@@ -726,15 +726,15 @@ public sealed class Bang_Spectral_C: VL.Core.PatchedObject<Bang_Spectral_C>, IEl
     public Bang_Spectral_C SetValue(System.Boolean Value_In, System.Boolean Set_Value_In, [SerializedDefaultValueAttribute("False", false)] System.Boolean Push_Input_Value_To_Observable_In)
     {
         var __p_QAN2vvfoy9wMz4STiLALfaW = this.__p_QAN2vvfoy9wMz4STiLALfa;
-        __p_QAN2vvfoy9wMz4STiLALfaW = __p_QAN2vvfoy9wMz4STiLALfaW.Update(Value_In, out bool Changed_Out_Out, out bool valueOut);
+        __p_QAN2vvfoy9wMz4STiLALfaW = __p_QAN2vvfoy9wMz4STiLALfaW.Update(Value_In, out bool Changed_Out_Out, out bool unchanged);
         this.__p_QAN2vvfoy9wMz4STiLALfa = __p_QAN2vvfoy9wMz4STiLALfaW;
         var node___p_MK7cyomoHbCNOpV8EFQASo = this.__p_MK7cyomoHbCNOpV8EFQASo;
         node___p_MK7cyomoHbCNOpV8EFQASo.IsIdle(out bool Is_Idle_Out);
         var __p_RxUFBuXn4VeOQYAieMzAjMW = this.__p_RxUFBuXn4VeOQYAieMzAjM;
-        __p_RxUFBuXn4VeOQYAieMzAjMW = __p_RxUFBuXn4VeOQYAieMzAjMW.Update(Is_Idle_Out, out bool opened);
+        __p_RxUFBuXn4VeOQYAieMzAjMW = __p_RxUFBuXn4VeOQYAieMzAjMW.Update(Is_Idle_Out, out bool idleOrFirstCall);
         this.__p_RxUFBuXn4VeOQYAieMzAjM = __p_RxUFBuXn4VeOQYAieMzAjMW;
-        _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Changed_Out_Out, opened, out bool changedAfterOpen);
-        _CoreLibBasics_.Primitive.Boolean._Operations_.OR(changedAfterOpen, Set_Value_In, out bool setValue);
+        _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Changed_Out_Out, idleOrFirstCall, out bool changedWhileIdle);
+        _CoreLibBasics_.Primitive.Boolean._Operations_.OR(changedWhileIdle, Set_Value_In, out bool setValue);
         var numericValue = this.__p_VP0RZXg0s7VOTRrlkztDMt;
         if (setValue)
         {
