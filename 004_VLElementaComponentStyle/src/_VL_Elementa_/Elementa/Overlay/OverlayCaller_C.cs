@@ -130,7 +130,6 @@ namespace _VL_Elementa_.Elementa.Overlay
             var elementumReference = this.Elementum;
             var createFunction = this.__slot_JBsdLynAQGcOfth6lmg6pj;
             var updateFunction = this.__slot_ORaWzZXb9AUMvVOqOznY3S;
-            var openedOverlayReference = this.Overlay_Reference;
             var closeOnClickOutside = this.Close_On_Click_Outside;
             var blockBackgroundNotification = this.Block_Background_Notification;
             var closeOverlaysBeforeOpeningNew = this.Close_Overlays_Before_Opening_New;
@@ -161,9 +160,11 @@ namespace _VL_Elementa_.Elementa.Overlay
                 IOverlay_I overlay = overlayRegion.SetTopLeft(position);
                 targetProvider.OpenOverlay(overlay);
                 elementumReference.SetData(overlayElementum);
+                // The initial position function is invoked, but its result is not applied: the
+                // overlay opens at Position, which callers set with SetPosition before OpenOverlay.
                 Stride.Core.Mathematics.Vector2 initialPosition = default(Stride.Core.Mathematics.Vector2);
                 _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.Invoke<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector2>(initialPositionFunction, overlayElementum, out initialPosition);
-                openedOverlayReference.SetData(overlay);
+                overlayReference.SetData(overlay);
             }
             return this;
         }
