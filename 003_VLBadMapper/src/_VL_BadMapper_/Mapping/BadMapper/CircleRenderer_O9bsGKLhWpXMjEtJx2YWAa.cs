@@ -345,7 +345,6 @@ namespace _VL_BadMapper_.Mapping.BadMapper
                     var firstDefault = __v_MHcjt0LADyuMXDH59f6Siq;
                     _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector4>(rotatedVertices, firstDefault, segmentIndex, out var firstVertex);
                     _CoreLibBasics_.Primitive.Integer32._Operations_.Inc(segmentIndex, out var nextIndex);
-                    _CoreLibBasics_.Primitive.Integer32._Operations_.Inc(nextIndex, out var followingIndex);
 
                     var secondDefault = __v_Gv3zsJBoGpTLu9bgAWNboP;
                     _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector4>(rotatedVertices, secondDefault, nextIndex, out var secondVertex);
