@@ -818,10 +818,6 @@ namespace _VL_Audio_.Audio.Utils
         {
             var _context = global::VL.Core.NodeContext.Default;
 
-            float _pin427_96 = 0f;
-            int _pin427_161 = 1;
-            float _pin427_133 = default;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice(Input_In, _pin427_96, _pin427_161, out _pin427_133);
             int _pin428_137 = 0;
             global::VL.Lib.Collections.Spread<float> _pin428_190 = default;
             _VL_Collections_.Collections.Spread._Operations_.RemoveAt(Input_In, _pin428_137, out _pin428_190);
