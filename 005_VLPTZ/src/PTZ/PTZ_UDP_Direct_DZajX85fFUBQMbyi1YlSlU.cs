@@ -75,25 +75,23 @@ namespace _VL_PTZ_.PTZ
             // The three children run in a fixed chain each update: the control message feeds the
             // datagram packer, whose added datagrams feed the UDP client, so reordering these
             // calls would send data from an earlier update or none at all.
-            var ptzDirect = this.__p_KPanbuWvYOcQMNJYQRsDag.Update(SendPTZ_In, Pan_In, Tilt_In, Zoom_In, Focus_In, out var MessageData28226152b3ca4443a762793b75c4f8b8Output);
-            var Message_1_inputJoin3a24e53d2c184a90a04a3e476d0ceebb = MessageData28226152b3ca4443a762793b75c4f8b8Output;
-            var toDatagrams = this.__p_GsMUsbtaeJIOJ0twab31yY.Update(Message_1_inputJoin3a24e53d2c184a90a04a3e476d0ceebb, Remote_Address_In, Remote_Port_In, out var addedDatagrams178c2cfff342415b980e2cc528293311Output);
-            // The client receives the remote address but not the port; the port only reaches the
-            // datagrams built on the previous line, so both steps must see the same address for
-            // the packets to go where the client is pointed.
-            var udpClient = this.__p_DUEDlDgK7mQPYSyGYBFbWk.Update(addedDatagrams178c2cfff342415b980e2cc528293311Output, Remote_Address_In, Enabled_In, out var Is_Open7aa5842ea0ce4ba09b53e1de0e1b301bOutput);
-            Is_Open_Out = Is_Open7aa5842ea0ce4ba09b53e1de0e1b301bOutput;
-            var global = this;
+            var ptzDirect = this.__p_KPanbuWvYOcQMNJYQRsDag.Update(SendPTZ_In, Pan_In, Tilt_In, Zoom_In, Focus_In, out var messageData);
+            var toDatagrams = this.__p_GsMUsbtaeJIOJ0twab31yY.Update(messageData, Remote_Address_In, Remote_Port_In, out var addedDatagrams);
+            // The client receives the remote address but not the port: the address picks the
+            // socket's address family, and each datagram carries its own end point (address and
+            // port) from the previous line.
+            var udpClient = this.__p_DUEDlDgK7mQPYSyGYBFbWk.Update(addedDatagrams, Remote_Address_In, Enabled_In, out Is_Open_Out);
+            var result = this;
             // In an immutable context this node is never mutated: a copy carrying the new children
             // is returned only when at least one child changed, otherwise this same instance is
             // returned, so callers must keep the returned value instead of assuming this was
             // updated.
             if (this.__GetContext__().IsImmutable)
             {
-                PTZ_UDP_Direct_DZajX85fFUBQMbyi1YlSlU original = null;
+                PTZ_UDP_Direct_DZajX85fFUBQMbyi1YlSlU copy = null;
                 if (!(EqualityComparer<PTZ_Direct_TygG23f8vHjO7xxND3DHEo>.Default.Equals(ptzDirect, this.__p_KPanbuWvYOcQMNJYQRsDag) && EqualityComparer<_VL_CoreLib_IO_.IO.Socket.ToDatagrams_NqOArIZnZHfQJCMXWLcZF9>.Default.Equals(toDatagrams, this.__p_GsMUsbtaeJIOJ0twab31yY) && EqualityComparer<_VL_CoreLib_IO_.IO.Socket.UdpClient_Reactive_BOd1NI2Q70rNLdxNE7z8jj>.Default.Equals(udpClient, this.__p_DUEDlDgK7mQPYSyGYBFbWk)))
                 {
-                    original = new PTZ_UDP_Direct_DZajX85fFUBQMbyi1YlSlU(this)
+                    copy = new PTZ_UDP_Direct_DZajX85fFUBQMbyi1YlSlU(this)
                     {
                         __p_KPanbuWvYOcQMNJYQRsDag = ptzDirect,
                         __p_GsMUsbtaeJIOJ0twab31yY = toDatagrams,
@@ -102,7 +100,7 @@ namespace _VL_PTZ_.PTZ
                 }
                 // Falling back to this keeps reference identity when nothing changed, which lets
                 // the caller's own equality check skip creating a copy of its parent in turn.
-                global = original ?? this;
+                result = copy ?? this;
             }
             else
             {
@@ -110,7 +108,7 @@ namespace _VL_PTZ_.PTZ
                 this.__p_GsMUsbtaeJIOJ0twab31yY = toDatagrams;
                 this.__p_DUEDlDgK7mQPYSyGYBFbWk = udpClient;
             }
-            return global;
+            return result;
         }
 
         [SmellAttribute(SymbolSmell.Internal)]
@@ -224,15 +222,15 @@ namespace _VL_PTZ_.PTZ
             var node = this;
             if (this.__GetContext__().IsImmutable)
             {
-                PTZ_UDP_Direct_DZajX85fFUBQMbyi1YlSlU original = null;
+                PTZ_UDP_Direct_DZajX85fFUBQMbyi1YlSlU copy = null;
                 if (!(EqualityComparer<PTZ_Direct_TygG23f8vHjO7xxND3DHEo>.Default.Equals(__p_KPanbuWvYOcQMNJYQRsDag, this.__p_KPanbuWvYOcQMNJYQRsDag) && EqualityComparer<_VL_CoreLib_IO_.IO.Socket.ToDatagrams_NqOArIZnZHfQJCMXWLcZF9>.Default.Equals(__p_GsMUsbtaeJIOJ0twab31yY, this.__p_GsMUsbtaeJIOJ0twab31yY) && EqualityComparer<_VL_CoreLib_IO_.IO.Socket.UdpClient_Reactive_BOd1NI2Q70rNLdxNE7z8jj>.Default.Equals(__p_DUEDlDgK7mQPYSyGYBFbWk, this.__p_DUEDlDgK7mQPYSyGYBFbWk)))
                 {
-                    original = new PTZ_UDP_Direct_DZajX85fFUBQMbyi1YlSlU(this);
-                    original.__p_KPanbuWvYOcQMNJYQRsDag = __p_KPanbuWvYOcQMNJYQRsDag;
-                    original.__p_GsMUsbtaeJIOJ0twab31yY = __p_GsMUsbtaeJIOJ0twab31yY;
-                    original.__p_DUEDlDgK7mQPYSyGYBFbWk = __p_DUEDlDgK7mQPYSyGYBFbWk;
+                    copy = new PTZ_UDP_Direct_DZajX85fFUBQMbyi1YlSlU(this);
+                    copy.__p_KPanbuWvYOcQMNJYQRsDag = __p_KPanbuWvYOcQMNJYQRsDag;
+                    copy.__p_GsMUsbtaeJIOJ0twab31yY = __p_GsMUsbtaeJIOJ0twab31yY;
+                    copy.__p_DUEDlDgK7mQPYSyGYBFbWk = __p_DUEDlDgK7mQPYSyGYBFbWk;
                 }
-                node = original ?? node;
+                node = copy ?? node;
             }
             else
             {
