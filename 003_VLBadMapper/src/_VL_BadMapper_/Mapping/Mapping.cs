@@ -115,11 +115,11 @@ namespace _VL_BadMapper_.Mapping
                         float X = Column;
                         global::_CoreLibBasics_.Primitive.Integer32._Operations_.DIV(index, Viewport_Grid_Resolution_In.X, out var Row);
                         float Y = Row;
-                        global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(X, Y, out var Index);
-                        global::_CoreLibBasics_._2D.Vector2._Operations_.OperatorMultiply(Index, Cell_Size, out var UV);
-                        var __anchor_input__ = _VL_BadMapper_.Mapping.ViewportGridConstruction_JhBd32oIkQaQQbzewhHO1A.__v_UeI2BpqSsaVNnFoyrPXKIG;
-                        global::_CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(UV, Cell_Size, __anchor_input__, out var __anchor_param__);
-                        global::_CoreLibBasics_._3D.Viewport._Operations_.Viewport_Join_Rectangle(__anchor_param__, out var Viewport);
+                        global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(X, Y, out var Cell_Index);
+                        global::_CoreLibBasics_._2D.Vector2._Operations_.OperatorMultiply(Cell_Index, Cell_Size, out var Cell_Position);
+                        var Anchor = _VL_BadMapper_.Mapping.ViewportGridConstruction_JhBd32oIkQaQQbzewhHO1A.__v_UeI2BpqSsaVNnFoyrPXKIG;
+                        global::_CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(Cell_Position, Cell_Size, Anchor, out var Cell_Rectangle);
+                        global::_CoreLibBasics_._3D.Viewport._Operations_.Viewport_Join_Rectangle(Cell_Rectangle, out var Viewport);
                         __spread_builder__.Add(Viewport);
                     }
                 }
@@ -294,11 +294,8 @@ namespace _VL_BadMapper_.Mapping
             var ____far_clip_plane____ = Camera_Component_In.FarClipPlane;
             var ____projection_matrix____ = Camera_Component_In.ProjectionMatrix;
             var __p_GgV7MfNTdEKLBH5GgJvH3r2 = this.__p_GgV7MfNTdEKLBH5GgJvH3r;
-            global::Stride.Rendering.RenderView Output = default;
             _VL_BadMapper_.Mapping.RenderView_FromCamera_FY5YxCNOxhtNz6rS4ZSfdg ____result____1;
-            __p_GgV7MfNTdEKLBH5GgJvH3r2 = __p_GgV7MfNTdEKLBH5GgJvH3r2.Update(____view_matrix____, ____projection_matrix____, ____near_clip_plane____, ____far_clip_plane____, out var Output2);
-            Output = Output2;
-            Output_Out = Output;
+            __p_GgV7MfNTdEKLBH5GgJvH3r2 = __p_GgV7MfNTdEKLBH5GgJvH3r2.Update(____view_matrix____, ____projection_matrix____, ____near_clip_plane____, ____far_clip_plane____, out Output_Out);
             ____result____1 = this;
             if (this.__GetContext__().IsImmutable)
             {
