@@ -168,13 +168,13 @@ namespace _VL_BadMapper_.Mapping
 #pragma warning disable 612, 618, 1573, 1591
             var nc_45 = this.__GetContext__();
             
-            var Projection_ = ProjectionSource__3d_C.__slot_IOCBfHytUP5MrPraIxdtgf;
+            var clipToTexture = ProjectionSource__3d_C.__slot_IOCBfHytUP5MrPraIxdtgf;
             
             
-            var Scene_ = this.Scene;
-            var Texture_ = this.Texture;
-            global::Stride.Engine.Entity Input_Out = Scene_In;
-            this.Input = Input_Out;
+            var lastScene = this.Scene;
+            var lastTexture = this.Texture;
+            global::Stride.Engine.Entity input = Scene_In;
+            this.Input = input;
 
             // Cache "Eye Position" of node SpectatorView
             this.__slot_UtZW15QBh0YNSLFiUt5hPY = Spectator_Eye_Position_In;
@@ -185,34 +185,34 @@ namespace _VL_BadMapper_.Mapping
             // Cache "Aspect Ratio" of node SpectatorView
             this.__slot_QK3I1wHbNNYN0fcNXK9Osq = Aspect_Ratio_In;
 
-            global::Stride.Engine.Entity outPin;
+            global::Stride.Engine.Entity spectatorCamera;
             {
-              var __result = this.__p_D7vxBnJ9yUZPaBugmkVyea;
-              __result = __result.Update(Spectator_Eye_Position_In, Spectator_Target_In, Aspect_Ratio_In, out outPin);
-              this.__p_D7vxBnJ9yUZPaBugmkVyea = __result;
+              var spectatorView = this.__p_D7vxBnJ9yUZPaBugmkVyea;
+              spectatorView = spectatorView.Update(Spectator_Eye_Position_In, Spectator_Target_In, Aspect_Ratio_In, out spectatorCamera);
+              this.__p_D7vxBnJ9yUZPaBugmkVyea = spectatorView;
             }
 
             global::Stride.Engine.SceneInstance Scene_Out;
             {
-              var __result0 = this.__p_MUCxycXqnIXNA6SsR5GwHc;
+              var rootScene = this.__p_MUCxycXqnIXNA6SsR5GwHc;
               global::Stride.Engine.Entity Empty_Child_In = null;
               global::VL.Lib.Collections.Spread<global::Stride.Engine.Scene> Scenes_In = ProjectionSource__3d_C.__v_QgVowgm7O73MN77cMvaprq;
               bool Sort_To_Top_In = true;
               var pin_Builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.Entity>(this.__pin_group_Child_In_MUCxycXqnIXNA6SsR5GwHc, 3);
-              pin_Builder.Add(Input_Out);
-              pin_Builder.Add(outPin);
+              pin_Builder.Add(input);
+              pin_Builder.Add(spectatorCamera);
               pin_Builder.Add(Empty_Child_In);
               global::VL.Lib.Collections.Spread<global::Stride.Engine.Entity> pin_In = pin_Builder.Commit();
               this.__pin_group_Child_In_MUCxycXqnIXNA6SsR5GwHc = pin_In;
-              __result0 = __result0.Update(pin_In, Scenes_In, Sort_To_Top_In, out Scene_Out);
-              this.__p_MUCxycXqnIXNA6SsR5GwHc = __result0;
+              rootScene = rootScene.Update(pin_In, Scenes_In, Sort_To_Top_In, out Scene_Out);
+              this.__p_MUCxycXqnIXNA6SsR5GwHc = rootScene;
             }
-            this.Spectator_View = outPin;
+            this.Spectator_View = spectatorCamera;
 
             global::Stride.Graphics.Texture Texture_Out;
             global::Stride.Graphics.Texture Depth_Texture_Out;
             {
-              var __result1 = this.__p_Hl2ccsdWQm7NPGQCqdWmAA;
+              var sceneTexture = this.__p_Hl2ccsdWQm7NPGQCqdWmAA;
               bool Show_In = true;
               global::Stride.Rendering.Images.IPostProcessingEffects Post_Processing_Effects_In = null;
               bool Override_Refresh_Rate_In = true;
@@ -223,16 +223,16 @@ namespace _VL_BadMapper_.Mapping
               var Game_Script_In = @"VLEffectMain";
               var Additional_Scene_Renderers = ProjectionSource__3d_C.__v_Rf3G20bHFHLL82NyjoHNAB;
               bool Is_Enabled_In = true;
-              __result1 = __result1.Update(Scene_Out, Texture_Size_In, outPin, Clear_Color_In, Show_In, Post_Processing_Effects_In, Override_Refresh_Rate_In, Back_Buffer_Format_In, Depth_Buffer_Format_In, Render_Groups_In, Debug_Configuration_In, Game_Script_In, Additional_Scene_Renderers, Is_Enabled_In, out Texture_Out, out Depth_Texture_Out);
-              this.__p_Hl2ccsdWQm7NPGQCqdWmAA = __result1;
+              sceneTexture = sceneTexture.Update(Scene_Out, Texture_Size_In, spectatorCamera, Clear_Color_In, Show_In, Post_Processing_Effects_In, Override_Refresh_Rate_In, Back_Buffer_Format_In, Depth_Buffer_Format_In, Render_Groups_In, Debug_Configuration_In, Game_Script_In, Additional_Scene_Renderers, Is_Enabled_In, out Texture_Out, out Depth_Texture_Out);
+              this.__p_Hl2ccsdWQm7NPGQCqdWmAA = sceneTexture;
             }
 
             global::Stride.Engine.Entity Camera_Entity_Out;
             global::Stride.Engine.CameraComponent Camera_Component;
-            global::_VL_Stride_Runtime_TypeForwards_.Stride.API.Engine.Entity._Operations_.GetComponent<global::Stride.Engine.CameraComponent>(outPin, out Camera_Entity_Out, out Camera_Component);
+            global::_VL_Stride_Runtime_TypeForwards_.Stride.API.Engine.Entity._Operations_.GetComponent<global::Stride.Engine.CameraComponent>(spectatorCamera, out Camera_Entity_Out, out Camera_Component);
             Camera_Component.Update();
             global::Stride.Core.Mathematics.Matrix Projection_Out;
-            global::_CoreLibBasics_._3D.Matrix._Operations_.OperatorMultiply(Camera_Component.ViewProjectionMatrix, Projection_, out Projection_Out);
+            global::_CoreLibBasics_._3D.Matrix._Operations_.OperatorMultiply(Camera_Component.ViewProjectionMatrix, clipToTexture, out Projection_Out);
             this.Projection = Projection_Out;
             this.Scene = Scene_Out;
 
@@ -263,7 +263,7 @@ namespace _VL_BadMapper_.Mapping
                 customRegion.AddIncomingLink(typeof(global::Stride.Core.Mathematics.RectangleF), 0);
                 customRegion.AddIncomingLink(typeof(global::Stride.Graphics.Texture), 1);
                 customRegion.SetInputValues(global::System.Array.Empty<object>());
-                customRegion.SetIncomingLinkValues(new object[] { Bounds_In, Texture_ });
+                customRegion.SetIncomingLinkValues(new object[] { Bounds_In, lastTexture });
                 customRegion.EndChanges();
 
                 var __fallback___56 = global::VL.Core.AppHost.Current;
@@ -349,7 +349,7 @@ namespace _VL_BadMapper_.Mapping
                 var Additional_Scene_Renderers_In = ProjectionSource__3d_C.__v_KZ21lhbudIAO5EoVDv491H;
                 bool Is_Updated_In = true;
                 global::Stride.Games.GameWindow Window_Out;
-                sceneWindow = sceneWindow.Update(Scene_, outPin, Scene_Window_Show_In, Scene_Window_Name_In, Clear_Color_In, Show_Texture_In, Scene_Window_Post_Processing_In, Scene_Window_Override_Refresh_Rate_In, Scene_Window_Render_Groups_In, Initializers_In, Scene_Window_Debug_In, Script_In, Additional_Scene_Renderers_In, Is_Updated_In, out Window_Out);
+                sceneWindow = sceneWindow.Update(lastScene, spectatorCamera, Scene_Window_Show_In, Scene_Window_Name_In, Clear_Color_In, Show_Texture_In, Scene_Window_Post_Processing_In, Scene_Window_Override_Refresh_Rate_In, Scene_Window_Render_Groups_In, Initializers_In, Scene_Window_Debug_In, Script_In, Additional_Scene_Renderers_In, Is_Updated_In, out Window_Out);
 
                 state_67.__customRegion_LjHuOSNoUhlOk9rhJiP1JU = customRegion;
                 state_67.__p_LjHuOSNoUhlOk9rhJiP1JU = comment;
@@ -365,11 +365,11 @@ namespace _VL_BadMapper_.Mapping
             this.Texture = Texture_Out;
 
             {
-              var __result0 = this.__p_FFIPQQuilq0P118mvL9WlU;
+              var renderEntity = this.__p_FFIPQQuilq0P118mvL9WlU;
             
               global::Stride.Engine.Entity Entity_Out;
-              __result0 = __result0.Update(out Entity_Out);
-              this.__p_FFIPQQuilq0P118mvL9WlU = __result0;
+              renderEntity = renderEntity.Update(out Entity_Out);
+              this.__p_FFIPQQuilq0P118mvL9WlU = renderEntity;
             }
             
             return this;
