@@ -18,21 +18,19 @@ namespace _VL_ProjectorCalibrator_.Mapping
         #nullable restore
             {
                 _VL_Xml_.System.XML.XMLReader_Reactive_BrT4tiQ7m76MQPPcJOvDX2 result_17 = __p_MQiN8xzEObcLjkZ4eZrNiE;
-                bool replacement___341;
-                bool __onCompleted__;
-                bool result_One_18;
-                replacement___341 = Read_In;
+                bool inProgress;
+                bool readError;
                 // The reader only emits XML while Read is true, so the parsed outputs below change
                 // only after a read has been requested and the file has been parsed.
-                result_17 = (result_17).Update(File_Path_In, replacement___341, out System.IObservable<System.Xml.Linq.XElement> result_19, out __onCompleted__, out result_One_18);
+                result_17 = result_17.Update(File_Path_In, Read_In, out System.IObservable<System.Xml.Linq.XElement> result_19, out inProgress, out readError);
                 VL.Lib.Reactive.ForEach<object, System.Xml.Linq.XElement, System.ValueTuple<VL.Lib.Collections.Spread<int>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix>> result_27 = __p_O92X369eSyLOvfOFMC5PLl;
-                const bool replacement___349 = false;
+                const bool resetParser = false;
                 var fallback___7 = VL.Core.AppHost.Current;
                 System.IObservable<System.ValueTuple<VL.Lib.Collections.Spread<int>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix>> result_123;
                 // Parsing runs per XML element pushed by the reader, not per frame. The state
                 // object carries the previous spreads so the builders can reuse them when the new
                 // content is equal.
-                _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, System.Xml.Linq.XElement, System.ValueTuple<VL.Lib.Collections.Spread<int>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix>>(result_27, result_19, replacement___349, () =>
+                _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, System.Xml.Linq.XElement, System.ValueTuple<VL.Lib.Collections.Spread<int>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix>>(result_27, result_19, resetParser, () =>
                     {
                         // Makes the app host current on the thread that runs the callback if none
                         // is current there. Node code inside may depend on it.
@@ -55,16 +53,16 @@ namespace _VL_ProjectorCalibrator_.Mapping
                             // between calls. It must happen before the builders read the previous
                             // spreads.
                             var state___25 = VL.AppServices.CompilationHelper.Restore<__HUufBP2KdQLPJ4BvbMBoIK>(s_10, nc_11);
-                            const string date_39 = "View";
+                            const string viewElementName = "View";
                             Stride.Core.Mathematics.Matrix result_40;
                             // The view matrix is parsed first, but it takes the third slot of the
                             // result tuple. The tuple order is IDs, points, view, projection, no
                             // matter which is parsed first.
-                            _VL_ProjectorCalibrator_.Mapping.ProjectorCalibrationReader._Operations_.ParseMatrix((System.Xml.Linq.XElement)Input_1_In_12, date_39, out result_40);
-                            const string date_42 = "OriginalPointIDs";
+                            _VL_ProjectorCalibrator_.Mapping.ProjectorCalibrationReader._Operations_.ParseMatrix(Input_1_In_12, viewElementName, out result_40);
+                            const string idsElementName = "OriginalPointIDs";
                             const bool immutableFlag_43 = true;
                             VL.Lib.Collections.Spread<System.Xml.Linq.XElement> result_44;
-                            _VL_Xml_.System.XML._Operations_.XElementsByName((System.Xml.Linq.XElement)Input_1_In_12, date_42, immutableFlag_43, out result_44);
+                            _VL_Xml_.System.XML._Operations_.XElementsByName(Input_1_In_12, idsElementName, immutableFlag_43, out result_44);
                             System.Xml.Linq.XElement defaultValue_45 = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
                             VL.Lib.Collections.Spread<System.Xml.Linq.XElement> result_46;
                             System.Xml.Linq.XElement result_47;
@@ -74,14 +72,14 @@ namespace _VL_ProjectorCalibrator_.Mapping
                             _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<VL.Lib.Collections.Spread<System.Xml.Linq.XElement>, System.Xml.Linq.XElement>(result_44, defaultValue_45, out result_46, out result_47);
                             string result_49;
                             bool ImmutableFlag_50;
-                            _VL_Xml_.System.XML.XElement._Operations_.GetValue<string, __AdaptiveImplementations__EeQBtmQOsEJPBG4x80V4ET>((System.Xml.Linq.XElement)result_47, out result_49, out ImmutableFlag_50);
-                            const string date_52 = ", ";
+                            _VL_Xml_.System.XML.XElement._Operations_.GetValue<string, __AdaptiveImplementations__EeQBtmQOsEJPBG4x80V4ET>(result_47, out result_49, out ImmutableFlag_50);
+                            const string idSeparator = ", ";
                             var options_53 = ProjectorCalibrationReader_SVGSoMEzzu1Pyi0ukq1RPC.__v_CZW0jQtsU84LyZbcz79eA9;
                             VL.Lib.Collections.Spread<string> result_54;
                             // IDs are stored as one string separated by comma and space. Empty
                             // entries are dropped, so "3, 7, , 12" gives three tokens: 3, 7 and
                             // 12.
-                            _CoreLibBasics_.Primitive.String._Operations_.Split_String(result_49, date_52, options_53, out result_54);
+                            _CoreLibBasics_.Primitive.String._Operations_.Split_String(result_49, idSeparator, options_53, out result_54);
                             // The builder starts from the previous ID spread with a capacity hint
                             // of 16. Keeping the previous spread lets Commit return the old
                             // instance when nothing changed, which the equality check further down
@@ -107,73 +105,70 @@ namespace _VL_ProjectorCalibrator_.Mapping
                                 // result is always assigned, even if an add throws.
                                 result_56 = builder_55.Commit();
                             }
-                            const string date_73 = "ProjectedPoints";
+                            const string pointsElementName = "ProjectedPoints";
                             const bool immutableFlag_74 = true;
                             VL.Lib.Collections.Spread<System.Xml.Linq.XElement> result_75;
-                            _VL_Xml_.System.XML._Operations_.XElementsByName((System.Xml.Linq.XElement)Input_1_In_12, date_73, immutableFlag_74, out result_75);
+                            _VL_Xml_.System.XML._Operations_.XElementsByName(Input_1_In_12, pointsElementName, immutableFlag_74, out result_75);
                             System.Xml.Linq.XElement defaultValue_76 = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
                             VL.Lib.Collections.Spread<System.Xml.Linq.XElement> result_77;
                             System.Xml.Linq.XElement result_78;
                             _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<VL.Lib.Collections.Spread<System.Xml.Linq.XElement>, System.Xml.Linq.XElement>(result_75, defaultValue_76, out result_77, out result_78);
                             string result_80;
                             bool ImmutableFlag_81;
-                            _VL_Xml_.System.XML.XElement._Operations_.GetValue<string, __AdaptiveImplementations__EeQBtmQOsEJPBG4x80V4ET>((System.Xml.Linq.XElement)result_78, out result_80, out ImmutableFlag_81);
-                            const string date_83 = ", ";
+                            _VL_Xml_.System.XML.XElement._Operations_.GetValue<string, __AdaptiveImplementations__EeQBtmQOsEJPBG4x80V4ET>(result_78, out result_80, out ImmutableFlag_81);
+                            const string pointSeparator = ", ";
                             var options_84 = ProjectorCalibrationReader_SVGSoMEzzu1Pyi0ukq1RPC.__v_CMNfSxI0YRMPNuaVYtKeeK;
                             VL.Lib.Collections.Spread<string> result_85;
                             // Projected points use the same comma-and-space list format. Each
                             // entry holds one point as "x y", e.g. "0.5 -0.25, 1 0" gives two
                             // points.
-                            _CoreLibBasics_.Primitive.String._Operations_.Split_String(result_80, date_83, options_84, out result_85);
+                            _CoreLibBasics_.Primitive.String._Operations_.Split_String(result_80, pointSeparator, options_84, out result_85);
                             // This builder reuses the previous point spread, like the ID builder,
                             // so an unchanged point list can keep its identity.
                             VL.Core.Utils.CollectionBuilders.SpreadBuilder<Stride.Core.Mathematics.Vector2> builder_86 = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Vector2>(state___25.__cp_JxWy1yqWJdtOYHkVTYj9U0, 16);
                             VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> result_87;
                             try
                             {
-                                foreach (var _s_11 in VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(result_85))
+                                foreach (var pointEntry in VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(result_85))
                                 {
-                                    string date_89 = _s_11;
-                                    const string date_92 = " ";
+                                    const string coordinateSeparator = " ";
                                     var options_93 = ProjectorCalibrationReader_SVGSoMEzzu1Pyi0ukq1RPC.__v_Tod25KDGaxEPHo9Ocgwxc2;
-                                    VL.Lib.Collections.Spread<string> result_94;
+                                    VL.Lib.Collections.Spread<string> coordinateTexts;
                                     // Each point is split on single spaces with empty entries
                                     // dropped, so repeated spaces between x and y are tolerated.
-                                    _CoreLibBasics_.Primitive.String._Operations_.Split_String(date_89, date_92, options_93, out result_94);
-                                    VL.Lib.Collections.Spread<string> result_97;
-                                    // Decons splits off the head, and the first two remaining
-                                    // items are used as x and y. If an entry has fewer parts,
-                                    // ValueOrDefault supplies the default string for what is
-                                    // missing.
-                                    _VL_Collections_.Collections.Spread._Operations_.Decons<string>(result_94, out result_97);
-                                    string pinIn_97_119 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<string>((System.Collections.Generic.IReadOnlyList<string>)result_97, 0);
-                                    string pinIn_97_122 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<string>((System.Collections.Generic.IReadOnlyList<string>)result_97, 1);
-                                    string pinIn_97_121 = pinIn_97_119;
-                                    float result_98;
+                                    _CoreLibBasics_.Primitive.String._Operations_.Split_String(pointEntry, coordinateSeparator, options_93, out coordinateTexts);
+                                    VL.Lib.Collections.Spread<string> coordinates;
+                                    // Decons with only its Output used passes the whole list on,
+                                    // and its first two items are used as x and y. If an entry
+                                    // has fewer parts, ValueOrDefault supplies the default string
+                                    // for what is missing.
+                                    _VL_Collections_.Collections.Spread._Operations_.Decons<string>(coordinateTexts, out coordinates);
+                                    string xText = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<string>(coordinates, 0);
+                                    string yText = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<string>(coordinates, 1);
+                                    float x;
                                     bool TryFlag_99;
                                     // The parse flags are ignored here too. A malformed coordinate
                                     // still yields a point, so the point count always matches the
                                     // entry count.
-                                    _CoreLibBasics_.Primitive.Float32._Operations_.TryParse(pinIn_97_121, out TryFlag_99, out result_98);
-                                    string pinIn_120 = pinIn_97_122;
-                                    float result_100;
+                                    _CoreLibBasics_.Primitive.Float32._Operations_.TryParse(xText, out TryFlag_99, out x);
+                                    float y;
                                     bool TryFlag_101;
-                                    _CoreLibBasics_.Primitive.Float32._Operations_.TryParse(pinIn_120, out TryFlag_101, out result_100);
-                                    Stride.Core.Mathematics.Vector2 result_102;
-                                    _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(result_98, result_100, out result_102);
-                                    builder_86.Add(result_102);
+                                    _CoreLibBasics_.Primitive.Float32._Operations_.TryParse(yText, out TryFlag_101, out y);
+                                    Stride.Core.Mathematics.Vector2 point;
+                                    _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(x, y, out point);
+                                    builder_86.Add(point);
                                 }
                             }
                             finally
                             {
                                 result_87 = builder_86.Commit();
                             }
-                            const string date_111 = "Projection";
+                            const string projectionElementName = "Projection";
                             Stride.Core.Mathematics.Matrix result_112;
                             // The projection matrix goes into the last tuple slot. Swapping the
                             // ParseMatrix names here or above would swap the view and projection
                             // outputs without any error.
-                            _VL_ProjectorCalibrator_.Mapping.ProjectorCalibrationReader._Operations_.ParseMatrix((System.Xml.Linq.XElement)Input_1_In_12, date_111, out result_112);
+                            _VL_ProjectorCalibrator_.Mapping.ProjectorCalibrationReader._Operations_.ParseMatrix(Input_1_In_12, projectionElementName, out result_112);
                             System.ValueTuple<VL.Lib.Collections.Spread<int>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix> result_114;
                             _CoreLibBasics_.Primitive.ValueTuple__4_Items._Operations_.ValueTuple_Create<VL.Lib.Collections.Spread<int>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix>(result_56, result_87, result_40, result_112, out result_114);
                             // In an immutable context the state is copied rather than changed in
@@ -210,20 +205,20 @@ namespace _VL_ProjectorCalibrator_.Mapping
                     }
                     , out result_27, out result_123);
                 VL.Lib.Reactive.HoldLatest<System.ValueTuple<VL.Lib.Collections.Spread<int>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix>> result_769 = __p_OZPXoKudsaQLbFTck43KIY;
-                const bool replacement___762 = false;
+                const bool resetResult = false;
                 // Holds the most recent parsed tuple so the outputs keep their values on frames
                 // where nothing new arrives.
-                _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<System.ValueTuple<VL.Lib.Collections.Spread<int>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix>>(result_769, result_123, replacement___762, out result_769);
+                _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<System.ValueTuple<VL.Lib.Collections.Spread<int>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix>>(result_769, result_123, resetResult, out result_769);
                 System.ValueTuple<VL.Lib.Collections.Spread<int>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix> result_771;
                 bool result_773;
-                // GetData also reports whether a value has arrived. This flag becomes the On
-                // Completed output, so it stays false until the first parse result comes in.
+                // GetData also reports whether a value has arrived since its last call. This flag
+                // becomes the On Completed output: true on the update a parse result comes in.
                 _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<System.ValueTuple<VL.Lib.Collections.Spread<int>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix>>(result_769, out result_769, out result_771, out result_773);
                 VL.Lib.Reactive.HoldLatest<System.Xml.Linq.XElement> result_1043 = __p_D5qyheboAWJQKk1nGuppSV;
-                const bool replacement___776 = false;
-                // A second HoldLatest keeps the raw XML element. Its has-data flag is stored in a
+                const bool resetElement = false;
+                // A second HoldLatest keeps the raw XML element. Its new-data flag is stored in a
                 // slot and takes part in the change check below.
-                _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<System.Xml.Linq.XElement>(result_1043, result_19, replacement___776, out result_1043);
+                _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<System.Xml.Linq.XElement>(result_1043, result_19, resetElement, out result_1043);
                 System.Xml.Linq.XElement result_1045;
                 bool result_1047;
                 _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<System.Xml.Linq.XElement>(result_1043, out result_1043, out result_1045, out result_1047);
