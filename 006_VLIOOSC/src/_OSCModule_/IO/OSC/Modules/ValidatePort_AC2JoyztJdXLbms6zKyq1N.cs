@@ -72,7 +72,7 @@ namespace _OSCModule_.IO.OSC.Modules
 				@handlers.Owner = this;
 				@handlers.Context = this.__GetContext__();
 				var  Cache_8 = default(int);
-				var  Cached_9 = default(bool);
+				var  disposeCachedOutputs = default(bool);
 				var  @cacheManager = PortCheckCache;
 				
 				@cacheManager ??= new VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<int>, global::System.ValueTuple<string, bool>>(("", false));
@@ -82,7 +82,7 @@ namespace _OSCModule_.IO.OSC.Modules
 				var @inputsChanged = Cache_8 != 0 || @cacheManager.InputsChanged(@cache_8);
 				if (@inputsChanged)
 				{
-					if (Cached_9)
+					if (disposeCachedOutputs)
 					@cacheManager.DisposeOutputs();
 					var @state_9 = VL.AppServices.CompilationHelper.Restore<PortMatchState>(@cacheManager.State, @handlers.Context);
 					if (@state_9 is null)
@@ -92,38 +92,38 @@ namespace _OSCModule_.IO.OSC.Modules
 					}
 					var _Expression = PortRegexPattern;
 					var _Format = InvalidPortMessage;
-					_CoreLibBasics_.Primitive.Object._Operations_.ToString(Input_In, out var _Input);
-					var result_9 = @state_9.IsMatch;
+					_CoreLibBasics_.Primitive.Object._Operations_.ToString(Input_In, out var portText);
+					var isMatch = @state_9.IsMatch;
 					var _Options = PatternOptions;
-					result_9 = result_9.Update(_Input, _Expression, _Options, out var Result_294);
-					var _Start = 0;
-					var _Count = 0;
-					var _Count_0 = 0;
-					_CoreLibBasics_.Primitive.String._Operations_.Format<int>(_Format, Input_In, _Start, _Count, _Count_0, out var Output_296);
-					_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(Result_294, out var Output_300);
+					isMatch = isMatch.Update(portText, _Expression, _Options, out var isPort);
+					var _Input_2 = 0;
+					var _Input_3 = 0;
+					var _Input_4 = 0;
+					_CoreLibBasics_.Primitive.String._Operations_.Format<int>(_Format, Input_In, _Input_2, _Input_3, _Input_4, out var warningText);
+					_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(isPort, out var portInvalid);
 					if (this.__GetContext__().IsImmutable)
 					{
-						if (!System.Collections.Generic.EqualityComparer<_VL_Regex_.Text.RegularExpressions.IsMatch_No3CCkpgB8zO94DQbGm6O4>.Default.Equals(result_9, @state_9.IsMatch))
+						if (!System.Collections.Generic.EqualityComparer<_VL_Regex_.Text.RegularExpressions.IsMatch_No3CCkpgB8zO94DQbGm6O4>.Default.Equals(isMatch, @state_9.IsMatch))
 						{
 							@state_9 = new PortMatchState(@state_9);
-							@state_9.IsMatch = result_9;
+							@state_9.IsMatch = isMatch;
 						}
 					}
 					else
 					{
-						@state_9.IsMatch = result_9;
+						@state_9.IsMatch = isMatch;
 					}
-					@outputs_9 = (Output_296, Output_300);
-					@cacheManager = @cacheManager.Update(@cache_8, @handlers.Context.IsImmutable, Cached_9, @state_9, @outputs_9);
+					@outputs_9 = (warningText, portInvalid);
+					@cacheManager = @cacheManager.Update(@cache_8, @handlers.Context.IsImmutable, disposeCachedOutputs, @state_9, @outputs_9);
 				}
 				else
 				{
-					@cacheManager.Update(@cache_8, @handlers.Context.IsImmutable, Cached_9);
+					@cacheManager.Update(@cache_8, @handlers.Context.IsImmutable, disposeCachedOutputs);
 				}
-				var text_7 = @outputs_9.Item1;
-				var invalid_7 = @outputs_9.Item2;
-				_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(@inputsChanged, out var Output_301);
-				_CoreLibBasics_.Primitive.Boolean._Operations_.AND(Output_301, invalid_7, out var Output_298);
+				var message = @outputs_9.Item1;
+				var invalid = @outputs_9.Item2;
+				_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(@inputsChanged, out var inputsUnchanged);
+				_CoreLibBasics_.Primitive.Boolean._Operations_.AND(inputsUnchanged, invalid, out var warn);
 				var @process = Process;
 				var _Lifespan = Lifespan;
 				var _AlwaysOn = false;
@@ -131,15 +131,15 @@ namespace _OSCModule_.IO.OSC.Modules
 				@region.newPatchSymbol = 66307151;
 				@region.BeginChanges();
 				@region.AddInput("", typeof(string), 0);
-				@region.SetInputValues(new object[]{ text_7});
+				@region.SetInputValues(new object[]{ message});
 				@region.SetIncomingLinkValues(System.Array.Empty<object>());
 				@region.EndChanges();
 				@handlers.Fallback = VL.Core.AppHost.Current;
 				@region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(@handlers.UpdateRegion);
 				@region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(@handlers.DisposeRegion);
 				@region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(@handlers.CreateRegion);
-				@process = @process.Update(@region, Output_298, _Lifespan, _AlwaysOn);
-				Result_Out = invalid_7;
+				@process = @process.Update(@region, warn, _Lifespan, _AlwaysOn);
+				Result_Out = invalid;
 				var @result = this;
 				if (this.__GetContext__().IsImmutable)
 				{
@@ -336,21 +336,21 @@ namespace _OSCModule_.IO.OSC.Modules
 					{
 						var @stateInput_0 = VL.AppServices.CompilationHelper.Restore<WarnState>(stateInput, Context);
 						_ = (string)inputs[0];
-						var @state_3 = @stateInput_0.Warn;
-						var Concern_73_304
+						var @warn = @stateInput_0.Warn;
+						var concern
 						 = true;
-						@state_3 = @state_3.Update(Concern_73_304);
+						@warn = @warn.Update(concern);
 						if (Owner.__GetContext__().IsImmutable)
 						{
-							if (!System.Collections.Generic.EqualityComparer<_PublicAPI_.VL.Session.Warn_IFl2FbgDIWJOBgLJpO6n67>.Default.Equals(@state_3, @stateInput_0.Warn))
+							if (!System.Collections.Generic.EqualityComparer<_PublicAPI_.VL.Session.Warn_IFl2FbgDIWJOBgLJpO6n67>.Default.Equals(@warn, @stateInput_0.Warn))
 							{
 								@stateInput_0 = new WarnState(@stateInput_0);
-								@stateInput_0.Warn = @state_3;
+								@stateInput_0.Warn = @warn;
 							}
 						}
 						else
 						{
-							@stateInput_0.Warn = @state_3;
+							@stateInput_0.Warn = @warn;
 						}
 						stateOutput = @stateInput_0;
 						outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
@@ -368,16 +368,15 @@ namespace _OSCModule_.IO.OSC.Modules
 				{
 					using (Fallback.MakeCurrentIfNone())
 					{
-						var Input_303 = (global::System.String)(initialInputs[0]);
+						var message = (global::System.String)(initialInputs[0]);
 						var @state_0 = new WarnState();
 						{
 							var @nc_7 = Context.CreateSubContext(("STdokmNqJSEQSjoRA8JegL"), ("Fuh3I7eJro2QX35CBmGdkO"));
-							var Subject_50 = Input_303;
 							var Scope_50 = "";
 							var Name_0 = "";
 							var Severity_0 = ValidatePort_AC2JoyztJdXLbms6zKyq1N.Severity;
 							var Order_0 = 9999;
-							@state_0.Warn = global::_PublicAPI_.VL.Session.Warn_IFl2FbgDIWJOBgLJpO6n67.Create(@nc_7, Subject_50, Scope_50, Name_0, Severity_0, Order_0);
+							@state_0.Warn = global::_PublicAPI_.VL.Session.Warn_IFl2FbgDIWJOBgLJpO6n67.Create(@nc_7, message, Scope_50, Name_0, Severity_0, Order_0);
 						}
 						stateOutput = @state_0;
 						initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
