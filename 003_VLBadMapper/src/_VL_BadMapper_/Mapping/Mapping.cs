@@ -81,7 +81,7 @@ namespace _VL_BadMapper_.Mapping
         {
             global::VL.Core.NodeContext ____g_____context____ = base.__GetContext__();
             int __e__ = 0;
-            bool ____cache_valid____ = false;
+            bool ____dispose_cached_outputs____ = false;
             var ____new_cache____ = this.__cache_RRXB3NtItigMcLjc3JHWoG;
             if ((____new_cache____ is null))
             {
@@ -93,7 +93,7 @@ namespace _VL_BadMapper_.Mapping
             _VL_BadMapper_.Mapping.ViewportGridConstruction_JhBd32oIkQaQQbzewhHO1A __return__;
             if ((__e__ != 0) || ____new_cache____.InputsChanged(____current_inputs____))
             {
-                if (____cache_valid____)
+                if (____dispose_cached_outputs____)
                 {
                     ____new_cache____.DisposeOutputs();
                 }
@@ -136,11 +136,11 @@ namespace _VL_BadMapper_.Mapping
                     ____cache_state_____.__cp_BhdDa9fvL2qM7E70XWQCVh = Outputs;
                 }
                 ____outputs____ = new global::System.ValueTuple<global::VL.Lib.Collections.Spread<global::VL.Lib.Mathematics.ViewportF>>(Outputs);
-                ____new_cache____ = ____new_cache____.Update(____current_inputs____, ____g_____context____.IsImmutable, ____cache_valid____, ____cache_state_____, ____outputs____);
+                ____new_cache____ = ____new_cache____.Update(____current_inputs____, ____g_____context____.IsImmutable, ____dispose_cached_outputs____, ____cache_state_____, ____outputs____);
             }
             else
             {
-                ____new_cache____.Update(____current_inputs____, ____g_____context____.IsImmutable, ____cache_valid____);
+                ____new_cache____.Update(____current_inputs____, ____g_____context____.IsImmutable, ____dispose_cached_outputs____);
             }
             Output = ____outputs____.Item1;
             Output_Out = Output;
