@@ -125,7 +125,7 @@ namespace _VL_IO_OSC_.IO.OSC
             VL.Core.NodeContext node_context = base.__GetContext__();
             Dictionary<string, (_VL_IO_OSC_.IO.OSC.OSCMessage_R, DateTime)> dictionary = Msgs;
             int state = 0;
-            bool disposable = false;
+            bool disposeCachedOutputs = false;
             VL.AppServices.CompilerServices.Intrinsics.CacheManager<ValueTuple<string>, ValueTuple<string, string>> cacheManager = AddressCache;
             if (cacheManager == null)
             {
@@ -136,7 +136,7 @@ namespace _VL_IO_OSC_.IO.OSC
             ValueTuple<string, string> outputs = cacheManager.Outputs;
             if (state != 0 ? true : cacheManager.InputsChanged(inputs))
             {
-                if (disposable)
+                if (disposeCachedOutputs)
                 {
                     cacheManager.DisposeOutputs();
                 }
@@ -145,34 +145,33 @@ namespace _VL_IO_OSC_.IO.OSC
                 int rangeEnd = MulticastRangeEnd;
                 string separator = ".";
                 System.StringSplitOptions options = SplitOptions;
-                VL.Lib.Collections.Spread<string> split_String;
-                _CoreLibBasics_.Primitive.String._Operations_.Split_String(Listening_IP_In, separator, options, out split_String);
+                VL.Lib.Collections.Spread<string> octets;
+                _CoreLibBasics_.Primitive.String._Operations_.Split_String(Listening_IP_In, separator, options, out octets);
                 string defaultPart = "0";
-                VL.Lib.Collections.Spread<string> rest;
+                VL.Lib.Collections.Spread<string> allOctets;
                 string firstPart;
-                _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<VL.Lib.Collections.Spread<string>, string>(split_String, defaultPart, out rest, out firstPart);
+                _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<VL.Lib.Collections.Spread<string>, string>(octets, defaultPart, out allOctets, out firstPart);
                 int firstOctet;
                 bool parsed;
                 _CoreLibBasics_.Primitive.Integer32._Operations_.TryParse(firstPart, out parsed, out firstOctet);
-                bool aboveStart;
-                _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorLessThan(rangeStart, firstOctet, out aboveStart);
-                bool belowEnd;
-                _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorLessThan(firstOctet, rangeEnd, out belowEnd);
+                bool atOrAboveStart;
+                _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorLessThan(rangeStart, firstOctet, out atOrAboveStart);
+                bool atOrBelowEnd;
+                _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorLessThan(firstOctet, rangeEnd, out atOrBelowEnd);
                 bool isMulticast;
-                _CoreLibBasics_.Primitive.Boolean._Operations_.AND(aboveStart, belowEnd, out isMulticast);
-                string firstOutput;
-                string secondOutput;
-                _CoreLibBasics_.Control._Operations_.SwitchOutput<string>(isMulticast, Listening_IP_In, "0.0.0.0", out firstOutput, out secondOutput);
-                outputs = new ValueTuple<string, string>(secondOutput, firstOutput);
-                cacheManager = cacheManager.Update(inputs, node_context.IsImmutable, disposable, null, outputs);
+                _CoreLibBasics_.Primitive.Boolean._Operations_.AND(atOrAboveStart, atOrBelowEnd, out isMulticast);
+                string groupIP;
+                string localIP;
+                _CoreLibBasics_.Control._Operations_.SwitchOutput<string>(isMulticast, Listening_IP_In, "0.0.0.0", out groupIP, out localIP);
+                outputs = new ValueTuple<string, string>(localIP, groupIP);
+                cacheManager = cacheManager.Update(inputs, node_context.IsImmutable, disposeCachedOutputs, null, outputs);
             }
             else
             {
-                cacheManager.Update(inputs, node_context.IsImmutable, disposable);
+                cacheManager.Update(inputs, node_context.IsImmutable, disposeCachedOutputs);
             }
             
-            ValueTuple<string, string> address = outputs;
-            var (localAddress, groupAddress) = address;
+            var (localAddress, groupAddress) = outputs;
             _VL_CoreLib_IO_.IO.Socket.UdpServer_Reactive_DVOunIaysXuOsl2X0gaBGw receiver = Receiver;
             receiver = receiver.Update(localAddress, Port_In, groupAddress, Enabled_In, out System.IObservable<VL.Lib.IO.Socket.Datagram> received, out bool isOpen);
             _VL_IO_OSC_.IO.OSC.ToOSCMessages_Reactive_NNcztZwMpBfPgZhEfu0Jvn converter = Converter;
@@ -192,7 +191,6 @@ namespace _VL_IO_OSC_.IO.OSC
                     previewState.PreviewRows = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<string>>();
                 }
                 
-                Dictionary<string, (_VL_IO_OSC_.IO.OSC.OSCMessage_R, DateTime)> dictionary2 = dictionary;
                 if (Reset_Data_Preview_In)
                 {
                     dictionary.Clear();
@@ -205,7 +203,6 @@ namespace _VL_IO_OSC_.IO.OSC
                 {
                     VL.Lib.Collections.Spread<_VL_IO_OSC_.IO.OSC.OSCMessage_R> flatten;
                     _VL_Collections_.Collections.Spread._Operations_.Flatten<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<_VL_IO_OSC_.IO.OSC.OSCMessage_R>>, _VL_IO_OSC_.IO.OSC.OSCMessage_R>(inStream, out flatten);
-                    Dictionary<string, (_VL_IO_OSC_.IO.OSC.OSCMessage_R, DateTime)> dictionary3 = dictionary2;
                     foreach (_VL_IO_OSC_.IO.OSC.OSCMessage_R spreadElement in flatten.AsSpan())
                     {
                         string messageAddress;
@@ -214,26 +211,26 @@ namespace _VL_IO_OSC_.IO.OSC
                         spreadElement.Split(out messageAddress, out messageText, out messageData);
                         ValueTuple<_VL_IO_OSC_.IO.OSC.OSCMessage_R, DateTime> item;
                         _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.ValueTuple_Create<_VL_IO_OSC_.IO.OSC.OSCMessage_R, DateTime>(spreadElement, now, out item);
-                        dictionary3[messageAddress] = item;
+                        dictionary[messageAddress] = item;
                     }
                     
-                    whenChangedOrDictionary = dictionary3;
+                    whenChangedOrDictionary = dictionary;
                 }
                 else
                 {
-                    whenChangedOrDictionary = dictionary2;
+                    whenChangedOrDictionary = dictionary;
                 }
                 
-                VL.Lib.Collections.Spread<string> spread2;
-                _VL_Collections_.Collections.Spread._Operations_.FromSequence<string>(whenChangedOrDictionary.Keys, out spread2);
-                VL.Lib.Collections.Spread<string> spread3;
+                VL.Lib.Collections.Spread<string> addresses;
+                _VL_Collections_.Collections.Spread._Operations_.FromSequence<string>(whenChangedOrDictionary.Keys, out addresses);
+                VL.Lib.Collections.Spread<string> rowAddresses;
                 if (Sort_Data_Preview_In)
                 {
-                    _VL_Collections_.Collections.Spread._Operations_.Sort<string>(spread2, out spread3);
+                    _VL_Collections_.Collections.Spread._Operations_.Sort<string>(addresses, out rowAddresses);
                 }
                 else
                 {
-                    spread3 = spread2;
+                    rowAddresses = addresses;
                 }
                 
                 VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager loopLifetime = previewState.LoopLifetime ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
@@ -241,7 +238,7 @@ namespace _VL_IO_OSC_.IO.OSC
                 VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.Lib.Collections.Spread<string>> builder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(previewState.PreviewRows, 16);
                 try
                 {
-                    foreach (string spreadElement2 in spread3.AsSpan())
+                    foreach (string rowAddress in rowAddresses.AsSpan())
                     {
                         _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.RowState rowState;
                         if (!iterator.MoveNext<_VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.RowState>(out rowState))
@@ -253,58 +250,58 @@ namespace _VL_IO_OSC_.IO.OSC
                             iterator.Add(rowState);
                         }
                         
-                        ValueTuple<_VL_IO_OSC_.IO.OSC.OSCMessage_R, DateTime> tuple;
-                        string text2;
-                        string text3;
+                        ValueTuple<_VL_IO_OSC_.IO.OSC.OSCMessage_R, DateTime> entry;
+                        string rowText;
+                        string rowAge;
                         VL.Core.Utils.CollectionBuilders.SpreadBuilder<string> spreadBuilder;
-                        VL.Lib.Collections.Spread<string> spread5;
-                        VL.Lib.Collections.Spread<string> spread6;
-                        if (whenChangedOrDictionary.TryGetValue(spreadElement2, out tuple))
+                        VL.Lib.Collections.Spread<string> row;
+                        VL.Lib.Collections.Spread<string> rowOut;
+                        if (whenChangedOrDictionary.TryGetValue(rowAddress, out entry))
                         {
-                            var (oscmessage_R, t) = tuple;
-                            string text4;
-                            string text5;
-                            VL.Lib.Collections.Spread<byte> spread7;
-                            oscmessage_R.Split(out text4, out text5, out spread7);
+                            var (message, receivedAt) = entry;
+                            string messageAddress;
+                            string messageText;
+                            VL.Lib.Collections.Spread<byte> messageData;
+                            message.Split(out messageAddress, out messageText, out messageData);
                             TimeSpan timeSpan;
-                            _CoreLibBasics_.System.DateTime._Operations_.OperatorMinus(now, t, out timeSpan);
-                            text3 = System.Collections.Generic.TimeSpanExtensions.ToSecondsString(timeSpan);
-                            text2 = text5;
+                            _CoreLibBasics_.System.DateTime._Operations_.OperatorMinus(now, receivedAt, out timeSpan);
+                            rowAge = System.Collections.Generic.TimeSpanExtensions.ToSecondsString(timeSpan);
+                            rowText = messageText;
                         }
                         else
                         {
-                            text2 = "";
-                            text3 = "";
+                            rowText = "";
+                            rowAge = "";
                         }
                         
                         spreadBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<string>(rowState.ConsInput, 3);
-                        spreadBuilder.Add(spreadElement2);
-                        spreadBuilder.Add(text2);
-                        spreadBuilder.Add(text3);
-                        spread5 = spreadBuilder.Commit();
-                        _VL_Collections_.Collections.Spread._Operations_.Cons<string>(spread5, out spread6);
+                        spreadBuilder.Add(rowAddress);
+                        spreadBuilder.Add(rowText);
+                        spreadBuilder.Add(rowAge);
+                        row = spreadBuilder.Commit();
+                        _VL_Collections_.Collections.Spread._Operations_.Cons<string>(row, out rowOut);
                         if (base.__GetContext__().IsImmutable)
                         {
                             _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.RowState rowState2;
-                            if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(spread5, rowState.ConsInput))
+                            if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(row, rowState.ConsInput))
                             {
                                 rowState2 = rowState;
                             }
                             else
                             {
                                 rowState2 = new _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.RowState(rowState);
-                                rowState2.ConsInput = spread5;
+                                rowState2.ConsInput = row;
                             }
                             
                             rowState = rowState2;
                         }
                         else
                         {
-                            rowState.ConsInput = spread5;
+                            rowState.ConsInput = row;
                         }
                         
                         iterator.Update(rowState);
-                        builder.Add(spread6);
+                        builder.Add(rowOut);
                     }
                 }
                 finally
