@@ -81,14 +81,14 @@ namespace _VL_Audio_.Audio.Utils {
       var __36__19 = global::VL.Core.Utils.CollectionBuilders.GetBuilder(__cp_Jw8cxmN4ceFMhAIOA3mTCa, 16);
       global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>> __36__18;
       global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.IEnumerable<float>> __36__20;
-      bool __36__25;
+      bool force;
       global::_VL_Audio_.Audio.Utils.MatrixMixer_R3HUiMXrx7bM9H43lpEF2s __36__26;
       global::VL.Lib.Collections.Spread<global::VL.Audio.AudioSignal> __36__27;
       global::_VL_Audio_.Audio.Utils.StereoMixer_KY08QgCBpWxO9awIi4RkgZ __36__17;
       try {
         // The loop always runs exactly inputSize times (the static slot value, 2), not
         // Input_In.Count, so the gain matrix always has two rows regardless of how many signals
-        // arrive; MatrixMixer receives the same count.
+        // arrive; the same number is MatrixMixer's Output Channel Count.
         for (int __36__28 = 0; __36__28 < inputSize; __36__28 = __36__28 + 1) {
           if (!__36__21.MoveNext<__HqurOlcB27UMNIbQfooJRg>(out var __36__4)) {
             __36__4 = new __HqurOlcB27UMNIbQfooJRg { __pin_group_Input_In_SZ9JFEcMk6IPMGXvVLGWIR = default };
@@ -160,9 +160,9 @@ namespace _VL_Audio_.Audio.Utils {
       // The row spreads are passed as an enumerable of enumerables; each row is one left/right
       // pair for one input.
       __36__20 = __36__18;
-      // This flag is passed to MatrixMixer as false every time.
-      __36__25 = false;
-      __36__26 = __p_C1BRE5M1YF7NdDAvhsORO9.Update(Input_In, inputSize, __36__20, __36__25, out __36__27);
+      // MatrixMixer's Force is false every time: it rebuilds only when the count or gains change.
+      force = false;
+      __36__26 = __p_C1BRE5M1YF7NdDAvhsORO9.Update(Input_In, inputSize, __36__20, force, out __36__27);
       Output_Out = (__36__27);
       __36__17 = this;
       // Immutable contexts return a new StereoMixer only when one of the three fields actually
