@@ -45,22 +45,22 @@ namespace _VL_Audio_.Audio.Analysis
                 // Each i/count lies in [0,1) before the power curve. MapClamp then scales it from
                 // [0, Max+1] onto [Min, count-1]. For example, with count 4, Pow 1, Min 0 and Max
                 // 3, i=2 gives 0.5, then 0.5/4*3 = 0.375.
-                var SpacewidthMap = Enumerable.Range(0, count)
+                var BinPositions = Enumerable.Range(0, count)
                     .Select(i => (float)Math.Pow(i / ((float)count), Pow))
                     .Select(v => MapClamp(v, 0f, Max + 1, Min, count - 1))
                     .ToList();
 
-                var IndexInPreviousBin = SpacewidthMap.Select(i => (int)i)
+                var IndexInPreviousBin = BinPositions.Select(position => (int)position)
                     .ToSpread();
 
-                var IndexInNextBin = SpacewidthMap.Select(i => (int)i + 1)
+                var IndexInNextBin = BinPositions.Select(position => (int)position + 1)
                     .ToSpread();
 
                 // For the non-negative positions used here, x % 1 is the fractional part.
-                var BinBalance = SpacewidthMap.Select(i => i % 1f)
+                var BinBalance = BinPositions.Select(position => position % 1f)
                     .ToSpread();
 
-                var rates = SpacewidthMap.Select(x => SampleRate / (2 * count) * x).ToSpread();
+                var rates = BinPositions.Select(position => SampleRate / (2 * count) * position).ToSpread();
 
                 cache = new LinToLogState
                 {
