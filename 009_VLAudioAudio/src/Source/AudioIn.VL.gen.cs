@@ -83,28 +83,27 @@ namespace _VL_Audio_.Audio.Source
         public AudioIn_P Update([Pin(Name = "Output")] out Spread<VL.Audio.AudioSignal> Output_Out)
         {
             NodeContext nodeContext = this.__GetContext__();
-            bool FirstUpdate = __slot_CaDH82TCkxBNzOEEQiOD40;
+            bool DisposeCachedOutputs = __slot_CaDH82TCkxBNzOEEQiOD40;
             var __p_RTLSwa6uSdDMftPY35uPIY = this.__p_RTLSwa6uSdDMftPY35uPIY;
             __p_RTLSwa6uSdDMftPY35uPIY = __p_RTLSwa6uSdDMftPY35uPIY.Update(out VL.Audio.GlobalEngine globalEngine, out VL.Audio.AudioEngine engine);
             // The channel count is read fresh each frame and, with the engine, forms the cache
             // key, so a device switch or a change in open inputs both trigger a rebuild.
             int CurrentOpenInputChannels = engine.CurrentOpenInputChannels;
-            VL.Audio.AudioEngine engine_Audio_AudioEngine = engine;
             var nodeFrame = 0;
             var __incoming_cache_Output_Out__ = this.__cache_GiK9bjUrax9LkR4Z0D8uPd;
             if (__incoming_cache_Output_Out__ == null)
                 __incoming_cache_Output_Out__ = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<ValueTuple<VL.Audio.AudioEngine, int>, ValueTuple<Spread<VL.Audio.AudioSignal>>>(ValueTuple.Create(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Audio.AudioSignal>()));
-            var __inputs_Output_Out = (engine_Audio_AudioEngine, CurrentOpenInputChannels);
+            var __inputs_Output_Out = (engine, CurrentOpenInputChannels);
             var __outputs_Output_Out = __incoming_cache_Output_Out__.Outputs;
             // nodeFrame is always 0 here, so the rebuild runs only when the engine or channel
             // count differs from the cached pair; otherwise the previously built signals are
             // reused unchanged.
             if (nodeFrame != 0 || __incoming_cache_Output_Out__.InputsChanged(__inputs_Output_Out))
             {
-                // On the first update the cache may hold outputs from a restored state; they are
+                // With the dispose-cached-outputs setting on, the signals of the last rebuild are
                 // disposed before new AudioInSignal instances are made so old channel signals do
                 // not stay attached to the engine.
-                if (FirstUpdate)
+                if (DisposeCachedOutputs)
                     __incoming_cache_Output_Out__.DisposeOutputs();
 
                 // Restored state supplies the previous spread so the builder can reuse it; when
@@ -113,7 +112,6 @@ namespace _VL_Audio_.Audio.Source
                 
                 // One signal per open input channel: with 2 open channels this yields signals for
                 // channels 0 and 1; with 0 open channels the result is an empty spread.
-                var __outSpread_Output_Out__ = CurrentOpenInputChannels;
                 // The builder starts from the previous spread so Commit can hand back the same
                 // spread when the contents are equal, which keeps the equality checks below true
                 // and avoids new instances.
@@ -121,10 +119,10 @@ namespace _VL_Audio_.Audio.Source
                 Spread<VL.Audio.AudioSignal> __resultSpread_Output_Out__;
                 try
                 {
-                    for (int __sliceIndex_Output_Out__ = 0; __sliceIndex_Output_Out__ < __outSpread_Output_Out__; __sliceIndex_Output_Out__++)
+                    for (int __sliceIndex_Output_Out__ = 0; __sliceIndex_Output_Out__ < CurrentOpenInputChannels; __sliceIndex_Output_Out__++)
                     {
                         int selectedChannel = __sliceIndex_Output_Out__;
-                        var input = new VL.Audio.AudioInSignal(engine_Audio_AudioEngine, selectedChannel);
+                        var input = new VL.Audio.AudioInSignal(engine, selectedChannel);
                         __builder_Output_Out__.Add(input);
                     }
                 }
@@ -157,17 +155,17 @@ namespace _VL_Audio_.Audio.Source
                 // cache reference because an immutable cache may hand back a new instance.
                 __incoming_cache_Output_Out__ = __incoming_cache_Output_Out__.Update(__inputs_Output_Out, 
                                                        nodeContext.IsImmutable,
-                                                       FirstUpdate,
+                                                       DisposeCachedOutputs,
                                                        __state_Output_Out__,
                                                        __outputs_Output_Out);
             }
 
             else {
-                // Without a rebuild the cache still sees the inputs and the first-update flag, but
+                // Without a rebuild the cache still sees the inputs and the dispose setting, but
                 // its returned instance is not kept here.
                 __incoming_cache_Output_Out__.Update(__inputs_Output_Out, 
                                                        nodeContext.IsImmutable,
-                                                       FirstUpdate);
+                                                       DisposeCachedOutputs);
             }
             // Output comes from the cache in both branches, so unchanged inputs return the same
             // spread as the last rebuild.
@@ -274,8 +272,8 @@ namespace _VL_Audio_.Audio.Source
         
         protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
-            // Each field keeps its existing value unless the dictionary supplies one under the
-            // field's name.
+            // Each field keeps its existing value unless the dictionary supplies one under its
+            // key, "__p_" or "__cache_" and the field's PersistentId.
             return __WITH__(CompilationHelper.GetValueOrExisting<EngineProvider_P>(values, "__p_RTZCpj9fXiOXuxHM24aUDQ", ref this.__p_RTLSwa6uSdDMftPY35uPIY), CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServices.Intrinsics.CacheManager<ValueTuple<VL.Audio.AudioEngine, int>, ValueTuple<VL.Lib.Collections.Spread<VL.Audio.AudioSignal>>>>(values, "__cache_GiK9bjUrax9LkR4Z0D8uPd", ref this.__cache_GiK9bjUrax9LkR4Z0D8uPd));
         }
 
