@@ -106,16 +106,15 @@ namespace _VL_Audio_.Audio.Utils {
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(outputRange, inputRange, out float scale);
             VL.Core.IVLNode scaleNode = this.__p_S7QGfauo4qXMSAR9btDjJP;
             float argument1 = 0;
-            VL.Core.IVLPin[] pins = scaleNode.Inputs;
+            VL.Core.IVLPin[] scalePins = scaleNode.Inputs;
             // The gain is pushed as a constant into the first V2A node so it can be multiplied
             // against the audio signal; the second pin is written as 0.
-            VL.AppServices.CompilationHelper.WritePin(pins[0], ref scale);
-            VL.AppServices.CompilationHelper.WritePin(pins[1], ref argument1);
-            // The V2A node must be updated after its pins are written and before its output is
+            VL.AppServices.CompilationHelper.WritePin(scalePins[0], ref scale);
+            VL.AppServices.CompilationHelper.WritePin(scalePins[1], ref argument1);
+            // The V2A node must be updated after its scalePins are written and before its output is
             // read, otherwise the previous frame's constant would be used.
             scaleNode.Update();
-            VL.AppServices.CompilationHelper.ReadPin(scaleNode.Outputs[0], out VL.Audio.AudioSignal scaleSignalOut);
-            VL.Audio.AudioSignal scaleSignal = scaleSignalOut;
+            VL.AppServices.CompilationHelper.ReadPin(scaleNode.Outputs[0], out VL.Audio.AudioSignal scaleSignal);
             _VL_Audio_.Audio.Operators.OperatorMultiply_P multiply = this.__p_QrbEO2TpeVSOmnnwN215yE;
             // Reuses the previous frame's spread when the two entries are unchanged, which keeps
             // the stored pin group equal and avoids a new instance in the immutable branch below.
@@ -136,14 +135,13 @@ namespace _VL_Audio_.Audio.Utils {
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(offsetBase, scaledInputMinimum, out float offset);
             VL.Core.IVLNode offsetNode = this.__p_VyWg0wghXtGMoAGnPiNRZD;
             float offsetArgument1 = 0;
-            VL.Core.IVLPin[] pins8 = offsetNode.Inputs;
+            VL.Core.IVLPin[] offsetPins = offsetNode.Inputs;
             // The offset constant goes through its own V2A node, separate from the gain node,
             // because each holds one value.
-            VL.AppServices.CompilationHelper.WritePin(pins8[0], ref offset);
-            VL.AppServices.CompilationHelper.WritePin(pins8[1], ref offsetArgument1);
+            VL.AppServices.CompilationHelper.WritePin(offsetPins[0], ref offset);
+            VL.AppServices.CompilationHelper.WritePin(offsetPins[1], ref offsetArgument1);
             offsetNode.Update();
-            VL.AppServices.CompilationHelper.ReadPin(offsetNode.Outputs[0], out VL.Audio.AudioSignal offsetSignalOut);
-            VL.Audio.AudioSignal offsetSignal = offsetSignalOut;
+            VL.AppServices.CompilationHelper.ReadPin(offsetNode.Outputs[0], out VL.Audio.AudioSignal offsetSignal);
             _VL_Audio_.Audio.Operators.OperatorPlus_P plus = this.__p_OgWRecQ2bIXPAQw7Cp0VVi;
             // As above, the builder reuses the prior spread when scaled and offset signals are
             // unchanged.
