@@ -111,7 +111,7 @@ namespace _VL_Audio_.Audio.Utils {
             // against the audio signal; the second pin is written as 0.
             VL.AppServices.CompilationHelper.WritePin(scalePins[0], ref scale);
             VL.AppServices.CompilationHelper.WritePin(scalePins[1], ref argument1);
-            // The V2A node must be updated after its scalePins are written and before its output is
+            // The V2A node must be updated after its pins are written and before its output is
             // read, otherwise the previous frame's constant would be used.
             scaleNode.Update();
             VL.AppServices.CompilationHelper.ReadPin(scaleNode.Outputs[0], out VL.Audio.AudioSignal scaleSignal);
