@@ -52,7 +52,7 @@ namespace _VL_Audio_.Audio.Source
         {
             var nodeContext = base.__GetContext__();
             bool reset = Reset;
-            bool dirty = false;
+            bool disposeCachedOutputs = false;
             var cache = Cache;
             if (cache == null)
             {
@@ -69,7 +69,7 @@ namespace _VL_Audio_.Audio.Source
             // Length never triggers a rebuild.
             if (Force_In || cache.InputsChanged(currentInputs))
             {
-                if (dirty)
+                if (disposeCachedOutputs)
                     cache.DisposeOutputs();
                 // The two lists are restored from the cache state and reused between rebuilds.
                 // When nothing was stored yet, a fresh empty pair is created.
@@ -82,27 +82,25 @@ namespace _VL_Audio_.Audio.Source
                         Val = _VL_Collections_.Collections.Mutable.MutableList._Operations_.CreateDefault<float>(),
                     };
                 }
-                var Pos_Out = state.Pos;
-                var Val_Out = state.Val;
+                var Pos = state.Pos;
+                var Val = state.Val;
                 // The lists are cleared first because they are reused. Without this, the points
                 // from the previous rebuild would stay in front of the new ones.
-                Pos_Out.Clear();
-                Val_Out.Clear();
+                Pos.Clear();
+                Val.Clear();
 
-                var Pos = Pos_Out;
-                var Val = Val_Out;
                 var sCount = Positions_In.Count;
                 var lCount = Lengths_In.Count;
                 var vCount = Values_In.Count;
                 // The step count is the largest of the three input counts, so no input is cut
-                // short. Counts 4, 1 and 1 give four steps.
+                // short. Counts 4, 1 and 1 give four steps. GetMaxCount gives 0 when any count is
+                // 0, so an empty input gives no steps.
                 var count = VL.AppServices.CompilationHelper.GetMaxCount(new int[] { sCount, lCount, vCount });
                 for (int j = 0; j < count; ++j)
                 {
                     // Step j takes element j modulo each spread's count, so shorter spreads wrap.
-                    // With Positions 0,1,2,3 and Lengths 0.5, Lengths is reused for every step. An
-                    // empty spread makes the modulo divide by zero, unless count is also zero and
-                    // the loop never runs.
+                    // With Positions 0,1,2,3 and Lengths 0.5, Lengths is reused for every step. No
+                    // spread is empty here: with an empty one count is zero and the loop never runs.
                     var s = Positions_In[j % sCount];
                     var l = Lengths_In[j % lCount];
                     var v = Values_In[j % vCount];
@@ -131,9 +129,9 @@ namespace _VL_Audio_.Audio.Source
                 currentValues = new System.ValueTuple<float[], float[]>(Positions_Out, Values_Out);
                 // This call stores the new inputs, the state and the output arrays together. The
                 // next call compares against these inputs.
-                cache = cache.Update(currentInputs, nodeContext.IsImmutable, dirty, state, currentValues);
+                cache = cache.Update(currentInputs, nodeContext.IsImmutable, disposeCachedOutputs, state, currentValues);
             }
-            else cache.Update(currentInputs, nodeContext.IsImmutable, dirty);
+            else cache.Update(currentInputs, nodeContext.IsImmutable, disposeCachedOutputs);
             var positions = currentValues.Item1;
             var values = currentValues.Item2;
             // The player's pins are used by index, in this order: Length, positions, values and
@@ -160,7 +158,7 @@ namespace _VL_Audio_.Audio.Source
             if (base.__GetContext__().IsImmutable)
             {
                 StepSequencer next;
-                if (System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.SpreadBuilder<float>>, System.ValueTuple<float[], float[]>>>.Default.Equals(cache, Cache) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(ValueSequence2, ValueSequence2))
+                if (System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.SpreadBuilder<float>>, System.ValueTuple<float[], float[]>>>.Default.Equals(cache, Cache))
                     next = target;
                 else
                 {
@@ -173,7 +171,6 @@ namespace _VL_Audio_.Audio.Source
             else
             {
                 Cache = cache;
-                ValueSequence2 = ValueSequence2;
             }
 
             return target;
