@@ -418,38 +418,37 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.MiDiMessage
                     using(global::VL.Core.AppHost.Frame frame = appHost.MakeCurrentIfNone())
                     {
                         Int64 timeStamp;
-                        Int64 output_9;
-                        MidiUtilsEnums.MessageCommand output_10;
-                        Input_1_In_15.GetTimeStamp(out timeStamp).GetLength(out output_9).GetCommand(out output_10);
-                        bool output_11;
-                        _CoreLibBasics_.Primitive.Boolean._Operations_.AND(output_10 == noteOnCommand, NoteOffEnable_In, out output_11);
-                        Int32 output_13 = Convert.ToInt32(output_11);
-                        Int64 output_19;
+                        Int64 length;
+                        MidiUtilsEnums.MessageCommand command;
+                        Input_1_In_15.GetTimeStamp(out timeStamp).GetLength(out length).GetCommand(out command);
+                        bool heldNoteOn;
+                        _CoreLibBasics_.Primitive.Boolean._Operations_.AND(command == noteOnCommand, NoteOffEnable_In, out heldNoteOn);
+                        Int32 endIndex = Convert.ToInt32(heldNoteOn);
+                        Int64 heldLength;
                         // The minimum length (2) keeps a note-on with length 0 or 1 alive for at
                         // least two ticks past its timestamp. Without it a short note could be
                         // pruned before its note-off tick.
-                        _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<Int64, __AdaptiveImplementations__IcpYXjJZOH7LA7S3sTbR8U>(output_9, minimumLength, out output_19);
-                        Int64 output_21;
-                        _CoreLibBasics_.Primitive.Integer64._Operations_.OperatorPlus(output_19, timeStamp, out output_21);
-                        _CoreLibBasics_.Primitive.Integer64._Operations_.OperatorPlus(output_21, WaitTime_In, out output_21);
+                        _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<Int64, __AdaptiveImplementations__IcpYXjJZOH7LA7S3sTbR8U>(length, minimumLength, out heldLength);
+                        Int64 noteEnd;
+                        _CoreLibBasics_.Primitive.Integer64._Operations_.OperatorPlus(heldLength, timeStamp, out noteEnd);
+                        _CoreLibBasics_.Primitive.Integer64._Operations_.OperatorPlus(noteEnd, WaitTime_In, out noteEnd);
                         var endBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Int64>(default(Spread<Int64>), 2);
                         endBuilder.Add(timeStamp);
-                        endBuilder.Add(output_21);
-                        var output_25 = endBuilder.Commit();
-                        Int64 output_23;
+                        endBuilder.Add(noteEnd);
+                        var ends = endBuilder.Commit();
+                        Int64 end;
                         // Picks one of two end times. The flag is 1 only for a note-on while
                         // note-offs are enabled, and then a note stays until its timestamp plus
                         // max(length, 2) plus WaitTime_In. Every other message stays only until
                         // its timestamp. Example: timestamp 100, length 1, WaitTime_In 3 gives 100
-                        // + 2 + 3 = 105, so the note is kept while Clock_In is below 105.
-                        _CoreLibBasics_.Control._Operations_.Switch<Int64, __AdaptiveImplementations__IcpYXjJZOH7LA7S3sTbR8U>(output_13, output_25, out output_23);
-                        bool output_26;
-                        // The test is strictly greater, so a message whose end equals Clock_In is
-                        // dropped on this call. A plain message is therefore kept only while its
-                        // timestamp lies ahead of the clock, and it is gone on the tick it was
-                        // sent.
-                        _CoreLibBasics_.Primitive.Integer64._Operations_.OperatorGreaterThan(output_23, Clock_In, out output_26);
-                        return output_26;
+                        // + 2 + 3 = 105, so the note is kept while Clock_In is at most 105.
+                        _CoreLibBasics_.Control._Operations_.Switch<Int64, __AdaptiveImplementations__IcpYXjJZOH7LA7S3sTbR8U>(endIndex, ends, out end);
+                        bool keep;
+                        // OperatorGreaterThan is >=, so a message whose end equals Clock_In is
+                        // kept on this call. A plain message is therefore kept while its timestamp
+                        // has not passed the clock, and it is gone on the tick after its own.
+                        _CoreLibBasics_.Primitive.Integer64._Operations_.OperatorGreaterThan(end, Clock_In, out keep);
+                        return keep;
                     }
                 },
                 out pendingMessages
@@ -798,35 +797,36 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.MiDiMessage
                         Int64 messageTimeStamp;
                         Int64 messageLength;
                         Message_Model_R current = sortedMessage.GetCommand(out messageCommand).GetTimeStamp(out messageTimeStamp).GetLength(out messageLength);
-                        Int64 output_27;
+                        Int64 noteEnd;
                         // A note's end here is timestamp plus length, without the minimum length
                         // and WaitTime_In used for pruning. A note-off is built for every message,
                         // but it is added only when the flag below is set.
-                        _CoreLibBasics_.Primitive.Integer64._Operations_.OperatorPlus(messageLength, messageTimeStamp, out output_27);
-                        bool output_28;
-                        _CoreLibBasics_.Primitive.Integer64._Operations_.OperatorLessThan(output_27, Clock_In, out output_28);
-                        bool output_34;
-                        _CoreLibBasics_.Primitive.Integer64._Operations_.OperatorGreaterThan(output_27, Clock_In, out output_34);
-                        bool output_39 = triggerCommand == messageCommand;
-                        bool output_35;
-                        _CoreLibBasics_.Primitive.Boolean._Operations_.AND(output_28, output_34, out output_35);
-                        bool output_36;
-                        _CoreLibBasics_.Primitive.Boolean._Operations_.AND(output_35, output_39, out output_36);
-                        Int32 output_40;
-                        current.GetMessageNumber(out output_40);
-                        Int32 output_38;
-                        current.GetChannel(out output_38);
+                        _CoreLibBasics_.Primitive.Integer64._Operations_.OperatorPlus(messageLength, messageTimeStamp, out noteEnd);
+                        bool endAtOrBeforeClock;
+                        _CoreLibBasics_.Primitive.Integer64._Operations_.OperatorLessThan(noteEnd, Clock_In, out endAtOrBeforeClock);
+                        bool endAtOrAfterClock;
+                        _CoreLibBasics_.Primitive.Integer64._Operations_.OperatorGreaterThan(noteEnd, Clock_In, out endAtOrAfterClock);
+                        bool isTrigger = triggerCommand == messageCommand;
+                        bool endsNow;
+                        _CoreLibBasics_.Primitive.Boolean._Operations_.AND(endAtOrBeforeClock, endAtOrAfterClock, out endsNow);
+                        bool sendNoteOff;
+                        _CoreLibBasics_.Primitive.Boolean._Operations_.AND(endsNow, isTrigger, out sendNoteOff);
+                        Int32 noteNumber;
+                        current.GetMessageNumber(out noteNumber);
+                        Int32 channel;
+                        current.GetChannel(out channel);
                         var noteOffContext = Node_Context.CreateSubContext("IcpYXjJZOH7LA7S3sTbR8U", "TSJVhAJzCi9WYBMZj9XAgP");
                         // The note-off is sent with data value 0 on the same channel and number as
                         // its note-on.
-                        Int32 output_48 = 0;
+                        Int32 noteOffValue = 0;
                         Sanford.Multimedia.Midi.ChannelMessage noteOffMessage;
-                        _VL_IO_Midi_.IO.Midi.Messages.ChannelMessage._Operations_.Create(noteOffContext, noteOffCommand, output_38, output_40, output_48, out noteOffMessage);
-                        // The flag requires a note-on and Clock_In comparisons on its end time.
-                        // The note-off, its lifetime entry and OnNoteOff all follow this flag.
-                        flagState.IsSounding = output_36;
+                        _VL_IO_Midi_.IO.Midi.Messages.ChannelMessage._Operations_.Create(noteOffContext, noteOffCommand, channel, noteNumber, noteOffValue, out noteOffMessage);
+                        // The flag is set for a note-on whose end equals Clock_In (its end is both
+                        // <= and >= the clock). The note-off, its lifetime entry and OnNoteOff all
+                        // follow this flag.
+                        flagState.IsSounding = sendNoteOff;
                         noteOffIterator.Update(flagState);
-                        if(output_36)
+                        if(sendNoteOff)
                         {
                             noteOffBuilder.Add(noteOffMessage);
                         }
@@ -965,8 +965,8 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.MiDiMessage
                     Int64 output_25;
                     _CoreLibBasics_.Primitive.Integer64._Operations_.OperatorPlus(output_23, output_24, out output_25);
                     bool output_26;
-                    // Only messages whose timestamp plus length lies beyond the stored clock are
-                    // reported. Neither the minimum length nor WaitTime applies here, so this list
+                    // Only messages whose timestamp plus length lies at or beyond the stored clock
+                    // are reported. Neither the minimum length nor WaitTime applies here, so this list
                     // can be shorter than Messages.
                     _CoreLibBasics_.Primitive.Integer64._Operations_.OperatorGreaterThan(output_25, clock, out output_26);
                     Int32 output_27;
