@@ -167,7 +167,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations
         public GetPitchBend_ExnE0SKHX84N4EzpTcLElv Update(System.IObservable<object> Input_In, System.Int32 Midi_Channel_In, out System.IObservable<Sanford.Multimedia.Midi.ChannelMessage> Output_Out)
         {
             NodeContext Context = base.__GetContext__();
-            Sanford.Multimedia.Midi.ChannelCommand PadCommand = PitchWheelCommand;
+            Sanford.Multimedia.Midi.ChannelCommand pitchWheelCommand = PitchWheelCommand;
             _VL_Reactive_.Reactive.OfType_ETN9yfSVnttO7fKOEDrW3o<System.IObservable<object>, Sanford.Multimedia.Midi.ChannelMessage> typeFilter = TypeFilter;
             System.IObservable<Sanford.Multimedia.Midi.ChannelMessage> channelMessages;
             bool changed;
@@ -188,20 +188,20 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations
                 // host captured during Update is made current for the duration of each call.
                 using var __currentApp__ = fallbackHost.MakeCurrentIfNone();
                 return new FallbackState();
-            }, (s_9, Input_1_In_11) =>
+            }, (s_9, message) =>
             {
                 using var __currentApp__ = fallbackHost.MakeCurrentIfNone();
                 // The per-item state carries no data, but it is restored and returned so
                 // ForEachKeep has a state object to hand back on the next item.
                 var state = VL.AppServices.CompilationHelper.Restore<FallbackState>(s_9, Context);
                 Sanford.Multimedia.Midi.ChannelCommand command;
-                _VL_IO_Midi_.IO.Midi.Messages.ChannelMessage._Operations_.Command(Input_1_In_11, out command);
+                _VL_IO_Midi_.IO.Midi.Messages.ChannelMessage._Operations_.Command(message, out command);
                 // The command is compared against the static PitchWheelCommand, read once per
-                // Update into PadCommand; reassigning the static field changes what later frames
-                // keep.
-                bool isPitchWheel = command == PadCommand;
+                // Update into pitchWheelCommand; reassigning the static field changes what later
+                // frames keep.
+                bool isPitchWheel = command == pitchWheelCommand;
                 int channel;
-                _VL_IO_Midi_.IO.Midi.Messages.ChannelMessage._Operations_.MidiChannel(Input_1_In_11, out channel);
+                _VL_IO_Midi_.IO.Midi.Messages.ChannelMessage._Operations_.MidiChannel(message, out channel);
                 bool isChannel;
                 _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(channel, Midi_Channel_In, out isChannel);
                 bool keep;
@@ -209,7 +209,7 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations
                 // equals Midi_Channel_In exactly; no range check is applied, so a channel number
                 // the messages never carry simply lets nothing through.
                 _CoreLibBasics_.Primitive.Boolean._Operations_.AND(isPitchWheel, isChannel, out keep);
-                return System.Tuple.Create<System.Object, Sanford.Multimedia.Midi.ChannelMessage, System.Boolean>(state, Input_1_In_11, keep);
+                return System.Tuple.Create<System.Object, Sanford.Multimedia.Midi.ChannelMessage, System.Boolean>(state, message, keep);
             }, out channelKeeper, out output);
             Output_Out = output;
             var resultInstance = this;
@@ -257,8 +257,9 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations
         {
             var resultInstance = this;
             resultInstance.TypeFilter = _VL_Reactive_.Reactive.OfType_ETN9yfSVnttO7fKOEDrW3o<System.IObservable<object>, Sanford.Multimedia.Midi.ChannelMessage>.CreateDefault<__AdaptiveImplementations__IcpYXjJZOH7LA7S3sTbR8U>();
-            // The default instance has no ForEachKeep node; Update on it hands a null keeper to
-            // the region.
+            // The default instance has no ForEachKeep node: like GetPitchBendFloat's default, which
+            // leaves its PitchBends null, it is a placeholder, and an instance that runs is made
+            // by Create.
             resultInstance.ChannelKeeper = null;
             return resultInstance;
         }
