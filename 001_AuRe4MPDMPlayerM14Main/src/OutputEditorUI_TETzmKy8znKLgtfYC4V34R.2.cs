@@ -28,13 +28,13 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             // child nodes nests further Create calls, so deep nesting fails here with a clear
             // error rather than a stack overflow partway through setup.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var __c0__ = __slot_JvRJiewjeXSMzlNGBfTCFY;
+            // The static "Slice " fills the instance slot that prefixes the slice labels.
+            var slicePrefix = __slot_JvRJiewjeXSMzlNGBfTCFY;
             // The field's current value is read only to give the local its type. The next line
             // replaces it at once, so an existing node in this field is never reused.
             var __c1__ = __p_HTvoxkboZCzP22JR8XuIU2; /* Style Sheet */
-            // Each child gets a sub-context made from a fixed pair of ids. The second id matches
-            // the field name, and these ids keep the node's identity from one run to the next.
-            // Changing an id makes it a different node.
+            // Each child gets a sub-context made from a fixed pair of ids. These ids keep the
+            // node's identity from one run to the next. Changing an id makes it a different node.
             __c1__ = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_SvgxTJZ3lXsOTfneTNceji.Create(__context__.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS","HTridydiMMaD43PU3HnOV3")); /* Style Sheet */
             var __c2__ = __p_PFRQHnFzYiYLC7rwEdcCgO; /* Background */
             __c2__ = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(__context__.CreateSubContext("G5UJdbDg747Mp6AAmjFdxS","PFJQLaRmQmZKE8teBfrWaI")); /* Background */
@@ -166,7 +166,7 @@ namespace _AuRe4MPDMPlayerM1_4_.Main
             __pin_group_Input_In_NMiNF8kICEJNAKrhlP0uOi = null;
             __pin_group_Input_In_GzOG2ai9w6KPJf9jVLgnd3 = null;
             __pin_group_Input_In_R2XW7T9hwBhLW0P3uBxPot = null;
-            __slot_Vj2qmb3zowUNsLukmYJjQS = __c0__;
+            __slot_Vj2qmb3zowUNsLukmYJjQS = slicePrefix;
             __p_HTvoxkboZCzP22JR8XuIU2 = __c1__;
             __p_PFRQHnFzYiYLC7rwEdcCgO = __c2__;
             __p_AnmUxnBhCPzPOo2Hpro9nx = __c3__;
