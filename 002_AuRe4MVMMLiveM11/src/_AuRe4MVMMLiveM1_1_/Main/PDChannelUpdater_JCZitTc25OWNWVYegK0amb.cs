@@ -120,9 +120,9 @@ namespace _AuRe4MVMMLiveM1_1_.Main
             VL.Lib.Reactive.IChannel<_AuRe4MVMMLiveM1_1_.Main.Models.PDModel_R> liveMixer = PDLiveMixer;
             int index = Index_In;
             VL.Lib.Collections.Spread<string> defaultNames = __v_DlrVyY702y9NChzCYSeAkq;
-            // Picks the parameter names for the section at this index. When the index has no
-            // entry, the empty default spread is used, so the loop length then depends on
-            // PushValue_In alone.
+            // Picks the parameter names for the section at this index (GetSlice wraps the index).
+            // When ParametersSpread is empty, the empty default spread is used, and then the loop
+            // below does not run.
             _VL_Collections_.Collections.Spread._Operations_.GetSlice(parametersSpread, defaultNames, index, out VL.Lib.Collections.Spread<string> names);
             // The three section prefixes are fixed, and their order defines the index mapping: 0
             // is the preview selector, 1 the mixer controls, 2 the control selector.
@@ -152,8 +152,8 @@ namespace _AuRe4MVMMLiveM1_1_.Main
                 // The loop runs as many times as the longer of names and PushValue_In, and the
                 // shorter one wraps by modulo. With 3 names and 1 push value, all three channels
                 // get that one value; with 2 names and 5 values, names repeat as 0,1,0,1,0. If
-                // either input is empty the modulo would divide by zero, so both counts must be
-                // nonzero whenever the other is.
+                // either input is empty GetMaxCount gives 0 and the loop does not run, so the
+                // modulo never divides by zero.
                 for (int iterationCount = VL.AppServices.CompilationHelper.GetMaxCount(new int[]{namesCount, pushCount}), i = 0; i < iterationCount; i++)
                 {
                     string name = names[i % namesCount];
@@ -174,8 +174,8 @@ namespace _AuRe4MVMMLiveM1_1_.Main
                     var separator = ".";
                     // The channel path is the selected section, a dot, then the parameter name.
                     // With section "PDLiveMixer.PDMixerControls" and name "Gain" the path is
-                    // "PDLiveMixer.PDMixerControls.Gain". An out-of-range index leaves the section
-                    // empty, giving ".Gain".
+                    // "PDLiveMixer.PDMixerControls.Gain". GetSlice wraps the index, so index 3
+                    // picks the preview selector again.
                     _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(selected, separator, out var path);
                     _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(path, name, out path);
                     // The path is written into the state's own path channel rather than passed as
@@ -191,7 +191,6 @@ namespace _AuRe4MVMMLiveM1_1_.Main
                     // goes into Values_Out, not necessarily the pushed number.
                     _VL_Reactive_.Reactive.Channel._Operations_.EnsureValue<VL.Lib.Reactive.IChannel<int>, int>(valueChannel, pushValue, author, force, Apply_In, out VL.Lib.Reactive.IChannel<int> ensuredChannel);
                     _VL_Reactive_.Reactive.Channel._Operations_.Value<int>(ensuredChannel, out var outputChannel, out int currentValue);
-                    var collectedValue = currentValue;
                     // In an immutable context the state is copied only when the Select node or the
                     // stored value changed, so unchanged iterations keep the same object and the
                     // manager can tell nothing moved.
@@ -216,7 +215,7 @@ namespace _AuRe4MVMMLiveM1_1_.Main
                     }
 
                     iterator.Update(state);
-                    valuesBuilder.Add(collectedValue);
+                    valuesBuilder.Add(currentValue);
                 }
             }
             finally
