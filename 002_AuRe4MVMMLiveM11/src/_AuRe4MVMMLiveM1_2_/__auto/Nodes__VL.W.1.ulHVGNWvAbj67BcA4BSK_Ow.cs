@@ -511,11 +511,12 @@ namespace _AuRe4MVMMLiveM1_2_.__auto {
         		var groupCount = channelNameGroups.Count;
         		// The loop runs to the larger of the two counts, and each index wraps with modulo.
         		// With 16 channels and 2 groups, there are 16 iterations and the groups alternate
-        		// 0, 1, 0, 1. When both counts are zero, the loop body never runs.
-        		var SBCount =
+        		// 0, 1, 0, 1. When either count is zero, GetMaxCount gives 0 and the loop body never
+        		// runs.
+        		var iterationCount =
         			VL.AppServices.CompilationHelper.GetMaxCount(
         				new[] { channelCount, groupCount });
-        		for (var I = 0; I < SBCount; I++)
+        		for (var I = 0; I < iterationCount; I++)
         		{
         			var channelName = TempChannelList[I % channelCount];
         			var nameGroup = channelNameGroups[I % groupCount];
@@ -565,7 +566,7 @@ namespace _AuRe4MVMMLiveM1_2_.__auto {
         				state.__p_JyaSEYNENirNF4Yz1jOzg4 = finder;
         			}
         			iterator.Update(state);
-        			// One result spread is added per iteration, so foundNameGroups has SBCount
+        			// One result spread is added per iteration, so foundNameGroups has iterationCount
         			// entries in iteration order.
         			foundNamesBuilder.Add(foundNames);
         		}
