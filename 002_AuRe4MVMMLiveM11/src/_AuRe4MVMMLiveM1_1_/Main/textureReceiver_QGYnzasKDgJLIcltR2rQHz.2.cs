@@ -515,8 +515,8 @@ namespace _AuRe4MVMMLiveM1_1_.Main
           var receiver = state.__p_SItebV1W5G1ONW9odG2TaY.Update(source, receiverName, false, false, __v_UEkOs7gzpz8LOqy4G53Qz6, __v_HUny63u7yDWNZGf6J4elcn, false, enabled, out ndiReceiver, out videoStream, out audioStream, out metadata);
           var toTexture = state.__p_Pkm4MLxXXxROHNeBQONZCL.Update(videoStream, out var frame);
           var passThrough = state.__p_SLULwkcqtRELZJ6EGw6HSG;
-          // The pass-through node re-renders the frame into the configured pixel format, so every
-          // NDI slot delivers textures of one format.
+          // The pass-through node gets the frame and the configured pixel format; its Output Size
+          // (input 2) is left unset.
           CompilationHelper.WritePin<Texture>(passThrough.Inputs[0], ref frame);
           var format = __v_HCRxx71rT8iLSzWaL30290;
           CompilationHelper.WritePin<Stride.Graphics.PixelFormat>(passThrough.Inputs[3], ref format);
