@@ -53,7 +53,7 @@ public sealed class MatrixMixer_R3HUiMXrx7bM9H43lpEF2s : VL.Core.PatchedObject, 
         var nodeContext = @__GetContext__();
         var mixerSignal = this.MixerSignal;
         mixerSignal.Input = Input_In;
-        var cacheChanged = false;
+        var disposeCachedOutputs = false;
         CacheManager<(int Output_Channel_Count_In, System.Collections.Generic.IEnumerable<System.Collections.Generic.IEnumerable<float>> Gain_Matrix_In), System.ValueTuple> cache = Cache;
         // The cache starts empty after creation and is built on the first Update; the first call
         // always counts as changed.
@@ -67,9 +67,9 @@ public sealed class MatrixMixer_R3HUiMXrx7bM9H43lpEF2s : VL.Core.PatchedObject, 
         // gain matrix mutated in place can be picked up by forcing a refresh.
         if (Force_In || cache.InputsChanged(cacheInputs))
         {
-            // cacheChanged is set to false above and never changes in this method, so outputs are
+            // disposeCachedOutputs is set to false above and never changes in this method, so outputs are
             // never disposed here.
-            if (cacheChanged) { cache.DisposeOutputs(); }
+            if (disposeCachedOutputs) { cache.DisposeOutputs(); }
             // The state saved by the previous rebuild is restored so its list is reused; a new
             // empty list is created only when no state exists yet.
             var state = VL.AppServices.CompilationHelper.Restore<MixerState>(cache.State, nodeContext)
@@ -99,13 +99,13 @@ public sealed class MatrixMixer_R3HUiMXrx7bM9H43lpEF2s : VL.Core.PatchedObject, 
             // what the signal sees.
             signal.GainMatrix = gainMatrix;
             cacheOutputs = System.ValueTuple.Create();
-            cache = cache.Update(cacheInputs, nodeContext.IsImmutable, cacheChanged, state, cacheOutputs);
+            cache = cache.Update(cacheInputs, nodeContext.IsImmutable, disposeCachedOutputs, state, cacheOutputs);
         }
         else
         {
             // With unchanged inputs and no force, the cache is only updated and the signal keeps
             // its previous channel count and gains.
-            cache.Update(cacheInputs, nodeContext.IsImmutable, cacheChanged);
+            cache.Update(cacheInputs, nodeContext.IsImmutable, disposeCachedOutputs);
         };
         // Outputs is cast to a concrete List, so this throws if the signal exposes any other
         // collection type.
