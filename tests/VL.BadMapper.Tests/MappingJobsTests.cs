@@ -57,6 +57,21 @@ namespace VL.BadMapper.Tests
         }
 
         [Fact]
+        public void GridCellHandsItsShaderTheContentCroppingOfThisUpdate()
+        {
+            var softEdges = SoftEdgeParams_R.Create(Context).Update(new Vector2(0.25f, 0f), new Vector2(0.25f, 0f), 1f, true);
+            var camera = HomographyCamera_C.Create(Context);
+            camera.Update(0, HomographyCamera_C.DefaultReferencePoints);
+            var cropping = Matrix.Scaling(0.5f, 1f, 1f) * Matrix.Translation(0.25f, 0f, 0f);
+            var cell = ProjectionGridCell2_C.Create(Context);
+            cell.Update(cropping, null, Matrix.Identity, false, false, softEdges, 1f, new Int2(2, 1), 0, new Color4(1), null, 1f, "A", camera, 0);
+            cell.Output_(out var renderer);
+
+            var effect = (ShaderEffect)((_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C)renderer).Effect;
+            Assert.Equal(cropping, (Matrix)effect.Inputs[2]);
+        }
+
+        [Fact]
         public void QuadMappingHandsItsRendererTheTransformOfItsPoints()
         {
             var points = Spread.Create(new[] { new Vector2(-0.8f, 0.9f), new Vector2(0.7f, 0.6f), new Vector2(0.9f, -0.7f), new Vector2(-0.6f, -0.8f) });

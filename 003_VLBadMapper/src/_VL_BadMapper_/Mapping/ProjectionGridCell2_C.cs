@@ -220,7 +220,7 @@ namespace _VL_BadMapper_.Mapping
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)20)]
         public ProjectionGridCell2_C Update(Stride.Core.Mathematics.Matrix Content_Cropping_In, IProjectionSource_I Source_In, Stride.Core.Mathematics.Matrix Screen_Cropping_In, bool Debug_Enabled_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("False",false)] bool Compensate_Light_Falloff_In, ISoftEdgeParams_I SoftEdge_Parameters_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1",false)] float Global_Light_Compensation_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("2, 1",false)] Stride.Core.Mathematics.Int2 Screen_Count_In, int Index_In, Stride.Core.Mathematics.Color4 Color_In, Stride.Rendering.Mesh Mesh_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1",false)] float Global_Alpha_In, string Name_In, ICameraProvider_I Camera_In, int Interpolation_Mode_In)
         {
-            var __pin_value_Input_Content_Cropping = Content_Cropping;
+            var __pin_value_Input_Content_Cropping = Content_Cropping_In;
             Content_Cropping = Content_Cropping_In;
             Source = Source_In;
 
