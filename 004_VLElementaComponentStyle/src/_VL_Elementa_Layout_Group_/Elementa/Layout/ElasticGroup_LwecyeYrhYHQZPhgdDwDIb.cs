@@ -324,12 +324,10 @@ namespace _VL_Elementa_Layout_Group_.Elementa.Layout
         [Element(DocumentId = "OmrNZeDWrZLMQzCD9WFoyP", PersistentId = "EUuO4v4zLIqNIWnYjNqRun", Name = "SetWidgetVerticalAlignment")]
         [ShowCategory(true)]
         [Smell(SymbolSmell.Internal | SymbolSmell.Hidden)]
-        public global::_VL_Elementa_Layout_Group_.Elementa.Layout.ElasticGroup_LwecyeYrhYHQZPhgdDwDIb SetWidgetVerticalAlignment([SerializedDefaultValue("True", false)]bool Widget_Vertical_Alignment_In)
+        public global::_VL_Elementa_Layout_Group_.Elementa.Layout.ElasticGroup_LwecyeYrhYHQZPhgdDwDIb SetWidgetVerticalAlignment(global::Elementa.VerticalAlignment Widget_Vertical_Alignment_In)
         {
             var __p_KBTI0GV18SYN09YFQALTwL = this.__p_KBTI0GV18SYN09YFQALTwL;
-            var __v_Pb9wzYXpoHIQX4926F350A = global::_VL_Elementa_Layout_Group_.Elementa.Layout.ElasticGroup_LwecyeYrhYHQZPhgdDwDIb.__v_Pb9wzYXpoHIQX4926F350A;
-            if (Widget_Vertical_Alignment_In)
-            {  __p_KBTI0GV18SYN09YFQALTwL = __p_KBTI0GV18SYN09YFQALTwL.SetWidgetVerticalAlignment(__v_Pb9wzYXpoHIQX4926F350A); }
+            __p_KBTI0GV18SYN09YFQALTwL = __p_KBTI0GV18SYN09YFQALTwL.SetWidgetVerticalAlignment(Widget_Vertical_Alignment_In);
             var @this = this;
             if (__GetContext__().IsImmutable)
             {
