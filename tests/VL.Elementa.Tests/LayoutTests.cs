@@ -86,6 +86,37 @@ namespace VL.Elementa.Tests
             Assert.Equal(new RectangleF(3.75f, 2.75f, 0.5f, 0.5f), BoundsOf(widget));
         }
 
+        /// <summary>A Group and an Elastic Group align their widgets as the caller's vertical alignment says.</summary>
+        [Fact]
+        public void AGroupAlignsItsWidgetsByTheChosenVerticalAlignment()
+        {
+            RectangleF[] Place(System.Func<Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>, _VL_Elementa_Core_.Elementa.Core.IElementum_I> group)
+            {
+                var widgets = Toggles(2);
+                var wide = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(Context);
+                wide.SetPositionSize(new Vector2(0, 0.5f), new Vector2(1, 0.3f), VL.Lib.Mathematics.RectangleAnchor.TopLeft);
+                wide.GetOutput(out widgets[1]);
+                Lay(group(Spread.Create(widgets)));
+                return widgets.Select(BoundsOf).ToArray();
+            }
+
+            var inGroup = Place(widgets =>
+            {
+                _VL_Elementa_Layout_Group_.Elementa.Layout.Group_RNx7GPthkwsOsUCmsv4BZu.Create(Context).SetInput(widgets)
+                    .SetWidgetVerticalAlignment(global::Elementa.VerticalAlignment.Right).GetElementum(out var tree);
+                return tree;
+            });
+            var inElasticGroup = Place(widgets =>
+            {
+                _VL_Elementa_Layout_Group_.Elementa.Layout.ElasticGroup_LwecyeYrhYHQZPhgdDwDIb.Create(Context).SetInput(widgets)
+                    .SetWidgetVerticalAlignment(global::Elementa.VerticalAlignment.Right).GetElementum(out var tree);
+                return tree;
+            });
+
+            // Right: the 0.5 wide toggle moves to the right end of the 1 wide one.
+            Assert.All(inGroup.Concat(inElasticGroup), r => Assert.Equal(1f, r.Right, 4));
+        }
+
         /// <summary>Rows and Columns sit where they are placed (not at 0, 0), each row or column at their top left.</summary>
         [Fact]
         public void RowsAndColumnsSitAtTheirPosition()

@@ -351,14 +351,9 @@ namespace _VL_Elementa_Layout_Group_.Elementa.Layout
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId="OmrNZeDWrZLMQzCD9WFoyP", PersistentId="KbSw6d6SYgzLeA9PEYSZQv", Name="SetWidgetVerticalAlignment")]
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell.Pure | VL.Core.SymbolSmell.CanBeStateful))]
-        public Group_RNx7GPthkwsOsUCmsv4BZu SetWidgetVerticalAlignment([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True")] bool Widget_Vertical_Alignment_In)
+        public Group_RNx7GPthkwsOsUCmsv4BZu SetWidgetVerticalAlignment(global::Elementa.VerticalAlignment Widget_Vertical_Alignment_In)
         {
-            var __p_LRXNKaMa2sXOrKDh1NNMPs__ = __p_LRXNKaMa2sXOrKDh1NNMPs;
-            var Widget_Vertical_Alignment_In__ = __v_GiYnzYcdhj1M76wOS8npGW;
-            if (Widget_Vertical_Alignment_In)
-            {
-                __p_LRXNKaMa2sXOrKDh1NNMPs__ = __p_LRXNKaMa2sXOrKDh1NNMPs__.SetWidgetVerticalAlignment(Widget_Vertical_Alignment_In__);
-            }
+            var __p_LRXNKaMa2sXOrKDh1NNMPs__ = __p_LRXNKaMa2sXOrKDh1NNMPs.SetWidgetVerticalAlignment(Widget_Vertical_Alignment_In);
             var context = this.__GetContext__();
             Group_RNx7GPthkwsOsUCmsv4BZu result;
             if (context.IsImmutable)
