@@ -444,15 +444,14 @@ namespace _VL_Elementa_Widget_Vector2D_.Elementa.Widget
                     {
                         bool isIndex;
                         // Only the tile whose position equals the subdividable's index counts as
-                        // selected; an index outside 0..1 leaves both tiles on the normal
+                        // selected and takes the properties; the other tile takes the alternate
                         // properties.
                         Integer32Ops.OperatorEquals(i, index, out isIndex);
                         Properties selectedProperties;
                         ControlOps.Switch_Boolean<Properties>(isIndex, alternateProperties, properties, out selectedProperties);
                         Properties tileStyle;
-                        // Hover overrides selection: while the control is hovered, both tiles take
-                        // the alternate properties, so the selected tile looks the same as the
-                        // other one.
+                        // Selection shows only while the control is hovered: otherwise both tiles
+                        // take the alternate properties.
                         ControlOps.Switch_Boolean<Properties>(hovered, alternateProperties, selectedProperties, out tileStyle);
                         tilePropertiesBuilder.Add(tileStyle);
                     }
